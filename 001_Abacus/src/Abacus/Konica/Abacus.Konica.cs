@@ -1,0 +1,41 @@
+using MirrorPlus.FrameWork.LogManagement;
+using DRADEVIO.OpenAPISDK.SequencePullLibrary.Facade;
+using DRADEVIO.OpenAPISDK.SequencePullLibrary.FileConverter.ColorConverter;
+using DRADEVIO.OpenAPISDK.SequenceAuthLibrary.Facade;
+using DataCacheLib;
+using DRADEVIO.OpenAPISDK.CommonLibrary.Facade;
+using DRADEVIO.OpenAPISDK.SequenceAuthLibrary.Model;
+using DRADEVIO.OpenAPISDK.SequencePullLibrary.Model;
+using DRADEVIO.OpenAPISDK.CommonLibrary.ClassLibrary;
+
+
+namespace Abacus.Konica
+{
+    /// <summary>
+    /// Identifies the kinds of application on the device. The explicit values are kept as numbers,
+    /// so renumbering a member changes what any stored or exchanged value means.
+    /// </summary>
+    public enum ApplicationType
+    {
+
+        ScanTypeD = 1,         /** sample application : ScanTypeD **/
+        ScanTypeS = 2,         /** sample application : ScanTypeS **/
+        PullPrint = 3,         /** sample application : PullPrint **/
+        JobManagement = 4,     /** sample application : JobManagement **/
+        Authentication = 5,    /** sample application : Authentication **/
+        Setup = 6,             /** sample application : Setup **/
+        AuthenticationBrowser = 7,
+        ScanBrowser = 8,
+        PullPrintBrowser = 9,
+        ScreenSaver = 10,
+        BrowserLauncher = 11,
+
+        /// <summary>
+        /// Application types made by users start at 200, which leaves room below it for more
+        /// built-in types without a clash.
+        /// </summary>
+        OtherA = 200,          /** user-made application : A **/
+
+    }
+
+}

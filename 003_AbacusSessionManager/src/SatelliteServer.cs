@@ -1,0 +1,6 @@
+namespace AbacusSessionManager
+{
+    public class SatelliteServer
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace AbacusSessionManager
+{
+    public enum eDeviceManufacturer
+    {
+        SHARP=0,
+        XEROX=1,
+
+    }
+}

@@ -1,0 +1,180 @@
+using System;
+using DRADEVIO.OpenAPISDK.CommonLibrary.IF;
+using DRADEVIO.OpenAPISDK.MessagePull1_1Library.IF.Common.FunctionVersionNS;
+using DRADEVIO.OpenAPISDK.MessagePull1_1Library.IF.Common.ResultNS;
+using DRADEVIO.OpenAPISDK.MessagePull1_1Library.IF.Common.PrintSettingNS;
+
+namespace DRADEVIO.OpenAPISDK.MessagePull1_1Library.IF.DevResExtGetApplicationConfigurationNS
+{
+    /// <summary>
+    /// DevResExtGetApplicationConfiguration信号クラス
+    /// </summary>
+    public class DevResExtGetApplicationConfiguration : DataModelsBase
+    {
+        #region メンバー定義
+        private FunctionVersion m_FunctionVersion;		// FunctionVersion属性値
+        private Result m_Result;		// Result属性値
+        private PrintSetting m_PrintSetting;		// PrintSetting属性値
+        #endregion メンバー初期化
+        #region Constructor
+		/// <summary>
+		/// コンストラクタ
+		/// </summary>
+        public DevResExtGetApplicationConfiguration()
+        {
+            m_FunctionVersion = null;
+            m_Result = null;
+            m_PrintSetting = null;
+        }
+        #endregion
+
+        #region 公開メソッド
+        /// <summary>
+        /// XML化
+        /// </summary>
+        /// <returns>XMLデータ</returns>
+        /// <remarks>シリアライズできなかった場合はNULLを返します。</remarks>
+        public string XmlSerialize()
+        {
+			return (base.XmlSerialize());
+		}
+		
+        /// <summary>
+		/// XML逆化
+        /// </summary>
+        /// <remarks>デシリアライズできなかった場合はNULLを返します。</remarks>
+        public DevResExtGetApplicationConfiguration XmlDeserialize(string s)
+        {
+			return ((DevResExtGetApplicationConfiguration)base.XmlDeserialize(s));
+		}
+        
+        /// <summary>
+        /// クローン作成
+        /// </summary>
+        public DevResExtGetApplicationConfiguration Clone()
+        {
+            DevResExtGetApplicationConfiguration resultClass = new DevResExtGetApplicationConfiguration();
+        
+            if (m_FunctionVersion != null)
+            {
+                resultClass.FunctionVersion = (FunctionVersion)m_FunctionVersion.Clone();
+            }
+            if (m_Result != null)
+            {
+                resultClass.Result = (Result)m_Result.Clone();
+            }
+            // PrintSetting is deep-cloned like the other nested elements.
+            if (m_PrintSetting != null)
+            {
+                resultClass.PrintSetting = (PrintSetting)m_PrintSetting.Clone();
+            }
+        	return (DevResExtGetApplicationConfiguration)resultClass;
+        }
+        
+        /// <summary>
+        /// 引数に指定したクラスのインスタンスと
+        /// 自インスタンスのパブリックメンバの中身を比較する
+        /// </summary>
+		/// <param name="obj">自クラス型のインスタンス</param>
+        /// <returns>
+        /// true: パブリックメンバの中身が等しい
+        /// false: パブリックメンバの中身が異なる
+        /// </returns>
+        /// <remarks>バリュータイプとクラスが混在しているので</remarks>
+        public bool Equals(DevResExtGetApplicationConfiguration obj)
+        {
+            if (obj != null)
+            {
+                // バリュータイプ、クラスで分岐する
+                if ((m_FunctionVersion == null && obj.FunctionVersion != null)
+					 ||(m_FunctionVersion != null && obj.FunctionVersion == null))
+                {
+                    return (false);
+                }
+                else 
+                {
+                    if ((m_FunctionVersion != null) && (obj.FunctionVersion != null) && 
+                        (!obj.FunctionVersion.Equals(m_FunctionVersion)))
+                    {
+                        return (false);
+                    }
+                }
+                if ((m_Result == null && obj.Result != null)
+					 ||(m_Result != null && obj.Result == null))
+                {
+                    return (false);
+                }
+                else 
+                {
+                    if ((m_Result != null) && (obj.Result != null) && 
+                        (!obj.Result.Equals(m_Result)))
+                    {
+                        return (false);
+                    }
+                }
+                if ((m_PrintSetting == null && obj.PrintSetting != null)
+					 ||(m_PrintSetting != null && obj.PrintSetting == null))
+                {
+                    return (false);
+                }
+                else 
+                {
+                    if ((m_PrintSetting != null) && (obj.PrintSetting != null) && 
+                        (!obj.PrintSetting.Equals(m_PrintSetting)))
+                    {
+                        return (false);
+                    }
+                }
+                return (true);
+            }
+            // A null argument is never equal.
+            return (false);
+        }
+        #endregion 公開メソッド
+            
+        #region 公開プロパティ
+		/// <summary> 
+		/// FunctionVersion属性 get/set
+		/// </summary>
+        public FunctionVersion FunctionVersion
+        {
+            set
+            { 
+                m_FunctionVersion = value; 
+            }
+            get
+            { 
+                return m_FunctionVersion; 
+            }
+        }
+		/// <summary> 
+		/// Result属性 get/set
+		/// </summary>
+        public Result Result
+        {
+            set
+            { 
+                m_Result = value; 
+            }
+            get
+            { 
+                return m_Result; 
+            }
+        }
+		/// <summary> 
+		/// PrintSetting属性 get/set
+		/// </summary>
+        public PrintSetting PrintSetting
+        {
+            set
+            { 
+                m_PrintSetting = value; 
+            }
+            get
+            { 
+                return m_PrintSetting; 
+            }
+        }
+        #endregion 公開プロパティ
+    }
+}

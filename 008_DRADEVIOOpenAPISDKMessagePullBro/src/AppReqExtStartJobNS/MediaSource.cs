@@ -1,0 +1,56 @@
+using System;
+
+namespace DRADEVIO.OpenAPISDK.MessagePullBrowser3_6Library.IF.AppReqExtStartJobNS
+{
+    /// <summary>
+    /// Media source setting held as a string value.
+    /// </summary>
+    public class MediaSource
+    {
+        private string m_Value;
+
+        public MediaSource()
+        {
+        }
+
+        public MediaSource Clone()
+        {
+            MediaSource ret = new MediaSource();
+            ret.Value = m_Value;
+            return ret;
+        }
+
+        /// <summary>
+        /// Equal when both values are null or ordinally equal strings; a null argument gives false.
+        /// </summary>
+        public bool Equals(MediaSource obj)
+        {
+            if (obj != null)
+            {
+                if (m_Value == null && obj.Value != null ||
+                    m_Value != null && obj.Value == null)
+                {
+                    return false;
+                }
+                if (m_Value != null && obj.Value != null)
+                {
+                    if (!obj.Value.Equals(m_Value))
+                    {
+                        return false;
+                    }
+                }
+                return true;
+            }
+            return false;
+        }
+
+        /// <summary>
+        /// Value
+        /// </summary>
+        public string Value
+        {
+            get { return m_Value; }
+            set { m_Value = value; }
+        }
+    }
+}

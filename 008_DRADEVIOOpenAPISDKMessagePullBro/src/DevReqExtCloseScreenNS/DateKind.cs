@@ -1,0 +1,88 @@
+using System;
+using System.Xml.Serialization;
+using DRADEVIO.OpenAPISDK.CommonLibrary.IF;
+
+using Common = DRADEVIO.OpenAPISDK.MessagePullBrowser3_6Library.IF.Common;
+using PrintSettingNS = DRADEVIO.OpenAPISDK.MessagePullBrowser3_6Library.IF.Common.PrintSettingNS;
+
+
+namespace DRADEVIO.OpenAPISDK.MessagePullBrowser3_6Library.IF.DevReqExtCloseScreenNS
+{
+    /// <summary>
+    /// Class to store the date type setting information.
+    /// </summary>
+    /// <remarks>
+    /// HTTP interface name: /Ext/DevReqExtCloseScreen<BR>
+    /// Format type: xml<BR>
+    /// Format type: json<BR>
+    /// </remarks>
+    public class DateKind {
+    #region Member definition.
+        /// <summary>
+        /// Field of m_Value
+        /// </summary>
+        private string m_Value;
+    #endregion
+
+        /// <summary>
+        /// Constructor of DateKind class.
+        /// Initialization to own class.
+        /// </summary>
+        public DateKind() {
+        }
+
+        /// <summary>
+        /// Method to copy the class object.
+        /// </summary>
+        /// <returns>DateKind class instance copied</returns>
+        public DateKind Clone() {
+            // Instance generation.
+            DateKind ret = new DateKind();
+            // Strings are immutable, so assigning the reference gives an independent copy of the
+            // value.
+            ret.Value = this.m_Value;
+
+            // return the result
+            return ret;
+        }
+
+        /// <summary>
+        /// Method to comparison the same class.<BR>
+        /// The return value is true when it is done to the same value as the instance value.
+        /// </summary>
+        /// <param name="obj">Comparison object(DateKind type)</param>
+        /// <returns>Comparison result(true:equal false:unequal)</returns>
+        public bool Equals(DateKind obj) {
+            // A null argument returns false. Two DateKind objects with null Value compare equal.
+            if (obj != null) {
+                // Value
+                if (this.m_Value == null && obj.Value != null) return false;
+                if (this.m_Value != null && obj.Value == null) return false;
+                if ((this.m_Value != null)	&& (obj.Value != null))
+                {
+                    // The comparison is exact and case-sensitive.
+                    if (!obj.Value.Equals(this.m_Value))
+                    {
+                        return false;
+                    }
+                }
+            } else {
+                return false;
+            }
+            return true;
+        }
+
+    #region Attribute definition.
+        /// <summary>
+        ///  Attribute of m_Value
+        /// </summary>
+        public string Value
+        {
+            get	{ return m_Value; }
+            set	{ m_Value = value; }
+        }
+    #endregion
+
+    }
+
+}

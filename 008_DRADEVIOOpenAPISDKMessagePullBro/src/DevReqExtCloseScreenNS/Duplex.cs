@@ -1,0 +1,71 @@
+using System;
+using System.Xml.Serialization;
+
+namespace DRADEVIO.OpenAPISDK.MessagePullBrowser3_6Library.IF.DevReqExtCloseScreenNS
+{
+	/// <summary>
+    /// [DevReqExtCloseScreen/Parameter/Duplex]両面
+    /// </summary> 
+	public class Duplex
+	{
+		/// <summary>
+		/// Valueフィールド
+        /// </summary> 		
+		private string m_Value;
+		
+		/// <summary>
+		/// コンストラクタ
+		/// </summary>
+		public Duplex()
+		{
+		}
+
+		/// <summary>
+		/// 値を複写したインスタンスを新規生成
+		/// </summary>
+		/// <returns>複写インスタンス</returns>
+		public Duplex Clone()
+		{
+			Duplex _Value = new Duplex();
+			// The string is shared, which is harmless because strings cannot be changed in place.
+			_Value.Value = this.m_Value;
+		
+			return _Value;
+		}
+		
+		/// <summary>
+		/// インスタンスの値が等しいかどうか調査
+		/// </summary>
+		/// <param name="obj">調査を行うインスタンス</param>
+		/// <returns>true：等しい、false：等しくない</returns>
+		public bool Equals(Duplex obj)
+		{
+			if (obj != null)
+			{
+				// Null on only one side means unequal; both null counts as equal.
+				if ((this.m_Value == null && obj.Value != null) || (this.m_Value != null && obj.Value == null)) {
+					return false;
+				}
+				if (this.m_Value != null && obj.Value != null) {
+					// Case-sensitive ordinal comparison, so letter case counts.
+					if (!obj.Value.Equals(this.m_Value)) {
+						return false;
+					}
+				}
+				return true;
+			}
+			// A null argument always gives false.
+			return false;
+		}
+		
+		
+		/// <summary>
+		/// Valueプロパティ
+        /// </summary> 		
+		public string Value
+		{
+			get { return m_Value ; }
+			set { m_Value = value; }
+		}
+	}
+}

@@ -1,0 +1,53 @@
+using DRADEVIO.OpenAPISDK.CommonLibrary.XmlUtility;
+using DRADEVIO.OpenAPISDK.MessagePullBrowser3_6Library.IF.ImageSelectionSettingNS;
+using DRADEVIO.OpenAPISDK.MessagePullBrowser3_6Library.IF.ActJobUpdateNS;
+using DRADEVIO.OpenAPISDK.MessagePullBrowser3_6Library.IF.AccountingSettingNS;
+using DRADEVIO.OpenAPISDK.MessagePullBrowser3_6Library.IF;
+
+namespace DRADEVIO.OpenAPISDK.MessagePullBrowser3_6Library.IF.DevResExtStartJobNS
+{
+	/// <summary>
+	/// OutPut file format definition
+	/// </summary>
+	public enum PrintFileTypes
+	{
+		/// <summary>
+		/// No output
+		/// </summary>
+		NoOutput = -1,
+		/// <summary>
+		/// Undefine
+		/// </summary>
+		Undefine = 0,
+		/// <summary>
+		/// PCL
+		/// </summary>
+		PCL = 1,
+		/// <summary>
+		/// PostScript
+		/// </summary>
+		POSTSCRIPT = 2,
+		/// <summary>
+		/// PCL XL
+		/// </summary>
+		PCLXL = 3,
+		/// <summary>
+		/// PDF
+		/// </summary>
+		PDF = 4,
+		/// <summary>
+		/// TIFF
+		/// </summary>
+		TIFF = 5,
+		/// <summary>
+		/// JPEG
+		/// </summary>
+		JPEG = 6,
+		/// <summary>
+		/// XPS
+		/// </summary>
+		XPS = 7,
+
+	}
+
+}

@@ -1,0 +1,14 @@
+using DRADEVIO.OpenAPISDK.MessageJob1_0Library.IF.Common.FunctionVersionNS;
+using System.Xml.Serialization;
+using DRADEVIO.OpenAPISDK.MessageJob1_0Library.IF.AppResExtReceiveMessageNS;
+using DRADEVIO.OpenAPISDK.MessageJob1_0Library.IF.Common.TypeNS;
+using DRADEVIO.OpenAPISDK.MessageJob1_0Library.IF.Common.JobNS;
+
+namespace DRADEVIO.OpenAPISDK.MessageJob1_0Library
+{
+    /// <summary>
+    /// Callback for job-log status notices; the sender is the object that raised the notice, and e
+    /// carries the notice's details.
+    /// </summary>
+    public delegate void NotifyJobLogStatusEventHandler(object sender, DevExtNotifyJobLogStatusEventArgs e);
+}

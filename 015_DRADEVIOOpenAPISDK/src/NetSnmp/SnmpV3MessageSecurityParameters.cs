@@ -1,0 +1,130 @@
+using System;
+using System.Text;
+
+namespace DRADEVIO.OpenAPISDK.NetSnmp
+{
+
+	/// <summary>
+	/// SNMPv3 メッセージセキュリティパラメータ（BER形式）
+	/// </summary>
+	public class SnmpV3MessageSecurityParameters
+	{
+		/// <summary>
+		/// BER bytes of the whole block: an OCTET STRING wrapping a SEQUENCE of the six fields.
+		/// </summary>
+		public byte[] m_Data;
+
+		/// <summary>
+		/// The result of Create is dropped, so a failed build leaves m_Data null.
+		/// </summary>
+		public SnmpV3MessageSecurityParameters(string AuthoritativeEngineID, byte AuthoritativeEngineBoots, byte AuthoritativeEngineTime, string UserName, string AuthenticationParameter, string PrivacyParameter)
+		{
+			Create(AuthoritativeEngineID, AuthoritativeEngineBoots, AuthoritativeEngineTime, UserName, AuthenticationParameter, PrivacyParameter);
+		}
+
+		/// <summary>
+		/// パラメータをBER形式で作成
+		/// </summary>
+		public bool Create(string AuthoritativeEngineID, byte AuthoritativeEngineBoots, byte AuthoritativeEngineTime, string UserName, string AuthenticationParameter, string PrivacyParameter)
+		{
+			try
+			{
+				// msgPrivacyParameters
+				int length = PrivacyParameter.Length;
+				// Each length is written as one short-form BER length byte, which only holds 0 to
+				// 127.
+				if (length > 128)
+				{
+					return false;
+				}
+				byte[] privacy = new byte[length + 2];
+				privacy[0] = 0x04;				// OCTET STRING
+				privacy[1] = (byte)length;
+				// Length is counted in chars but bytes are copied as UTF-8, so a non-ASCII value
+				// throws here and Create returns false.
+				Array.Copy(Encoding.UTF8.GetBytes(PrivacyParameter), 0, privacy, 2, length);
+
+				// msgAuthenticationParameters
+				length = AuthenticationParameter.Length;
+				if (length > 128)
+				{
+					return false;
+				}
+				byte[] authentication = new byte[length + 2];
+				authentication[0] = 0x04;		// OCTET STRING
+				authentication[1] = (byte)length;
+				Array.Copy(Encoding.UTF8.GetBytes(AuthenticationParameter), 0, authentication, 2, length);
+
+				// msgUserName
+				length = UserName.Length;
+				if (length > 128)
+				{
+					return false;
+				}
+				byte[] user = new byte[length + 2];
+				user[0] = 0x04;					// OCTET STRING
+				user[1] = (byte)length;
+				Array.Copy(Encoding.UTF8.GetBytes(UserName), 0, user, 2, length);
+
+				// msgAuthoritativeEngineID
+				length = AuthoritativeEngineID.Length;
+				if (length > 128)
+				{
+					return false;
+				}
+				byte[] engineId = new byte[length + 2];
+				engineId[0] = 0x04;				// OCTET STRING
+				engineId[1] = (byte)length;
+				Array.Copy(Encoding.UTF8.GetBytes(AuthoritativeEngineID), 0, engineId, 2, length);
+
+				// SEQUENCEヘッダ + Boots(3) + Time(3)
+				int fieldsLength = engineId.Length + user.Length + authentication.Length + privacy.Length;
+				// The 2 counts the SEQUENCE header, and each 3 counts tag, length and one value
+				// byte for Boots and Time.
+				int totalLength = fieldsLength + 2 + 3 + 3;
+
+				// The 2 extra bytes are the outer OCTET STRING tag and length; e.g. fields of 20
+				// bytes give totalLength 28 and a 30 byte array.
+				m_Data = new byte[totalLength + 2];
+				m_Data[0] = 0x04;				// OCTET STRING
+				// A totalLength above 255 is cut down by this cast, since nothing limits the sum
+				// of the four fields.
+				m_Data[1] = (byte)totalLength;
+				m_Data[2] = 0x30;				// SEQUENCE
+				m_Data[3] = (byte)(totalLength - 2);
+				int offset = 4;
+
+				Array.Copy(engineId, 0, m_Data, offset, engineId.Length);
+				offset += engineId.Length;
+
+				// msgAuthoritativeEngineBoots (INTEGER)
+				m_Data[offset] = 0x02;
+				// Boots and Time are always encoded as a one byte INTEGER, so only values 0 to 255
+				// can be sent.
+				m_Data[offset + 1] = 1;
+				m_Data[offset + 2] = AuthoritativeEngineBoots;
+				offset += 3;
+
+				// msgAuthoritativeEngineTime (INTEGER)
+				m_Data[offset] = 0x02;
+				m_Data[offset + 1] = 1;
+				m_Data[offset + 2] = AuthoritativeEngineTime;
+				offset += 3;
+
+				// The fields go in the order engine ID, boots, time, user, authentication,
+				// privacy, and the parser depends on that order.
+				Array.Copy(user, 0, m_Data, offset, user.Length);
+				offset += user.Length;
+				Array.Copy(authentication, 0, m_Data, offset, authentication.Length);
+				offset += authentication.Length;
+				Array.Copy(privacy, 0, m_Data, offset, privacy.Length);
+
+				return true;
+			}
+			catch (Exception)
+			{
+				return false;
+			}
+		}
+	}
+}

@@ -1,0 +1,107 @@
+using DRADEVIO.OpenAPISDK.CommonLibrary.Facade;
+using DRADEVIO.OpenAPISDK.Common.Logging;
+namespace DRADEVIO.OpenAPISDK.CommonLibrary.Logging
+{
+	/// <summary>
+	/// DEBUGトレースを行うクラスです。
+	/// </summary>
+	public class SDKTrace
+	{
+		/// <summary>
+		/// Carries no state; every member is static.
+		/// </summary>
+		public SDKTrace()
+		{
+		}
+
+		/// <summary>
+		/// OpenAPIメッセージの出力する
+		/// </summary>
+		/// <param name="message">出力文字列</param>
+		/// <param name="logInfo">MFPのログ情報</param>
+		public static void OpenAPIMessage(string message, MFPLogInfo logInfo)
+		{
+			// A null logInfo or a cleared switch skips output silently. Every method below follows
+			// this same pattern, each checking its own switch.
+			if(logInfo == null || logInfo.SDKLogSwitch.OpenAPIMessage == false)
+				return;
+			// The record's output type comes from the switch set, not from this method, so all
+			// seven levels write with the same type.
+			logInfo.Logger.WriteLine( new SDKLogData( logInfo.SDKLogSwitch.OutputType , logInfo.LibraryName , logInfo.Address, new DefaultDetails(message)));
+		}
+	
+		/// <summary>
+		/// 回復不可能なエラーの出力をする。
+		/// </summary>
+		/// <param name="message">出力文字列</param>
+		/// <param name="logInfo">MFPのログ情報</param>
+		public static void Fatal(string message,MFPLogInfo logInfo)
+		{
+			if(logInfo == null || logInfo.SDKLogSwitch.Fatal == false)
+				return;
+			logInfo.Logger.WriteLine( new SDKLogData( logInfo.SDKLogSwitch.OutputType , logInfo.LibraryName , logInfo.Address, new DefaultDetails(message)));
+
+		}
+
+		/// <summary>
+		/// エラーの出力をする。
+		/// </summary>
+		/// <param name="message">出力文字列</param>
+		/// <param name="logInfo">MFPのログ情報</param>
+		public static void Error(string message,MFPLogInfo logInfo)
+		{
+			if(logInfo == null || logInfo.SDKLogSwitch.Error == false)
+				return;
+			logInfo.Logger.WriteLine( new SDKLogData( logInfo.SDKLogSwitch.OutputType , logInfo.LibraryName , logInfo.Address, new DefaultDetails(message)));
+		}
+
+		/// <summary>
+		/// 警告の出力をする。
+		/// </summary>
+		/// <param name="message">出力文字列</param>
+		/// <param name="logInfo">MFPのログ情報</param>
+		public static void Warn(string message,MFPLogInfo logInfo)
+		{
+			if(logInfo == null || logInfo.SDKLogSwitch.Warn == false)
+				return;
+			logInfo.Logger.WriteLine( new SDKLogData( logInfo.SDKLogSwitch.OutputType , logInfo.LibraryName , logInfo.Address, new DefaultDetails(message)));
+		}
+
+		/// <summary>
+		/// 通常運用ログの出力をします。
+		/// </summary>
+		/// <param name="message">出力文字列</param>
+		/// <param name="logInfo">MFPのログ情報</param>
+		public static void Info(string message,MFPLogInfo logInfo)
+		{
+			if(logInfo == null || !logInfo.SDKLogSwitch.Info)
+				return;
+			logInfo.Logger.WriteLine( new SDKLogData( logInfo.SDKLogSwitch.OutputType , logInfo.LibraryName , logInfo.Address, new DefaultDetails(message)));
+		}
+
+		/// <summary>
+		/// デバッグ情報ログの出力をします。
+		/// </summary>
+		/// <param name="message">出力文字列</param>
+		/// <param name="logInfo">MFPのログ情報</param>
+		public static void Debug(string message,MFPLogInfo logInfo)
+		{
+			if(logInfo == null || !logInfo.SDKLogSwitch.Debug)
+				return;
+			logInfo.Logger.WriteLine( new SDKLogData( logInfo.SDKLogSwitch.OutputType , logInfo.LibraryName , logInfo.Address, new DefaultDetails(message)));
+		}
+
+		/// <summary>
+		/// 詳細情報ログの出力をします。
+		/// </summary>
+		/// <param name="message">出力文字列</param>
+		/// <param name="logInfo">MFPのログ情報</param>
+		public static void Trace(string message,MFPLogInfo logInfo)
+		{
+			// Trace is gated by its own switch, independent of the Debug and Info switches.
+			if(logInfo == null || logInfo.SDKLogSwitch.Trace == false)
+				return;
+			logInfo.Logger.WriteLine( new SDKLogData( logInfo.SDKLogSwitch.OutputType , logInfo.LibraryName , logInfo.Address, new DefaultDetails(message)));
+		}
+	}
+}

@@ -1,0 +1,55 @@
+using System;
+using System.Xml;
+using System.Xml.Serialization;
+using DRADEVIO.OpenAPISDK.CommonLibrary.IF;
+
+namespace DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.ResAuthenticateNS
+{
+    // Screen
+    public class Screen {
+
+        // ID
+        private string m_ID;
+
+        // Constructor
+        public Screen()
+        {
+        }
+
+        // Clone
+        public Screen Clone()
+        {
+            // Only ID exists, and strings are immutable, so this copy is complete.
+            Screen newScreen = new Screen();
+            newScreen.ID = m_ID;
+            return newScreen;
+        }
+
+        // Equals method 
+        public bool Equals(Screen obj)
+        {
+            // A null argument gives false. Two null IDs count as equal, and otherwise the IDs are
+            // compared by ordinal string value.
+            if (obj != null) {
+				if(    ( m_ID == null && obj.ID != null ) 
+					|| ( m_ID != null && obj.ID == null ) ) {
+					return false;
+				}
+				if( m_ID != null && obj.ID != null ) {
+					if( !obj.ID.Equals(m_ID) ) {
+						return false;
+					}
+				}
+                return true;
+            }
+            return false;
+        }
+
+		// ID
+		[System.Xml.Serialization.XmlElement("ID")]
+		public string ID { 
+			get { return m_ID; }
+			set { m_ID = value; }
+		}
+    }
+}

@@ -1,0 +1,72 @@
+using System;
+using System.Collections.Generic;
+
+using SdkIf = DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF;
+using Sdk = DRADEVIO.OpenAPISDK.SequenceAuthLibrary;
+using Msg = DRADEVIO.OpenAPISDK.MessageAuth3_5Library.IF;
+
+namespace DRADEVIO.OpenAPISDK.SequenceAuthLibrary.MessageAuth.V3_5.Convert
+{
+    /// <summary>
+    /// Event処理に関するSDK⇔Message間変換
+    /// </summary>
+    class ConfirmParameter
+    {
+        /// <summary>
+        /// Only static conversion methods live here, so the private constructor keeps the class
+        /// from being instantiated.
+        /// </summary>
+        private ConfirmParameter()
+        {
+        }
+
+        /// <summary>
+        /// Messageクラスに処理開始要求パラメータを埋めます。
+        /// </summary>
+        /// <param name="input">処理開始要求</param>
+        /// <returns>Messageクラスに処理開始要求パラメータ</returns>
+        static public Msg.AppReqExtConfirmNS.AppReqExtConfirm ToReqMessage(SdkIf.ReqConfirmNS.ReqConfirm input)
+        {
+            // The left column names the message-side field and the right the SDK-side field. The
+            // first dimension must match the row count or the initializer will not compile, so
+            // adding a fourth field means changing 3 to 4.
+            string[,] DataMap = new string[3, 2]{
+                {"AppReqExtConfirm.Session",
+                    "ReqConfirm.Session"},
+                {"AppReqExtConfirm.ApplicationRegistration",
+                    "ReqConfirm.ApplicationRegistration"},
+                {"AppReqExtConfirm.Item",
+                    "ReqConfirmNS.Item"}
+            };
+
+            Msg.AppReqExtConfirmNS.AppReqExtConfirm ret = new Msg.AppReqExtConfirmNS.AppReqExtConfirm();
+            // The flag is true here because the destination is the message object. Every shown
+            // conversion into a message passes true.
+            new CopyValue().CopyTo(true, DataMap, input, ret);
+            return ret;
+        }
+
+        /// <summary>
+        /// SdkIFに処理開始応答パラメータを埋めます。
+        /// </summary>
+        /// <param name="input">処理開始応答</param>
+        /// <returns>SdkIFに処理開始応答パラメータ</returns>
+        static public SdkIf.ResConfirmNS.ResConfirm ToResSdkIF(Msg.AppResExtConfirmNS.AppResExtConfirm input)
+        {
+            // Only Result and Item come back to the SDK. A response field not listed here is not
+            // named to CopyTo at all.
+            string[,] DataMap = new string[2, 2]{
+                {"AppResExtConfirm.Result",
+                    "ResConfirm.Result"},
+                {"AppResExtConfirm.Item",
+                    "ResConfirm.Item"}
+            };
+
+            SdkIf.ResConfirmNS.ResConfirm ret = new SdkIf.ResConfirmNS.ResConfirm();
+            // The flag is false because the destination is the SDK object. The map keeps the
+            // message name on the left even though data flows right to left.
+            new CopyValue().CopyTo(false, DataMap, input, ret);
+            return ret;
+        }
+    }
+}

@@ -1,0 +1,101 @@
+using System;
+using System.Collections.Generic;
+using XmlUtil = DRADEVIO.OpenAPISDK.SequenceAuthLibrary.Common.XmlUtil;
+using XmlUtilNS = DRADEVIO.OpenAPISDK.SequenceAuthLibrary.Common.XmlUtil.TreatNamespace;
+using ObjectHelper = DRADEVIO.OpenAPISDK.SequenceAuthLibrary.Common.ObjectHelper;
+using CommonSetting = DRADEVIO.OpenAPISDK.SequenceAuthLibrary.Common.CommonSetting;
+using DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.Common.AppLangcodeNS;
+using DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.Common.ApplicationRegistrationNS;
+using DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.Common.BaseParameterNS;
+using DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.Common.CollectionLevelNS;
+using DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.Common.DeviceInformationNS;
+using DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.Common.DisplayControlNS;
+using DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.Common.ErrcodeNS;
+using DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.Common.ExtAuthenticationServerNS;
+using DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.Common.MessageNS;
+using DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.Common.NextScreenNS;
+using DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.Common.OptionServiceNameListNS;
+using DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.Common.ReturnScreenNS;
+using DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.Common.ScreenNS;
+using DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.Common.UserInformationNS;
+using DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.Common.CenterAuthInfoNS;
+using DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.Common.DestinationNS;
+using DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.Common.OpenAPIInformationNS;
+using DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.Common.ScanFunctionConstantNS;
+using DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.Common.SupportFunctionConstantNS;
+using DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.Common.ScanFunctionInformationNS;
+using DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.Common.SupportFunctionNS;
+using DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.Common.AuthenticationNS;
+using DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.Common.EncryptionKeyConstantNS;
+using DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.Common.NetworkInfoNS;
+using DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.Common.PanelNS;
+using DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.Common.ScannerInformationNS;
+using ScanToSessionConstantNS = DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.Common.ScanToSessionConstantNS;
+using DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.Common.SessionConstantNS;
+using UserManageConstantNS = DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.Common.UserManageConstantNS;
+using DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.Common.UserPropertyConstantNS;
+using DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.Common.LogInfoConstantNS;
+using DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.Common.CheckDataInfoConstantNS;
+using DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.Common.AuthenticationDeviceListNS;
+using DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.Common.CapabilityNS;
+using DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.Common.CheckDataInfoNS;
+using DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.Common.HDDNS;
+using DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.Common.HddConstantNS;
+using DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.Common.InputStringLimitationNS;
+using DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.Common.JobLogInfoNS;
+using DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.Common.LogInfoNS;
+using DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.Common.OpenSheetConstantNS;
+using DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.Common.OpenSheetListNS;
+using DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.Common.OperatorDescriptionNS;
+using DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.Common.OperatorLogNS;
+using DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.Common.PrintFunctionInformationNS;
+namespace DRADEVIO.OpenAPISDK.SequenceAuthLibrary.MessageAuth.V3_6.Convert
+{
+    /// <summary>
+    /// Class with a method to create SDK I/F object by using AppResExtGetDeviceInfo.
+    /// </summary>
+    class DeviceInfoParameter
+    {
+        /// <summary>
+        /// DeviceInfoParameter constructor method.
+        /// </summary>
+        private DeviceInfoParameter()
+        {
+
+        }
+
+        /// <summary>
+        /// Create DeviceInfo instance from AppResExtGetDeviceInfo instance.
+        /// </summary>
+        /// <param name="input">AppResExtGetDeviceInfo instance</param>
+        /// <returns>DeviceInfo instance</returns>
+        public static SequenceAuthLibrary.IF.DeviceInfoNS.DeviceInfo ToResSdkIF(MessageAuth3_6Library.IF.AppResExtGetDeviceInfoNS.AppResExtGetDeviceInfo input)
+        {
+            // Device information reply mapped onto the SDK DeviceInfo. The rows are message path
+            // first and SDK path second, and the member names match on both sides.
+            string[,] map = 
+            {
+                {"AppResExtGetDeviceInfo.DeviceInformation","DeviceInfo.DeviceInformation"}
+                ,{"AppResExtGetDeviceInfo.ScannerInformation","DeviceInfo.ScannerInformation"}
+                ,{"AppResExtGetDeviceInfo.OpenAPIInformation","DeviceInfo.OpenAPIInformation"}
+                ,{"AppResExtGetDeviceInfo.AuthenticationInformation","DeviceInfo.AuthenticationInformation"}
+                ,{"AppResExtGetDeviceInfo.PanelInformation","DeviceInfo.PanelInformation"}
+                ,{"AppResExtGetDeviceInfo.NetworkInformation","DeviceInfo.NetworkInformation"}
+                ,{"AppResExtGetDeviceInfo.ScanFunctionInformation","DeviceInfo.ScanFunctionInformation"}
+                ,{"AppResExtGetDeviceInfo.UserContact","DeviceInfo.UserContact"}
+                ,{"AppResExtGetDeviceInfo.SupportFunction","DeviceInfo.SupportFunction"}
+                ,{"AppResExtGetDeviceInfo.HDD","DeviceInfo.HDD"}
+                ,{"AppResExtGetDeviceInfo.AuthenticationDeviceList","DeviceInfo.AuthenticationDeviceList"}
+                ,{"AppResExtGetDeviceInfo.Capability","DeviceInfo.Capability"}
+                ,{"AppResExtGetDeviceInfo.PrintFunctionInformation","DeviceInfo.PrintFunctionInformation"}
+                ,{"AppResExtGetDeviceInfo.InputStringLimitation","DeviceInfo.InputStringLimitation"}
+                ,{"AppResExtGetDeviceInfo.JobLogInformation","DeviceInfo.JobLogInformation"}
+            };
+            // Any reply member not listed in the map stays at its default in the new DeviceInfo.
+            IF.DeviceInfoNS.DeviceInfo output = new IF.DeviceInfoNS.DeviceInfo();
+            // false is passed because the SDK object is the target.
+            new CopyValue().CopyTo(false, map, input, output);
+            return output;
+        }
+    }
+}

@@ -1,0 +1,9 @@
+namespace DRADEVIO.OpenAPISDK.SequencePullLibrary
+{
+    /// <summary>
+    /// To be notified of the device ID at the time of connection event
+    /// </summary>
+    /// <param name="sender">Instance of the sender</param>
+    /// <param name="e">Argument of the event</param>
+    public delegate void ConnectEventHandler(System.Object sender, ConnectEventArgs e);
+}

@@ -1,0 +1,61 @@
+using System;
+
+namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.ReqStartPrintJobNS
+{
+    /// <summary>
+    /// Optional page colour string for the page stamp; null means not set, and Clone and Equals
+    /// keep that state.
+    /// </summary>
+    public class PageColor
+    {
+        private String m_Value;
+
+        public PageColor()
+        {
+        }
+
+        public PageColor Clone()
+        {
+            PageColor cln = new PageColor();
+            cln.Value = m_Value;
+            return cln;
+        }
+
+        /// <summary>
+        /// Both null counts as equal, a null argument gives false, and set strings compare
+        /// ordinally, so case matters.
+        /// </summary>
+        public Boolean Equals(PageColor obj)
+        {
+            if (obj != null)
+            {
+                if ((m_Value == null && obj.Value != null) || (m_Value != null && obj.Value == null))
+                {
+                    return false;
+                }
+                else
+                {
+                    if (m_Value != null && obj.Value != null)
+                    {
+                        if (!obj.Value.Equals(m_Value))
+                        {
+                            return false;
+                        }
+                    }
+
+                    return true;
+                }
+            }
+            else
+            {
+                return false;
+            }
+        }
+
+        public String Value
+        {
+            get { return m_Value; }
+            set { m_Value = value; }
+        }
+    }
+}

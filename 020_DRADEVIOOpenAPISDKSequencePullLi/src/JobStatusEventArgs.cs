@@ -1,0 +1,10 @@
+namespace DRADEVIO.OpenAPISDK.SequencePullLibrary
+{
+    /// <summary>
+    /// To be notified of the job status at the time of event type of job status
+    /// </summary>
+    /// <param name="sender">Instance of the sender</param>
+    /// <param name="e">Argument of the event</param>
+    public delegate void JobStatusEventHandler(object sender, JobStatusEventArgs e);
+
+}

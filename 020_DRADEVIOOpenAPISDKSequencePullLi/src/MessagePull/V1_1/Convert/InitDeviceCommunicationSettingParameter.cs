@@ -1,0 +1,75 @@
+using System;
+using System.Collections.Generic;
+
+namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.V1_1.Convert
+{
+    using DRADEVIO.OpenAPISDK.MessagePull1_1Library.IF.DeviceCommunicationSettingNS;
+    using DRADEVIO.OpenAPISDK.SequencePullLibrary.IF;
+
+    /// <summary>
+    /// DeviceCommunicationSetting初期化 SDK固有情報I/F変換コンバータ
+    /// </summary>
+    class InitDeviceCommunicationSettingParameter
+    {
+        // ****************************************
+        // 変数
+        // ****************************************
+        /// <summary>
+        /// パラメータ変換テーブル
+        /// </summary>
+        private string[,] m_ParameterTable;
+
+        // ****************************************
+        // メソッド
+        // ****************************************
+    
+        /// <summary>
+        /// 初期化
+        /// </summary>
+        public InitDeviceCommunicationSettingParameter()
+        {
+            // DeviceCommunicationSetting -> DeviceCommunicationSetting
+            m_ParameterTable = new String[,]
+			{
+				#region テーブル初期設定
+				#region UpperLimit
+				{"DeviceCommunicationSetting.SendSetting","DeviceCommunicationSetting.SendSetting"},
+				{"DeviceCommunicationSetting.ReceiveSetting","DeviceCommunicationSetting.ReceiveSetting"},
+				{"DeviceCommunicationSetting.FunctionVersionSetting","DeviceCommunicationSetting.FunctionVersionSetting"}
+				#endregion
+				#endregion テーブル初期設定
+            };
+        }
+    
+        /// <summary>
+        /// 送信SDK固有IF→送信メッセージIFへの変換 
+        /// </summary>
+        /// <param name="input">変換元</param>
+        public DeviceCommunicationSetting ToMessage(SequencePullLibrary.IF.DeviceCommunicationSettingNS.DeviceCommunicationSetting input)
+        {
+            // A fresh message object is filled on each call, from SendSetting, ReceiveSetting and
+            // FunctionVersionSetting in the table.
+            var output = new DeviceCommunicationSetting();
+            // コピー処理
+            (new CopyValue()).CopyTo(true, m_ParameterTable, input, output);
+
+            // 暗号化プロトコルだけ特殊コピー
+            if (input.SendSetting != null)
+            {
+                // SslProtocolType is set by hand after the table copy and not through a table row.
+                // The input is checked for null but the output is not, so this line relies on the
+                // table copy having filled output.SendSetting whenever the input has one.
+                output.SendSetting.SslProtocolType = input.SendSetting.SslProtocolType;
+            }
+            // Same rule for the receive side: it is skipped when the input has no ReceiveSetting,
+            // so the output value then stays as the copy left it.
+            if (input.ReceiveSetting != null)
+            {
+                output.ReceiveSetting.SslProtocolType = input.ReceiveSetting.SslProtocolType;
+            }
+
+            return output;
+
+        }
+	}
+}

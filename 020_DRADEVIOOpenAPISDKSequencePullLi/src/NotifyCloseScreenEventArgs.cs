@@ -1,0 +1,9 @@
+namespace DRADEVIO.OpenAPISDK.SequencePullLibrary
+{
+    /// <summary>
+    /// To be notified of the screen data at the time of NotifyCloseScreen event
+    /// </summary>
+    /// <param name="sender">Instance of the sender</param>
+    /// <param name="e">Argument of the event</param>
+    public delegate void NotifyCloseScreenEventHandler(object sender, NotifyCloseScreenEventArgs e);
+}

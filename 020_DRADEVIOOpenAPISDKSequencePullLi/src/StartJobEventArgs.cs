@@ -1,0 +1,10 @@
+namespace DRADEVIO.OpenAPISDK.SequencePullLibrary
+{
+    /// <summary>
+    /// To be notified of the printing data at the time of event of StartJob
+    /// </summary>
+    /// <param name="sender">Instance of the sender</param>
+    /// <param name="e">Argument of the event</param>
+    public delegate void StartJobEventHandler(object sender, StartJobEventArgs e);
+
+}
