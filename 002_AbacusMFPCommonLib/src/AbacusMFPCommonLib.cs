@@ -26,7 +26,9 @@ namespace AbacusMFPCommonLib
         eModuleTypeAbacusDataScheduler = 4,
         eModuleTypeAbacusTracking = 5,
         eModuleTypeAbacusBillingPopup = 6,
-        eModuleTypeAbacusSatelliteServer = 7
+        eModuleTypeAbacusSatelliteServer = 7,
+        Konica = 8,
+        AbacusKonica = 9
     };
 
     //only use this for settings that are read very very frequently, and avoid hitting the registry dll via Registry.LocalMachine.OpenSubKey
@@ -47,6 +49,7 @@ namespace AbacusMFPCommonLib
         private const string g_TrackingSubKey = @"Abacus\Abacus Tracking";
         private const string g_BillingPopupSubKey = @"Abacus\Abacus Client";
         private const string g_SatelliteServerKey = @"Abacus\Abacus Satellite Server";
+        private const string g_KonicaSubKey = @"Abacus\Abacus Konica";
         private eModuleType type = eModuleType.eModuleTypeUnknown;
 
         public SettingsReader(eModuleType eType)
@@ -89,6 +92,10 @@ namespace AbacusMFPCommonLib
 
                     case eModuleType.eModuleTypeAbacusSatelliteServer:
                         strKey = g_SatelliteServerKey;
+                        break;
+                    case eModuleType.Konica:
+                    case eModuleType.AbacusKonica:
+                        strKey = g_KonicaSubKey;
                         break;
                     case eModuleType.eModuleTypeUnknown:
                         break;
@@ -205,6 +212,7 @@ namespace AbacusMFPCommonLib
         private const string g_TrackingSubKey = @"Abacus\Abacus Tracking";
         private const string g_BillingPopupSubKey = @"Abacus\Abacus Client";
         private const string g_SatelliteServerKey = @"Abacus\Abacus Satellite Server";
+        private const string g_KonicaSubKey = @"Abacus\Abacus Konica";
         private eModuleType type = eModuleType.eModuleTypeUnknown;
 
         public SettingsWriter(eModuleType eType)
@@ -246,6 +254,10 @@ namespace AbacusMFPCommonLib
 
                     case eModuleType.eModuleTypeAbacusSatelliteServer:
                         strKey = g_SatelliteServerKey;
+                        break;
+                    case eModuleType.Konica:
+                    case eModuleType.AbacusKonica:
+                        strKey = g_KonicaSubKey;
                         break;
                     case eModuleType.eModuleTypeUnknown:
                         break;

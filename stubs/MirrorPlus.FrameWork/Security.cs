@@ -1,0 +1,8 @@
+// Stands in for the maker's MirrorPlus.Security namespace: KonicaServer (001) imports it but calls
+// nothing in it, so this only declares the namespace.
+namespace MirrorPlus.Security
+{
+    internal static class SecurityNamespace
+    {
+    }
+}
