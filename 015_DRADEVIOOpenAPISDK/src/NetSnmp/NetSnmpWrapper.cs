@@ -14,6 +14,15 @@ namespace DRADEVIO.OpenAPISDK.NetSnmp
 		/// under it at run time or each first call throws DllNotFoundException.
 		/// </summary>
 		const string Library = "netsnmpadapter";
+		// Net-SNMPの定数（asn1.h, snmp.h）
+		public const byte ASN_INTEGER = 0x02;
+		public const byte ASN_OCTET_STR = 0x04;
+		public const byte ASN_NULL = 0x05;
+		public const byte ASN_OBJECT_ID = 0x06;
+		public const byte ASN_SEQUENCE = 0x10;
+		public const int SNMP_MSG_GET = 0xA0;
+		public const int SNMP_MSG_GETNEXT = 0xA1;
+		public const int SNMP_ERR_NOERROR = 0;
 		// SNMPセッション作成
         [System.Runtime.InteropServices.DllImport(NetSnmpWrapper.Library, EntryPoint = "SnmpSessionOpen")]
         public static extern IntPtr SnmpSessionOpen(

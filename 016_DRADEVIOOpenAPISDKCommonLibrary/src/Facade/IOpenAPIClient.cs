@@ -1,8 +1,6 @@
 using System.Net;
 using System.Xml.Serialization;
 
-using DRADEVIO.OpenAPISDK.Common.Communication;
-using DRADEVIO.OpenAPISDK.Common.Communication.HttpIO;
 
 
 namespace DRADEVIO.OpenAPISDK.CommonLibrary.Facade

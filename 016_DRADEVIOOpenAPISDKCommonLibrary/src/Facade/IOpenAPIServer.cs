@@ -1,8 +1,5 @@
 using System;
 
-using DRADEVIO.OpenAPISDK.Common.Facade;
-using DRADEVIO.OpenAPISDK.Common.Communication;
-using DRADEVIO.OpenAPISDK.CommonLibrary.Applications;
 
 namespace DRADEVIO.OpenAPISDK.CommonLibrary.Facade
 {

@@ -29,7 +29,7 @@ namespace DRADEVIO.OpenAPISDK.CommonLibrary.Logging
 			// no address.
 			m_HostIPAddress = Dns.Resolve(Dns.GetHostName()).AddressList[0].ToString();
 			m_HostPort = 0;
-			m_Level = Level.NONE;
+			m_Level = Level.NoLog;
 			m_LibraryName = "SDKBaseLibrary";
 		}
 
@@ -54,7 +54,7 @@ namespace DRADEVIO.OpenAPISDK.CommonLibrary.Logging
 			// constructor arguments are ignored.
 			if(SDKServicePointManager.Log.IsLoadConfigFile)
 			{
-				m_Level = SDKServicePointManager.Log.LogLevel;
+				m_Level = (Level)SDKServicePointManager.Log.LogLevel;
 				m_MaxFileSize = SDKServicePointManager.Log.MaxFileSize;
 				m_OutputDirectory = SDKServicePointManager.Log.OutputDirectory;
 			}
@@ -67,7 +67,7 @@ namespace DRADEVIO.OpenAPISDK.CommonLibrary.Logging
 			}
 
 			// A writer is created only when logging is enabled. At NONE, m_SDKWriter stays null.
-			if(m_Level != Level.NONE)
+			if(m_Level != Level.NoLog)
 				m_SDKWriter = SDKWriterManager.GetSDKWriter(m_OutputDirectory,m_MaxFileSize);
 		}
 
@@ -79,52 +79,52 @@ namespace DRADEVIO.OpenAPISDK.CommonLibrary.Logging
 		/// <returns></returns>
 		private Level ConvertLevel(int outputType)
 		{
-			Level level = Level.NONE;
+			Level level = Level.NoLog;
 			switch(outputType)
 			{
 				case 0:
 				{
-					level = Level.OPERATIONAL;
+					level = Level.Operational;
 					break;
 				}
 				case 1:
 				{
-					level = Level.NONE;
+					level = Level.NoLog;
 					break;
 				}
 				case 2:
 				{
-					level = Level.FATAL;
+					level = Level.OpenAPIMessage;
 					break;
 				}
 				case 3:
 				{
-					level = Level.ERROR;
+					level = Level.Fatal;
 					break;
 				}
 				case 4:
 				{
-					level = Level.WARN;
+					level = Level.Error;
 					break;
 				}
 				case 5:
 				{
-					level = Level.INFO;
+					level = Level.Warn;
 					break;
 				}
 				case 6:
 				{
-					level = Level.DEBUG;
+					level = Level.Info;
 					break;
 				}
 				case 7:
 				{
-					level = Level.TRACE;
+					level = Level.Debug;
 					break;
 				}
 				case 8:
 				{
-					level = Level.FULL;
+					level = Level.Trace;
 					break;
 				}
 			}
@@ -148,7 +148,7 @@ namespace DRADEVIO.OpenAPISDK.CommonLibrary.Logging
 		{
 			try
 			{
-				if(m_Level < Level.FATAL)
+				if(m_Level < Level.OpenAPIMessage)
 						return;
 
 				// Nulls are replaced with empty strings so the record always formats.
@@ -175,7 +175,7 @@ namespace DRADEVIO.OpenAPISDK.CommonLibrary.Logging
 		{
 			try
 			{
-				if(m_Level < Level.ERROR)
+				if(m_Level < Level.Fatal)
 					return;
 
 				if(ipaddr == null)
@@ -206,7 +206,7 @@ namespace DRADEVIO.OpenAPISDK.CommonLibrary.Logging
 
 			try
 			{
-				if(m_Level < Level.WARN)
+				if(m_Level < Level.Error)
 					return;
 
 				if(ipaddr == null)
@@ -230,7 +230,7 @@ namespace DRADEVIO.OpenAPISDK.CommonLibrary.Logging
 		{
 			try
 			{
-				if(m_Level < Level.INFO)
+				if(m_Level < Level.Warn)
 					return;
 
 				if(ipaddr == null)
@@ -254,7 +254,7 @@ namespace DRADEVIO.OpenAPISDK.CommonLibrary.Logging
 		{
 			try
 			{
-				if(m_Level < Level.DEBUG)
+				if(m_Level < Level.Info)
 					return;
 
 				if(ipaddr == null)
@@ -279,7 +279,7 @@ namespace DRADEVIO.OpenAPISDK.CommonLibrary.Logging
 		{
 			try
 			{
-				if(m_Level < Level.TRACE)
+				if(m_Level < Level.Debug)
 					return;
 
 				if(ipaddr == null)
@@ -304,7 +304,7 @@ namespace DRADEVIO.OpenAPISDK.CommonLibrary.Logging
 		{
 			try
 			{
-				if(m_Level < Level.FULL)
+				if(m_Level < Level.Trace)
 					return;
 
 				if(ipaddr == null)
@@ -329,7 +329,7 @@ namespace DRADEVIO.OpenAPISDK.CommonLibrary.Logging
 			try
 			{
 				// Writes through ErrorWriter, not through the rotating log.
-				if(m_Level == Level.OPERATIONAL || m_Level >= Level.ERROR)
+				if(m_Level == Level.Operational || m_Level >= Level.Fatal)
 					ErrorWriter.WriteLine(ipaddr,messageName,exception);
 			}
 			catch(Exception e)
@@ -352,7 +352,7 @@ namespace DRADEVIO.OpenAPISDK.CommonLibrary.Logging
 			try
 			{
 				// Writes at every level except NONE.
-				if(m_Level != Level.NONE || m_Level == Level.ERROR)
+				if(m_Level != Level.NoLog || m_Level == Level.Fatal)
 				{
 					if(ipaddr == null)
 						ipaddr = "";

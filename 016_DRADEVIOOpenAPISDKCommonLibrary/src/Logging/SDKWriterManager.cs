@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using DRADEVIO.OpenAPISDK.Common.Log;
 
 namespace DRADEVIO.OpenAPISDK.CommonLibrary.Logging
 {

@@ -16,7 +16,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePanelLibrary.IF.Controls.ScanSettings
         public ScanBindingPositionSetting()
         {
             // デフォルト値を初期化します。
-            m_Default = ScanBindingPositionType.Unknown;
+            m_Default = ScanBindingPositionType.Auto;
         }
 
         /// <summary>
@@ -24,7 +24,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePanelLibrary.IF.Controls.ScanSettings
         /// </summary>
         public ScanBindingPositionType Default
         {
-            // Starts as Unknown until a caller picks a binding position.
+            // Starts as Auto until a caller picks a binding position.
             get { return m_Default; }
             set { m_Default = value; }
         }

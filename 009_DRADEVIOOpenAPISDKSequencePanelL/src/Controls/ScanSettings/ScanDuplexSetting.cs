@@ -17,8 +17,8 @@ namespace DRADEVIO.OpenAPISDK.SequencePanelLibrary.IF.Controls.ScanSettings
         /// </summary>
         public ScanDuplexSetting()
         {
-            // A newly created setting defaults to left-binding duplex.
-            this.m_Default = ScanDuplexType.LeftBinding;
+            // A newly created setting defaults to duplex.
+            this.m_Default = ScanDuplexType.Duplex;
         }
 
         #region "Property"

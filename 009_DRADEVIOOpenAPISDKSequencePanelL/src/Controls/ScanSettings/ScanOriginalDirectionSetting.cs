@@ -22,8 +22,8 @@ namespace DRADEVIO.OpenAPISDK.SequencePanelLibrary.IF.Controls.ScanSettings
         /// </summary>
         public ScanOriginalDirectionSetting()
         {
-            // The original direction defaults to Portrait.
-            m_Default = ScanOriginalDirectionType.Portrait;
+            // The original direction defaults to Top.
+            m_Default = ScanOriginalDirectionType.Top;
         }
     }
 } 

@@ -7,7 +7,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePanelLibrary.IF.Controls.ScanSettings
     public class ScanOriginalTypeSetting
     {
         /// <summary>
-        /// Defaults to Text with EPhoto as the photo paper type.
+        /// Defaults to Text with PhotoPaper as the photo type.
         /// </summary>
         private CommonLibrary.Facade.ScanOriginalType m_Default;
         private CommonLibrary.Facade.ScanPhotoType m_PhotoType;
@@ -15,7 +15,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePanelLibrary.IF.Controls.ScanSettings
         public ScanOriginalTypeSetting()
         {
             m_Default = CommonLibrary.Facade.ScanOriginalType.Text;
-            m_PhotoType = CommonLibrary.Facade.ScanPhotoType.EPhoto;
+            m_PhotoType = CommonLibrary.Facade.ScanPhotoType.PhotoPaper;
         }
 
         /// <summary>

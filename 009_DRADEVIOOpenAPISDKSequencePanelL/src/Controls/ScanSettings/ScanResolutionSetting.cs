@@ -36,7 +36,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePanelLibrary.IF.Controls.ScanSettings
             this.m_Visible = false;
             // This assigns the field directly, so the setter does not run and the Selectable flags
             // stay as ScanResolutionSelectable's constructor sets them.
-            this.m_Default = ScanResolutionType.Res200x100dpi;
+            this.m_Default = ScanResolutionType.Dpi200x100;
             this.m_Selectable = new ScanResolutionSelectable();
         }
 
@@ -73,19 +73,19 @@ namespace DRADEVIO.OpenAPISDK.SequencePanelLibrary.IF.Controls.ScanSettings
                     // Setting a default also switches on its matching Selectable flag, so the
                     // default can always be chosen. Values outside these five cases set only the
                     // default.
-                    case ScanResolutionType.Res200x100dpi:
+                    case ScanResolutionType.Dpi200x100:
                         m_Selectable.Dpi200x100 = true;
                         break;
-                    case ScanResolutionType.Res200x200dpi:
+                    case ScanResolutionType.Dpi200x200:
                         m_Selectable.Dpi200x200 = true;
                         break;
-                    case ScanResolutionType.Res300x300dpi:
+                    case ScanResolutionType.Dpi300x300:
                         m_Selectable.Dpi300x300 = true;
                         break;
-                    case ScanResolutionType.Res400x400dpi:
+                    case ScanResolutionType.Dpi400x400:
                         m_Selectable.Dpi400x400 = true;
                         break;
-                    case ScanResolutionType.Res600x600dpi:
+                    case ScanResolutionType.Dpi600x600:
                         m_Selectable.Dpi600x600 = true;
                         break;
                 }

@@ -22,13 +22,13 @@ namespace DRADEVIO.OpenAPISDK.SequencePanelLibrary.IF.Controls.ScanSettings
         public ScanSizeSetting()
         {
             // デフォルトを初期化します。
-            m_Default = ScanSizeType.SelectSize;
+            m_Default = ScanSizeType.StandardSize;
 
             // StandardSizeを初期化します。
-            m_StandardSize = ScanStandardSizeType.Auto;
+            m_StandardSize = ScanStandardSizeType.A4Sef;
 
             // PhotoSizeを初期化します。
-            m_PhotoSize = ScanPhotoSizeType.L;
+            m_PhotoSize = ScanPhotoSizeType.LSef;
 
         }
 
@@ -37,7 +37,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePanelLibrary.IF.Controls.ScanSettings
         /// </summary>
         public ScanSizeType Default
         {
-            // Starts as SelectSize, with the standard size Auto and the photo size L.
+            // Starts as StandardSize, with the standard size A4Sef and the photo size LSef.
             get { return m_Default; }
             set { m_Default = value; }
         }

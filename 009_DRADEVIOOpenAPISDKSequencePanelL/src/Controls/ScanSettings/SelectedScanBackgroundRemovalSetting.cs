@@ -32,7 +32,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePanelLibrary.IF.Controls.ScanSettings
         /// </summary>
         public SelectedScanBackgroundRemovalSetting()
         {
-            m_Value = ScanBackgroundRemovalType.BlackText;
+            m_Value = ScanBackgroundRemovalType.Auto;
             // The manual level defaults to 7 and is not checked against any range; the property
             // name is used as it stands.
             m_ManaulLevel = 7;

@@ -22,8 +22,8 @@ namespace DRADEVIO.OpenAPISDK.SequencePanelLibrary.IF.Controls.ScanSettings
         /// </summary>
         public SelectedScanColorSetting()
         {
-            // Scans default to ColorText.
-            m_Value = ScanColorType.ColorText;
+            // Scans default to FullColor.
+            m_Value = ScanColorType.FullColor;
         }
     }
 }

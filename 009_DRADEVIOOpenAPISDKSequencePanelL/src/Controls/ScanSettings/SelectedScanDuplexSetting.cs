@@ -22,8 +22,8 @@ namespace DRADEVIO.OpenAPISDK.SequencePanelLibrary.IF.Controls.ScanSettings
         /// </summary>
         public SelectedScanDuplexSetting()
         {
-            // Scans default to ScanDuplex.
-            m_Value = ScanDuplexType.ScanDuplex;
+            // Scans default to Duplex.
+            m_Value = ScanDuplexType.Duplex;
         }
     }
 }

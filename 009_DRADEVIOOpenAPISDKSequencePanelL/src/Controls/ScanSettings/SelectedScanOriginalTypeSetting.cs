@@ -25,7 +25,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePanelLibrary.IF.Controls.ScanSettings
         {
             // A new selection defaults to Text. PhotoType keeps its own default alongside it.
             m_Value = ScanOriginalType.Text;
-            m_PhotoType = ScanPhotoType.TextPhoto;
+            m_PhotoType = ScanPhotoType.PrintedPhoto;
         }
         #endregion
 

@@ -160,8 +160,8 @@ namespace DRADEVIO.OpenAPISDK.SequencePanelLibrary.IF.Controls.ScanSettings
 
         public SelectedScanOriginalDirectionSetting()
         {
-            // Defaults to Portrait.
-            m_Value = CommonLibrary.Facade.ScanOriginalDirectionType.Portrait;
+            // Defaults to Top.
+            m_Value = CommonLibrary.Facade.ScanOriginalDirectionType.Top;
         }
 
         /// <summary class="FacadeClientLibMainLogic">
@@ -189,8 +189,8 @@ namespace DRADEVIO.OpenAPISDK.SequencePanelLibrary.IF.Controls.ScanSettings
 
         public SelectedScanBindingPositionSetting()
         {
-            // Defaults to Off.
-            m_Value = CommonLibrary.Facade.ScanBindingPositionType.Off;
+            // Defaults to Auto.
+            m_Value = CommonLibrary.Facade.ScanBindingPositionType.Auto;
         }
 
         /// <summary class="FacadeClientLibMainLogic">

@@ -28,11 +28,11 @@ namespace DRADEVIO.OpenAPISDK.SequencePanelLibrary.IF.Controls.ScanSettings
         /// </summary>
         public SelectedScanSizeSetting()
         {
-            // A new selection defaults to Auto size. StandardSize A4 and PhotoSize SquareShort are
+            // A new selection defaults to Auto size. StandardSize A4Sef and PhotoSize LSef are
             // held as sub-options.
             m_Value = ScanSizeType.Auto;
-            m_StandardSize = ScanStandardSizeType.A4;
-            m_PhotoSize = ScanPhotoSizeType.SquareShort;
+            m_StandardSize = ScanStandardSizeType.A4Sef;
+            m_PhotoSize = ScanPhotoSizeType.LSef;
         }
         #endregion
 

@@ -1,6 +1,8 @@
 using System;
 using System.Text;
 
+using DRADEVIO.OpenAPISDK.CommonLibrary.Logging;
+
 namespace DRADEVIO.OpenAPISDK.Common.Logging
 {
 	/// <summary>

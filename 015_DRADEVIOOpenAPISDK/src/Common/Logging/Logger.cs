@@ -6,6 +6,8 @@ using System.Reflection;
 using DRADEVIO.OpenAPISDK.Common.Util;
 using DRADEVIO.OpenAPISDK.Common.Exceptions;
 
+using DRADEVIO.OpenAPISDK.CommonLibrary.Logging;
+
 namespace DRADEVIO.OpenAPISDK.Common.Logging
 {
 	/// <summary>

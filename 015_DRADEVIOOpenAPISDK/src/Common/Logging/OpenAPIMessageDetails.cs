@@ -1,5 +1,7 @@
 using System.Text;
 
+using DRADEVIO.OpenAPISDK.CommonLibrary.Logging;
+
 namespace DRADEVIO.OpenAPISDK.Common.Logging
 {
     /// <summary>

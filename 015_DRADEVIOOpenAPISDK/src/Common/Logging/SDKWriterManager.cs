@@ -1,6 +1,8 @@
 using System;
 using System.Collections.Generic;
 
+using DRADEVIO.OpenAPISDK.CommonLibrary.Logging;
+
 namespace DRADEVIO.OpenAPISDK.Common.Logging
 {
     /// <summary>

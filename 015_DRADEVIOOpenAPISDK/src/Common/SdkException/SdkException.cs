@@ -1,5 +1,6 @@
 using System;
 using System.Runtime.Serialization;
+using DRADEVIO.OpenAPISDK.Common.Exceptions;
 
 namespace DRADEVIO.OpenAPISDK.Common.SdkException
 {

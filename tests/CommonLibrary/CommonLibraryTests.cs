@@ -1,0 +1,92 @@
+using System;
+using System.IO;
+using System.Net;
+using DRADEVIO.OpenAPISDK.Common.SdkException;
+using DRADEVIO.OpenAPISDK.CommonLibrary;
+using DRADEVIO.OpenAPISDK.CommonLibrary.Facade;
+using Xunit;
+
+namespace Backend.Tests.CommonLibrary
+{
+	// Rules of the common library that the message and sequence libraries rest on.
+	public class CommonLibraryTests
+	{
+		[Fact]
+		public void Standard_exceptions_become_the_SDK_exception_of_their_kind()
+		{
+			SDKLibraryException e = SDKLibraryExceptionHelper.GetSDKLibraryException(new ArgumentNullException("path"));
+			Assert.Equal("path", Assert.IsType<SDKLibraryArgumentNullException>(e).ParamName);
+
+			e = SDKLibraryExceptionHelper.GetSDKLibraryException(new WebException("late", WebExceptionStatus.Timeout));
+			Assert.Equal(WebExceptionStatus.Timeout, Assert.IsType<SDKLibraryWebException>(e).Status);
+
+			e = SDKLibraryExceptionHelper.GetSDKLibraryException(new SdkException("wrap", new IOException("disk")));
+			Assert.IsType<SDKLibraryIOException>(e);
+			Assert.Equal("disk", e.Message);
+
+			e = SDKLibraryExceptionHelper.GetSDKLibraryException(new TimeoutException("slow"));
+			Assert.Equal(typeof(SDKLibraryException), e.GetType());
+			Assert.Equal("slow", e.Message);
+		}
+
+		[Fact]
+		public void An_SDK_exception_is_thrown_again_not_wrapped()
+		{
+			SDKLibraryIOException io = new SDKLibraryIOException("io");
+			Assert.Same(io, Assert.Throws<SDKLibraryIOException>(() => SDKLibraryExceptionHelper.GetSDKLibraryException(io)));
+		}
+
+		[Fact]
+		public void On_off_values_use_the_two_device_encodings()
+		{
+			Assert.Equal("2", OAPConvert.OFFON(true));
+			Assert.Equal("1", OAPConvert.OFFON(false));
+			Assert.True(OAPConvert.OFFON("2"));
+			Assert.False(OAPConvert.OFFON("1"));
+			Assert.Equal("1", OAPConvert.ONOFF(true));
+			Assert.Equal("2", OAPConvert.ONOFF(false));
+			Assert.True(OAPConvert.ONOFF("1"));
+			Assert.False(OAPConvert.ONOFF(null));
+		}
+
+		[Fact]
+		public void Panel_language_codes_follow_the_device_numbering()
+		{
+			Assert.Equal(PanelLanguage.Danish, OAPConvert.ToPanelLanguage("6"));
+			Assert.Equal(PanelLanguage.Czech, OAPConvert.ToPanelLanguage("13"));
+			Assert.Equal(PanelLanguage.English, OAPConvert.ToPanelLanguage("2"));
+			Assert.Equal("7", OAPConvert.ToPanelLanguage(PanelLanguage.Dutch));
+			Assert.Equal("14", OAPConvert.ToPanelLanguage(PanelLanguage.Hungarian));
+		}
+
+		[Fact]
+		public void A_saved_application_setting_loads_back_as_its_own_type()
+		{
+			string dir = Path.Combine(Path.GetTempPath(), "cl-" + Guid.NewGuid().ToString("N"));
+			string before = SDKServicePointManager.ApplicationRegistration.OutputDirectory;
+			SDKServicePointManager.ApplicationRegistration.OutputDirectory = dir;
+			try
+			{
+				PullApplicationSettingInfo info = new PullApplicationSettingInfo();
+				info.IPAddress = "127.0.0.1";
+				info.No = 7;
+				info.ID = "app-7";
+				info.EnableJobNotify = true;
+				info.Save();
+
+				string path = Path.Combine(Path.Combine(dir, "PullPrint"), "127.0.0.1-007.xml");
+				Assert.Equal(path, info.XmlFilePath);
+				PullApplicationSettingInfo loaded = Assert.IsType<PullApplicationSettingInfo>(ApplicationSettingInfo.LoadFile(path));
+				Assert.Equal("app-7", loaded.ID);
+				Assert.True(loaded.EnableJobNotify);
+				Assert.True(loaded.IsLoadedXml);
+				Assert.Equal(ApplicationType.PullPrint, loaded.FunctionVersion.ApplicationType);
+			}
+			finally
+			{
+				SDKServicePointManager.ApplicationRegistration.OutputDirectory = before;
+				Directory.Delete(dir, true);
+			}
+		}
+	}
+}
