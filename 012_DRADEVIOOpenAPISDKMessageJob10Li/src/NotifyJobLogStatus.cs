@@ -1,8 +1,5 @@
 using DRADEVIO.OpenAPISDK.MessageJob1_0Library.IF.Common.FunctionVersionNS;
 using System.Xml.Serialization;
-using DRADEVIO.OpenAPISDK.MessageJob1_0Library.IF.AppResExtReceiveMessageNS;
-using DRADEVIO.OpenAPISDK.MessageJob1_0Library.IF.Common.TypeNS;
-using DRADEVIO.OpenAPISDK.MessageJob1_0Library.IF.Common.JobNS;
 
 namespace DRADEVIO.OpenAPISDK.MessageJob1_0Library
 {

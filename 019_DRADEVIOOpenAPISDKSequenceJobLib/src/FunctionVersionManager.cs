@@ -1,9 +1,7 @@
 using System;
 using DRADEVIO.OpenAPISDK.SequenceJobLibrary.IF.Common.FunctionVersionNS;
 using DRADEVIO.OpenAPISDK.SequenceJobLibrary.IF.DeviceCommunicationSettingNS;
-using DRADEVIO.OpenAPISDK.CommonLibrary.ErrorData;
 using DRADEVIO.OpenAPISDK.SequenceCommonLibrary.IF.DeviceDescriptionNS;
-using DRADEVIO.OpenAPISDK.CommonLibrary.Logger;
 
 namespace DRADEVIO.OpenAPISDK.SequenceJobLibrary
 {

@@ -2,7 +2,6 @@ using System;
 using System.Xml.Serialization;
 using DRADEVIO.OpenAPISDK.MessageJob1_0Library.IF.Common.FunctionVersionNS;
 using DRADEVIO.OpenAPISDK.MessageJob1_0Library.IF.Common.ResultNS;
-using DRADEVIO.OpenAPISDK.MessageJob1_0Library.IF.Common.OperatorPanelRestrictionNS;
 
 namespace DRADEVIO.OpenAPISDK.MessageJob1_0Library.IF.AppResExtGetLogFileNS
 {

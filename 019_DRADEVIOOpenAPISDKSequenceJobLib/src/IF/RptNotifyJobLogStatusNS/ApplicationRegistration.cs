@@ -1,7 +1,6 @@
 using System;
 using DRADEVIO.OpenAPISDK.CommonLibrary;
 using DRADEVIO.OpenAPISDK.CommonLibrary.Logging;
-using libSdkType = DRADEVIO.OpenAPISDK.MessageJob3_6Library.IF.RptNotifyJobLogStatusNS;
 
 namespace DRADEVIO.OpenAPISDK.SequenceJobLibrary.IF.RptNotifyJobLogStatusNS
 {

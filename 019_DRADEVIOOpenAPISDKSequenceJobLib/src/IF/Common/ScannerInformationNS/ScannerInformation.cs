@@ -1,5 +1,4 @@
 using System;
-using DRADEVIO.OpenAPISDK.SequenceJobLibrary.IF.Common.DeviceCapabilityNS;
 
 namespace DRADEVIO.OpenAPISDK.SequenceJobLibrary.IF.Common.ScannerInformationNS
 {

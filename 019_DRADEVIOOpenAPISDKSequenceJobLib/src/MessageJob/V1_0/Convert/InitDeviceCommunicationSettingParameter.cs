@@ -41,7 +41,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceJobLibrary.MessageJob.V1_0.Convert
             DeviceCommunicationSetting output = new DeviceCommunicationSetting();
             // CopyTo takes its direction flag first; true means the user's IF object is the source
             // and the message object is the target.
-            MessageJob.Common.CopyValue objConv = new MessageJob.Common.CopyValue();
+            CopyValue objConv = new CopyValue();
 
             // direction=trueで ユーザーの入力データ｢input｣を 出力データ｢output｣ にＳＥＴする
             objConv.CopyTo(true, IFComData, input, output);

@@ -13,12 +13,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceJobLibrary.MessageJob.V1_0.Receive
     {
         private const string ERR_NOT_TAG = "1";
 
-        private MainControlManager m_Main;
+        private MessageJob1_0Library.MainControlManager m_Main;
 
         /// <summary>
         /// Construct Method of Require class
         /// </summary>
-        public Receive(MainControlManager main)
+        public Receive(MessageJob1_0Library.MainControlManager main)
         {
             m_Main = main;
         }

@@ -15,7 +15,6 @@ using _CreateLogFileParameter = DRADEVIO.OpenAPISDK.SequenceJobLibrary.MessageJo
 using _DeviceInfoParameter = DRADEVIO.OpenAPISDK.SequenceJobLibrary.MessageJob.V1_0.Convert.DeviceInfoParameter;
 using _GetLogFileParameter = DRADEVIO.OpenAPISDK.SequenceJobLibrary.MessageJob.V1_0.Convert.GetLogFileParameter;
 using _NotifyGetLogFileParameter = DRADEVIO.OpenAPISDK.SequenceJobLibrary.MessageJob.V1_0.Convert.NotifyGetLogFileParameter;
-using _StatusInfoParameter = DRADEVIO.OpenAPISDK.SequenceJobLibrary.MessageJob.V1_0.Convert.StatusInfoParameter;
 
 namespace DRADEVIO.OpenAPISDK.SequenceJobLibrary.MessageJob.V1_0.Sequence
 {
@@ -31,7 +30,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceJobLibrary.MessageJob.V1_0.Sequence
     private const string NOT_SET_USER_PASSWORD = "DeviceCommunicationSetting.DeviceLoginSetting.OperatorInfo.UserPassword is not set. Set the DeviceCommunicationSetting.DeviceLoginSetting.OperatorInfo.UserPassword parameter and call InitDeviceCommunicationSetting method.";
     private const string NOT_SET_DEVICE_LOCK = "DeviceCommunicationSetting.DeviceLoginSetting.DeviceLock is not set. Set the DeviceCommunicationSetting.DeviceLoginSetting.DeviceLock parameter and call InitDeviceCommunicationSetting method.";
 
-    private MainControlManager m_Main;
+    private MessageJob1_0Library.MainControlManager m_Main;
     private AppReqExtLogin m_AppReqExtLogin;
     private string m_Authkey;
 
@@ -40,7 +39,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceJobLibrary.MessageJob.V1_0.Sequence
     /// </summary>
     /// <param name="mainControlManager">Message-Jobインスタンスクラスのインスタンス</param>
     /// <param name="deviceLoginSetting">デバイスロックインスタンスのログイン設定値</param>
-    public Sequence(MainControlManager mainControlManager, IF.Common.DeviceLoginSettingNS.DeviceLoginSetting deviceLoginSetting)
+    public Sequence(MessageJob1_0Library.MainControlManager mainControlManager, IF.Common.DeviceLoginSettingNS.DeviceLoginSetting deviceLoginSetting)
     {
       m_Main = mainControlManager;
       // Empty, not null, means logged out; IsLogin compares against string.Empty and would throw

@@ -1,14 +1,9 @@
 using System;
 
-using DRADEVIO.OpenAPISDK.CommonLibrary.JobInvokerNS;
-using DRADEVIO.OpenAPISDK.CommonLibrary.ExceptionNS;
-using DRADEVIO.OpenAPISDK.CommonLibrary.Toolkit2NS;
 
 using DRADEVIO.OpenAPISDK.CommonLibrary.Logging;
 
 using DRADEVIO.OpenAPISDK.MessageJob3_5Library;
-using DRADEVIO.OpenAPISDK.MessageJob3_5Library.LocalsNS;
-using DRADEVIO.OpenAPISDK.MessageJob3_5Library.IF.SchemataNS;
 
 namespace DRADEVIO.OpenAPISDK.SequenceJobLibrary.MessageJob.V3_5.Receive
 {

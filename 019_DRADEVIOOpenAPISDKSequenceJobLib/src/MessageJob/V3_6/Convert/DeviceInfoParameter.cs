@@ -1,7 +1,5 @@
 using System;
 using System.Collections.Generic;
-using DRADEVIO.OpenAPISDK.MessageJob3_6Library.IF.CommonTypesNS;
-using DRADEVIO.OpenAPISDK.CommonLibrary.ErrorData;
 using DRADEVIO.OpenAPISDK.SequenceJobLibrary.IF.DeviceInfoNS;
 
 namespace DRADEVIO.OpenAPISDK.SequenceJobLibrary.MessageJob.V3_6.Convert

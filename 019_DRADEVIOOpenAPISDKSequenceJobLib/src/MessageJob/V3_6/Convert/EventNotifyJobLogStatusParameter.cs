@@ -40,7 +40,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceJobLibrary.MessageJob.V3_6.Convert
             RptNotifyJobLogStatus output = new RptNotifyJobLogStatus();
             // Here the direction is false, which makes the device message the source and the
             // user's IF object the target.
-            MessageJob.Common.CopyValue objConv = new MessageJob.Common.CopyValue();
+            CopyValue objConv = new CopyValue();
 
             // direction=falseで ユーザーの入力データ｢input｣を ユーザーの出力データ｢output｣ にＳＥＴする
             objConv.CopyTo(false, IFComData, input, output);

@@ -26,10 +26,10 @@ namespace DRADEVIO.OpenAPISDK.SequenceJobLibrary.MessageJob.V3_6.Convert
       // Only LogInfo and CheckDataInfo are copied, each mapped to the same path on the message
       // side; output keeps defaults for anything else.
       new CopyValue().CopyTo(
-        isOutputLog: true,
-        convertValues: allConvertValue,
-        srcObj: input,
-        distObj: output);
+        true,
+        allConvertValue,
+        input,
+        output);
 
       return output;
     }

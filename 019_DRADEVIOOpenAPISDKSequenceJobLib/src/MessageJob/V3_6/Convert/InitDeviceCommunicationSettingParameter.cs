@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using DRADEVIO.OpenAPISDK.CommonLibrary.ExceptionNS;
 
 
 namespace DRADEVIO.OpenAPISDK.SequenceJobLibrary.MessageJob.V3_6.Convert
@@ -24,7 +23,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceJobLibrary.MessageJob.V3_6.Convert
 				{"DeviceCommunicationSetting.FunctionVersionSetting", "DeviceCommunicationSetting.FunctionVersionSetting" }
 			};
 			DRADEVIO.OpenAPISDK.MessageJob3_6Library.IF.DeviceCommunicationSettingNS.DeviceCommunicationSetting obj = new DRADEVIO.OpenAPISDK.MessageJob3_6Library.IF.DeviceCommunicationSettingNS.DeviceCommunicationSetting();
-			new DRADEVIO.OpenAPISDK.CommonLibrary.Toolkit2NS.CopyValue().CopyTo(true, src2tar, input, obj);
+			new CopyValue().CopyTo(true, src2tar, input, obj);
 			return obj;
 		}
 	}

@@ -49,7 +49,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceJobLibrary.MessageJob.V3_6.Sequence
 
         #endregion
         /// <summary>Main</summary>
-        private MainControlManager m_Main = null;
+        private MessageJob3_6Library.MainControlManager m_Main = null;
 
         /// <summary>AppReqExtLogin</summary>
         private AppReqExtLogin m_AppReqExtLogin = null;
@@ -62,7 +62,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceJobLibrary.MessageJob.V3_6.Sequence
         /// </summary>
         /// <param name="mainControlManager">MessageジョブのMainControlManager</param>
         /// <param name="deviceLoginSetting">装置ログイン設定</param>
-        public Sequence(MainControlManager mainControlManager, Common.DeviceLoginSettingNS.DeviceLoginSetting deviceLoginSetting)
+        public Sequence(MessageJob3_6Library.MainControlManager mainControlManager, IF.Common.DeviceLoginSettingNS.DeviceLoginSetting deviceLoginSetting)
         {
             // m_Authkey must start empty, not null, because IsLogin calls Equals on it.
             m_Main = mainControlManager;

@@ -1,0 +1,31 @@
+using DRADEVIO.OpenAPISDK.CommonLibrary.IF;
+using DRADEVIO.OpenAPISDK.MessageJob1_0Library.IF.Common.FunctionVersionNS;
+
+namespace DRADEVIO.OpenAPISDK.MessageJob1_0Library.IF.AppReqExtNotifyGetLogFileNS
+{
+    /// <summary>
+    /// Tells the device the log file has been fetched.
+    /// </summary>
+    public class AppReqExtNotifyGetLogFile : DataModelsBase
+    {
+        public FunctionVersion FunctionVersion { get; set; }
+        public OperatorInfo OperatorInfo { get; set; }
+        public ApplicationRegistration ApplicationRegistration { get; set; }
+
+        public new string XmlSerialize()
+        {
+            return base.XmlSerialize();
+        }
+    }
+
+    public class OperatorInfo
+    {
+        public string AuthKey { get; set; }
+    }
+
+    public class ApplicationRegistration
+    {
+        public string ID { get; set; }
+        public string No { get; set; }
+    }
+}

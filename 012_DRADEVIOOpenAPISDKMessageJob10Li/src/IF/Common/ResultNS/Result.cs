@@ -1,0 +1,43 @@
+namespace DRADEVIO.OpenAPISDK.MessageJob1_0Library.IF.Common.ResultNS
+{
+    /// <summary>
+    /// Result of a request: ResultInfo "1" is success; otherwise ErrorInfo tells why.
+    /// </summary>
+    public class Result
+    {
+        public string ResultInfo { get; set; }
+        public ErrorInfo ErrorInfo { get; set; }
+
+        public Result Clone()
+        {
+            Result ret = (Result)MemberwiseClone();
+            if (ErrorInfo != null)
+            {
+                ret.ErrorInfo = ErrorInfo.Clone();
+            }
+            return ret;
+        }
+
+        public bool Equals(Result obj)
+        {
+            return obj != null && obj.ResultInfo == ResultInfo
+                && (ErrorInfo == null ? obj.ErrorInfo == null : ErrorInfo.Equals(obj.ErrorInfo));
+        }
+    }
+
+    public class ErrorInfo
+    {
+        public string Code { get; set; }
+        public string Description { get; set; }
+
+        public ErrorInfo Clone()
+        {
+            return (ErrorInfo)MemberwiseClone();
+        }
+
+        public bool Equals(ErrorInfo obj)
+        {
+            return obj != null && obj.Code == Code && obj.Description == Description;
+        }
+    }
+}

@@ -1,0 +1,15 @@
+using DRADEVIO.OpenAPISDK.CommonLibrary.IF;
+using DRADEVIO.OpenAPISDK.MessageJob3_5Library.IF.Common.FunctionVersionNS;
+
+namespace DRADEVIO.OpenAPISDK.MessageJob3_5Library.IF.AppReqExtGetDeviceInfoNS
+{
+	public class AppReqExtGetDeviceInfo : DataModelsBase
+	{
+		public FunctionVersion FunctionVersion { get; set; }
+
+		public new string XmlSerialize()
+		{
+			return base.XmlSerialize();
+		}
+	}
+}

@@ -1,0 +1,12 @@
+using System.Xml.Serialization;
+using DRADEVIO.OpenAPISDK.MessageJob3_6Library.IF.Common.MediaInfoNS;
+
+namespace DRADEVIO.OpenAPISDK.MessageJob3_6Library.IF.Common.MediaInfoListNS
+{
+	public class MediaInfoList
+	{
+		public string ArraySize { get; set; }
+		[XmlElement("MediaInfo")]
+		public MediaInfo[] MediaInfo { get; set; }
+	}
+}
