@@ -10,7 +10,6 @@ using DRADEVIO.OpenAPISDK.MessageAuthBrowser3_6Library.IF.AddressInfoNS;
 using DRADEVIO.OpenAPISDK.ReceiveMessageLibrary;
 using DRADEVIO.OpenAPISDK.MessageAuthBrowser3_6Library.IF.DevReqExtAuthenticateNS;
 using DRADEVIO.OpenAPISDK.MessageAuthBrowser3_6Library.IF.DevResExtAuthenticateNS;
-using DRADEVIO.OpenAPISDK.MessageAuthBrowser3_6Library.IF.Common.SuccessResultNS;
 using DRADEVIO.OpenAPISDK.MessageAuthBrowser3_6Library.IF.DevReqExtGetControlDataNS;
 using DRADEVIO.OpenAPISDK.MessageAuthBrowser3_6Library.IF.DevResExtGetControlDataNS;
 using DRADEVIO.OpenAPISDK.MessageAuthBrowser3_6Library.IF.DevReqExtGetScreenNS;

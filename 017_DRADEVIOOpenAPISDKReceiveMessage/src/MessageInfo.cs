@@ -24,7 +24,12 @@ namespace DRADEVIO.OpenAPISDK.ReceiveMessageLibrary
             /// <summary>
             /// DevRpt
             /// </summary>
-            DevRpt
+            DevRpt,
+
+            // The names the message libraries use for the same two types.
+            Request = DevReq,
+            ARequest = DevReq,
+            Report = DevRpt
         }
 
         /// <summary>

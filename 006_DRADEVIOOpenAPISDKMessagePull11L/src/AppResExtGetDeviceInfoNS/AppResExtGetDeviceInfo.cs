@@ -17,6 +17,7 @@ using DRADEVIO.OpenAPISDK.MessagePull1_1Library.IF.Common.CapabilityNS;
 using DRADEVIO.OpenAPISDK.MessagePull1_1Library.IF.Common.HDDNS;
 using DRADEVIO.OpenAPISDK.MessagePull1_1Library.IF.Common.PrintFunctionInformationNS;
 using DRADEVIO.OpenAPISDK.MessagePull1_1Library.IF.StatusInfoNS;
+using DRADEVIO.OpenAPISDK.MessagePull1_1Library.IF.DeviceInfoNS;
 
 namespace DRADEVIO.OpenAPISDK.MessagePull1_1Library.IF.AppResExtGetDeviceInfoNS
 {

@@ -1,7 +1,6 @@
 using System;
 using System.Xml;
 using System.Xml.Serialization;
-using DRADEVIO.OpenAPISDK.MessagePull1_1Library.IF.Common.PrintObjectNS;
 
 namespace DRADEVIO.OpenAPISDK.MessagePull1_1Library.IF.DevReqExtDeleteObjectNS {
 	/// <summary>

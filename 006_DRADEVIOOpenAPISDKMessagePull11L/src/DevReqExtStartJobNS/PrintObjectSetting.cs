@@ -1,7 +1,6 @@
 using System;
 using System.Xml.Serialization;
 using DRADEVIO.OpenAPISDK.MessagePull1_1Library.IF.DevReqExtStartJobNS;
-using DRADEVIO.OpenAPISDK.MessagePull1_1Library.IF.Common.PrintObjectNS;
 
 namespace DRADEVIO.OpenAPISDK.MessagePull1_1Library.IF.DevReqExtStartJobNS {
 	/// <summary>

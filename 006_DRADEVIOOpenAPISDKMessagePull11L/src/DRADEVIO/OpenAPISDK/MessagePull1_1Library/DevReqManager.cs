@@ -8,7 +8,7 @@ using DRADEVIO.OpenAPISDK.ReceiveMessageLibrary;
 using DRADEVIO.OpenAPISDK.MessagePull1_1Library.IF;
 using ReceiveSetting = DRADEVIO.OpenAPISDK.ReceiveMessageLibrary.IF.DeviceCommunicationSettingNS.ReceiveSetting;
 
-namespace DRADEVIO.OpenAPISDK.MessagePull1_1Library
+namespace DRADEVIO.OpenAPISDK.MessagePull1_1Library.IF
 {
     // 機器からのリクエスト要求イベント間の調停をします。
     internal class DevReqManager

@@ -28,7 +28,7 @@ namespace DRADEVIO.OpenAPISDK.MessagePull1_1Library
     using DRADEVIO.OpenAPISDK.MessagePull1_1Library.IF.DevResExtGetScreenNS;
     using DRADEVIO.OpenAPISDK.MessagePull1_1Library.IF.DevResExtSetPrintLimitationNS;
     using DRADEVIO.OpenAPISDK.MessagePull1_1Library.IF.DevResExtStartJobNS;
-    using DRADEVIO.OpenAPISDK.MessagePull1_1Library.IF.SupportedContentNS;
+    using DRADEVIO.OpenAPISDK.MessagePull1_1Library.IF;
     using DRADEVIO.OpenAPISDK.MessagePull1_1Library.IF.Common.ResultNS;
     using DRADEVIO.OpenAPISDK.MessagePull1_1Library.IF.Common.FunctionVersionNS;
     using DRADEVIO.OpenAPISDK.MessagePull1_1Library.IF.DeviceCommunicationSettingNS;
@@ -838,6 +838,25 @@ namespace DRADEVIO.OpenAPISDK.MessagePull1_1Library
         }
 
         /// <summary>
+        /// Process of SendToRaw function through an HTTP proxy (none when proxyAddress is empty)
+        /// </summary>
+        public ResultStatus SendToRaw(string fileName, PrintFileTypes fileType, Stream fileStream, Stream PJL, string AppNode, int port, string proxyAddress, int proxyPort, string proxyUserName, string proxyPassword)
+        {
+            lock (m_RawWriter)
+            {
+                m_RawWriter.Proxy = String.IsNullOrEmpty(proxyAddress) ? null : new HttpProxy(proxyAddress, proxyPort, proxyUserName, proxyPassword);
+                try
+                {
+                    return SendToRaw(fileName, fileType, fileStream, PJL, AppNode, port);
+                }
+                finally
+                {
+                    m_RawWriter.Proxy = null;
+                }
+            }
+        }
+
+        /// <summary>
         /// Process of SendToRaw function
         /// </summary>
         /// <param name="fileStream">Data stream of print data. </param>
@@ -1578,7 +1597,7 @@ namespace DRADEVIO.OpenAPISDK.MessagePull1_1Library
             // Every negative reply built here uses ResultInfo "2" with error code "1"; only the
             // detail text after the fixed notice differs between events.
             result.ResultInfo = "2";
-            result.ErrorInfo = new ErrorInfo();
+            result.ErrorInfo = new IF.Common.ResultNS.ErrorInfo();
             result.ErrorInfo.Code = "1";
             // The description begins with a fixed notice and ends with the caller's detail text.
             result.ErrorInfo.Description = "Application Error\\\\" +

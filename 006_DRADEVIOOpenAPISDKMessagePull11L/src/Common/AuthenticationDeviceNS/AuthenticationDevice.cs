@@ -1,0 +1,18 @@
+using System;
+
+namespace DRADEVIO.OpenAPISDK.MessagePull1_1Library.IF.Common.AuthenticationDeviceNS
+{
+    public class AuthenticationDevice
+    {
+        public string Installed { get; set; }
+        public string Manufacturer { get; set; }
+        public string Product { get; set; }
+        public string SerialNum { get; set; }
+        public string FwVersion { get; set; }
+
+        public AuthenticationDevice Clone()
+        {
+            return (AuthenticationDevice)MemberwiseClone();
+        }
+    }
+}
