@@ -47,6 +47,7 @@ namespace KMLogReader
                         mode = args[argc];
                         break;
                     case "/f":
+                        mode = args[argc];
                         job_log_ready = args[argc + 1]; // run this job log ready program 
                         argc++;
                         break;
@@ -108,12 +109,12 @@ namespace KMLogReader
 
             // The device's log port for Start comes from /n, while the upload port stored in
             // m_ServerPort comes from /t.
+            konicalr.m_ServerAddress = sqlServer;
+            konicalr.m_ServerPort = logPort;
+            konicalr.m_OutputFile = strOutputFile;
+            konicalr.m_bRetainFiles = bRetainFile;
             if (mode == "/q")
             {
-                konicalr.m_ServerAddress = sqlServer;
-                konicalr.m_ServerPort = logPort;
-                konicalr.m_OutputFile = strOutputFile;
-                konicalr.m_bRetainFiles = bRetainFile;
                 konicalr.Start(ipAddress, password, serverPort, path, bPokeServer);
             }
             // for testing with log job ready program

@@ -72,6 +72,8 @@ namespace MfpStandIn
 
         string Confirm(SoapCall call)
         {
+            if (_state.FindApplication(call.Text("ApplicationRegistration", "No"), "4") == null)
+                return call.Refuse(ErrApplication, "No job log application is registered as number " + call.Text("ApplicationRegistration", "No"));
             return call.Answer(SoapCall.Element("Item", call.Text("Item")) + JobLogStatus());
         }
 

@@ -1,12 +1,6 @@
 using MirrorPlus.FrameWork.LogManagement;
-using DRADEVIO.OpenAPISDK.SequencePullLibrary.Facade;
-using DRADEVIO.OpenAPISDK.SequencePullLibrary.FileConverter.ColorConverter;
-using DRADEVIO.OpenAPISDK.SequenceAuthLibrary.Facade;
 using DataCacheLib;
 using DRADEVIO.OpenAPISDK.CommonLibrary.Facade;
-using DRADEVIO.OpenAPISDK.SequenceAuthLibrary.Model;
-using DRADEVIO.OpenAPISDK.SequencePullLibrary.Model;
-using DRADEVIO.OpenAPISDK.CommonLibrary.ClassLibrary;
 
 
 namespace Abacus.Konica
@@ -18,6 +12,7 @@ namespace Abacus.Konica
     public enum ApplicationType
     {
 
+        Undefined = 0,
         ScanTypeD = 1,         /** sample application : ScanTypeD **/
         ScanTypeS = 2,         /** sample application : ScanTypeS **/
         PullPrint = 3,         /** sample application : PullPrint **/
@@ -29,6 +24,7 @@ namespace Abacus.Konica
         PullPrintBrowser = 9,
         ScreenSaver = 10,
         BrowserLauncher = 11,
+        UI = 12,
 
         /// <summary>
         /// Application types made by users start at 200, which leaves room below it for more

@@ -18,6 +18,8 @@ namespace Abacus.Konica
     using DRADEVIO.OpenAPISDK.SequenceSetupLibrary;
     using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ApplicationInfoNS;
     using MirrorPlus.FrameWork.LogManagement;
+    using MainControlManager = DRADEVIO.OpenAPISDK.SequenceJobLibrary.MainControlManager;
+    using ProtocolVersion = DRADEVIO.OpenAPISDK.SequenceJobLibrary.IF.DeviceCommunicationSettingNS.ProtocolVersion;
 
     /// <summary>
     /// Drives one device's job log retrieval: find the log application, build the connection,
@@ -415,9 +417,9 @@ namespace Abacus.Konica
                     }
                     ResConfirm confirm = new ResConfirm();
                     int nRetryCount = 5;
-                    // Asks the setup library for the job log state with up to 5 retries; the 2 is
-                    // passed through to that call unchanged.
-                    StatusInfo info = this.m_SetupCommonManager.ConfirmJobLogMemoryStatus(this.m_strIPAddress, this.m_adminPwd, 2, nRetryCount, null, null, ref confirm);
+                    // Asks the setup library for the job log memory state (item 2) of the log
+                    // application.
+                    StatusInfo info = this.m_SetupCommonManager.ConfirmJobLogMemoryStatus(this.m_strIPAddress, this.m_adminPwd, Convert.ToInt32(this.m_strLogAppNum), 2, null, null, ref confirm);
                     if (!info.Result)
                     {
                         this.m_NotifyWaiting = false;

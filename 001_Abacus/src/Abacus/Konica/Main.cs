@@ -9,15 +9,6 @@ using Abacus.Konica;
 namespace Abacus.Konica
 {
     /// <summary>
-    /// Raised when the printer's power state changes.
-    /// </summary>
-    public delegate void MFPPowerChangedNotifyEventHandler(object sender, MFPPowerChangedNotifyEventArgs e);
-    /// <summary>
-    /// Raised when a search finishes.
-    /// </summary>
-    public delegate void SearchEndNotifyEventHandler(object sender, SearchEndNotifyEventArgs e);
-
-    /// <summary>
     /// Callbacks a pull-print service must supply for the printer panel's session, sign-in, screen,
     /// dialog, print and job events. Every member must be implemented, even when the service has
     /// nothing to do for that event.

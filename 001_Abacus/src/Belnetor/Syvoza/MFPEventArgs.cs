@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 
-namespace Belnetor.Syvoza
+namespace Abacus.Konica
 {
     #region Events Notify Definition
 

@@ -1,4 +1,4 @@
-namespace Belnetor.Syvoza
+namespace Abacus.Konica
 {
     /// <summary>
     /// The detailed status information of the MFP

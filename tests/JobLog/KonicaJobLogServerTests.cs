@@ -1,0 +1,57 @@
+using System.Collections.Generic;
+using System.IO;
+using System.Reflection;
+using Abacus.Konica;
+using Backend.Tests.Abacus;
+using MfpStandIn;
+using Xunit;
+
+namespace Backend.Tests.JobLog
+{
+    [Collection("AbacusRegistry")]
+    public class KonicaJobLogServerTests
+    {
+        [Fact]
+        public void NoLogApplication_InitiationFails()
+        {
+            MfpState state = new MfpState();
+            state.Applications.Clear();
+            MfpDevice device = JobLogTestEnv.StartDevice(state);
+            try
+            {
+                KonicaJobLogServer server = new KonicaJobLogServer("127.0.0.1", "", "1.0");
+
+                Assert.False(server.InitiateDeviceLog(false, 0));
+                Assert.Equal("Abacus log application not installed", server.Error);
+            }
+            finally
+            {
+                device.Stop();
+            }
+        }
+
+        [Fact]
+        public void DeviceFault_IsReportedInError()
+        {
+            MfpState state = new MfpState();
+            state.AdminPassword = "secret";
+            state.LogFile = JobLogTestEnv.SampleLog;
+            MfpDevice device = JobLogTestEnv.StartDevice(state);
+            // The stand-in answers its own errors with a SOAP Fault; here creating the log is one.
+            Dictionary<string, MessageHandler> handlers = (Dictionary<string, MessageHandler>)typeof(MfpDevice).GetField("_handlers", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(device);
+            handlers["AppReqExtCreateLogFile"] = call => call.Fault("Server", "Internal error");
+            try
+            {
+                KonicaJobLogServer server = new KonicaJobLogServer("127.0.0.1", "secret", "1.0");
+
+                Assert.True(server.InitiateDeviceLog(false, 0));
+                Assert.False(server.RetrieveDeviceLog(Path.Combine(AbacusTestEnv.Root, "fault.xml"), null));
+                Assert.Contains("MFP returned Fault Response in AppReqExtCreateLogFile. Server:Internal error", server.Error);
+            }
+            finally
+            {
+                device.Stop();
+            }
+        }
+    }
+}
