@@ -3,6 +3,7 @@ namespace DRADEVIO.OpenAPISDK.MessageAuthBrowser3_6Library.IF.AppReqExtChangeAut
     public class AppReqExtChangeAuthenticationSetting : MessageModel<AppReqExtChangeAuthenticationSetting>
     {
         public Common.FunctionVersionNS.FunctionVersion FunctionVersion { get; set; }
+        public OperatorInfo OperatorInfo { get; set; }
         public AuthenticationInformation AuthenticationInformation { get; set; }
     }
 
@@ -12,5 +13,10 @@ namespace DRADEVIO.OpenAPISDK.MessageAuthBrowser3_6Library.IF.AppReqExtChangeAut
         public string PublicSetting { get; set; }
         public string BoxAdmin { get; set; }
         public string PublicInfo { get; set; }
+    }
+
+    public class OperatorInfo
+    {
+        public string AuthKey { get; set; }
     }
 }

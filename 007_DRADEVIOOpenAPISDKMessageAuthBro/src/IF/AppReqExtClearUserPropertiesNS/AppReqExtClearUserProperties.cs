@@ -3,6 +3,7 @@ namespace DRADEVIO.OpenAPISDK.MessageAuthBrowser1_0Library.IF.AppReqExtClearUser
     public class AppReqExtClearUserProperties : MessageModel<AppReqExtClearUserProperties>
     {
         public Common.FunctionVersionNS.FunctionVersion FunctionVersion { get; set; }
+        public OperatorInfo OperatorInfo { get; set; }
         public User User { get; set; }
         public string ClearAllProperties { get; set; }
         public BoxProcessing BoxProcessing { get; set; }
@@ -16,5 +17,10 @@ namespace DRADEVIO.OpenAPISDK.MessageAuthBrowser1_0Library.IF.AppReqExtClearUser
     public class User
     {
         public string ID { get; set; }
+    }
+
+    public class OperatorInfo
+    {
+        public string AuthKey { get; set; }
     }
 }

@@ -1,0 +1,8 @@
+namespace DRADEVIO.OpenAPISDK.MessageAuthBrowser1_1Library.IF.Common.CapabilityNS
+{
+    public class Capability
+    {
+        public string Color { get; set; }
+        public Common.MediaInfoListNS.MediaInfoList MediaInfoList { get; set; }
+    }
+}

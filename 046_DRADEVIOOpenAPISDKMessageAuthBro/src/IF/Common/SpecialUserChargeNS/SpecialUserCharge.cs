@@ -1,0 +1,8 @@
+namespace DRADEVIO.OpenAPISDK.MessageAuthBrowser1_1Library.IF.Common.SpecialUserChargeNS
+{
+    public class SpecialUserCharge
+    {
+        public string TotalCharge { get; set; }
+        public string OverFlow { get; set; }
+    }
+}
