@@ -1,0 +1,9 @@
+namespace DRADEVIO.OpenAPISDK.MessagePull4_10Library.IF.AddressInfoNS
+{
+    /// <summary>機器のアドレス</summary>
+    public class AddressInfo
+    {
+        public string IPAddress { get; set; }
+        public string MacAddress { get; set; }
+    }
+}

@@ -1,0 +1,15 @@
+namespace DRADEVIO.OpenAPISDK.MessagePull4_10Library.IF.CommonLibrarySettingNS
+{
+    /// <summary>ログ出力の設定</summary>
+    public class CommonLibrarySetting : MessageModel<CommonLibrarySetting>
+    {
+        public LogInfo LogInfo { get; set; }
+    }
+
+    public class LogInfo
+    {
+        public int OutputType { get; set; }
+        public string OutputFolder { get; set; }
+        public int MaxSize { get; set; }
+    }
+}

@@ -1,0 +1,7 @@
+namespace DRADEVIO.OpenAPISDK.MessagePull4_12Library.IF.DevResExtGetApplicationConfigurationNS
+{
+    public class DevResExtGetApplicationConfiguration : ResultMessage<DevResExtGetApplicationConfiguration>
+    {
+        public Common.PrintSettingNS.PrintSetting PrintSetting { get; set; }
+    }
+}

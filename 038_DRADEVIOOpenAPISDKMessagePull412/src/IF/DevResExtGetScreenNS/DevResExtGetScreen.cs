@@ -1,0 +1,14 @@
+namespace DRADEVIO.OpenAPISDK.MessagePull4_12Library.IF.DevResExtGetScreenNS
+{
+    public class DevResExtGetScreen : ResultMessage<DevResExtGetScreen>
+    {
+        public Common.ScreenNS.Screen Screen { get; set; }
+        public PreCheck PreCheck { get; set; }
+        public string LoginFromAuthDevice { get; set; }
+    }
+
+    public class PreCheck
+    {
+        public string Enable { get; set; }
+    }
+}

@@ -1,0 +1,19 @@
+namespace DRADEVIO.OpenAPISDK.MessagePull4_12Library.IF.DevRptExtDisconnectNS
+{
+    public class DevRptExtDisconnect : FunctionMessage<DevRptExtDisconnect>
+    {
+        public ApplicationRegistration ApplicationRegistration { get; set; }
+        public DeviceInformation DeviceInformation { get; set; }
+        public Common.SessionNS.Session Session { get; set; }
+    }
+
+    public class ApplicationRegistration
+    {
+        public string Node { get; set; }
+    }
+
+    public class DeviceInformation
+    {
+        public string DeviceID { get; set; }
+    }
+}

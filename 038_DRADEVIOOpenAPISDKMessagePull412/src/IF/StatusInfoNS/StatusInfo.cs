@@ -1,0 +1,28 @@
+using System.Xml.Serialization;
+using DRADEVIO.OpenAPISDK.MessagePull4_12Library.IF.Common.FaultNS;
+using DRADEVIO.OpenAPISDK.MessagePull4_12Library.IF.Common.ResultNS;
+
+namespace DRADEVIO.OpenAPISDK.MessagePull4_12Library.IF.StatusInfoNS
+{
+    /// <summary>処理結果。TotalStatus "1":正常 "2":異常</summary>
+    public class StatusInfo : MessageModel<StatusInfo>
+    {
+        public string TotalStatus { get; set; }
+        public ErrorInfoList ErrorInfoList { get; set; }
+    }
+
+    public class ErrorInfoList
+    {
+        [XmlElement("StatusErrorInfo")]
+        public StatusErrorInfo[] StatusErrorInfo { get; set; }
+    }
+
+    /// <summary>StatusID "1":Result が異常 "2":SOAP Fault</summary>
+    public class StatusErrorInfo
+    {
+        public string ProcessName { get; set; }
+        public string StatusID { get; set; }
+        public Result Result { get; set; }
+        public Fault Fault { get; set; }
+    }
+}

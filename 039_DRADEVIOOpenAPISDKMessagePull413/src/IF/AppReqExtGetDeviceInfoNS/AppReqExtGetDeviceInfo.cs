@@ -1,0 +1,6 @@
+namespace DRADEVIO.OpenAPISDK.MessagePull4_13Library.IF.AppReqExtGetDeviceInfoNS
+{
+    public class AppReqExtGetDeviceInfo : FunctionMessage<AppReqExtGetDeviceInfo>
+    {
+    }
+}

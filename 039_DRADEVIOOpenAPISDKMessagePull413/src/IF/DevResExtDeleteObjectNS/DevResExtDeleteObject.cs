@@ -1,0 +1,6 @@
+namespace DRADEVIO.OpenAPISDK.MessagePull4_13Library.IF.DevResExtDeleteObjectNS
+{
+    public class DevResExtDeleteObject : ResultMessage<DevResExtDeleteObject>
+    {
+    }
+}

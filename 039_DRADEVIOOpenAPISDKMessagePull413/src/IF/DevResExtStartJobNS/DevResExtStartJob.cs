@@ -1,0 +1,7 @@
+namespace DRADEVIO.OpenAPISDK.MessagePull4_13Library.IF.DevResExtStartJobNS
+{
+    public class DevResExtStartJob : ResultMessage<DevResExtStartJob>
+    {
+        public Common.MessageNS.Message Message { get; set; }
+    }
+}

@@ -1,0 +1,58 @@
+using System.IO;
+
+namespace DRADEVIO.OpenAPISDK.MessagePull4_13Library.IF.DevResExtStartJobNS
+{
+    /// <summary>
+    /// 印刷データの種類
+    /// </summary>
+    public enum PrintFileTypes
+    {
+        None = -1,
+        Auto = 0,
+        PCL = 1,
+        PostScript = 2,
+        PCLXL = 3,
+        PDF = 4,
+        TIFF = 5,
+        JPEG = 6,
+        XPS = 7
+    }
+
+    abstract partial class PrintObjectSender
+    {
+        /// <summary>
+        /// 印刷データの種類として受け付けるか
+        /// </summary>
+        public static bool IsPrintFileType(PrintFileTypes fileType)
+        {
+            return true;
+        }
+
+        /// <summary>
+        /// PJL ENTER LANGUAGE に書く印刷形式。書かないときは null
+        /// </summary>
+        protected static string GetLanguage(PrintFileTypes fileType)
+        {
+            // None：出力しない、Auto：機器が判別する
+            return (fileType == PrintFileTypes.None || fileType == PrintFileTypes.Auto || fileType == PrintFileTypes.XPS) ? null : fileType.ToString().ToUpperInvariant();
+        }
+    }
+
+    /// <summary>
+    /// PJL付き印刷データと機器印刷ID
+    /// </summary>
+    public class PrintData
+    {
+        public string DriverJobID { get; set; }
+        public MemoryStream PrintStream { get; set; }
+    }
+
+    /// <summary>
+    /// PJLと機器印刷ID
+    /// </summary>
+    public class PJLData
+    {
+        public string DriverJobID { get; set; }
+        public Stream PJLStream { get; set; }
+    }
+}
