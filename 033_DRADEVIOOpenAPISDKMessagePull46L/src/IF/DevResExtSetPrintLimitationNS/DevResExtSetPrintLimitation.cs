@@ -1,0 +1,8 @@
+namespace DRADEVIO.OpenAPISDK.MessagePull4_6Library.IF.DevResExtSetPrintLimitationNS
+{
+    public class DevResExtSetPrintLimitation : MessageModel<DevResExtSetPrintLimitation>
+    {
+        public Common.FunctionVersionNS.FunctionVersion FunctionVersion { get; set; }
+        public Common.ResultNS.Result Result { get; set; }
+    }
+}

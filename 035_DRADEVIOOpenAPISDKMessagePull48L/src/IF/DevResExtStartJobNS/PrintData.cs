@@ -1,0 +1,37 @@
+using System.IO;
+
+namespace DRADEVIO.OpenAPISDK.MessagePull4_8Library.IF.DevResExtStartJobNS
+{
+    /// <summary>
+    /// 印刷データの種類
+    /// </summary>
+    public enum PrintFileTypes
+    {
+        noOutput = -1,
+        pcl = 1,
+        postscript = 2,
+        pclxl = 3,
+        pdf = 4,
+        tiff = 5,
+        jpeg = 6,
+        xps = 7
+    }
+
+    /// <summary>
+    /// PJL付き印刷データと機器印刷ID
+    /// </summary>
+    public class PrintData
+    {
+        public string DriverJobID { get; set; }
+        public MemoryStream PrintStream { get; set; }
+    }
+
+    /// <summary>
+    /// PJLと機器印刷ID
+    /// </summary>
+    public class PJLData
+    {
+        public string DriverJobID { get; set; }
+        public Stream PJLStream { get; set; }
+    }
+}
