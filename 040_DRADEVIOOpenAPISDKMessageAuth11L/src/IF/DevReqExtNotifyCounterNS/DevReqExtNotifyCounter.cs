@@ -1,0 +1,26 @@
+namespace DRADEVIO.OpenAPISDK.MessageAuth1_1Library.IF.DevReqExtNotifyCounterNS
+{
+    public class DevReqExtNotifyCounter : MessageModel<DevReqExtNotifyCounter>
+    {
+        public Common.FunctionVersionNS.FunctionVersion FunctionVersion { get; set; }
+        public ApplicationRegistration ApplicationRegistration { get; set; }
+        public DeviceInformation DeviceInformation { get; set; }
+        public User User { get; set; }
+        public Common.CounterNS.Counter Counter { get; set; }
+    }
+
+    public class ApplicationRegistration
+    {
+        public string Node { get; set; }
+    }
+
+    public class DeviceInformation
+    {
+        public string DeviceID { get; set; }
+    }
+
+    public class User
+    {
+        public string ID { get; set; }
+    }
+}

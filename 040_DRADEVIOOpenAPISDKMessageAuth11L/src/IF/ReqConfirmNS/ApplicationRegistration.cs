@@ -1,0 +1,7 @@
+namespace DRADEVIO.OpenAPISDK.MessageAuth1_1Library.IF.ReqConfirmNS
+{
+    public class ApplicationRegistration
+    {
+        public string No { get; set; }
+    }
+}

@@ -1,0 +1,8 @@
+namespace DRADEVIO.OpenAPISDK.MessageAuth2_0Library.IF.Common.ChargeInfoNS
+{
+    public class ChargeInfo
+    {
+        public string Count { get; set; }
+        public string Charge { get; set; }
+    }
+}

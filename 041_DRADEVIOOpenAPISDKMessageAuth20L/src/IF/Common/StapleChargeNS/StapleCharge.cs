@@ -1,0 +1,8 @@
+namespace DRADEVIO.OpenAPISDK.MessageAuth2_0Library.IF.Common.StapleChargeNS
+{
+    public class StapleCharge
+    {
+        public Common.ChargeInfoNS.ChargeInfo OnePoint { get; set; }
+        public Common.ChargeInfoNS.ChargeInfo MultiPoint { get; set; }
+    }
+}

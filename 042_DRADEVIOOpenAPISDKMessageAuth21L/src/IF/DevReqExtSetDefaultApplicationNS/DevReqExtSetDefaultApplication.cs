@@ -1,0 +1,35 @@
+namespace DRADEVIO.OpenAPISDK.MessageAuth2_1Library.IF.DevReqExtSetDefaultApplicationNS
+{
+    public class DevReqExtSetDefaultApplication : MessageModel<DevReqExtSetDefaultApplication>
+    {
+        public Common.FunctionVersionNS.FunctionVersion FunctionVersion { get; set; }
+        public ApplicationRegistration ApplicationRegistration { get; set; }
+        public DeviceInformation DeviceInformation { get; set; }
+        public User User { get; set; }
+        public Common.DefaultApplicationInfoNS.DefaultApplicationInfo DefaultApplicationInfo { get; set; }
+        public Track Track { get; set; }
+        public string Langcode { get; set; }
+    }
+
+    public class ApplicationRegistration
+    {
+        public string Node { get; set; }
+    }
+
+    public class DeviceInformation
+    {
+        public string DeviceID { get; set; }
+    }
+
+    public class Track
+    {
+        public string ID { get; set; }
+        public string Name { get; set; }
+    }
+
+    public class User
+    {
+        public string ID { get; set; }
+        public string Name { get; set; }
+    }
+}

@@ -1,0 +1,9 @@
+namespace DRADEVIO.OpenAPISDK.MessageAuth2_1Library.IF.DevResExtSetDefaultApplicationNS
+{
+    public class DevResExtSetDefaultApplication : MessageModel<DevResExtSetDefaultApplication>
+    {
+        public Common.FunctionVersionNS.FunctionVersion FunctionVersion { get; set; }
+        public Common.ResultNS.Result Result { get; set; }
+        public Common.MessageNS.Message Message { get; set; }
+    }
+}

@@ -1,0 +1,10 @@
+namespace DRADEVIO.OpenAPISDK.MessageAuth2_5Library.IF.Common.AccountMapTypeNS
+{
+    public class AccountMapType
+    {
+        public string CopyMapType { get; set; }
+        public string PrintMapType { get; set; }
+        public string ScanMapType { get; set; }
+        public string FaxMapType { get; set; }
+    }
+}

@@ -1,0 +1,8 @@
+namespace DRADEVIO.OpenAPISDK.MessageAuth2_5Library.IF.Common.PrintSideAccountNS
+{
+    public class PrintSideAccount
+    {
+        public string Simplex { get; set; }
+        public string Duplex { get; set; }
+    }
+}

@@ -1,0 +1,10 @@
+namespace DRADEVIO.OpenAPISDK.MessageAuth2_5Library.IF.DevResExtGetUserConfigurationNS
+{
+    public class DevResExtGetUserConfiguration : MessageModel<DevResExtGetUserConfiguration>
+    {
+        public Common.FunctionVersionNS.FunctionVersion FunctionVersion { get; set; }
+        public Common.ResultNS.Result Result { get; set; }
+        public Common.DefaultApplicationInfoNS.DefaultApplicationInfo DefaultApplicationInfo { get; set; }
+        public Common.MyPanelInfoNS.MyPanelInfo MyPanelInfo { get; set; }
+    }
+}

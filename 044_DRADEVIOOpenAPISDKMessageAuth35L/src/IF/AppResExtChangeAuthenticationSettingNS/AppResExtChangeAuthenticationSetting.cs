@@ -1,0 +1,8 @@
+namespace DRADEVIO.OpenAPISDK.MessageAuth3_5Library.IF.AppResExtChangeAuthenticationSettingNS
+{
+    public class AppResExtChangeAuthenticationSetting : MessageModel<AppResExtChangeAuthenticationSetting>
+    {
+        public Common.FunctionVersionNS.FunctionVersion FunctionVersion { get; set; }
+        public Common.ResultNS.Result Result { get; set; }
+    }
+}

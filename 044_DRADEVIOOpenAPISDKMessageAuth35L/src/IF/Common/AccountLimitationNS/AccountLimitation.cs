@@ -1,0 +1,8 @@
+namespace DRADEVIO.OpenAPISDK.MessageAuth3_5Library.IF.Common.AccountLimitationNS
+{
+    public class AccountLimitation
+    {
+        public string Entry { get; set; }
+        public string AccountLimit { get; set; }
+    }
+}

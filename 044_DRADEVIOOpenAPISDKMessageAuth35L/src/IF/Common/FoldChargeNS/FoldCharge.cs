@@ -1,0 +1,8 @@
+namespace DRADEVIO.OpenAPISDK.MessageAuth3_5Library.IF.Common.FoldChargeNS
+{
+    public class FoldCharge
+    {
+        public Common.ChargeInfoNS.ChargeInfo Booklet { get; set; }
+        public Common.ChargeInfoNS.ChargeInfo Other { get; set; }
+    }
+}

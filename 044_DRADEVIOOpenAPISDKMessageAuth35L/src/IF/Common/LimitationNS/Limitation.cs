@@ -1,0 +1,8 @@
+namespace DRADEVIO.OpenAPISDK.MessageAuth3_5Library.IF.Common.LimitationNS
+{
+    public class Limitation
+    {
+        public string Entry { get; set; }
+        public string Limit { get; set; }
+    }
+}

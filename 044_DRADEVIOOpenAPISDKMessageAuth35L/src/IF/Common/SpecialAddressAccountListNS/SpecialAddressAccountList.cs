@@ -1,0 +1,17 @@
+using System.Xml.Serialization;
+
+namespace DRADEVIO.OpenAPISDK.MessageAuth3_5Library.IF.Common.SpecialAddressAccountListNS
+{
+    public class SpecialAddressAccountList
+    {
+        public string ArraySize { get; set; }
+        [XmlElement("SpecialAddressAccount")]
+        public SpecialAddressAccount[] SpecialAddressAccount { get; set; }
+    }
+
+    public class SpecialAddressAccount
+    {
+        public string ID { get; set; }
+        public string Account { get; set; }
+    }
+}

@@ -1,0 +1,51 @@
+using System.Xml.Serialization;
+
+namespace DRADEVIO.OpenAPISDK.MessageAuth3_5Library.IF.DevReqExtAuthenticateNS
+{
+    public class DevReqExtAuthenticate : MessageModel<DevReqExtAuthenticate>
+    {
+        public Common.FunctionVersionNS.FunctionVersion FunctionVersion { get; set; }
+        [XmlIgnore]
+        public System.IO.Stream FileStream { get; set; }
+        public ApplicationRegistration ApplicationRegistration { get; set; }
+        public DeviceInformation DeviceInformation { get; set; }
+        public User User { get; set; }
+        public string Langcode { get; set; }
+        public Common.CustomValueNS.CustomValue CustomAuthValue { get; set; }
+        public Common.CustomValueNS.CustomValue CustomValue { get; set; }
+        public AuthenticationDevice AuthenticationDevice { get; set; }
+        public string FileName { get; set; }
+        public string theSignedForm { get; set; }
+        public Common.AnyParameterListNS.AnyParameterList AnyParameterList { get; set; }
+        public Screen Screen { get; set; }
+    }
+
+    public class ApplicationRegistration
+    {
+        public string Node { get; set; }
+    }
+
+    public class AuthenticationDevice
+    {
+        public string Product { get; set; }
+        public string Manufacturer { get; set; }
+        public string SerialNum { get; set; }
+        public string FwVersion { get; set; }
+        public string CardType { get; set; }
+    }
+
+    public class DeviceInformation
+    {
+        public string DeviceID { get; set; }
+    }
+
+    public class Screen
+    {
+        public string ID { get; set; }
+    }
+
+    public class User
+    {
+        public string Name { get; set; }
+    }
+}

@@ -1,0 +1,8 @@
+namespace DRADEVIO.OpenAPISDK.MessageAuth3_6Library.IF.AppResExtUserLogoutNS
+{
+    public class AppResExtUserLogout : MessageModel<AppResExtUserLogout>
+    {
+        public Common.FunctionVersionNS.FunctionVersion FunctionVersion { get; set; }
+        public Common.ResultNS.Result Result { get; set; }
+    }
+}

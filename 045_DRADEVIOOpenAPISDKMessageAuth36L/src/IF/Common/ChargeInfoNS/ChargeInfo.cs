@@ -1,0 +1,8 @@
+namespace DRADEVIO.OpenAPISDK.MessageAuth3_6Library.IF.Common.ChargeInfoNS
+{
+    public class ChargeInfo
+    {
+        public string Count { get; set; }
+        public string Charge { get; set; }
+    }
+}

@@ -1,0 +1,9 @@
+namespace DRADEVIO.OpenAPISDK.MessageAuth3_6Library.IF.Common.ScanTypeAccountNS
+{
+    public class ScanTypeAccount
+    {
+        public string PullScan { get; set; }
+        public string PushScan { get; set; }
+        public string NetWorkFax { get; set; }
+    }
+}

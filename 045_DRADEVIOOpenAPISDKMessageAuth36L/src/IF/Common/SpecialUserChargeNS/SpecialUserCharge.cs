@@ -1,0 +1,8 @@
+namespace DRADEVIO.OpenAPISDK.MessageAuth3_6Library.IF.Common.SpecialUserChargeNS
+{
+    public class SpecialUserCharge
+    {
+        public string TotalCharge { get; set; }
+        public string OverFlow { get; set; }
+    }
+}

@@ -1,0 +1,27 @@
+namespace DRADEVIO.OpenAPISDK.MessageAuth3_6Library.IF.DevReqExtNotifyScreenDataNS
+{
+    public class DevReqExtNotifyScreenData : MessageModel<DevReqExtNotifyScreenData>
+    {
+        public Common.FunctionVersionNS.FunctionVersion FunctionVersion { get; set; }
+        public ApplicationRegistration ApplicationRegistration { get; set; }
+        public DeviceInformation DeviceInformation { get; set; }
+        public Screen Screen { get; set; }
+        public Common.ValueListListNS.ValueListList ControlValueList { get; set; }
+        public string Langcode { get; set; }
+    }
+
+    public class ApplicationRegistration
+    {
+        public string Node { get; set; }
+    }
+
+    public class DeviceInformation
+    {
+        public string DeviceID { get; set; }
+    }
+
+    public class Screen
+    {
+        public string ID { get; set; }
+    }
+}

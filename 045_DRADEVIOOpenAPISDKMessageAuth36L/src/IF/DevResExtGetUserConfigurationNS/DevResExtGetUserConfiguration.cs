@@ -1,0 +1,10 @@
+namespace DRADEVIO.OpenAPISDK.MessageAuth3_6Library.IF.DevResExtGetUserConfigurationNS
+{
+    public class DevResExtGetUserConfiguration : MessageModel<DevResExtGetUserConfiguration>
+    {
+        public Common.FunctionVersionNS.FunctionVersion FunctionVersion { get; set; }
+        public Common.ResultNS.Result Result { get; set; }
+        public Common.DefaultApplicationInfoNS.DefaultApplicationInfo DefaultApplicationInfo { get; set; }
+        public Common.MyPanelInfoNS.MyPanelInfo MyPanelInfo { get; set; }
+    }
+}
