@@ -2,7 +2,6 @@ using System;
 using System.Xml.Serialization;
 using DRADEVIO.OpenAPISDK.CommonLibrary;
 using DRADEVIO.OpenAPISDK.CommonLibrary.IF;
-using Functions = DRADEVIO.OpenAPISDK.CommonLibrary.Base.Functions;
 using FunctionVersionC = DRADEVIO.OpenAPISDK.MessagePullBrowser3_6Library.IF.Common.FunctionVersionNS.FunctionVersion;
 using SessionC = DRADEVIO.OpenAPISDK.MessagePullBrowser3_6Library.IF.Common.SessionNS.Session;
 using ApplicationRegistrationC = DRADEVIO.OpenAPISDK.MessagePullBrowser3_6Library.IF.AppReqExtSetJobReceiptStateNS.ApplicationRegistration;

@@ -2,8 +2,6 @@ using System;
 using System.Xml.Serialization;
 using DRADEVIO.OpenAPISDK.CommonLibrary;
 using DRADEVIO.OpenAPISDK.CommonLibrary.IF;
-using DRADEVIO.OpenAPISDK.CommonLibrary.ReceiveMessageLibrary;
-using Functions = DRADEVIO.OpenAPISDK.CommonLibrary.Base.Functions;
 using FunctionVersionC = DRADEVIO.OpenAPISDK.MessagePullBrowser3_6Library.IF.Common.FunctionVersionNS.FunctionVersion;
 using ResultC = DRADEVIO.OpenAPISDK.MessagePullBrowser3_6Library.IF.Common.ResultNS.Result;
 using DeviceInformationC = DRADEVIO.OpenAPISDK.MessagePullBrowser3_6Library.IF.Common.DeviceInformationNS.DeviceInformation;

@@ -1,7 +1,3 @@
-using DRADEVIO.OpenAPISDK.CommonLibrary.XmlUtility;
-using DRADEVIO.OpenAPISDK.MessagePullBrowser3_6Library.IF.ImageSelectionSettingNS;
-using DRADEVIO.OpenAPISDK.MessagePullBrowser3_6Library.IF.ActJobUpdateNS;
-using DRADEVIO.OpenAPISDK.MessagePullBrowser3_6Library.IF.AccountingSettingNS;
 using DRADEVIO.OpenAPISDK.MessagePullBrowser3_6Library.IF;
 
 namespace DRADEVIO.OpenAPISDK.MessagePullBrowser3_6Library.IF.DevResExtStartJobNS
@@ -47,6 +43,11 @@ namespace DRADEVIO.OpenAPISDK.MessagePullBrowser3_6Library.IF.DevResExtStartJobN
 		/// XPS
 		/// </summary>
 		XPS = 7,
+
+		// The names the senders, MainControlManager and its callers use for Undefine.
+		TYPE_UNCLEAR = Undefine,
+		UNKNOWN = Undefine,
+		Unknown = Undefine,
 
 	}
 

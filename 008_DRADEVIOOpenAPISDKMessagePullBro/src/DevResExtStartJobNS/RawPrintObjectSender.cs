@@ -1,6 +1,7 @@
 using System;
 using DRADEVIO.OpenAPISDK.CommonLibrary;
 using DRADEVIO.OpenAPISDK.CommonLibrary.Logging;
+using DRADEVIO.OpenAPISDK.CommonLibrary.Http;
 using System.Net;
 using System.Net.Sockets;
 using System.Threading;
@@ -103,7 +104,7 @@ namespace DRADEVIO.OpenAPISDK.MessagePullBrowser3_6Library.IF.DevResExtStartJobN
                 // The address was already stripped of IPv6 brackets in the base constructor, so a
                 // literal such as "fe80::1" parses here.
                 IPAddress ipAddress = IPAddress.Parse(m_Address);
-                using (Socket Connection = new Socket(ipAddress.AddressFamily, SocketType.Stream, ProtocolType.Tcp))
+                using (Socket Connection = (Proxy != null) ? Proxy.Connect(m_Address, port) : new Socket(ipAddress.AddressFamily, SocketType.Stream, ProtocolType.Tcp))
                 {
                     // Socket.Receive
                     Connection.ReceiveTimeout = 2000;
@@ -113,7 +114,7 @@ namespace DRADEVIO.OpenAPISDK.MessagePullBrowser3_6Library.IF.DevResExtStartJobN
 
                     // A failed connect throws a SocketException, which the outer catch logs and
                     // rethrows to the caller.
-                    Connection.Connect(new IPEndPoint(ipAddress, port));
+                    if (!Connection.Connected) Connection.Connect(new IPEndPoint(ipAddress, port));
                     if (Connection.Connected)
                     {
                         // The PJL header is built before any print data is read, so the job ID in
@@ -314,5 +315,10 @@ namespace DRADEVIO.OpenAPISDK.MessagePullBrowser3_6Library.IF.DevResExtStartJobN
             get { return this.m_DelayTime; }
             set { this.m_DelayTime = value; }
         }
+
+        /// <summary>
+        /// HTTP proxy the print data with PJL goes through when set.
+        /// </summary>
+        public HttpProxy Proxy { get; set; }
     }
 }

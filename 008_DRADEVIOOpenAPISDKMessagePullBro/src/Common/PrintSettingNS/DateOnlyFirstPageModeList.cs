@@ -1,7 +1,6 @@
 using System;
 using System.Xml.Serialization;
 using DRADEVIO.OpenAPISDK.MessagePullBrowser3_6Library.IF.Common;
-using DRADEVIO.OpenAPISDK.MessagePullBrowser3_6Library.Excep;
 
 namespace DRADEVIO.OpenAPISDK.MessagePullBrowser3_6Library.IF.Common.PrintSettingNS
 {

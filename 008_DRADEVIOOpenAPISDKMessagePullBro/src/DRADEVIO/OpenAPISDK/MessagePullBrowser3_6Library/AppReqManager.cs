@@ -2,17 +2,12 @@ using System;
 using System.Xml;
 using DRADEVIO.OpenAPISDK.CommonLibrary.Logging;
 using DRADEVIO.OpenAPISDK.MessagePullBrowser3_6Library.IF;
-using DRADEVIO.OpenAPISDK.MessagePullBrowser3_6Library.IF.ActJobUpdateNS;
 using DRADEVIO.OpenAPISDK.MessagePullBrowser3_6Library.IF.AddressInfoNS;
-using DRADEVIO.OpenAPISDK.MessagePullBrowser3_6Library.IF.AppResDevGetCapabilityNS;
 using DRADEVIO.OpenAPISDK.MessagePullBrowser3_6Library.IF.Common.FaultNS;
 using DRADEVIO.OpenAPISDK.MessagePullBrowser3_6Library.IF.CommonLibrarySettingNS;
 using DRADEVIO.OpenAPISDK.MessagePullBrowser3_6Library.IF.DeviceCommunicationSettingNS;
-using DRADEVIO.OpenAPISDK.MessagePullBrowser3_6Library.IF.DevResAddJobNS;
 using DRADEVIO.OpenAPISDK.MessagePullBrowser3_6Library.IF.StatusInfoNS;
 using StatusErrorInfo = DRADEVIO.OpenAPISDK.MessagePullBrowser3_6Library.IF.StatusInfoNS.StatusErrorInfo;
-using DRADEVIO.OpenAPISDK.MessagePullBrowser3_6Library.IF.AppResExtTerminateFrameStorageNS;
-using DRADEVIO.OpenAPISDK.MessagePullBrowser3_6Library.IF.AppReqExtTerminateFrameStorageNS;
 
 namespace DRADEVIO.OpenAPISDK.MessagePullBrowser3_6Library
 {

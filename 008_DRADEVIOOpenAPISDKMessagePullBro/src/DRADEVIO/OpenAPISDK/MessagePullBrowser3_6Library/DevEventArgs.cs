@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 using DRADEVIO.OpenAPISDK.Common;
-using DRADEVIO.OpenAPISDK.BaseLibrary;
+using DRADEVIO.OpenAPISDK.BaseLayer;
 using DRADEVIO.OpenAPISDK.ReceiveMessageLibrary;
 
 namespace DRADEVIO.OpenAPISDK.MessagePullBrowser3_6Library
@@ -31,7 +31,7 @@ namespace DRADEVIO.OpenAPISDK.MessagePullBrowser3_6Library
     /// <summary>
     /// DevExtGetData event argument class
     /// </summary>
-    public class DevExtGetDataEventArgs : EventArgs
+    public partial class DevExtGetDataEventArgs : EventArgs
     {
         /// <summary>
         /// IP address of application apparatus
@@ -121,7 +121,7 @@ namespace DRADEVIO.OpenAPISDK.MessagePullBrowser3_6Library
     /// <summary>
     /// DevExtSetPrintLimitation event argument class
     /// </summary>
-    public class DevExtSetPrintLimitationEventArgs : EventArgs
+    public partial class DevExtSetPrintLimitationEventArgs : EventArgs
     {
         /// <summary>
         /// IP address of application apparatus

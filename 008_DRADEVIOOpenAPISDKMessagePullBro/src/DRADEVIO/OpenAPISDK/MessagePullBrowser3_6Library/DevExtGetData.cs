@@ -3,17 +3,6 @@ using System.Net.NetworkInformation;
 using DRADEVIO.OpenAPISDK.MessagePullBrowser3_6Library.IF;
 using DRADEVIO.OpenAPISDK.MessagePullBrowser3_6Library.IF.AddressInfoNS;
 using DRADEVIO.OpenAPISDK.MessagePullBrowser3_6Library.IF.StatusInfoNS;
-using DRADEVIO.OpenAPISDK.MessagePullBrowser3_6Library.IF.AccountingSettingNS;
-using DRADEVIO.OpenAPISDK.MessagePullBrowser3_6Library.IF.JobReceiptSettingNS;
-using DRADEVIO.OpenAPISDK.MessagePullBrowser3_6Library.IF.ImageSelectionSettingNS;
-using DRADEVIO.OpenAPISDK.MessagePullBrowser3_6Library.IF.ActJobUpdateNS;
-using DRADEVIO.OpenAPISDK.MessagePullBrowser3_6Library.IF.AppResDevGetCapabilityNS;
-using DRADEVIO.OpenAPISDK.MessagePullBrowser3_6Library.IF.AppResDevAuthenticateNS;
-using DRADEVIO.OpenAPISDK.MessagePullBrowser3_6Library.IF.AppResDevConfigureNS;
-using DRADEVIO.OpenAPISDK.MessagePullBrowser3_6Library.IF.AppResDevGetCapabilityNS;
-using DRADEVIO.OpenAPISDK.MessagePullBrowser3_6Library.IF.DevResGetScreenNS;
-using DRADEVIO.OpenAPISDK.MessagePullBrowser3_6Library.IF.DevResAddJobNS;
-using DRADEVIO.OpenAPISDK.MessagePullBrowser3_6Library.IF.AppResDevNotifyCloseScreen;
 
 namespace DRADEVIO.OpenAPISDK.MessagePullBrowser3_6Library
 {
@@ -25,7 +14,7 @@ namespace DRADEVIO.OpenAPISDK.MessagePullBrowser3_6Library
     /// <summary>
     /// イベント引数：データ取得通知
     /// </summary>
-    public class DevExtGetDataEventArgs : System.EventArgs
+    public partial class DevExtGetDataEventArgs : System.EventArgs
     {
         /// <summary>
         /// ジョブID

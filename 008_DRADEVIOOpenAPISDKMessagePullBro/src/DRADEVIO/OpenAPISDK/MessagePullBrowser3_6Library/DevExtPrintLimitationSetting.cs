@@ -1,20 +1,8 @@
 using System;
 using System.Net.NetworkInformation;
-using DRADEVIO.OpenAPISDK.MessagePullBrowser3_6Library.IF.ActJobUpdateNS;
 using DRADEVIO.OpenAPISDK.MessagePullBrowser3_6Library.IF;
 using DRADEVIO.OpenAPISDK.MessagePullBrowser3_6Library.IF.AddressInfoNS;
 using DRADEVIO.OpenAPISDK.MessagePullBrowser3_6Library.IF.StatusInfoNS;
-using DRADEVIO.OpenAPISDK.MessagePullBrowser3_6Library.IF.AccountingSettingNS;
-using DRADEVIO.OpenAPISDK.MessagePullBrowser3_6Library.IF.JobReceiptSettingNS;
-using DRADEVIO.OpenAPISDK.MessagePullBrowser3_6Library.IF.ImageSelectionSettingNS;
-using DRADEVIO.OpenAPISDK.MessagePullBrowser3_6Library.IF.OfflineSettingNS;
-using DRADEVIO.OpenAPISDK.MessagePullBrowser3_6Library.IF.AppResDevGetCapabilityNS;
-using DRADEVIO.OpenAPISDK.MessagePullBrowser3_6Library.IF.AppResDevAuthenticateNS;
-using DRADEVIO.OpenAPISDK.MessagePullBrowser3_6Library.IF.AppResDevConfigureNS;
-using DRADEVIO.OpenAPISDK.MessagePullBrowser3_6Library.IF.AppResDevGetCapabilityNS;
-using DRADEVIO.OpenAPISDK.MessagePullBrowser3_6Library.IF.DevResGetScreenNS;
-using DRADEVIO.OpenAPISDK.MessagePullBrowser3_6Library.IF.DevResAddJobNS;
-using DRADEVIO.OpenAPISDK.MessagePullBrowser3_6Library.IF.AppResDevNotifyCloseScreen;
 
 namespace DRADEVIO.OpenAPISDK.MessagePullBrowser3_6Library
 {
@@ -27,7 +15,7 @@ namespace DRADEVIO.OpenAPISDK.MessagePullBrowser3_6Library
     /// <summary>
     /// イベント引数：印刷制限設定通知
     /// </summary>
-    public class DevExtSetPrintLimitationEventArgs : System.EventArgs
+    public partial class DevExtSetPrintLimitationEventArgs : System.EventArgs
     {
         /// <summary>
         /// 利用者区分

@@ -26,27 +26,22 @@ using DRADEVIO.OpenAPISDK.MessagePullBrowser3_6Library.IF.DevReqExtAuthenticateN
 using DRADEVIO.OpenAPISDK.MessagePullBrowser3_6Library.IF.DevReqExtGetDataNS;
 using DRADEVIO.OpenAPISDK.MessagePullBrowser3_6Library.IF.DevReqExtGetScreenNS;
 using DRADEVIO.OpenAPISDK.MessagePullBrowser3_6Library.IF.DevReqExtConnectNS;
-using DRADEVIO.OpenAPISDK.MessagePullBrowser3_6Library.IF.DevReqExtDisconnectNS;
-using DRADEVIO.OpenAPISDK.MessagePullBrowser3_6Library.IF.DevReqExtJobStatusNS;
 using DRADEVIO.OpenAPISDK.MessagePullBrowser3_6Library.IF.DevReqExtSetPrintLimitationNS;
 using DRADEVIO.OpenAPISDK.MessagePullBrowser3_6Library.IF.DevReqExtStartJobNS;
 using DRADEVIO.OpenAPISDK.MessagePullBrowser3_6Library.IF.DevReqExtCloseScreenNS;
 using DRADEVIO.OpenAPISDK.MessagePullBrowser3_6Library.IF.DevReqExtConfirmStartJobNS;
-using DRADEVIO.OpenAPISDK.MessagePullBrowser3_6Library.IF.DevReqExtNotifyCloseScreenNS;
 using DRADEVIO.OpenAPISDK.MessagePullBrowser3_6Library.IF.DevResExtAuthenticateNS;
 using DRADEVIO.OpenAPISDK.MessagePullBrowser3_6Library.IF.DevResExtGetDataNS;
 using DRADEVIO.OpenAPISDK.MessagePullBrowser3_6Library.IF.DevResExtGetScreenNS;
 using DRADEVIO.OpenAPISDK.MessagePullBrowser3_6Library.IF.DevResExtConnectNS;
-using DRADEVIO.OpenAPISDK.MessagePullBrowser3_6Library.IF.DevResExtDisconnectNS;
-using DRADEVIO.OpenAPISDK.MessagePullBrowser3_6Library.IF.DevResExtJobStatusNS;
 using DRADEVIO.OpenAPISDK.MessagePullBrowser3_6Library.IF.DevResExtSetPrintLimitationNS;
 using DRADEVIO.OpenAPISDK.MessagePullBrowser3_6Library.IF.DevResExtStartJobNS;
 using DRADEVIO.OpenAPISDK.MessagePullBrowser3_6Library.IF.DevResExtCloseScreenNS;
 using DRADEVIO.OpenAPISDK.MessagePullBrowser3_6Library.IF.DevResExtConfirmStartJobNS;
-using DRADEVIO.OpenAPISDK.MessagePullBrowser3_6Library.IF.DevResExtNotifyCloseScreenNS;
 using DRADEVIO.OpenAPISDK.MessagePullBrowser3_6Library.IF.Common.ResultNS;
 using DRADEVIO.OpenAPISDK.MessagePullBrowser3_6Library.IF.ResultStatusNS;
 using DRADEVIO.OpenAPISDK.CommonLibrary;
+using DRADEVIO.OpenAPISDK.CommonLibrary.Http;
 
 namespace DRADEVIO.OpenAPISDK.MessagePullBrowser3_6Library
 {
@@ -523,7 +518,7 @@ namespace DRADEVIO.OpenAPISDK.MessagePullBrowser3_6Library
                     //Save DeviceInfo
                     m_Configuration.DeviceInfo = new DeviceInfo();
 
-                    m_Configuration.DeviceInfo.AuthenticationDeviceList = new AuthenticationDeviceList();
+                    m_Configuration.DeviceInfo.AuthenticationDeviceList = new IF.DeviceInfoNS.AuthenticationDeviceList();
                     // A new list wrapper is created, but the AuthenticationDevice array from the
                     // response is assigned, not copied. The other members are assigned by
                     // reference as well.
@@ -545,7 +540,7 @@ namespace DRADEVIO.OpenAPISDK.MessagePullBrowser3_6Library
                     
                     // From JobLogInformation only LogVersion.Major and Minor are taken into the
                     // cache. Any other members of the response's JobLogInformation are not kept.
-                    m_Configuration.DeviceInfo.JobLogInformation = new JobLogInformation();
+                    m_Configuration.DeviceInfo.JobLogInformation = new IF.DeviceInfoNS.JobLogInformation();
 
                     m_Configuration.DeviceInfo.JobLogInformation.LogVersion = new IF.Common.LogVersionNS.LogVersion();
                     m_Configuration.DeviceInfo.JobLogInformation.LogVersion.Major = response.JobLogInformation.LogVersion.Major;
@@ -990,6 +985,25 @@ namespace DRADEVIO.OpenAPISDK.MessagePullBrowser3_6Library
                 SDKLibraryException ex = SDKLibraryExceptionHelper.GetSDKLibraryException(e);
                 SDKTrace.Fatal(ex.Message, m_MFPLogInfo);
                 throw ex;
+            }
+        }
+
+        /// <summary>
+        /// Send a Print forced implementation through an HTTP proxy (none when proxyAddress is empty).
+        /// </summary>
+        public ResultStatus SendToRaw(string fileName, PrintFileTypes fileType, Stream fileStream, Stream PJL, string AppNode, int port, int[] anyParameterList, string proxyAddress, int proxyPort, string proxyUserName, string proxyPassword)
+        {
+            lock (m_RawWriter)
+            {
+                m_RawWriter.Proxy = String.IsNullOrEmpty(proxyAddress) ? null : new HttpProxy(proxyAddress, proxyPort, proxyUserName, proxyPassword);
+                try
+                {
+                    return SendToRaw(fileName, fileType, fileStream, PJL, AppNode, port, anyParameterList);
+                }
+                finally
+                {
+                    m_RawWriter.Proxy = null;
+                }
             }
         }
 
@@ -1668,7 +1682,7 @@ namespace DRADEVIO.OpenAPISDK.MessagePullBrowser3_6Library
             // Code values. Only the text after the fixed prefix differs, for example "...[Detail]"
             // followed by "The event handler is not registered\: GetData Event".
             result.ResultInfo = "2";
-            result.ErrorInfo = new ErrorInfo();
+            result.ErrorInfo = new IF.Common.ResultNS.ErrorInfo();
             result.ErrorInfo.Code = "1";
             result.ErrorInfo.Description = "Application Error\\\\Please try again later,\\or contact a system administrator.\\\\[Detail]\\" + description;
             return result;
