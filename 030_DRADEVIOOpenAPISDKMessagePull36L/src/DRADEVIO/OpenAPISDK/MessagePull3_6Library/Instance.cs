@@ -1,0 +1,38 @@
+using System;
+using System.Reflection;
+
+namespace DRADEVIO.OpenAPISDK.MessagePull3_6Library
+{
+    /// <summary>
+    /// Creates this library's types by full name, for the sequence library's CopyValue.
+    /// </summary>
+    public class Instance
+    {
+        public object Create(string name)
+        {
+            try
+            {
+                // A name without the assembly part is looked up in this assembly and mscorlib only.
+                Type type = Type.GetType(name);
+                if (type == null)
+                {
+                    return null;
+                }
+                return type.InvokeMember(null, BindingFlags.CreateInstance, null, null, null);
+            }
+            catch
+            {
+                return null;
+            }
+        }
+
+        public object[] Separate(object obj)
+        {
+            if (obj == null || !obj.GetType().IsArray)
+            {
+                return null;
+            }
+            return (object[])obj;
+        }
+    }
+}

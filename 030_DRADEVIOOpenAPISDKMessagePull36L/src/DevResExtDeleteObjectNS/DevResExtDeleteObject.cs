@@ -1,0 +1,8 @@
+namespace DRADEVIO.OpenAPISDK.MessagePull3_6Library.IF.DevResExtDeleteObjectNS
+{
+    public class DevResExtDeleteObject : MessageModel<DevResExtDeleteObject>, IDevResponse
+    {
+        public Common.FunctionVersionNS.FunctionVersion FunctionVersion { get; set; }
+        public Common.ResultNS.Result Result { get; set; }
+    }
+}

@@ -1,0 +1,18 @@
+namespace DRADEVIO.OpenAPISDK.MessagePull4_5Library.IF.ResultStatusNS
+{
+    /// <summary>
+    /// RAW送信の結果（ResultStatusInfo "1" で成功）
+    /// </summary>
+    public class ResultStatus : MessageModel<ResultStatus>
+    {
+        public string ResultStatusInfo { get; set; }
+        public string DriverJobID { get; set; }
+        public ErrorInfo ErrorInfo { get; set; }
+    }
+
+    public class ErrorInfo
+    {
+        public string Code { get; set; }
+        public string Description { get; set; }
+    }
+}
