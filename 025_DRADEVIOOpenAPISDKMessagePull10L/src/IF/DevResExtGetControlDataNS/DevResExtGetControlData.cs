@@ -1,0 +1,9 @@
+namespace DRADEVIO.OpenAPISDK.MessagePull1_0Library.IF.DevResExtGetControlDataNS
+{
+    public class DevResExtGetControlData : MessageModel<DevResExtGetControlData>, IResponse
+    {
+        public Common.FunctionVersionNS.FunctionVersion FunctionVersion { get; set; }
+        public Common.ResultNS.Result Result { get; set; }
+        public Common.SelectionDataNS.SelectionData SelectionData { get; set; }
+    }
+}

@@ -1,0 +1,9 @@
+namespace DRADEVIO.OpenAPISDK.MessagePull2_0Library.IF.Common.DirectoryNS
+{
+    public class Directory
+    {
+        public string Name { get; set; }
+        public string ID { get; set; }
+        public Common.IconNS.Icon Icon { get; set; }
+    }
+}

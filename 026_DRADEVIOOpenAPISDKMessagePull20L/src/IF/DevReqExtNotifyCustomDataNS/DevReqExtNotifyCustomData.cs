@@ -1,0 +1,28 @@
+namespace DRADEVIO.OpenAPISDK.MessagePull2_0Library.IF.DevReqExtNotifyCustomDataNS
+{
+    public class DevReqExtNotifyCustomData : MessageModel<DevReqExtNotifyCustomData>
+    {
+        public Common.FunctionVersionNS.FunctionVersion FunctionVersion { get; set; }
+        public ApplicationRegistration ApplicationRegistration { get; set; }
+        public DeviceInformation DeviceInformation { get; set; }
+        public Common.SessionNS.Session Session { get; set; }
+        public User User { get; set; }
+        public Common.CustomValueNS.CustomValue CustomValue { get; set; }
+    }
+
+    public class ApplicationRegistration
+    {
+        public string Node { get; set; }
+    }
+
+    public class DeviceInformation
+    {
+        public string DeviceID { get; set; }
+    }
+
+    public class User
+    {
+        public string ID { get; set; }
+        public string Name { get; set; }
+    }
+}

@@ -1,0 +1,11 @@
+namespace DRADEVIO.OpenAPISDK.MessagePull2_1Library.IF.Common.MediaInfoNS
+{
+    public class MediaInfo
+    {
+        public string Type { get; set; }
+        public string Weight { get; set; }
+        public string Index { get; set; }
+        public string Color { get; set; }
+        public string Other { get; set; }
+    }
+}

@@ -1,0 +1,8 @@
+namespace DRADEVIO.OpenAPISDK.MessagePull2_1Library.IF.Common.MessageNS
+{
+    public class Message
+    {
+        public string Value { get; set; }
+        public string ShowText { get; set; }
+    }
+}

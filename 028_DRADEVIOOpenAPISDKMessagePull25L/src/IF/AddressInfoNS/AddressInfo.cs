@@ -1,0 +1,8 @@
+namespace DRADEVIO.OpenAPISDK.MessagePull2_5Library.IF.AddressInfoNS
+{
+    public class AddressInfo : MessageModel<AddressInfo>
+    {
+        public string IPAddress { get; set; }
+        public string MacAddress { get; set; }
+    }
+}

@@ -1,0 +1,8 @@
+namespace DRADEVIO.OpenAPISDK.MessagePull2_5Library.IF.Common.CapabilityNS
+{
+    public class Capability
+    {
+        public string Color { get; set; }
+        public Common.MediaInfoListNS.MediaInfoList MediaInfoList { get; set; }
+    }
+}

@@ -1,0 +1,11 @@
+using System.Xml.Serialization;
+
+namespace DRADEVIO.OpenAPISDK.MessagePull2_5Library.IF.Common.MediaInfoListNS
+{
+    public class MediaInfoList
+    {
+        public string ArraySize { get; set; }
+        [XmlElement("MediaInfo")]
+        public Common.MediaInfoNS.MediaInfo[] MediaInfo { get; set; }
+    }
+}

@@ -1,0 +1,14 @@
+namespace DRADEVIO.OpenAPISDK.MessagePull2_5Library.IF.Common.ResultNS
+{
+    public class ErrorInfo
+    {
+        public string Code { get; set; }
+        public string Description { get; set; }
+    }
+
+    public class Result
+    {
+        public string ResultInfo { get; set; }
+        public ErrorInfo ErrorInfo { get; set; }
+    }
+}

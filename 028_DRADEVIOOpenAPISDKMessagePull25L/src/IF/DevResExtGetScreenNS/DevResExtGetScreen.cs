@@ -1,0 +1,15 @@
+namespace DRADEVIO.OpenAPISDK.MessagePull2_5Library.IF.DevResExtGetScreenNS
+{
+    public class DevResExtGetScreen : MessageModel<DevResExtGetScreen>, IResponse
+    {
+        public Common.FunctionVersionNS.FunctionVersion FunctionVersion { get; set; }
+        public Common.ResultNS.Result Result { get; set; }
+        public Common.ScreenNS.Screen Screen { get; set; }
+        public PreCheck PreCheck { get; set; }
+    }
+
+    public class PreCheck
+    {
+        public string Enable { get; set; }
+    }
+}
