@@ -1,7 +1,6 @@
 using System;
 
 using DRADEVIO.OpenAPISDK.SequenceCommonLibrary.IF;
-using DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.Common.ControlDataNS;
 
 namespace DRADEVIO.OpenAPISDK.SequenceAuthLibrary
 {

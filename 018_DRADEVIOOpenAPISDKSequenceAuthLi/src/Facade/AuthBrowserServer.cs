@@ -1,9 +1,6 @@
 using DRADEVIO.OpenAPISDK.CommonLibrary.Facade;
-using DRADEVIO.OpenAPISDK.SequenceCommonLibrary.Facade;
 using DRADEVIO.OpenAPISDK.SequenceCommonLibrary.IF;
 using DRADEVIO.OpenAPISDK.CommonLibrary;
-using DRADEVIO.OpenAPISDK.MessageAuthLibrary.IF.MsgAuthenticateNS;
-using DRADEVIO.OpenAPISDK.MessageAuthLibrary.Facade;
 
 namespace DRADEVIO.OpenAPISDK.SequenceAuthLibrary.Facade
 {
@@ -15,7 +12,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceAuthLibrary.Facade
         /// <summary>
         /// Indicates the value of the application type.
         /// </summary>
-          static readonly ApplicationType s_ApplicationType = ApplicationType.AuthBrowser100;
+          static readonly ApplicationType s_ApplicationType = ApplicationType.AuthenticationBrowser;
 
         /// <summary>
         /// Event that is generated when User Auth request is arrived.

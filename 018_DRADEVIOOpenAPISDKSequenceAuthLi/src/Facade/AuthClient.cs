@@ -2,8 +2,6 @@ using System.Xml.Serialization;
 using DRADEVIO.OpenAPISDK.CommonLibrary;
 using DRADEVIO.OpenAPISDK.CommonLibrary.Facade;
 using System.Net.Security;
-using DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.ControlService;
-using DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.ReqAuthenticateUserNS;
 using DRADEVIO.OpenAPISDK.SequenceAuthLibrary.Facade.AppRequests;
 using DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.StatusInfoNS;
 using DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.Common;
@@ -19,7 +17,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceAuthLibrary.Facade
         /// <summary>
         /// アプリケーション種別
         /// </summary>
-        public static readonly ApplicationType ApplicationType = ApplicationType.Auth;
+        public static readonly ApplicationType ApplicationType = ApplicationType.Authentication;
 
         #region 初期化・終了
 

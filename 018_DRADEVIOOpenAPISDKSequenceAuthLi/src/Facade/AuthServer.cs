@@ -15,7 +15,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceAuthLibrary.Facade
 	/// </summary>
 	public class AuthServer : AuthServerBase
 	{
-		private static readonly ApplicationType s_ApplicationType = ApplicationType.Authenticate;
+		private static readonly ApplicationType s_ApplicationType = ApplicationType.Authentication;
 
 		public event UserAuthenticateEventHandler UserAuthenticate;
 		public event MultiLevelUserAuthenticateEventHandler MultiLevelUserAuthenticate;

@@ -1,6 +1,6 @@
 using DRADEVIO.OpenAPISDK.SequenceAuthLibrary.Facade.AppRequests;
 using DRADEVIO.OpenAPISDK.SequenceAuthLibrary.Facade.DevRequests;
-using DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.Common.FunctionVersionNS;
+using FunctionVersion = DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.Common.FunctionVersionNS.FunctionVersion;
 using DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.ReqNotifyCounterNS;
 using DRADEVIO.OpenAPISDK.CommonLibrary.Facade;
 

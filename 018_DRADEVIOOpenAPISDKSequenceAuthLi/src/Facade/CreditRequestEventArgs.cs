@@ -1,7 +1,6 @@
 using System;
 
 using DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.ReqGetCounterTicketNS;
-using DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.Common.Enum;
 using DRADEVIO.OpenAPISDK.SequenceAuthLibrary.Facade.DevRequests;
 
 namespace DRADEVIO.OpenAPISDK.SequenceAuthLibrary.Facade

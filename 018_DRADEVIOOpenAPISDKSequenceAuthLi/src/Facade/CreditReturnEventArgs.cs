@@ -3,7 +3,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceAuthLibrary.Facade
   using DRADEVIO.OpenAPISDK.CommonLibrary.Facade;
   using DRADEVIO.OpenAPISDK.SequenceAuthLibrary.Facade.DevRequests;
   using DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.ReqReturnCounterTicketNS;
-  using DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.Common.FunctionVersionNS;
+  using FunctionVersion = DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.Common.FunctionVersionNS.FunctionVersion;
 
   /// <summary>
   /// Event arguments for a refund request; they build the request and a matching response.

@@ -1,22 +1,13 @@
 using System.Net.Sockets;
 
-using DRADEVIO.OpenAPISDK.CommonLibrary.Enumerator;
 using DRADEVIO.OpenAPISDK.CommonLibrary.Facade;
 using DRADEVIO.OpenAPISDK.CommonLibrary;
-using DRADEVIO.OpenAPISDK.CommonLibrary.TAIshakuFileDef;
 
-using DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.Common.FunctionVersionNS;
+using FunctionVersion = DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.Common.FunctionVersionNS.FunctionVersion;
 using DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.Common.FunctionLimitationNS;
 using DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.Common.MediaInfoNS;
-using DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.Common.DocumentAccountInfoListNS;
 using DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.Common.DocumentAccountListNS;
 
-using DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.ResUserAuthenticateNS;
-using DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.ReqUserAuthenticateNS;
-using DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.ReqExtAuthenticateNS;
-using DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.ReqNotifyLoginInformationNS;
-using DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.AuthInformationNS;
-using DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.ResultNS;
 using DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.ReqGetDataNS;
 using DRADEVIO.OpenAPISDK.SequenceAuthLibrary.Facade.DevRequests;
 

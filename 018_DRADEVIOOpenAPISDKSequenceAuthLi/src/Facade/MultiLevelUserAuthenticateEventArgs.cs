@@ -1,7 +1,5 @@
 using DRADEVIO.OpenAPISDK.CommonLibrary;
 using DRADEVIO.OpenAPISDK.CommonLibrary.Facade;
-using DRADEVIO.OpenAPISDK.CommonLibrary.Facade.Events;
-using DRADEVIO.OpenAPISDK.SequenceAuthLibrary.Facade.Events;
 using DRADEVIO.OpenAPISDK.SequenceAuthLibrary.Facade.DevRequests;
 
 namespace DRADEVIO.OpenAPISDK.SequenceAuthLibrary.Facade

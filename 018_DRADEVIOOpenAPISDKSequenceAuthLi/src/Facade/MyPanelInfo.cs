@@ -1,6 +1,5 @@
 using System;
 using DRADEVIO.OpenAPISDK.CommonLibrary.Facade;
-using DRADEVIO.OpenAPISDK.SequenceCommonLibrary.Facade;
 using DRADEVIO.OpenAPISDK.SequenceAuthLibrary.Facade.MyPanels;
 
 using MyPanelInfoNS = DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.Common.MyPanelInfoNS;
@@ -23,7 +22,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceAuthLibrary.Facade {
 
         public MyPanelInfo()
         {
-            m_Language = PanelLanguage.Default;
+            m_Language = PanelLanguage.English;
             m_MeasurementUnit = MeasurementUnitType.mm;
             m_ShortCuts = new ShortcutPanel();
             m_ButtonColor = ButtonColorType.Green;

@@ -1,5 +1,5 @@
 using DRADEVIO.OpenAPISDK.SequenceAuthLibrary.Facade.DevRequests;
-using DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.Common.FunctionVersionNS;
+using FunctionVersion = DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.Common.FunctionVersionNS.FunctionVersion;
 using DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.ReqGetScreenNS;
 using DRADEVIO.OpenAPISDK.CommonLibrary.Facade;
 

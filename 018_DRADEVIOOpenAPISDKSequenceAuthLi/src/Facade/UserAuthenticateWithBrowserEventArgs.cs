@@ -1,10 +1,8 @@
 using System;
 using DRADEVIO.OpenAPISDK.SequenceAuthLibrary.Facade.DevRequests;
 using DRADEVIO.OpenAPISDK.CommonLibrary.Facade;
-using DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.Common.FunctionVersionNS;
+using FunctionVersion = DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.Common.FunctionVersionNS.FunctionVersion;
 using DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.ReqAuthenticateNS;
-using DRADEVIO.OpenAPISDK.SequenceAuthLibrary.Facade.Authentication.AuthInformation;
-using DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.Common.BrowserAuthenticationNS;
 
 namespace DRADEVIO.OpenAPISDK.SequenceAuthLibrary.Facade
 {

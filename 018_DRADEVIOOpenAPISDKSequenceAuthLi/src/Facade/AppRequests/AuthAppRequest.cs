@@ -39,7 +39,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceAuthLibrary.Facade.AppRequests
             // Every request starts on the Legacy client path; a caller switches to Browser by
             // changing ClientProtocol.FunctionVersion.ApplicationType before Send.
             m_ClientProtocol = new OpenAPIClientProtocol();
-            m_ClientProtocol.FunctionVersion.ApplicationType = ApplicationType.Legacy;
+            m_ClientProtocol.FunctionVersion.ApplicationType = ApplicationType.Authentication;
             m_HasNackError = false;
         }
         #endregion
@@ -145,10 +145,10 @@ namespace DRADEVIO.OpenAPISDK.SequenceAuthLibrary.Facade.AppRequests
             // communication.
             switch (ClientProtocol.FunctionVersion.ApplicationType)
             {
-                case ApplicationType.Legacy:
+                case ApplicationType.Authentication:
                     client = AuthClientManager.GetAuthClient(address);
                     break;
-                case ApplicationType.Browser:
+                case ApplicationType.AuthenticationBrowser:
                     client = AuthBrowserClientManager.GetAuthBrowserClient(address);
                     break;
                 default:

@@ -1,13 +1,9 @@
 using System;
 
 using DRADEVIO.OpenAPISDK.CommonLibrary.Facade;
-using DRADEVIO.OpenAPISDK.AuthBrowserClientLibrary.IF.MainControlManagerNotificationInterfaceNS;
-using DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.ReqGetStartupSettingNS;
 using DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.StatusInfoNS;
 using DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.ReqGetDataNS;
 using DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.ReqNotifyScreenDataNS;
-using DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.ReqNotifySetMyPanelInfoNS;
-using DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.Common.Enum;
 using DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.ReqConfirmConnectNS;
 using DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.ReqSetDefaultApplicationNS;
 using DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.ReqGetFunctionLimitationNS;
@@ -15,13 +11,9 @@ using DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.ReqGetControlDataNS;
 using DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.ReqGetUserConfigurationNS;
 using DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.ReqGetCounterTicketNS;
 using DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.ReqGetAccountMapNS;
-using DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.ReqNotifyCloseScreenNS;
 using DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.ReqNotifyAuthenticateNS;
 using DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.ReqNotifyCounterNS;
 using DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.ReqNotifyLogoutNS;
-using DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.ConfirmConnectResultNS;
-using DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.DeviceNotifyEventInfoNS;
-using DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.MainControlScreenNotifyEventInfoNS;
 using DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.DeviceInfoNS;
 
 namespace DRADEVIO.OpenAPISDK.SequenceAuthLibrary.Facade.AppRequests
@@ -35,7 +27,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceAuthLibrary.Facade.AppRequests
          /// <summary>
          /// This field is passed to the base constructor, so all instances share this type.
          /// </summary>
-         public static readonly ApplicationType ApplicationType = ApplicationType.WebBrowser;
+         public static readonly ApplicationType ApplicationType = ApplicationType.AuthenticationBrowser;
 
         /// <param name="ipAddress"></param>
         /// <remarks>

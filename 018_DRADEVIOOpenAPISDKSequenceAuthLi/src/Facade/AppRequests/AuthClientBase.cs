@@ -1,14 +1,8 @@
 using DRADEVIO.OpenAPISDK.CommonLibrary.Facade;
 using DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.Common.DeviceLoginSettingNS;
 using DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.CommonLibrarySettingNS;
-using DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.DelClearnSDSDNS;
-using DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.DelUserBoxNS;
 using DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.DeviceCommunicationSettingNS;
-using DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.ReqBuiltinAppExeNS;
-using DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.ReqChAuthSettingNS;
-using DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.ReqChgScreenNS;
 using DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.ReqConfirmNS;
-using DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.ReqLogoutNS;
 using DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.ResConfirmNS;
 using DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.StatusInfoNS;
 using DRADEVIO.OpenAPISDK.CommonLibrary;
@@ -366,7 +360,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceAuthLibrary.Facade.AppRequests
 			foreach (FunctionVersionManager.EnumVersion enumver
 				in Enum.GetValues(typeof(FunctionVersionManager.EnumVersion)))
 			{
-				if (enumver != FunctionVersionManager.EnumVersion.NOVERSION)
+				if (enumver != FunctionVersionManager.EnumVersion.Undefine)
 				{
 					IF.Common.FunctionVersionNS.FunctionVersion function = FunctionVersionManager.ToFunctionVersion(enumver);
 					if (function.ApplicationType == ((int)m_ApplicationType).ToString())

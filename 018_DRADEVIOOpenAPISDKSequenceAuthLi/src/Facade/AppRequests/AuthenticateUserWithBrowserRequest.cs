@@ -1,5 +1,4 @@
 using System;
-using DRADEVIO.OpenAPISDK.SequenceAuthLibrary.Native;
 using DRADEVIO.OpenAPISDK.CommonLibrary.Facade;
 using DRADEVIO.OpenAPISDK.CommonLibrary;
 
@@ -32,7 +31,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceAuthLibrary.Facade.AppRequests
 		{
 			// The application type is fixed to browser authentication here; Send checks it again
 			// because ClientProtocol can be changed after construction.
-			m_ClientProtocol.FunctionVersion.ApplicationType = CommonLibrary.Facade.ApplicationType.AUTH_BROWSER;
+			m_ClientProtocol.FunctionVersion.ApplicationType = CommonLibrary.Facade.ApplicationType.AuthenticationBrowser;
 			// メンバの初期化
 			m_MessageName = "AppReqExtNotifyAuthenticate";
 
@@ -61,7 +60,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceAuthLibrary.Facade.AppRequests
             // 前回のNackエラー状態をクリアする
             m_HasNackError = false;
 
-			if (ClientProtocol.FunctionVersion.ApplicationType != CommonLibrary.Facade.ApplicationType.AUTH_BROWSER)
+			if (ClientProtocol.FunctionVersion.ApplicationType != CommonLibrary.Facade.ApplicationType.AuthenticationBrowser)
 			{
 				// Rejected before any client is fetched, so nothing is sent with the wrong type.
 				throw new SDKLibraryInvalidOperationException("ApplicationType is invalid value in ClientProtocol.FunctionVersion property. : " + base.ClientProtocol.FunctionVersion.ApplicationType);

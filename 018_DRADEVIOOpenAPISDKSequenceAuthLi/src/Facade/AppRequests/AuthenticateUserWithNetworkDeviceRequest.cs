@@ -1,8 +1,4 @@
 using System;
-using HttpUtil = DRADEVIO.OpenAPISDK.SequenceAuthLibrary.Common.HttpUtil;
-using XmlUtil = DRADEVIO.OpenAPISDK.SequenceAuthLibrary.Common.XmlUtil;
-using ObjectHelper = DRADEVIO.OpenAPISDK.SequenceAuthLibrary.Common.ObjectHelper;
-using CommonSetting = DRADEVIO.OpenAPISDK.SequenceAuthLibrary.Common.CommonSetting;
 using DRADEVIO.OpenAPISDK.CommonLibrary;
 using DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.ReqNotifyAuthenticateNS;
 using DRADEVIO.OpenAPISDK.CommonLibrary.IF;
@@ -59,7 +55,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceAuthLibrary.Facade.AppRequests
             m_HasNackError = false;
             // Only the Internal application type may send this request. Any other type throws
             // before a client is looked up.
-            if (ClientProtocol.FunctionVersion.ApplicationType != ApplicationType.Internal)
+            if (ClientProtocol.FunctionVersion.ApplicationType != ApplicationType.Authentication)
             {
                 throw new SDKLibraryInvalidOperationException("ApplicationType is invalid value in ClientProtocol.FunctionVersion property. : " + ClientProtocol.FunctionVersion.ApplicationType);
             }
@@ -104,10 +100,10 @@ namespace DRADEVIO.OpenAPISDK.SequenceAuthLibrary.Facade.AppRequests
                 ret.AuthenticationDevice.FwVersion = m_AuthenticationDevice.FirmwareVersion;
             }
             // m_SecondaryServer is sent in the ConfirmConnectType field.
-            ret.ConfirmConnectType = m_SecondaryServer.ONOFF();
+            ret.ConfirmConnectType = OAPConvert.ONOFF(m_SecondaryServer);
             ret.AuthenticationState = new AuthenticationState();
             // Completion is sent in the same on/off form as ConfirmConnectType.
-            ret.AuthenticationState.State = m_Completion.ONOFF();
+            ret.AuthenticationState.State = OAPConvert.ONOFF(m_Completion);
             ret.User = new User();
             {
                 ret.User.ID = m_User.UserID;

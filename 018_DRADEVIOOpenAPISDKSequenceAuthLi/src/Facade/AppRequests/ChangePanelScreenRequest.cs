@@ -45,7 +45,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceAuthLibrary.Facade.AppRequests
         /// <exception cref="SDKLibraryResponseErrorException">レスポンスがエラーの場合</exception>
         /// <exception cref="SDKLibrarySerializeFailException">機能情報を取得する際にXMLシリアライズに失敗した場合</exception>
         /// <exception cref="SDKLibraryMessageNotFoundException">機能情報を取得する際にXMLシリアライズに失敗した場合</exception>
-        override public Boolean Send(String address)
+        public Boolean Send(String address)
         {
             //ネット的に送信成功していなかった場合
             m_NackError = null;
@@ -57,10 +57,10 @@ namespace DRADEVIO.OpenAPISDK.SequenceAuthLibrary.Facade.AppRequests
             // type throws before sending.
             switch (ClientProtocol.FunctionVersion.ApplicationType)
             {
-                case ApplicationType.OpenAPIForPDL:
+                case ApplicationType.Authentication:
                     ac = AuthClientManager.GetAuthClient(address);
                     break;
-                case ApplicationType.OpenAPIForBrowser:
+                case ApplicationType.AuthenticationBrowser:
                     ac = AuthBrowserClientManager.GetAuthBrowserClient(address);
                     break;
                 default:
@@ -74,7 +74,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceAuthLibrary.Facade.AppRequests
             }
             catch (SDKLibraryNackException nackError)
             {
-                Debug.WriteLine("\'m_NackError\'  has set the return value of the SendAppliStopMessage. [" + nackError.GetErrorValue().ToString() + "]");
+                Debug.WriteLine("\'m_NackError\'  has set the return value of the SendAppliStopMessage. [" + nackError.ErrorCode.ToString() + "]");
                 m_NackError = (NackError)nackError;
                 m_HasNackError = true;
                 return false;

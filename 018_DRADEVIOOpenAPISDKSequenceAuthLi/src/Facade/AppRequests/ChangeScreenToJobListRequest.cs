@@ -2,8 +2,6 @@ using System.Xml.Serialization;
 using DRADEVIO.OpenAPISDK.CommonLibrary.Facade;
 using DRADEVIO.OpenAPISDK.SequenceAuthLibrary.Facade.DevRequests;
 using DRADEVIO.OpenAPISDK.SequencePanelLibrary.IF.Screens;
-using DRADEVIO.OpenAPISDK.SequencePanelLibrary.IF.Notification;
-using DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.ReqChangeScreenToJobListNS;
 using DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.Common;
 using DRADEVIO.OpenAPISDK.CommonLibrary;
 
@@ -22,7 +20,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceAuthLibrary.Facade.AppRequests
         {
             // The job-list application type is set after the base constructor runs, replacing
             // whatever type the base set for the panel screen.
-            m_ClientProtocol.FunctionVersion.ApplicationType = ApplicationType.JobList;
+            m_ClientProtocol.FunctionVersion.ApplicationType = ApplicationType.AuthenticationBrowser;
         }
     }
 }

@@ -18,7 +18,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceAuthLibrary.Facade.AppRequests
         /// Constructor
         /// </summary>
         public ChangeScreenToPanelDialogRequest()
-            : base(PanelScreenType.PANEL_DIALOG)
+            : base(PanelScreenType.PanelDialog)
         {
         }
 

@@ -7,6 +7,6 @@ namespace DRADEVIO.OpenAPISDK.SequenceAuthLibrary.Facade.AppRequests
 	/// </summary>
 	public class ConfirmDeviceStatusRequest : ConfirmStatusRequest
 	{
-		public ConfirmDeviceStatusRequest() : base(ConfirmType.ConfirmDeviceStatus) {}
+		public ConfirmDeviceStatusRequest() : base(ConfirmType.Starting) {}
 	}
 }

@@ -19,7 +19,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceAuthLibrary.Facade.AppRequests
         /// </summary>
         /// <param name="applicationNo">アプリIDの値。</param>
         public ConfirmLoginStatusRequest(int applicationNo)
-            : base(ConfirmType.LoginStatus)
+            : base(ConfirmType.Login)
         {
             m_ApplicationNo = applicationNo;
         }

@@ -42,10 +42,10 @@ namespace DRADEVIO.OpenAPISDK.SequenceAuthLibrary.Facade.AppRequests
             // than the two handled here throws before anything is sent.
             switch (ClientProtocol.FunctionVersion.ApplicationType)
             {
-                case ApplicationType.AStudio:
+                case ApplicationType.Authentication:
                     client = AuthClientManager.GetAuthClient(address);
                     break;
-                case ApplicationType.Browser:
+                case ApplicationType.AuthenticationBrowser:
                     client = AuthBrowserClientManager.GetAuthBrowserClient(address);
                     break;
                 default:

@@ -1,9 +1,7 @@
 using System;
 using DRADEVIO.OpenAPISDK.CommonLibrary;
 using DRADEVIO.OpenAPISDK.CommonLibrary.Facade;
-using DRADEVIO.OpenAPISDK.SequenceCommonLibrary.Facade;
 using DRADEVIO.OpenAPISDK.SequenceCommonLibrary.IF;
-using DRADEVIO.OpenAPISDK.SequencePanelLibrary.Facade.AppRequests;
 
 
 namespace DRADEVIO.OpenAPISDK.SequenceAuthLibrary.Facade.AppRequests
@@ -53,10 +51,10 @@ namespace DRADEVIO.OpenAPISDK.SequenceAuthLibrary.Facade.AppRequests
             // supported and any other value throws before anything is sent.
             switch (ClientProtocol.FunctionVersion.ApplicationType)
             {
-                case ApplicationType.AuthServer100:
+                case ApplicationType.Authentication:
                     authClient = AuthClientManager.GetAuthClient(address);
                     break;
-                case ApplicationType.AuthBrowser100:
+                case ApplicationType.AuthenticationBrowser:
                     authClient = AuthBrowserClientManager.GetAuthBrowserClient(address);
                     break;
                 default:

@@ -30,10 +30,10 @@ namespace DRADEVIO.OpenAPISDK.SequenceAuthLibrary.Facade.AppRequests
             AuthClientBase client = null;
             switch (ClientProtocol.FunctionVersion.ApplicationType)
             {
-                case ApplicationType.AuthSDK:
+                case ApplicationType.Authentication:
                     client = AuthClientManager.GetAuthClient(address);
                     break;
-                case ApplicationType.AuthAppUI :
+                case ApplicationType.AuthenticationBrowser :
                     client = AuthBrowserClientManager.GetAuthBrowserClient(address);
                     break;
                 default:

@@ -1,10 +1,6 @@
 using DRADEVIO.OpenAPISDK.CommonLibrary;
 using DRADEVIO.OpenAPISDK.CommonLibrary.Facade;
 
-using DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.Common.AccountInformationNS;
-using DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.ReqLoginNS;
-using DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.ReqNotifyCountNS;
-using DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.ReqNotifyDoubleCopieNS;
 using DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.ReqNotifyLogoutNS;
 using DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.Common.FunctionLimitationNS;
 
@@ -32,10 +28,10 @@ namespace DRADEVIO.OpenAPISDK.SequenceAuthLibrary.Facade.AppRequests
             // type throws before anything is sent.
             switch (ClientProtocol.FunctionVersion.ApplicationType)
             {
-                case CommonLibrary.Facade.ApplicationType.TAシャクTypeII:
+                case CommonLibrary.Facade.ApplicationType.Authentication:
                     authClient = AuthClientManager.GetAuthClient(address);
                     break;
-                case CommonLibrary.Facade.ApplicationType.TAシャクTypeIII:
+                case CommonLibrary.Facade.ApplicationType.AuthenticationBrowser:
                     authClient = AuthBrowserClientManager.GetAuthBrowserClient(address);
                     break;
                 default:

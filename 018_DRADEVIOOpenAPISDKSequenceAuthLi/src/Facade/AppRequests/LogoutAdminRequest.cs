@@ -1,5 +1,4 @@
 using DRADEVIO.OpenAPISDK.CommonLibrary.Facade;
-using DRADEVIO.OpenAPISDK.CommonLibrary.Facade.Debug;
 
 namespace DRADEVIO.OpenAPISDK.SequenceAuthLibrary.Facade.AppRequests
 {
@@ -34,11 +33,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceAuthLibrary.Facade.AppRequests
 			switch (ClientProtocol.FunctionVersion.ApplicationType)
 			{
 				// Basic認証
-				case CommonLibrary.Facade.ApplicationType.ExtCercurityAPL:
+				case CommonLibrary.Facade.ApplicationType.Authentication:
 					authClient = AuthClientManager.GetAuthClient(address);
 					break;
 				// Cookie認証
-				case CommonLibrary.Facade.ApplicationType.ExtCercurityAPLonWebBrowser:
+				case CommonLibrary.Facade.ApplicationType.AuthenticationBrowser:
 					authClient = AuthBrowserClientManager.GetAuthBrowserClient(address);
 					break;
 				default:

@@ -9,12 +9,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceAuthLibrary.Facade.AppRequests
     {
         private Uri m_Url;
         public ReloadBrowserScreenRequest()
-            : base(PanelScreenType.CURRENT_CONTENT_RELOAD)
+            : base(PanelScreenType.BrowserReload)
         {
             // The application type is set after the base constructor has run, so it replaces
             // whatever value the base put in for the reload screen type.
             m_ClientProtocol.FunctionVersion.ApplicationType
-                = IFCommon.ApplicationType.AUTHENTICATE_LOGOUT_SERVICE;
+                = IFCommon.ApplicationType.AuthenticationBrowser;
         }
 
         /// <summary>

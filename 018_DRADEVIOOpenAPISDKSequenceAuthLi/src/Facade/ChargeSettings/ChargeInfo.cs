@@ -1,5 +1,7 @@
 using System;
 using DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.ReqNotifyCounterNS;
+using DRADEVIO.OpenAPISDK.SequenceAuthLibrary.Facade.DevRequests;
+using ScanDocumentCharge = DRADEVIO.OpenAPISDK.SequenceAuthLibrary.Facade.DevRequests.ScanDocumentCharge;
 
 namespace DRADEVIO.OpenAPISDK.SequenceAuthLibrary.Facade.ChargeSettings
 {

@@ -1,12 +1,8 @@
 using DRADEVIO.OpenAPISDK.CommonLibrary.Facade;
-using DRADEVIO.OpenAPISDK.CommonLibrary.TAIshakuFileDef;
 using DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.Common.MediaInfoNS;
 using DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.Common.MediaInfoListNS;
 using DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.Common.DocumentAccountListNS;
 
-using DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.ReqGetTab01CSVNS;
-using DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.ReqGetTab17CSVNS;
-using DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.ReqGetTab18CSVNS;
 
 namespace DRADEVIO.OpenAPISDK.SequenceAuthLibrary.Facade.ChargeSettings
 {

@@ -1,9 +1,9 @@
 using System.Xml.Serialization;
 using DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.Common.ScanTypeAccountNS;
 using System.Globalization;
-using DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.Common.SpecialAddressNS;
 using DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.ReqNotifyCounterNS;
 using DRADEVIO.OpenAPISDK.CommonLibrary;
+using DRADEVIO.OpenAPISDK.SequenceAuthLibrary.Facade.DevRequests;
 
 namespace DRADEVIO.OpenAPISDK.SequenceAuthLibrary.Facade.ChargeSettings
 {

@@ -1,7 +1,7 @@
 using System.Collections.Generic;
-using DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.Common.SpecialAddressNS;
 using System.Collections;
 using DRADEVIO.OpenAPISDK.CommonLibrary;
+using DRADEVIO.OpenAPISDK.SequenceAuthLibrary.Facade.DevRequests;
 
 namespace DRADEVIO.OpenAPISDK.SequenceAuthLibrary.Facade.ChargeSettings
 {

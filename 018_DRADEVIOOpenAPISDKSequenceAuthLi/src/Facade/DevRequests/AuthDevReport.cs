@@ -1,5 +1,4 @@
 using DRADEVIO.OpenAPISDK.CommonLibrary.Facade;
-using DRADEVIO.OpenAPISDK.CommonLibrary.Facade.Debug;
 using DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.Common;
 
 namespace DRADEVIO.OpenAPISDK.SequenceAuthLibrary.Facade.DevRequests

@@ -5,7 +5,6 @@ using DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.ReqGetControlDataNS;
 using DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.ReqReturnCounterTicketNS;
 using DRADEVIO.OpenAPISDK.SequencePanelLibrary.IF.Screens;
 using DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.Common.LimitationNS;
-using DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.Common.BoxAccountNS;
 using ControlDataNS = DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.ReqGetControlDataNS;
 using CounterTicketNS = DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.ReqReturnCounterTicketNS;
 namespace DRADEVIO.OpenAPISDK.SequenceAuthLibrary.Facade.DevRequests {

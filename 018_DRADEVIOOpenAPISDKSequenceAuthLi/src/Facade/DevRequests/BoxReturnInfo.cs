@@ -1,7 +1,6 @@
 using System;
 using DRADEVIO.OpenAPISDK.CommonLibrary.Facade;
 using DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.Common.LimitationNS;
-using DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.Common.BoxAccountNS;
 namespace DRADEVIO.OpenAPISDK.SequenceAuthLibrary.Facade.DevRequests {
     /// <summary>
     /// ユーザーカウンター券返却情報。

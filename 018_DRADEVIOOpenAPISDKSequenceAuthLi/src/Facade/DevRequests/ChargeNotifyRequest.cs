@@ -1,6 +1,7 @@
 using DRADEVIO.OpenAPISDK.SequenceAuthLibrary;
 using DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.ReqNotifyCounterNS;
 using DRADEVIO.OpenAPISDK.CommonLibrary.Facade;
+using DRADEVIO.OpenAPISDK.SequenceAuthLibrary.Facade.ChargeSettings;
 
 namespace DRADEVIO.OpenAPISDK.SequenceAuthLibrary.Facade.DevRequests
 {

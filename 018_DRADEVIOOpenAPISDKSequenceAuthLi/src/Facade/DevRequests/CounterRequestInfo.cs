@@ -1,10 +1,6 @@
 using System;
 using DRADEVIO.OpenAPISDK.CommonLibrary.Facade;
-using DRADEVIO.OpenAPISDK.CommonLibrary.TAIshakuFileDef;
-using DRADEVIO.OpenAPISDK.CommonLibrary.Enumerator;
-using DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.Common.DocumentChargeNS;
 
-using DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.Common.CommonInformationNS;
 using DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.ReqGetCounterTicketNS;
 using DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.Common.DocumentChargeListNS;
 

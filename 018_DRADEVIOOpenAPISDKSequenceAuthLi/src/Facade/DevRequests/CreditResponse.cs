@@ -1,4 +1,3 @@
-using DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.Common.CounterTicketNS;
 using DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.ResGetCounterTicketNS;
 using DRADEVIO.OpenAPISDK.CommonLibrary.Facade;
 

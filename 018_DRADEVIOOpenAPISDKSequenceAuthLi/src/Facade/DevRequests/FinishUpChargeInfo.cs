@@ -1,11 +1,5 @@
-using DRADEVIO.OpenAPISDK.CommonLibrary.TAIshakuFileDef;
 
-using DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.Common.BookletChargeNS;
 using DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.Common.FoldChargeNS;
-using DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.Common.OnePointStapleChargeNS;
-using DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.Common.OtherFoldChargeNS;
-using DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.Common.PunchChargeNS;
-using DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.Common.MultiPointStapleChargeNS;
 
 namespace DRADEVIO.OpenAPISDK.SequenceAuthLibrary.Facade.DevRequests
 {

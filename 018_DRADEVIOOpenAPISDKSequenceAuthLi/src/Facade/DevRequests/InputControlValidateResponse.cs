@@ -7,7 +7,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceAuthLibrary.Facade.DevRequests
   using DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF;
   using DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.ResGetDataNS;
   using DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.Common.ControlNS;
-  using ControlConvert = DRADEVIO.OpenAPISDK.SequenceAuthLibrary.Facade.PanelConvert;
+  using ControlConvert = DRADEVIO.OpenAPISDK.SequenceAuthLibrary.Facade.DevRequests.PanelConvert;
 
   /// <summary>
   /// The reply to an input-check request. On success it returns the controls to show; on failure it
@@ -51,7 +51,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceAuthLibrary.Facade.DevRequests
       if (this.Result)
       {
         // The control list and its type are sent only on success.
-        ret.Type = ((int)ControlTypes.InputControl).ToString();
+        ret.Type = ((int)SequencePanelLibrary.IF.Screens.PanelScreenDataType.InputControl).ToString();
         ret.ControlList = new ControlList();
         foreach (InputControl ctl in this.m_InputControls)
         {

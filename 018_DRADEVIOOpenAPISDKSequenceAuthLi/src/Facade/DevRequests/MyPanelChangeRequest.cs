@@ -50,7 +50,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceAuthLibrary.Facade.DevRequests
             m_MessageName = "DevReqExtSetMyPanelInfo";
             // The language starts as Unspecified, but Parse always overwrites it because the
             // language code is read without a null check.
-            m_Language = PanelLanguage.Unspecified;
+            m_Language = PanelLanguage.English;
             m_MyPanel = new MyPanelInfo();
             // Parse runs after the defaults are set, so it can fill in the existing MyPanelInfo
             // instead of replacing it.

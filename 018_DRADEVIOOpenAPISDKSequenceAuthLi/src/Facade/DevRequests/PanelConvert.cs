@@ -1,7 +1,6 @@
 using System;
 using CommonNS = DRADEVIO.OpenAPISDK.CommonLibrary.Facade;
 using Fx = DRADEVIO.OpenAPISDK.CommonLibrary;
-using Common = DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.Common;
 using ControlNS = DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.Common.ControlNS;
 using PanelControlNS = DRADEVIO.OpenAPISDK.SequencePanelLibrary.IF.Controls;
 using InputControlNS = DRADEVIO.OpenAPISDK.SequencePanelLibrary.IF.Controls.Input;
@@ -10,6 +9,7 @@ using SdkScreenNS = DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.Common.ScreenNS;
 
 
 namespace DRADEVIO.OpenAPISDK.SequenceAuthLibrary.Facade.DevRequests {
+    using Common = DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.Common;
     class PanelConvert {
 
         #region ToSdkScreen
@@ -47,7 +47,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceAuthLibrary.Facade.DevRequests {
             sdkScreen.ID = source.ID;
 
             // エラー画面以外はメッセージを表示する
-            if (source.Type != PanelScreenNS.PanelScreenType.Error) {
+            if (source.Type != PanelScreenNS.PanelScreenType.Message) {
                 sdkScreen.Message = source.Message;
             }
             // The screen type travels as the enum's decimal number in a string; ToPanelScreen
@@ -602,7 +602,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceAuthLibrary.Facade.DevRequests {
             // KeyBoardType is sent only when input is always masked, or sometimes masked with a
             // keyboard other than AlphanumericKeys. For example, SometimesAsterisk with
             // AlphanumericKeys leaves KeyBoardType unset.
-            if (source.AsteriskDisplayType == InputControlNS.AsteriskDisplayType.AlwaysAsterisk || (source.AsteriskDisplayType == InputControlNS.AsteriskDisplayType.SometimesAsterisk && source.KeyBoardType != InputControlNS.KeyBoardType.AlphanumericKeys)) {
+            if (source.AsteriskDisplayType == InputControlNS.AsteriskDisplayType.Asterisk || (source.AsteriskDisplayType == InputControlNS.AsteriskDisplayType.InputValue && source.KeyBoardType != InputControlNS.KeyBoardType.AlphaNumeric)) {
                 control.StringControl.KeyBoardType = ((int)source.KeyBoardType).ToString();
             }
             control.StringControl.Max = source.MaxLength.ToString();

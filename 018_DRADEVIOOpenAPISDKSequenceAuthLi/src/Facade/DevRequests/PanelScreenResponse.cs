@@ -52,7 +52,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceAuthLibrary.Facade.DevRequests
 
                 // PreCheck is sent only for pre-check screens; for other types Validate is
                 // ignored.
-                if (m_PanelScreen.Type == PanelScreenType.PreCheck)
+                if (m_PanelScreen.Type == PanelScreenType.CustomSetting)
                 {
                     response.PreCheck = new DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.ResGetScreenNS.PreCheck();
                     response.PreCheck.Enable = OAPConvert.OFFON(m_Validate);

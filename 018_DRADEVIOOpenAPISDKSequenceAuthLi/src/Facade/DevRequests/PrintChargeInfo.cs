@@ -1,12 +1,8 @@
 using System;
 
 using DRADEVIO.OpenAPISDK.CommonLibrary;
-using DRADEVIO.OpenAPISDK.CommonLibrary.Enumerator;
-using DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.Common.PrintEndInformationNS;
-using DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.Common.DocumentChargeNS;
 
 using DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.ReqNotifyCounterNS;
-using DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.Common.CommonInformationNS;
 using DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.Common.DocumentChargeListNS;
 
 namespace DRADEVIO.OpenAPISDK.SequenceAuthLibrary.Facade.DevRequests

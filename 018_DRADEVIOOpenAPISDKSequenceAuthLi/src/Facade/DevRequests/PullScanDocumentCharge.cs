@@ -1,7 +1,6 @@
 using System;
 
 using DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.ReqNotifyCounterNS;
-using DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.Common.Enum;
 
 namespace DRADEVIO.OpenAPISDK.SequenceAuthLibrary.Facade.DevRequests
 {

@@ -6,6 +6,7 @@ using ReqSpecialScanAddressChargeList = DRADEVIO.OpenAPISDK.SequenceAuthLibrary.
 using ReqSpecialScanAddressCharge = DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.ReqNotifyCounterNS.SpecialScanAddressCharge;
 using ReqDestinationList = DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.ReqNotifyCounterNS.DestinationList;
 using ReqScan = DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.ReqNotifyCounterNS.Scan;
+using DRADEVIO.OpenAPISDK.SequenceAuthLibrary.Facade.ChargeSettings;
 
 namespace DRADEVIO.OpenAPISDK.SequenceAuthLibrary.Facade.DevRequests
 {

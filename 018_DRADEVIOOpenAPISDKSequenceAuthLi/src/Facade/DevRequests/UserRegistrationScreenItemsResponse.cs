@@ -14,7 +14,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceAuthLibrary.Facade.DevRequests
         private InputControlCollection m_InputControls;
 
         public UserRegistrationScreenItemsResponse()
-            : base(PanelScreenDataType.UserRegistrationScreen)
+            : base(PanelScreenDataType.UserRegistration)
         {
             m_InputControls = new InputControlCollection();
         }

@@ -1,8 +1,6 @@
 using System;
 using DRADEVIO.OpenAPISDK.CommonLibrary.Facade;
-using DRADEVIO.OpenAPISDK.SequenceCommonLibrary.Facade;
 using DRADEVIO.OpenAPISDK.SequencePanelLibrary.IF.Screens;
-using DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.Common.VolumeNS;
 using DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.Common.ShortCutListNS;
 
 namespace DRADEVIO.OpenAPISDK.SequenceAuthLibrary.Facade.MyPanels {

@@ -57,7 +57,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceAuthLibrary.Facade.MyPanels
             ShortcutType shortcutType = (ShortcutType)int.Parse(source.ShortCutType);
             switch (shortcutType)
             {
-                case ShortcutType.SystemFunction:
+                case ShortcutType.Function:
                     ret = new FunctionShortcut();
                     ret.Parse(source);
                     break;
@@ -67,7 +67,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceAuthLibrary.Facade.MyPanels
                     ret.Parse(source);
                     break;
 
-                case ShortcutType.FaxScanFunction:
+                case ShortcutType.ScanFaxFunction:
                     ret = new ScanFaxFunctionShortcut();
                     ret.Parse(source);
                     break;
@@ -77,17 +77,17 @@ namespace DRADEVIO.OpenAPISDK.SequenceAuthLibrary.Facade.MyPanels
                     ret.Parse(source);
                     break;
 
-                case ShortcutType.FaxScanProgram:
+                case ShortcutType.ScanFaxProgram:
                     ret = new ScanFaxProgramShortcut();
                     ret.Parse(source);
                     break;
 
-                case ShortcutType.OpenAPI:
+                case ShortcutType.OpenAPIApplication:
                     ret = new OpenAPIApplicationShortcut();
                     ret.Parse(source);
                     break;
 
-                case ShortcutType.ExternalAppButton:
+                case ShortcutType.ExternalAppsButton:
                     ret = new ExternalAppsButtonShortcut();
                     ret.Parse(source);
                     break;

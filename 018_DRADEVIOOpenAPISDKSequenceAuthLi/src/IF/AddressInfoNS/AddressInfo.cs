@@ -1,5 +1,4 @@
 using System;
-using DRADEVIO.OpenAPISDK.CommonLibrary.Utility;
 using DRADEVIO.OpenAPISDK.CommonLibrary.IF;
 
 namespace DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.AddressInfoNS

@@ -1,5 +1,4 @@
 using System;
-using DRADEVIO.OpenAPISDK.CommonLibrary.IF.CommonLibrarySettingNS;
 
 
 namespace DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.CommonLibrarySettingNS

@@ -2,16 +2,6 @@ using System;
 using System.Xml.Serialization;
 
 using DRADEVIO.OpenAPISDK.CommonLibrary.IF;
-using DRADEVIO.OpenAPISDK.CommonLibrary.IF.Enum.WebAPI.SUI;
-using DRADEVIO.OpenAPISDK.CommonLibrary.IF.Enum.WebAPI.SUI.RequestTargetNS;
-using DRADEVIO.OpenAPISDK.CommonLibrary.IF.Enum.WebAPI.SUI.TransmissionMethodNS;
-using DRADEVIO.OpenAPISDK.CommonLibrary.IF.Enum.WebAPI.SUI.MultiHttpAuthenticationNS;
-using DRADEVIO.OpenAPISDK.CommonLibrary.IF.Enum.WebAPI.SUI.AvailabilityNS;
-using DRADEVIO.OpenAPISDK.CommonLibrary.IF.Enum.WebAPI.SUI.HttpMethodNS;
-using DRADEVIO.OpenAPISDK.CommonLibrary.IF.Enum.WebAPI.SUI.BasicAuthEnableNS;
-using DRADEVIO.OpenAPISDK.CommonLibrary.IF.Enum.WebAPI.SUI.ResultNS;
-using DRADEVIO.OpenAPISDK.CommonLibrary.IF.Enum.WebAPI.SUI.ScanJobTypeNS;
-using DRADEVIO.OpenAPISDK.CommonLibrary.IF.Enum.WebAPI.SUI.ScanJobTypeControlNS;
 using DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.Common.FunctionVersionNS;
 
 namespace DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.DeviceCommunicationSettingNS

@@ -1,6 +1,4 @@
 using System.Xml.Serialization;
-using DRADEVIO.OpenAPISDK.CommonLibrary.Exception;
-using DRADEVIO.OpenAPISDK.CommonLibrary.Common;
 using DRADEVIO.OpenAPISDK.CommonLibrary.IF;
 
 namespace DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.ReqAuthenticateNS

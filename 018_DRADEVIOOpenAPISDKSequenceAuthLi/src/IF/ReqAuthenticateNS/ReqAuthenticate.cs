@@ -3,7 +3,6 @@ using System.Xml.Serialization;
 using System.Collections;
 using System.IO;
 
-using UIJList = System.Collections.Generic.IList<DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.Common.UIJType.UIJType>;
 
 
 namespace DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.ReqAuthenticateNS
@@ -20,9 +19,6 @@ using DRADEVIO.OpenAPISDK.CommonLibrary.IF;
 using CUSTOMVALUE = DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.Common.CustomValueNS.CustomValue;
 using ANYPARAMETERLIST = DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.Common.AnyParameterListNS.AnyParameterList;
 using USERINFOLIST = System.Collections.Generic.IList<DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.Common.UserInformationNS.UserInformation>;
-using AUTHENTICATIONCAPABILITY = DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.Common.AuthenticationCapabilityNS.AuthenticationCapability;
-using LOCALCAPABILITY = DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.Common.LocalCapabilityNS.LocalCapability;
-using SERVERCAPABILITY = DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.Common.ServerCapabilityNS.ServerCapability;
 using RESULT = DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.Common.ResultNS.Result;
 using SCREEN = DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.Common.ScreenNS.Screen;
 

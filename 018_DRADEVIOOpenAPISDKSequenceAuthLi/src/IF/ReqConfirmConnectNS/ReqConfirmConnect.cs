@@ -1,6 +1,5 @@
 using System.Xml.Schema;
 using DRADEVIO.OpenAPISDK.CommonLibrary.IF;
-using DRADEVIO.OpenAPISDK.CommonLibrary.Common;
 using System.Xml.Serialization;
 
 namespace DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.ReqConfirmConnectNS

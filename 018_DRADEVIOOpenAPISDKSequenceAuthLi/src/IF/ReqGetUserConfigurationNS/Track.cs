@@ -1,6 +1,5 @@
 using System;
 using System.Xml.Serialization;
-using KMBidiConvert;
 using DRADEVIO.OpenAPISDK;
 using DRADEVIO.OpenAPISDK.CommonLibrary.IF;
 

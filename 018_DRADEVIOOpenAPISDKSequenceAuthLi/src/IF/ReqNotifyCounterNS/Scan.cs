@@ -2,7 +2,6 @@ using System;
 using System.Xml.Serialization;
 using DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF;
 using DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.Common.SpecialUserChargeNS;
-using DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.Exception;
 
 namespace DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.ReqNotifyCounterNS
 {

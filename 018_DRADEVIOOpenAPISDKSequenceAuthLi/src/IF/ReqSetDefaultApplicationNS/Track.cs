@@ -1,4 +1,3 @@
-using DRADEVIO.OpenAPISDK.CommonLibrary.Common;
 using DRADEVIO.OpenAPISDK.CommonLibrary.IF;
 using System.Xml.Serialization;
 

@@ -2,7 +2,6 @@ using System;
 using System.Xml.Serialization;
 using System.Collections;
 
-using UIJList = System.Collections.Generic.IList<DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.Common.UIJType.UIJType>;
 
 
 namespace DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.ResChangeScreenNS

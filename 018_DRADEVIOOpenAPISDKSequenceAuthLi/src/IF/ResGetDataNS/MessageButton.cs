@@ -5,7 +5,6 @@ using DRADEVIO.OpenAPISDK.CommonLibrary.IF;
 using DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.Common.AuthenticationDeviceNS;
 using DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.Common.ScannerInformationNS;
 using DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.Common.FinishUpAccountNS;
-using DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.Common.LoginControlInfoNS;
 using DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.Common.UserInformationNS;
 using DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.Common.AccountMapNS;
 using DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.Common.ShortCutListNS;
@@ -17,7 +16,6 @@ namespace DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.ResGetDataNS
     using AuthenticationDeviceNS = DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.Common.AuthenticationDeviceNS;
     using ScannerInformationNS = DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.Common.ScannerInformationNS;
     using FinishUpAccountNS = DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.Common.FinishUpAccountNS;
-    using LoginControlInfoNS = DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.Common.LoginControlInfoNS;
     using UserInformationNS = DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.Common.UserInformationNS;
     using ShortCutListNS = DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.Common.ShortCutListNS;
     using AccountMapNS = DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.Common.AccountMapNS;

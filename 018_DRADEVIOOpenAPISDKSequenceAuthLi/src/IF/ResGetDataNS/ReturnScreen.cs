@@ -1,7 +1,6 @@
 using System;
 using System.Xml.Serialization;
 using DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF;
-using DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.Exception;
 
 namespace DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.ResGetDataNS
 {

@@ -2,7 +2,6 @@ using System;
 using System.Xml.Serialization;
 using System.Collections;
 
-using UIJList = System.Collections.Generic.IList<DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.Common.UIJType.UIJType>;
 
 
 namespace DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.ResGetFunctionLimitationNS
@@ -18,11 +17,6 @@ namespace DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.ResGetFunctionLimitationNS
 using DRADEVIO.OpenAPISDK.CommonLibrary.IF;
 using RESULT = DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.Common.ResultNS.Result;
 using USERINFOLIST = System.Collections.Generic.IList<DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.Common.UserInformationNS.UserInformation>;
-using AUTHENTICATIONCAPABILITY = DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.Common.AuthenticationCapabilityNS.AuthenticationCapability;
-using LOCALCAPABILITY = DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.Common.LocalCapabilityNS.LocalCapability;
-using SERVERCAPABILITY = DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.Common.ServerCapabilityNS.ServerCapability;
-using ACCESSINFOLIST = System.Collections.Generic.IList<DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.Common.AccessInformationNS.AccessInformation>;
-using PERSONALSETTINGINFOLIST = System.Collections.Generic.IList<DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.Common.PersonalSettingInformationNS.PersonalSettingInformation>;
 
     /// <summary>
     /// Response body for a function-limitation read. Result, User and FunctionLimitation are each

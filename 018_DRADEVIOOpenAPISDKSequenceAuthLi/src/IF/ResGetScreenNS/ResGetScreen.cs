@@ -1,7 +1,5 @@
 using System;
 using DRADEVIO.OpenAPISDK.CommonLibrary.IF;
-using DRADEVIO.OpenAPISDK.CommonLibrary.Comm;
-using DRADEVIO.OpenAPISDK.CommonLibrary.Util;
 
 using DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.Common.ResultNS;
 using DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.Common.ScreenNS;

@@ -2,7 +2,6 @@ using System;
 using System.Xml.Serialization;
 using System.Collections;
 
-using UIJList = System.Collections.Generic.IList<DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.Common.UIJType.UIJType>;
 
 
 namespace DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.ResGetUserConfigurationNS
@@ -17,10 +16,6 @@ namespace DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.ResGetUserConfigurationNS
 //=============================================================
 using DRADEVIO.OpenAPISDK.CommonLibrary.IF;
 using RESULT = DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.Common.ResultNS.Result;
-using ALLOWTYPE = DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.Common.AllowTypeNS.AllowType;
-using UITEMLIST = System.Collections.Generic.IList<DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.Common.UITemType.UITemType>;
-using UITEMINFOLIST = System.Collections.Generic.IList<DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.Common.UITemInfoType.UITemInfoType>;
-using VERSIONLIST = System.Collections.Generic.IList<DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.Common.AvailableVersionType.AvailableVersionType>;
 
     /// <summary>
     /// Response body for a user-configuration read. Each part is optional and stays null when the

@@ -819,7 +819,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceAuthLibrary.Facade.DevRequests {
         ///<summary>
         ///CustomAuthenticationScreenItemsResponse オブジェクトの初期化を行います
         ///</summary>
-        public CustomAuthenticationScreenItemsResponse() : base(PanelScreenDataType.CustomAuthentication) {
+        public CustomAuthenticationScreenItemsResponse() : base(PanelScreenDataType.InputControl) {
             m_InputControls = new InputControlCollection();
         }
 

@@ -2,7 +2,6 @@ using System;
 using System.Xml.Serialization;
 using System.Xml;
 using System.Xml.Schema;
-using DRADEVIO.OpenAPISDK.CommonLibrary.Utility;
 using DRADEVIO.OpenAPISDK.CommonLibrary.IF;
 
 namespace DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.Common.AuthenticationInformationNS

@@ -1,6 +1,5 @@
 using System;
 using System.Xml.Serialization;
-using SChange = DRADEVIO.OpenAPISDK.CommonLibrary.StringChange;
 
 namespace DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.Common.ControlNS 
 {

@@ -1,6 +1,4 @@
 using System;
-using DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.Common.PanelBaseTypeNS;
-using DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.Common.ServicePropertyNS;
 
 namespace DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.Common.ControlNS
 {

@@ -1,6 +1,5 @@
 using System;
 using System.Xml.Serialization;
-using SChange = DRADEVIO.OpenAPISDK.CommonLibrary.StringChange;
 using DRADEVIO.OpenAPISDK.CommonLibrary.IF;
 
 namespace DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.Common.FaultNS 

@@ -2,9 +2,6 @@ using System;
 using System.Xml.Serialization;
 
 using DRADEVIO.OpenAPISDK.CommonLibrary.IF;
-using DRADEVIO.OpenAPISDK.CommonLibrary.IF.Enum.WebAPI.SUI;
-using DRADEVIO.OpenAPISDK.CommonLibrary.IF.Enum.WebAPI.SUI.ErrorNS;
-using DRADEVIO.OpenAPISDK.CommonLibrary.IF.Enum.WebAPI.SUI.ResultNS;
 
 namespace DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.Common.ResultNS
 {

@@ -2,12 +2,6 @@ using System;
 using System.Xml.Serialization;
 
 using DRADEVIO.OpenAPISDK.CommonLibrary.IF;
-using DRADEVIO.OpenAPISDK.CommonLibrary.IF.Enum.WebAPI.SUI;
-using DRADEVIO.OpenAPISDK.CommonLibrary.IF.Enum.WebAPI.SUI.ColorTypeNS;
-using DRADEVIO.OpenAPISDK.CommonLibrary.IF.Enum.WebAPI.SUI.ResolutionNS;
-using DRADEVIO.OpenAPISDK.CommonLibrary.IF.Enum.WebAPI.SUI.BinaryThresholdNS;
-using DRADEVIO.OpenAPISDK.CommonLibrary.IF.Enum.WebAPI.SUI.ImageRotationNS;
-using DRADEVIO.OpenAPISDK.CommonLibrary.IF.Enum.WebAPI.SUI.PlexTypeNS;
 
 namespace DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.Common.ScanFunctionInformationNS
 {

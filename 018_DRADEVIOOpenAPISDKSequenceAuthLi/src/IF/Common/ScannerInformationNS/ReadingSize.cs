@@ -2,11 +2,6 @@ using System;
 using System.Xml.Serialization;
 
 using DRADEVIO.OpenAPISDK.CommonLibrary.IF;
-using DRADEVIO.OpenAPISDK.CommonLibrary.IF.Enum.WebAPI.SUI;
-using DRADEVIO.OpenAPISDK.CommonLibrary.IF.Enum.WebAPI.SUI.SensorNS;
-using DRADEVIO.OpenAPISDK.CommonLibrary.IF.Enum.WebAPI.SUI.ErrorNS;
-using DRADEVIO.OpenAPISDK.CommonLibrary.IF.Enum.WebAPI.SUI.ScannerNS;
-using DRADEVIO.OpenAPISDK.CommonLibrary.IF.Enum.WebAPI.SUI.LightSourceNS;
 
 namespace DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.Common.ScannerInformationNS
 {

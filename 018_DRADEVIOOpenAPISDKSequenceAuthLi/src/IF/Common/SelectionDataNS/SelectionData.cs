@@ -8,7 +8,6 @@ using DRADEVIO.OpenAPISDK.SequenceAuthLibrary;
 using DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF;
 using DRADEVIO.OpenAPISDK.SequenceCommonLibrary;
 using DRADEVIO.OpenAPISDK.SequenceCommonLibrary.IF;
-using DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.Common.SelectionListNS;
 /*--------1---------2---------3---------4---------5---------6---------7---------8 */
 
 namespace DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.Common.SelectionDataNS

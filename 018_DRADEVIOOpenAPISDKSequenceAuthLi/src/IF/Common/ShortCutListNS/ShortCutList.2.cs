@@ -2,12 +2,6 @@ using System;
 using System.Xml.Serialization;
 
 using DRADEVIO.OpenAPISDK.CommonLibrary.IF;
-using DRADEVIO.OpenAPISDK.CommonLibrary.IF.Enum.WebAPI.SUI;
-using DRADEVIO.OpenAPISDK.CommonLibrary.IF.Enum.WebAPI.SUI.DefaultTypeNS;
-using DRADEVIO.OpenAPISDK.CommonLibrary.IF.Enum.WebAPI.SUI.FunctionNS;
-using DRADEVIO.OpenAPISDK.CommonLibrary.IF.Enum.WebAPI.SUI.PropertyModifyNS;
-using DRADEVIO.OpenAPISDK.CommonLibrary.IF.Enum.WebAPI.SUI.OperationNS;
-using DRADEVIO.OpenAPISDK.CommonLibrary.IF.Enum.WebAPI.SUI.LaunchServiceTypeNS;
 
 namespace DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.Common.ShortCutListNS
 {

@@ -394,6 +394,26 @@ namespace DRADEVIO.OpenAPISDK.SequenceAuthLibrary.MessageAuth.V1_0.Convert
             {
                 return s.Replace(strSdkIFHeader + "ResClearUserPropertiesNS", strMessageHeader + "AppResExtClearUserPropertiesNS");
             }
+
+            if (0 <= s.IndexOf(strMessageHeader + "AppReqExtConfirmNS"))
+            {
+                return s.Replace(strMessageHeader + "AppReqExtConfirmNS", strSdkIFHeader + "ReqConfirmNS");
+            }
+            else
+            if (0 <= s.IndexOf(strSdkIFHeader + "ReqConfirmNS"))
+            {
+                return s.Replace(strSdkIFHeader + "ReqConfirmNS", strMessageHeader + "AppReqExtConfirmNS");
+            }
+
+            if (0 <= s.IndexOf(strMessageHeader + "AppResExtConfirmNS"))
+            {
+                return s.Replace(strMessageHeader + "AppResExtConfirmNS", strSdkIFHeader + "ResConfirmNS");
+            }
+            else
+            if (0 <= s.IndexOf(strSdkIFHeader + "ResConfirmNS"))
+            {
+                return s.Replace(strSdkIFHeader + "ResConfirmNS", strMessageHeader + "AppResExtConfirmNS");
+            }
             
             if (0 <= s.IndexOf(strMessageHeader + "DevRptExtJobStatusNS"))
             {

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Xml.Serialization;
 
 using DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF;
-using DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.AuthenticationInformationNS;
 using DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.DeviceInfoNS;
 using DRADEVIO.OpenAPISDK.MessageAuth1_1Library.IF.AppReqExtGetDeviceInfoNS;
 using DRADEVIO.OpenAPISDK.MessageAuth1_1Library.IF.AppResExtGetDeviceInfoNS;

@@ -8,6 +8,7 @@ using _CP = DRADEVIO.OpenAPISDK.SequenceAuthLibrary.MessageAuth.V1_1.Convert.Cop
 
 namespace DRADEVIO.OpenAPISDK.SequenceAuthLibrary.MessageAuth.V1_1.Sequence
 {
+    using MainControlManager = DRADEVIO.OpenAPISDK.MessageAuth1_1Library.MainControlManager;
     class Sequence : SequenceManager
     {
         #region private field

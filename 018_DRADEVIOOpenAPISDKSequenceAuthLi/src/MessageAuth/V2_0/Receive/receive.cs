@@ -4,15 +4,10 @@ using DRADEVIO.OpenAPISDK.CommonLibrary.Logging;
 using DRADEVIO.OpenAPISDK.SequenceAuthLibrary;
 using DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF;
 using DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.Common;
-using DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.Common.AuthenticationInfoNS;
-using DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.Common.AuthorizationInfoNS;
 using DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.Common.FunctionVersionNS;
 using DRADEVIO.OpenAPISDK.SequenceAuthLibrary.MessageAuth.V2_0.Convert;
-using DRADEVIO.OpenAPISDK.MessageAuth2_0Library;
 using DRADEVIO.OpenAPISDK.MessageAuth2_0Library.IF.Common.ResultNS;
-using DRADEVIO.OpenAPISDK.MessageAuth2_0Library.IF.DevResAuthenticateNS;
 using DRADEVIO.OpenAPISDK.MessageAuth2_0Library.IF.DevResExtAuthenticateNS;
-using DRADEVIO.OpenAPISDK.MessageAuth2_0Library.IF.DevResExtGetArrangeControlDataNS;
 using DRADEVIO.OpenAPISDK.MessageAuth2_0Library.IF.DevResExtGetControlDataNS;
 using DRADEVIO.OpenAPISDK.MessageAuth2_0Library.IF.DevResExtGetDataNS;
 using DRADEVIO.OpenAPISDK.MessageAuth2_0Library.IF.DevResExtGetScreenNS;
@@ -29,6 +24,7 @@ using DRADEVIO.OpenAPISDK.MessageAuth2_0Library.IF.DevResExtGetAccountMapNS;
 
 namespace DRADEVIO.OpenAPISDK.SequenceAuthLibrary.MessageAuth.V2_0.Receive
 {
+    using DRADEVIO.OpenAPISDK.MessageAuth2_0Library;
     /// <summary>
     /// Receiver Message Implements the processing of authentication received is different.
     /// </summary>

@@ -3,10 +3,6 @@ using System.Collections.Generic;
 using System.Xml.Serialization;
 
 using DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF;
-using DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.DeviceTrackNS;
-using DRADEVIO.OpenAPISDK.MessageAuth2_1Library.IF.DevReqExtViewDataNS;
-using DRADEVIO.OpenAPISDK.MessageAuth2_1Library.IF.DevResExtViewDataNS;
-using DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.ResViewDataNS;
 using DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.ReqConfirmNS;
 using DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.ResConfirmNS;
 using DRADEVIO.OpenAPISDK.MessageAuth2_1Library.IF.AppReqExtConfirmNS;

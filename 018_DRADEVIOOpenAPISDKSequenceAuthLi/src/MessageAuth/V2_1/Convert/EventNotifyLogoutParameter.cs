@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Xml.Serialization;
 
 using DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF;
-using DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.InitializeAuthSettingInfoNS;
 using DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.ReqNotifyLogoutNS;
 using DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.ResNotifyLogoutNS;
 using DRADEVIO.OpenAPISDK.MessageAuth2_1Library.IF.DevReqExtNotifyLogoutNS;

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Xml.Serialization;
 
 using DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF;
-using DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.InitializeAuthSettingInfoNS;
 using DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.ReqSetDefaultApplicationNS;
 using DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.ResSetDefaultApplicationNS;
 using DRADEVIO.OpenAPISDK.MessageAuth2_1Library.IF.DevReqExtSetDefaultApplicationNS;

@@ -1,5 +1,4 @@
 using System;
-using DRADEVIO.OpenAPISDK.MessageAuth2_1Library;
 using DRADEVIO.OpenAPISDK.SequenceAuthLibrary.MessageAuth.V2_1.Convert;
 using DRADEVIO.OpenAPISDK.SequenceAuthLibrary.MessageAuth;
 using DRADEVIO.OpenAPISDK.CommonLibrary.Logging;
@@ -13,7 +12,6 @@ using DRADEVIO.OpenAPISDK.MessageAuth2_1Library.IF.DevResExtGetFunctionLimitatio
 using DRADEVIO.OpenAPISDK.MessageAuth2_1Library.IF.DevResExtGetCounterTicketNS;
 using DRADEVIO.OpenAPISDK.MessageAuth2_1Library.IF.DevResExtReturnCounterTicketNS;
 using DRADEVIO.OpenAPISDK.MessageAuth2_1Library.IF.DevResExtNotifyCounterNS;
-using DRADEVIO.OpenAPISDK.MessageAuth2_1Library.IF.DevResExtNotifyCloseScreenNS;
 using DRADEVIO.OpenAPISDK.MessageAuth2_1Library.IF.DevResExtSetDefaultApplicationNS;
 using DRADEVIO.OpenAPISDK.MessageAuth2_1Library.IF.DevResExtGetUserConfigurationNS;
 using DRADEVIO.OpenAPISDK.MessageAuth2_1Library.IF.DevResExtSetMyPanelInfoNS;
@@ -24,6 +22,7 @@ using DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.Common.FunctionVersionNS;
 
 namespace DRADEVIO.OpenAPISDK.SequenceAuthLibrary.MessageAuth.V2_1.Receive
 {
+    using DRADEVIO.OpenAPISDK.MessageAuth2_1Library;
     /// <summary>
     /// メッセージ認証デバイスリクエストV2.1クラスです。
     /// </summary>

@@ -28,6 +28,7 @@ using DRADEVIO.OpenAPISDK.CommonLibrary;
 
 namespace DRADEVIO.OpenAPISDK.SequenceAuthLibrary.MessageAuth.V2_1.Sequence
 {
+    using MainControlManager = DRADEVIO.OpenAPISDK.MessageAuth2_1Library.MainControlManager;
     /// <summary>
     /// Adapts the SDK-facing sequence calls to the 2.1 device messages. Every request carries the
     /// function version taken from the main control manager's settings at call time.

@@ -1,11 +1,6 @@
 using System;
 using System.Collections.Generic;
-using XmlUtil = DRADEVIO.OpenAPISDK.SequenceAuthLibrary.Common.XmlUtil;
-using XmlUtilNS = DRADEVIO.OpenAPISDK.SequenceAuthLibrary.Common.XmlUtil.TreatNamespace;
-using ObjectHelper = DRADEVIO.OpenAPISDK.SequenceAuthLibrary.Common.ObjectHelper;
-using CommonSetting = DRADEVIO.OpenAPISDK.SequenceAuthLibrary.Common.CommonSetting;
 using DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.ReqClearUserPropertiesNS;
-using DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.Common.LogoutButtonNS;
 
 namespace DRADEVIO.OpenAPISDK.SequenceAuthLibrary.MessageAuth.V2_5.Convert
 {

@@ -1,11 +1,6 @@
 using System;
-using DRADEVIO.OpenAPISDK.Common.IF;
-using DRADEVIO.OpenAPISDK.Common.IF.AppCommonNS;
-using DRADEVIO.OpenAPISDK.MessageAuth2_5Library.IF.AppCounterTicketNS;
-using DRADEVIO.OpenAPISDK.MessageAuth2_5Library.IF.AppReqExtGetCounterTicketNS;
 using DRADEVIO.OpenAPISDK.MessageAuth2_5Library.IF.DevReqExtGetCounterTicketNS;
 using DRADEVIO.OpenAPISDK.MessageAuth2_5Library.IF.DevResExtGetCounterTicketNS;
-using DRADEVIO.OpenAPISDK.Util;
 using IFReqGetCounterTicket = DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.ReqGetCounterTicketNS;
 using IFResGetCounterTicket = DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.ResGetCounterTicketNS;
 using MKODevResExtGetCounterTicket = DRADEVIO.OpenAPISDK.MessageAuth2_5Library.IF.DevResExtGetCounterTicketNS.DevResExtGetCounterTicket;

@@ -1,12 +1,6 @@
 using System;
-using DRADEVIO.OpenAPISDK.Common.IF;
-using DRADEVIO.OpenAPISDK.Common.IF.AppCommonNS;
-using DRADEVIO.OpenAPISDK.MessageAuth2_5Library.IF.AppCommonNS;
-using DRADEVIO.OpenAPISDK.MessageAuth2_5Library.IF.AppMyPanelNS;
-using DRADEVIO.OpenAPISDK.MessageAuth2_5Library.IF.AppReqExtGetUserConfigurationNS;
 using DRADEVIO.OpenAPISDK.MessageAuth2_5Library.IF.DevReqExtGetUserConfigurationNS;
 using DRADEVIO.OpenAPISDK.MessageAuth2_5Library.IF.DevResExtGetUserConfigurationNS;
-using DRADEVIO.OpenAPISDK.Util;
 using IFReqGetUserConfiguration = DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.ReqGetUserConfigurationNS;
 using IFResGetUserConfiguration = DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.ResGetUserConfigurationNS;
 using MKODevResExtGetUserConfiguration = DRADEVIO.OpenAPISDK.MessageAuth2_5Library.IF.DevResExtGetUserConfigurationNS.DevResExtGetUserConfiguration;

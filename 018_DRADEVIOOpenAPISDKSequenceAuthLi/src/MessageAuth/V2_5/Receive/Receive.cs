@@ -1,17 +1,9 @@
 using System;
-using DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.Common.AuthNS;
-using DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.Common.FunctionalInformationNS;
-using DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.Common.ServiceInformationNS;
 using DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.Common.ResultNS;
-using DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.MessageAxis.Common.UserDataNS;
-using DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.MessageAxis.Common.UserInformationNS;
-using DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.MessageArea.Common.ButtonNS;
-using DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.MessageArea.Common.LogoNS;
-using DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.MessageAuth.Common.ButtondefNS;
-using DRADEVIO.OpenAPISDK.MessageAuth2_5Library;
 
 namespace DRADEVIO.OpenAPISDK.SequenceAuthLibrary.MessageAuth.V2_5.Receive
 {
+    using DRADEVIO.OpenAPISDK.MessageAuth2_5Library;
     ///////////////////////////////////////////////////////////////////////////
     /// <summary>
     /// Receives device requests and forwards them to the request manager.

@@ -35,6 +35,7 @@ using DRADEVIO.OpenAPISDK.MessageAuth2_5Library.IF.AppReqExtLogoutNS;
 
 namespace DRADEVIO.OpenAPISDK.SequenceAuthLibrary.MessageAuth.V2_5.Sequence
 {
+    using MainControlManager = DRADEVIO.OpenAPISDK.MessageAuth2_5Library.MainControlManager;
     /// <summary>
     /// This is the Sequence class of MessageAuth 2.5.
     /// </summary>

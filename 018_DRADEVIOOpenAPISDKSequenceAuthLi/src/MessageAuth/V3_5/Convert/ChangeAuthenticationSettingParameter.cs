@@ -1,8 +1,5 @@
 using System;
-using DRADEVIO.OpenAPISDK.Common.IF;
-using DRADEVIO.OpenAPISDK.MessageAuth3_5Library.IF.AppCommonNS;
 using DRADEVIO.OpenAPISDK.MessageAuth3_5Library.IF.AppReqExtChangeAuthenticationSettingNS;
-using DRADEVIO.OpenAPISDK.Util;
 using IFReqChgAuth = DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.ReqChangeAuthenticationSettingNS;
 
 namespace DRADEVIO.OpenAPISDK.SequenceAuthLibrary.MessageAuth.V3_5.Convert

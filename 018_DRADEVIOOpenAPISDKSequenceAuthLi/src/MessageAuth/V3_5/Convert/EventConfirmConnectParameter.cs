@@ -1,13 +1,6 @@
 using System;
-using DRADEVIO.OpenAPISDK.Common.IF;
-using DRADEVIO.OpenAPISDK.Common.IF.AppCommonNS;
-using DRADEVIO.OpenAPISDK.Common.IF.DevCommonNS;
-using DRADEVIO.OpenAPISDK.MessageAuth3_5Library.IF.AppMyPanelNS;
-using DRADEVIO.OpenAPISDK.MessageAuth3_5Library.IF.AppReqExtConfirmConnectNS;
-using DRADEVIO.OpenAPISDK.MessageAuth3_5Library.IF.DevCommonNS;
 using DRADEVIO.OpenAPISDK.MessageAuth3_5Library.IF.DevReqExtConfirmConnectNS;
 using DRADEVIO.OpenAPISDK.MessageAuth3_5Library.IF.DevResExtConfirmConnectNS;
-using DRADEVIO.OpenAPISDK.Util;
 using IFReqConfirmConnect = DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.ReqConfirmConnectNS;
 using IFResConfirmConnect = DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.ResConfirmConnectNS;
 using MKODevResExtConfirmConnect = DRADEVIO.OpenAPISDK.MessageAuth3_5Library.IF.DevResExtConfirmConnectNS.DevResExtConfirmConnect;

@@ -1,25 +1,11 @@
 using System;
 using System.Collections.Generic;
-using XmlUtil = DRADEVIO.OpenAPISDK.SequenceAuthLibrary.Common.XmlUtil;
-using XmlUtilNS = DRADEVIO.OpenAPISDK.SequenceAuthLibrary.Common.XmlUtil.TreatNamespace;
-using ObjectHelper = DRADEVIO.OpenAPISDK.SequenceAuthLibrary.Common.ObjectHelper;
-using CommonSetting = DRADEVIO.OpenAPISDK.SequenceAuthLibrary.Common.CommonSetting;
-using DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.Common.AppLangcodeNS;
-using DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.Common.BaseParameterNS;
 using DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.Common.ApplicationRegistrationNS;
 using DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.Common.DeviceInformationNS;
-using DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.Common.ErrcodeNS;
-using DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.Common.ExtAuthenticationServerNS;
 using DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.Common.MessageNS;
-using DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.Common.NextScreenNS;
-using DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.Common.OptionServiceNameListNS;
-using DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.Common.ReturnScreenNS;
 using DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.Common.ScreenNS;
 using DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.Common.UserInformationNS;
 using DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.Common.UserNS;
-using DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.Common.CloseInfoNS;
-using DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.Common.ReauthNS;
-using DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.Common.CloseInfoConstantNS;
 
 namespace DRADEVIO.OpenAPISDK.SequenceAuthLibrary.MessageAuth.V3_5.Convert
 {

@@ -1,20 +1,7 @@
 using System;
 using System.Collections.Generic;
-using XmlUtil = DRADEVIO.OpenAPISDK.SequenceAuthLibrary.Common.XmlUtil;
-using XmlUtilNS = DRADEVIO.OpenAPISDK.SequenceAuthLibrary.Common.XmlUtil.TreatNamespace;
-using ObjectHelper = DRADEVIO.OpenAPISDK.SequenceAuthLibrary.Common.ObjectHelper;
-using CommonSetting = DRADEVIO.OpenAPISDK.SequenceAuthLibrary.Common.CommonSetting;
-using DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.Common.StoredMessageNS;
-using DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.Common.ActionNS;
-using DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.Common.AppLangcodeNS;
 using DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.Common.ApplicationRegistrationNS;
-using ActionHandlingTarget = DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.Common.ActionHandlingTargetNS;
-using DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.Common.ControlValueListNS;
-using DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.Common.DefaultApplicationNS;
 using DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.Common.DeviceInformationNS;
-using DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.Common.ReauthTimingNS;
-using DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.Common.ScreenControlNS;
-using DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.Common.SetDefaultApplicationMessageNS;
 
 namespace DRADEVIO.OpenAPISDK.SequenceAuthLibrary.MessageAuth.V3_5.Convert
 {

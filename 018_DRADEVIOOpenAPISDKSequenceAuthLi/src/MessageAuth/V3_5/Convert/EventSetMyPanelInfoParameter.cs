@@ -1,12 +1,6 @@
 using System;
-using DRADEVIO.OpenAPISDK.Common.IF;
-using DRADEVIO.OpenAPISDK.Common.IF.AppCommonNS;
-using DRADEVIO.OpenAPISDK.MessageAuth3_5Library.IF.AppMyPanelNS;
-using DRADEVIO.OpenAPISDK.MessageAuth3_5Library.IF.AppReqExtSetMyPanelInfoNS;
-using DRADEVIO.OpenAPISDK.MessageAuth3_5Library.IF.DevCommonNS;
 using DRADEVIO.OpenAPISDK.MessageAuth3_5Library.IF.DevReqExtSetMyPanelInfoNS;
 using DRADEVIO.OpenAPISDK.MessageAuth3_5Library.IF.DevResExtSetMyPanelInfoNS;
-using DRADEVIO.OpenAPISDK.Util;
 using IFReqSetMyPanelInfo = DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.ReqSetMyPanelInfoNS;
 using IFResSetMyPanelInfo = DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.ResSetMyPanelInfoNS;
 using MKODevResExtSetMyPanelInfo = DRADEVIO.OpenAPISDK.MessageAuth3_5Library.IF.DevResExtSetMyPanelInfoNS.DevResExtSetMyPanelInfo;

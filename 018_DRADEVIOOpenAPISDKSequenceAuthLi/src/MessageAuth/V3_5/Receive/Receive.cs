@@ -1,10 +1,9 @@
 using System;
-using DRADEVIO.OpenAPISDK.MessageAuth3_5Library;
-using DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.Common.LogNS;
 using DRADEVIO.OpenAPISDK.CommonLibrary.Logging;
 
 namespace DRADEVIO.OpenAPISDK.SequenceAuthLibrary.MessageAuth.V3_5.Receive
 {
+    using DRADEVIO.OpenAPISDK.MessageAuth3_5Library;
     /// <summary>
     /// Adapts the device-side events raised by MainControlManager to the common-library events of
     /// DevReqManager. Each request handler copies the caller's function version, converts the

@@ -34,6 +34,7 @@ using DRADEVIO.OpenAPISDK.MessageAuth3_5Library.IF.AppResExtUserLogoutNS;
 
 namespace DRADEVIO.OpenAPISDK.SequenceAuthLibrary.MessageAuth.V3_5.Sequence
 {
+    using MainControlManager = DRADEVIO.OpenAPISDK.MessageAuth3_5Library.MainControlManager;
     /// <summary>
     /// Maps kit authentication requests onto device message calls through the main control manager.
     /// A stored login session exists while m_Authkey is non-empty; operations that need a session

@@ -824,7 +824,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceAuthLibrary.MessageAuth.V3_6.Convert
             // name, so the object is created as the counterpart type of the other family.
             if (0 <= typeName.IndexOf("DRADEVIO.OpenAPISDK.MessageAuth3_6Library"))
             {
-                Convert.Instance i = new Convert.Instance();
+                Instance i = new Instance();
                 return i.Create(ConvertFullName(typeName));
             }
             else
@@ -859,7 +859,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceAuthLibrary.MessageAuth.V3_6.Convert
             // array.
             if (0 <= obj.GetType().FullName.IndexOf("DRADEVIO.OpenAPISDK.MessageAuth3_6Library"))
             {
-                Convert.Instance i = new Convert.Instance();
+                Instance i = new Instance();
                 return i.Separate(obj);
             }
             else

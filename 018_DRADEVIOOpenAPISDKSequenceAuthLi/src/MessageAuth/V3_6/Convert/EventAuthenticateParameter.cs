@@ -1,44 +1,12 @@
 using System;
 using System.Collections.Generic;
-using XmlUtil = DRADEVIO.OpenAPISDK.SequenceAuthLibrary.Common.XmlUtil;
-using XmlUtilNS = DRADEVIO.OpenAPISDK.SequenceAuthLibrary.Common.XmlUtil.TreatNamespace;
-using ObjectHelper = DRADEVIO.OpenAPISDK.SequenceAuthLibrary.Common.ObjectHelper;
-using CommonSetting = DRADEVIO.OpenAPISDK.SequenceAuthLibrary.Common.CommonSetting;
-using DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.Common.AppLangcodeNS;
 using DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.Common.ApplicationRegistrationNS;
-using DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.Common.BaseParameterNS;
-using DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.Common.CollectionLevelNS;
 using DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.Common.DeviceInformationNS;
-using DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.Common.DisplayControlNS;
-using DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.Common.ErrcodeNS;
-using DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.Common.ExtAuthenticationServerNS;
 using DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.Common.MessageNS;
-using DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.Common.NextScreenNS;
-using DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.Common.OptionServiceNameListNS;
-using DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.Common.ReturnScreenNS;
 using DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.Common.ScreenNS;
 using DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.Common.UserInformationNS;
-using DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.Common.SessionNS;
 using DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.Common.UserNS;
-using DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.Common.UserInputNS;
-using DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.Common.LogoutButtonNS;
-using DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.Common.UserPropertyNS;
-using DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.Common.EmailAddressNS;
-using DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.Common.FavoritesNS;
 using DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.Common.TrackNS;
-using DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.Common.DeviceSettingNS;
-using DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.Common.ReauthTimingNS;
-using DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.Common.ValueNS;
-using DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.Common.AllowIPPGetPrinterAttributesNS;
-using DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.Common.CheckDataInfoNS;
-using DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.Common.LogInfoNS;
-using DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.Common.PopupSettingNS;
-using DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.Common.UserPropertyValueNS;
-using DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.Common.JobLimitationNS;
-using DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.Common.JobRestrictionNS;
-using DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.Common.ErrLogInfoNS;
-using DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.Common.JobLogInfoNS;
-using DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.Common.AccConInfoNS;
 
 namespace DRADEVIO.OpenAPISDK.SequenceAuthLibrary.MessageAuth.V3_6.Convert
 {

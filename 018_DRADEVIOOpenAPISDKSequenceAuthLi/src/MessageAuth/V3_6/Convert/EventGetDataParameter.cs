@@ -1,40 +1,10 @@
 using System;
 using System.Collections.Generic;
-using XmlUtil = DRADEVIO.OpenAPISDK.SequenceAuthLibrary.Common.XmlUtil;
-using XmlUtilNS = DRADEVIO.OpenAPISDK.SequenceAuthLibrary.Common.XmlUtil.TreatNamespace;
-using ObjectHelper = DRADEVIO.OpenAPISDK.SequenceAuthLibrary.Common.ObjectHelper;
-using CommonSetting = DRADEVIO.OpenAPISDK.SequenceAuthLibrary.Common.CommonSetting;
-using DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.Common.AppLangcodeNS;
 using DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.Common.ApplicationRegistrationNS;
-using DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.Common.BaseParameterNS;
-using DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.Common.CollectionLevelNS;
 using DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.Common.DeviceInformationNS;
-using DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.Common.DisplayControlNS;
-using DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.Common.ErrcodeNS;
-using DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.Common.ExtAuthenticationServerNS;
 using DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.Common.MessageNS;
-using DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.Common.NextScreenNS;
-using DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.Common.OptionServiceNameListNS;
-using DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.Common.ReturnScreenNS;
 using DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.Common.ScreenNS;
 using DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.Common.UserInformationNS;
-using ObtainConditionNS = DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.Common.ObtainConditionNS;
-using DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.Common.ObtainConditionListNS;
-using DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.Common.ObtainConditionValueListNS;
-using DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.Common.ControlListNS;
-using DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.Common.ControlValueNS;
-using DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.Common.ControlValueListNS;
-using DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.Common.OptionalMessageDataListNS;
-using DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.Common.OptionalMessageDataNS;
-using DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.Common.OptionalApplicationJpegImageStoredNS;
-using DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.Common.HardCopyOutputSettingNS;
-using DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.Common.ScanOutputSettingNS;
-using DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.Common.StoredMessageNS;
-using DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.Common.DataNS2;
-using LanguageLabelString = DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.Common.LanguageLabelStringNS;
-using CustomAuthValueString = DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.Common.CustomAuthValueNS;
-using DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.Common.ReservedForOpenAPINS;
-using DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.Common.InitCommonLibrarySettingAttributeNS;
 
 namespace DRADEVIO.OpenAPISDK.SequenceAuthLibrary.MessageAuth.V3_6.Convert
 {

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Xml.Serialization;
 
 using DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF;
-using DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.InitializeAuthSettingInfoNS;
 using DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.ReqGetScreenNS;
 using DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.ResGetScreenNS;
 using DRADEVIO.OpenAPISDK.MessageAuth3_6Library.IF.DevReqExtGetScreenNS;

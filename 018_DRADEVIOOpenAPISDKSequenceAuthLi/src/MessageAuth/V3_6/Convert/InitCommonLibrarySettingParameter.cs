@@ -1,15 +1,5 @@
 using System;
 using System.Collections.Generic;
-using XmlUtil = DRADEVIO.OpenAPISDK.SequenceAuthLibrary.Common.XmlUtil;
-using XmlUtilNS = DRADEVIO.OpenAPISDK.SequenceAuthLibrary.Common.XmlUtil.TreatNamespace;
-using ObjectHelper = DRADEVIO.OpenAPISDK.SequenceAuthLibrary.Common.ObjectHelper;
-using CommonSetting = DRADEVIO.OpenAPISDK.SequenceAuthLibrary.Common.CommonSetting;
-using DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.Common.CollectionLevelNS;
-using DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.Common.LogInfoNS;
-using DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.Common.CheckDataInfoNS;
-using DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.Common.ErrLogInfoNS;
-using DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.Common.JobLogInfoNS;
-using DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.Common.AccConInfoNS;
 
 namespace DRADEVIO.OpenAPISDK.SequenceAuthLibrary.MessageAuth.V3_6.Convert
 {

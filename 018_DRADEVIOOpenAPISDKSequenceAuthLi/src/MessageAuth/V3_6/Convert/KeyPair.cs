@@ -1,10 +1,7 @@
 using System;
-using DRADEVIO.OpenAPISDK.CommonLibrary.Facade.Debug;
 using DRADEVIO.OpenAPISDK.SequenceAuthLibrary.Facade;
 using DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.Common.FunctionVersionNS;
 using DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.Common.UserInformationNS;
-using DRADEVIO.OpenAPISDK.SequenceAuthLibrary.MessageAuth.Common.Converter;
-using CommonConverter = DRADEVIO.OpenAPISDK.SequenceAuthLibrary.MessageAuth.Common.Converter;
 
 namespace DRADEVIO.OpenAPISDK.SequenceAuthLibrary.MessageAuth.V3_6.Convert
 {

@@ -1,4 +1,3 @@
-using DRADEVIO.OpenAPISDK.CommonLibrary.DataManager;
 using DRADEVIO.OpenAPISDK.MessageAuth3_6Library.IF.AppReqExtNotifyAuthenticateNS;
 using DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.ReqNotifyAuthenticateNS;
 

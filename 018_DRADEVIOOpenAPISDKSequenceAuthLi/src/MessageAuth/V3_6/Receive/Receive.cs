@@ -5,16 +5,8 @@ using System.Net;
 using DRADEVIO.OpenAPISDK.CommonLibrary;
 
 using DRADEVIO.OpenAPISDK.CommonLibrary.Logging;
-using DRADEVIO.OpenAPISDK.CommonLibrary.Network;
-using DRADEVIO.OpenAPISDK.CommonLibrary.Option.HttpMessageEncode;
-using DRADEVIO.OpenAPISDK.CommonLibrary.Option.NumberOfClients;
 
-using DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.Interface.Receive;
-using DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.Message.Authenticate;
-using DRADEVIO.OpenAPISDK.SequenceAuthLibrary.SDKException;
 using DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.Common.FunctionVersionNS;
-using DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.Common.NotifyScreenDataTypeNS;
-using DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.Message.NotifyScreenData;
 
 namespace DRADEVIO.OpenAPISDK.SequenceAuthLibrary.MessageAuth.V3_6.Receive
 {

@@ -1,10 +1,10 @@
 using System;
 using DRADEVIO.OpenAPISDK.CommonLibrary;
 using DRADEVIO.OpenAPISDK.MessageAuth3_6Library;
-using DRADEVIO.OpenAPISDK.SequenceCommonLibrary.WebServices.WebAPI;
 
 namespace DRADEVIO.OpenAPISDK.SequenceAuthLibrary.MessageAuth.V3_6.Sequence
 {
+    using MainControlManager = DRADEVIO.OpenAPISDK.MessageAuth3_6Library.MainControlManager;
     using IF = DRADEVIO.OpenAPISDK.MessageAuth3_6Library.IF;
 
     /// <summary>

@@ -5,7 +5,6 @@ using DRADEVIO.OpenAPISDK.MessageAuthBrowser1_0Library.IF;
 using DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF;
 using DRADEVIO.OpenAPISDK.SequenceAuthLibrary;
 using DRADEVIO.OpenAPISDK.SequenceCommonLibrary.IF;
-using DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.Common.VersionNS;
 using DRADEVIO.OpenAPISDK.CommonLibrary.IF;
 using DRADEVIO.OpenAPISDK.SequencePanelLibrary;
 /*--------1---------2---------3---------4---------5---------6---------7---------8 */

@@ -3,7 +3,6 @@ using System.Resources;
 
 using DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.Common;
 using DRADEVIO.OpenAPISDK.CommonLibrary.IF;
-using DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.Logger;
 
 namespace DRADEVIO.OpenAPISDK.SequenceAuthLibrary.MessageAuthBrowser.V1_0.Convert
 {

@@ -3,35 +3,7 @@ using System;
 using System.Net;
 
 using DRADEVIO.OpenAPISDK.CommonLibrary.Logging;
-using DRADEVIO.OpenAPISDK.SequenceCommonLibrary.EnumDefine;
-using DRADEVIO.OpenAPISDK.MessageAuthBrowser1_0Library.IF.Notification;
 
-using DRADEVIO.OpenAPISDK.MessageAuthBrowser1_0Library.IF.DevReqAuthenticateNS;
-using DRADEVIO.OpenAPISDK.MessageAuthBrowser1_0Library.IF.DevReqGetControlDataNS;
-using DRADEVIO.OpenAPISDK.MessageAuthBrowser1_0Library.IF.DevReqGetDataNS;
-using DRADEVIO.OpenAPISDK.MessageAuthBrowser1_0Library.IF.DevReqGetScreenNS;
-using DRADEVIO.OpenAPISDK.MessageAuthBrowser1_0Library.IF.DevReqConfirmConnectNS;
-using DRADEVIO.OpenAPISDK.MessageAuthBrowser1_0Library.IF.DevReqGetFunctionLimitationNS;
-using DRADEVIO.OpenAPISDK.MessageAuthBrowser1_0Library.IF.DevReqGetCounterTicketNS;
-using DRADEVIO.OpenAPISDK.MessageAuthBrowser1_0Library.IF.DevReqReturnCounterTicketNS;
-using DRADEVIO.OpenAPISDK.MessageAuthBrowser1_0Library.IF.DevReqNotifyCounterNS;
-using DRADEVIO.OpenAPISDK.MessageAuthBrowser1_0Library.IF.DevReqNotifyCloseScreenNS;
-using DRADEVIO.OpenAPISDK.MessageAuthBrowser1_0Library.IF.DevReqSetDefaultApplicationNS;
-using DRADEVIO.OpenAPISDK.MessageAuthBrowser1_0Library.IF.DevReqGetUserConfigurationNS;
-using DRADEVIO.OpenAPISDK.MessageAuthBrowser1_0Library.IF.DevReqSetMyPanelInfoNS;
-using DRADEVIO.OpenAPISDK.MessageAuthBrowser1_0Library.IF.DevReqNotifyLogoutNS;
-using DRADEVIO.OpenAPISDK.MessageAuthBrowser1_0Library.IF.DevReqGetAccountMapNS;
-using DRADEVIO.OpenAPISDK.MessageAuthBrowser1_0Library.IF.DevResNS;
-using DRADEVIO.OpenAPISDK.MessageAuthBrowser1_0Library.IF.DevResGetCounterTicketNS;
-using DRADEVIO.OpenAPISDK.MessageAuthBrowser1_0Library.IF.DevResReturnCounterTicketNS;
-using DRADEVIO.OpenAPISDK.MessageAuthBrowser1_0Library.IF.DevResNotifyCounterNS;
-using DRADEVIO.OpenAPISDK.MessageAuthBrowser1_0Library.IF.DevResNotifyCloseScreenNS;
-using DRADEVIO.OpenAPISDK.MessageAuthBrowser1_0Library.IF.DevResSetDefaultApplicationNS;
-using DRADEVIO.OpenAPISDK.MessageAuthBrowser1_0Library.IF.DevResGetUserConfigurationNS;
-using DRADEVIO.OpenAPISDK.MessageAuthBrowser1_0Library.IF.DevResSetMyPanelInfoNS;
-using DRADEVIO.OpenAPISDK.MessageAuthBrowser1_0Library.IF.DevResNotifyLogoutNS;
-using DRADEVIO.OpenAPISDK.MessageAuthBrowser1_0Library.IF.MFPInfoNS;
-using DRADEVIO.OpenAPISDK.CommonLibrary.CommunicationLayer;
 using System.Xml.Serialization;
 using System.IO;
 

@@ -2,14 +2,31 @@ using System;
 using DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF;
 using DRADEVIO.OpenAPISDK.MessageAuthBrowser1_0Library;
 using DRADEVIO.OpenAPISDK.MessageAuthBrowser1_0Library.IF;
+using AppReqExtChangeAuthenticationSettingNS = DRADEVIO.OpenAPISDK.MessageAuthBrowser1_0Library.IF.AppReqExtChangeAuthenticationSettingNS;
+using AppReqExtClearUserPropertiesNS = DRADEVIO.OpenAPISDK.MessageAuthBrowser1_0Library.IF.AppReqExtClearUserPropertiesNS;
+using AppReqExtConfirmNS = DRADEVIO.OpenAPISDK.MessageAuthBrowser1_0Library.IF.AppReqExtConfirmNS;
+using AppReqExtGetDeviceInfoNS = DRADEVIO.OpenAPISDK.MessageAuthBrowser1_0Library.IF.AppReqExtGetDeviceInfoNS;
+using AppReqExtLoginNS = DRADEVIO.OpenAPISDK.MessageAuthBrowser1_0Library.IF.AppReqExtLoginNS;
+using AppReqExtLogoutNS = DRADEVIO.OpenAPISDK.MessageAuthBrowser1_0Library.IF.AppReqExtLogoutNS;
+using AppReqExtNotifyAuthenticateNS = DRADEVIO.OpenAPISDK.MessageAuthBrowser1_0Library.IF.AppReqExtNotifyAuthenticateNS;
+using AppResExtChangeAuthenticationSettingNS = DRADEVIO.OpenAPISDK.MessageAuthBrowser1_0Library.IF.AppResExtChangeAuthenticationSettingNS;
+using AppResExtChangeScreenNS = DRADEVIO.OpenAPISDK.MessageAuthBrowser1_0Library.IF.AppResExtChangeScreenNS;
+using AppResExtClearUserPropertiesNS = DRADEVIO.OpenAPISDK.MessageAuthBrowser1_0Library.IF.AppResExtClearUserPropertiesNS;
+using AppResExtConfirmNS = DRADEVIO.OpenAPISDK.MessageAuthBrowser1_0Library.IF.AppResExtConfirmNS;
+using AppResExtGetDeviceInfoNS = DRADEVIO.OpenAPISDK.MessageAuthBrowser1_0Library.IF.AppResExtGetDeviceInfoNS;
+using AppResExtLoginNS = DRADEVIO.OpenAPISDK.MessageAuthBrowser1_0Library.IF.AppResExtLoginNS;
+using AppResExtLogoutNS = DRADEVIO.OpenAPISDK.MessageAuthBrowser1_0Library.IF.AppResExtLogoutNS;
+using AppResExtNotifyAuthenticateNS = DRADEVIO.OpenAPISDK.MessageAuthBrowser1_0Library.IF.AppResExtNotifyAuthenticateNS;
+using AppResExtUserLogoutNS = DRADEVIO.OpenAPISDK.MessageAuthBrowser1_0Library.IF.AppResExtUserLogoutNS;
 
 namespace DRADEVIO.OpenAPISDK.SequenceAuthLibrary.MessageAuthBrowser.V1_0.Sequence
 {
+    using MainControlManager = DRADEVIO.OpenAPISDK.MessageAuthBrowser1_0Library.MainControlManager;
     /// <summary>
     /// Runs the 1.0 device protocol for the SDK calls. m_Authkey holds a session from the public
     /// Login, and an empty string means there is none.
     /// </summary>
-    internal class Sequence : SequenceAuthLibrary.Sequence.SequenceManager
+    internal class Sequence : SequenceAuthLibrary.SequenceManager
     {
         // エラーメッセージ
         private const String NOT_SET_DEVICE_LOGIN_SETTING = "DeviceCommunicationSetting.DeviceLoginSetting is not set. Set the DeviceCommunicationSetting.DeviceLoginSetting parameter and call InitDeviceCommunicationSetting method.";

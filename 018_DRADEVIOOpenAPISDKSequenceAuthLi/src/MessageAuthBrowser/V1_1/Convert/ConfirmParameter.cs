@@ -5,7 +5,6 @@ using DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.ReqConfirmNS;
 using DRADEVIO.OpenAPISDK.MessageAuthBrowser1_1Library.IF.AppResExtConfirmNS;
 using DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.Common.ResultNS;
 using DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.ResConfirmNS;
-using DRADEVIO.OpenAPISDK.CommonLibrary.DEBUG.AvantLogger;
 
 namespace DRADEVIO.OpenAPISDK.SequenceAuthLibrary.MessageAuthBrowser.V1_1.Convert
 {

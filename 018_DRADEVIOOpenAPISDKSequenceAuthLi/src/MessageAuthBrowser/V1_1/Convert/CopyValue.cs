@@ -825,8 +825,8 @@ namespace DRADEVIO.OpenAPISDK.SequenceAuthLibrary.MessageAuthBrowser.V1_1.Conver
             else if (0 <= typeName.IndexOf( "DRADEVIO.OpenAPISDK.MessageAuthBrowser1_1Library" ))
             {
                 //message→sequenceの時は名前空間を探しに行く、見当たらないとエラー
-                DRADEVIO.OpenAPISDK.SequenceAuthLibrary.MessageAuthBrowser.V1_1.Instance instance =
-                    new DRADEVIO.OpenAPISDK.SequenceAuthLibrary.MessageAuthBrowser.V1_1.Instance();
+                DRADEVIO.OpenAPISDK.SequenceAuthLibrary.Instance instance =
+                    new DRADEVIO.OpenAPISDK.SequenceAuthLibrary.Instance();
                 return (instance.Create( ConvertFullName( typeName ) ));
             }
             else
@@ -860,8 +860,8 @@ namespace DRADEVIO.OpenAPISDK.SequenceAuthLibrary.MessageAuthBrowser.V1_1.Conver
             }
             else if (0 <= obj.GetType().FullName.IndexOf( "DRADEVIO.OpenAPISDK.MessageAuthBrowser1_1Library" ))
             {
-                DRADEVIO.OpenAPISDK.SequenceAuthLibrary.MessageAuthBrowser.V1_1.Instance instance =
-                    new DRADEVIO.OpenAPISDK.SequenceAuthLibrary.MessageAuthBrowser.V1_1.Instance();
+                DRADEVIO.OpenAPISDK.SequenceAuthLibrary.Instance instance =
+                    new DRADEVIO.OpenAPISDK.SequenceAuthLibrary.Instance();
                 return (instance.Separate( obj ));
             }
             else

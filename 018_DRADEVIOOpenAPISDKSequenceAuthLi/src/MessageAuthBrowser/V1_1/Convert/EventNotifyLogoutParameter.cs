@@ -2,7 +2,6 @@ using System;
 using DRADEVIO.OpenAPISDK.CommonLibrary.IF;
 using DRADEVIO.OpenAPISDK.SequenceCommonLibrary;
 using DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF;
-using DRADEVIO.OpenAPISDK.SequenceAuthLibrary.SSLSetting;
 using IF = DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF;
 using SDKCL = DRADEVIO.OpenAPISDK.CommonLibrary;
 using SDKSCL = DRADEVIO.OpenAPISDK.SequenceCommonLibrary;

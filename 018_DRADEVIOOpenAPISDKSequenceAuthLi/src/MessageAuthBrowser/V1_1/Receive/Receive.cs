@@ -1,6 +1,5 @@
 using System;
 using DRADEVIO.OpenAPISDK.CommonLibrary.Logging;
-using DRADEVIO.OpenAPISDK.MessageAuthBrowser1_1Library;
 using DRADEVIO.OpenAPISDK.MessageAuthBrowser1_1Library.IF.DevResExtAuthenticateNS;
 using DRADEVIO.OpenAPISDK.MessageAuthBrowser1_1Library.IF.DevResExtConfirmConnectNS;
 using DRADEVIO.OpenAPISDK.MessageAuthBrowser1_1Library.IF.DevResExtGetAccountMapNS;
@@ -19,6 +18,7 @@ using DRADEVIO.OpenAPISDK.MessageAuthBrowser1_1Library.IF.Common.ResultNS;
 
 namespace DRADEVIO.OpenAPISDK.SequenceAuthLibrary.MessageAuthBrowser.V1_1.Receive
 {
+    using DRADEVIO.OpenAPISDK.MessageAuthBrowser1_1Library;
     /// <summary>
     /// Receive internal use class
     /// </summary>

@@ -33,6 +33,7 @@ using System;
 
 namespace DRADEVIO.OpenAPISDK.SequenceAuthLibrary.MessageAuthBrowser.V1_1.Sequence
 {
+    using MainControlManager = DRADEVIO.OpenAPISDK.MessageAuthBrowser1_1Library.MainControlManager;
     /// <summary>
     /// 連続認証処理を行うクラス(MessageAuthBrowser対応）
     /// </summary>

@@ -1,14 +1,9 @@
 using System;
 using System.Collections.Generic;
-using DRADEVIO.OpenAPISDK.CommonLibrary.Convert;
 using DRADEVIO.OpenAPISDK.CommonLibrary;
-using DRADEVIO.OpenAPISDK.CommonLibrary.DataCheck;
 using DRADEVIO.OpenAPISDK.CommonLibrary.IF;
-using DRADEVIO.OpenAPISDK.CommonLibrary.Attribute;
 using DRADEVIO.OpenAPISDK.CommonLibrary.Logging;
 using DRADEVIO.OpenAPISDK.SequencePanelLibrary.IF;
-using DRADEVIO.OpenAPISDK.CommonLibrary.IF.CommonLibrarySettingNS;
-using DRADEVIO.OpenAPISDK.CommonLibrary.AbortException;
 
 namespace DRADEVIO.OpenAPISDK.SequenceAuthLibrary.MessageAuthBrowser.V1_5.Convert
 {

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using DRADEVIO.OpenAPISDK.MessageAuthBrowser1_5Library.IF.AppReqExtNotifyAuthenticateNS;
 using DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.ReqNotifyAuthenticateNS;
-using DRADEVIO.OpenAPISDK.CommonLibrary.DEBUG.AvantLogger;
 
 namespace DRADEVIO.OpenAPISDK.SequenceAuthLibrary.MessageAuthBrowser.V1_5.Convert
 {

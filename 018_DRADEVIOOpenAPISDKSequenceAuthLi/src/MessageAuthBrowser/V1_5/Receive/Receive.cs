@@ -1,7 +1,6 @@
 using System;
 using System.IO;
 
-using DRADEVIO.OpenAPISDK.SequencePanelLibrary.JsonPanelMessage;
 
 using MessageAuthBrowser1_5 = DRADEVIO.OpenAPISDK.MessageAuthBrowser1_5Library;
 
@@ -10,7 +9,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceAuthLibrary.MessageAuthBrowser.V1_5.Receiv
     /// <summary>
     /// It is an Receive class of a message function version 1.5.
     /// </summary>
-    internal class Receive : SequenceAuthLibrary.Receive.DevReqManager
+    internal class Receive : SequenceAuthLibrary.DevReqManager
     {
         /// <summary>
         /// MainControlManager generation

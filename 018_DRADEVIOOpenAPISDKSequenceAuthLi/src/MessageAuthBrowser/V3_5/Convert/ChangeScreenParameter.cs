@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using DRADEVIO.OpenAPISDK.MessageAuthBrowser3_5Library.IF.AppReqExtChangeScreenNS;
 using DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.ReqChangeScreenNS;
-using DRADEVIO.OpenAPISDK.CommonLibrary.DEBUG.AvantLogger;
 
 namespace DRADEVIO.OpenAPISDK.SequenceAuthLibrary.MessageAuthBrowser.V3_5.Convert
 {

@@ -4,7 +4,6 @@ using System.Text;
 using System.Reflection;
 
 using DRADEVIO.OpenAPISDK.MessageAuthBrowser3_5Library;
-using DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.Error;
 
 
 

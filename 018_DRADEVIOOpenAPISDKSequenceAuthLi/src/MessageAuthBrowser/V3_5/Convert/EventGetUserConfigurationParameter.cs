@@ -4,14 +4,7 @@ using System.Resources;
 using DRADEVIO.OpenAPISDK.CommonLibrary.IF;
 using DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF;
 using DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.Common;
-using DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.Logger;
 using DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.ReqGetUserConfigurationNS;
-using DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.ReqScanDataANY1000NS;
-using DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.ReqScanDataANY5000NS;
-using DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.ReqScanDataTempIJNS;
-using DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.ReqScanDataTempSJNS;
-using DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.ReqScanDataTempTIFFNS;
-using DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.ReqWorkflowJobNS;
 
 namespace DRADEVIO.OpenAPISDK.SequenceAuthLibrary.MessageAuthBrowser.V3_5.Convert
 {

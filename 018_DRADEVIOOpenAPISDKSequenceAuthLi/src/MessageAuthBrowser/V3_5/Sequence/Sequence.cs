@@ -1,5 +1,6 @@
 namespace DRADEVIO.OpenAPISDK.SequenceAuthLibrary.MessageAuthBrowser.V3_5.Sequence
 {
+    using MainControlManager = DRADEVIO.OpenAPISDK.MessageAuthBrowser3_5Library.MainControlManager;
     using MessageAuthBrowser3_5Library.IF.AppReqExtLoginNS;
     using MessageAuthBrowser3_5Library.IF.AppReqExtChangeAuthenticationSettingNS;
     using MessageAuthBrowser3_5Library.IF.AppReqExtClearUserPropertiesNS;

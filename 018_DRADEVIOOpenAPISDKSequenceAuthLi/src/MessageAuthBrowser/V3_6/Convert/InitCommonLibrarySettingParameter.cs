@@ -1,8 +1,5 @@
 using System;
 using System.Collections.Generic;
-using DRADEVIO.OpenAPISDK.CommonLibrary.Convert;
-using DRADEVIO.OpenAPISDK.CommonLibrary.DataCheck;
-using DRADEVIO.OpenAPISDK.SequenceCommonLibrary.HttpBrowser.V3_6.Convert;
 using DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.CommonLibrarySettingNS;
 
 namespace DRADEVIO.OpenAPISDK.SequenceAuthLibrary.MessageAuthBrowser.V3_6.Convert

@@ -22,6 +22,7 @@ using DRADEVIO.OpenAPISDK.SequenceAuthLibrary.MessageAuthBrowser.V3_6.Convert;
 
 namespace DRADEVIO.OpenAPISDK.SequenceAuthLibrary.MessageAuthBrowser.V3_6.Sequence
 {
+    using MainControlManager = DRADEVIO.OpenAPISDK.MessageAuthBrowser3_6Library.MainControlManager;
     /// <summary>
     /// Class that supports sequences with MFP
     /// </summary>
