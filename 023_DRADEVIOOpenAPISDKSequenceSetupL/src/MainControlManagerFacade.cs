@@ -34,6 +34,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary
 		private const string BUTTON_NAME_SETTING = "8";
 		private const string CONTEXTPATH_BASE = "/DAV/Browser/Application";
 
+		/// <summary>
+		/// コンテンツ操作(WebDAV)のポート（0: httpは80、httpsは443）
+		/// </summary>
+		public static int ContentsPortNo;
+
 		private string m_IPAddress;
 		private MainControlManager m_Manager;
 		private DeviceInfo m_DeviceInfo;
@@ -55,6 +60,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary
 		public StatusInfo LastConnectionError
 		{
 			get { return m_LastConnectionError; }
+		}
+
+		public MainControlManager MainControlManager
+		{
+			get { return m_Manager; }
 		}
 
 		public void InitCommonLibrarySetting(LogLevel logLevel, string outputFolder)
@@ -195,6 +205,18 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary
 		public ConnectionResult GetOtherAApplication(int applicationNo, string applicationID, out OtherAApplicationSetting setting)
 		{
 			return Get("GetApplicationDetails", "ApplicationRegistration", out setting, Registration(applicationNo, applicationID));
+		}
+
+		public ConnectionResult SetPullApplication(PullApplicationSetting setting, out int applicationNo)
+		{
+			return SetApplication(setting, "PullPrint", out applicationNo, AppReqManager.Element("Server", setting.Server), AppReqManager.Element("Function", setting.Function));
+		}
+
+		public ConnectionResult SetPullBrowserApplication(PullBrowserApplicationSetting setting, out int applicationNo)
+		{
+			XmlElement browser = AppReqManager.Element("Browser", setting.Browser);
+			browser.AppendChild(browser.OwnerDocument.CreateElement("Url")).InnerText = setting.Browser.Url == null ? "" : setting.Browser.Url.ToString();
+			return SetApplication(setting, "PullPrintBrowser", out applicationNo, AppReqManager.Element("Server", setting.Server), AppReqManager.Element("Function", setting.Function), browser);
 		}
 
 		public ConnectionResult DeleteApplication(int applicationNo)
@@ -400,6 +422,46 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary
 			return result;
 		}
 
+		/// <summary>
+		/// アプリケーションを登録し（AppReqExtSetApplication、詳細はDetailSetting/detailName）、ロゴアイコンがあれば
+		/// 続けて登録します（AppReqExtSetIcon）。アイコンだけ失敗した場合はWarningで、要因はLogoIcon.IconRegistrationStatusです。
+		/// </summary>
+		private ConnectionResult SetApplication(ApplicationSetting setting, string detailName, out int applicationNo, params XmlElement[] details)
+		{
+			applicationNo = 0;
+			byte[] icon = setting.LogoIcon == null ? null : File.ReadAllBytes(setting.LogoIcon.IconFilePath);
+			IF.ReqApplicationRegistrationNS.ApplicationRegistration registration = new IF.ReqApplicationRegistrationNS.ApplicationRegistration();
+			registration.ID = setting.ID;
+			registration.Name = setting.Name;
+			registration.Node = setting.Node;
+			registration.FunctionVersion = setting.FunctionVersion;
+			IF.Common.RegistrationTypeNS.RegistrationType type = new IF.Common.RegistrationTypeNS.RegistrationType();
+			type.Type = setting.AutoNumbering ? "1" : "3";
+			XmlElement detail = new XmlDocument().CreateElement("DetailSetting");
+			XmlElement application = (XmlElement)detail.AppendChild(detail.OwnerDocument.CreateElement(detailName));
+			foreach (XmlElement element in details)
+			{
+				application.AppendChild(detail.OwnerDocument.ImportNode(element, true));
+			}
+			XmlElement reply;
+			ConnectionResult result = Request("SetApplication", true, out reply, AppReqManager.Element("RegistrationType", type), AppReqManager.Element("ApplicationRegistration", registration), detail);
+			if (result != ConnectionResult.Normal)
+			{
+				return result;
+			}
+			applicationNo = int.Parse(reply["ApplicationRegistration"]["No"].InnerText);
+			if (icon != null)
+			{
+				setting.LogoIcon.IconRegistrationStatus = m_Manager.AppReqManager.Request("SetIcon", true, out reply, Registration(applicationNo, setting.ID),
+					AppReqManager.Element("IconNumber", setting.LogoIcon.IconNumber.ToString()), AppReqManager.Element("IconData", Convert.ToBase64String(icon)));
+				if (setting.LogoIcon.IconRegistrationStatus.TotalStatus != "1")
+				{
+					return ConnectionResult.Warning;
+				}
+			}
+			return result;
+		}
+
 		private ConnectionResult SetSetting(string settingType, string name, object setting)
 		{
 			XmlElement reply;
@@ -432,7 +494,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary
 		private string ContentsUrl(string applicationID, string contextPath, string fileName)
 		{
 			List<string> parts = new List<string>();
-			parts.Add((m_ContentsSsl ? "https://" : "http://") + m_IPAddress + CONTEXTPATH_BASE);
+			parts.Add((m_ContentsSsl ? "https://" : "http://") + m_IPAddress + (ContentsPortNo > 0 ? ":" + ContentsPortNo : "") + CONTEXTPATH_BASE);
 			foreach (string part in new string[] { applicationID, contextPath, fileName })
 			{
 				if (!string.IsNullOrEmpty(part) && part.Trim('/').Length > 0)

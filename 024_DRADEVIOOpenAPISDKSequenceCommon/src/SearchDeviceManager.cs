@@ -30,6 +30,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceCommonLibrary
 		internal const string SSDP_ADDRESS = "239.255.255.250";
 		internal const int SSDP_PORT = 1900;
 
+		/// <summary>
+		/// UPnP探索（IPv4）のM-SEARCH送信先。既定はSSDPのマルチキャストアドレスとポート
+		/// </summary>
+		public static string SearchAddress = SSDP_ADDRESS;
+		public static int SearchPort = SSDP_PORT;
+
 		public event SearchDeviceEventHandler EventSearchDevice;
 
 		private Thread m_Thread;
@@ -97,13 +103,13 @@ namespace DRADEVIO.OpenAPISDK.SequenceCommonLibrary
 		private void SearchUpnp(UpnpSetting setting)
 		{
 			string target = setting.IsSearchTargetDefault ? SEARCH_TARGET : "ssdp:all";
-			IPAddress group = IPAddress.Parse(setting.IsIPv6 ? (setting.IsSiteLocal ? "FF05::C" : "FF02::C") : SSDP_ADDRESS);
+			IPAddress group = IPAddress.Parse(setting.IsIPv6 ? (setting.IsSiteLocal ? "FF05::C" : "FF02::C") : SearchAddress);
 			string host = setting.IsIPv6 ? "[" + group + "]" : SSDP_ADDRESS;
 			byte[] request = Encoding.ASCII.GetBytes("M-SEARCH * HTTP/1.1\r\nHOST: " + host + ":" + SSDP_PORT + "\r\nMAN: \"ssdp:discover\"\r\nMX: 3\r\nST: " + target + "\r\n\r\n");
 			List<string> found = new List<string>();
 			using (UdpClient udp = new UdpClient(0, group.AddressFamily))
 			{
-				udp.Send(request, request.Length, new IPEndPoint(group, SSDP_PORT));
+				udp.Send(request, request.Length, new IPEndPoint(group, setting.IsIPv6 ? SSDP_PORT : SearchPort));
 				DateTime end = DateTime.Now.AddMilliseconds(setting.Timeout);
 				while (!m_Cancel && DateTime.Now < end)
 				{

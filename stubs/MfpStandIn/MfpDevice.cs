@@ -1,5 +1,5 @@
 // Stands in for the MFP's network side: one HTTP listener on 127.0.0.1 that serves the device description
-// (GET /OpenAPI/DeviceDescription/) and the OpenAPI SOAP requests (POST), each handed to the handler
+// (GET /OpenAPI/DeviceDescription/), its contents folder (/DAV/) and the OpenAPI SOAP requests (POST), each handed to the handler
 // registered for its message name; the login and logout of its administrators; and the reports it posts
 // to the application's listening port.
 using System;
@@ -48,6 +48,8 @@ namespace MfpStandIn
         public void Stop()
         {
             _listener.Close();
+            if (_search != null)
+                _search.Close();
         }
 
         void Serve()
@@ -89,6 +91,8 @@ namespace MfpStandIn
                 body = Encoding.UTF8.GetBytes(Description());
                 ctx.Response.StatusCode = 200;
             }
+            else if (request.Url.AbsolutePath.StartsWith(ContentsPath))
+                body = Contents(request, ctx.Response);
             else if (request.HttpMethod == "POST")
             {
                 SoapCall call = new SoapCall();

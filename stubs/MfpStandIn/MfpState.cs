@@ -1,5 +1,6 @@
 // Stands in for the MFP's own state: its administrator accounts, the applications registered on it, the
-// OpenAPI sessions it has opened and the job log it prepares from the file it is given.
+// OpenAPI sessions it has opened, the job log it prepares from the file it is given, and what its setup
+// function is told to keep: device settings, account maps, browser certificates and contents.
 using System.Collections.Generic;
 
 namespace MfpStandIn
@@ -22,6 +23,15 @@ namespace MfpStandIn
         public readonly HashSet<string> AuthKeys = new HashSet<string>();
         public string JobLogState = LogNone;
         public byte[] JobLog;
+        // Device settings by SettingType and account maps by element name, as the XML they were set with.
+        public readonly Dictionary<string, string> Settings = new Dictionary<string, string>();
+        // Browser certificates: ID -> certificate type.
+        public readonly SortedDictionary<long, string> Certificates = new SortedDictionary<long, string>();
+        // Panel language data by language code; none unless put here.
+        public readonly Dictionary<string, string> Languages = new Dictionary<string, string>();
+        // Contents (WebDAV) by path, and the room [bytes] they have.
+        public readonly SortedDictionary<string, byte[]> Contents = new SortedDictionary<string, byte[]>();
+        public long ContentsCapacity = 1048576;
 
         public MfpState()
         {
@@ -32,6 +42,15 @@ namespace MfpStandIn
         {
             return Applications.Find(a => a.No.ToString() == no && a.Type == type);
         }
+
+        // The lowest number no application has.
+        public int NextApplicationNo()
+        {
+            int no = 1;
+            while (Applications.Exists(a => a.No == no))
+                no++;
+            return no;
+        }
     }
 
     public class Application
@@ -41,6 +60,12 @@ namespace MfpStandIn
         public string Type;
         public string Major;
         public string Minor;
+        public string ID;
+        public string Node;
+        // The DetailSetting it was registered with, as XML.
+        public string Detail;
+        // Its icons (.dat data) by icon number.
+        public readonly Dictionary<string, byte[]> Icons = new Dictionary<string, byte[]>();
 
         public Application(int no, string name, string type, string major, string minor)
         {

@@ -1,7 +1,10 @@
+using System;
 using System.Collections.Generic;
+using System.Xml.Serialization;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.DetailSettingNS;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.FunctionVersionNS;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.RegistrationTypeNS;
+using PullApplicationSettingInfo = DRADEVIO.OpenAPISDK.CommonLibrary.Facade.PullApplicationSettingInfo;
 
 namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ApplicationInfoNS
 {
@@ -45,13 +48,89 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ApplicationSettingNS
 	}
 
 	/// <summary>
-	/// 登録アプリケーションの設定
+	/// 登録アプリケーションの設定。AutoNumberingは機器に番号を振らせます（RegistrationType 1）。
 	/// </summary>
 	public class ApplicationSetting
 	{
 		public string ID { get; set; }
 		public string Name { get; set; }
 		public string Node { get; set; }
+		public bool AutoNumbering { get; set; }
+		public IconRegistrationItem LogoIcon { get; set; }
+		internal FunctionVersion FunctionVersion;
+
+		/// <summary>
+		/// 機能バージョンを設定します（versionは Major*10+Minor）。
+		/// </summary>
+		internal void SetFunctionVersion(string applicationType, int version)
+		{
+			FunctionVersion = new FunctionVersion();
+			FunctionVersion.ApplicationType = applicationType;
+			FunctionVersion.Major = (version / 10).ToString();
+			FunctionVersion.Minor = (version % 10).ToString();
+			FunctionVersion.Special = "";
+		}
+	}
+
+	/// <summary>
+	/// 登録するアイコン（.datファイル）。登録結果はIconRegistrationStatusに入ります。
+	/// </summary>
+	public class IconRegistrationItem
+	{
+		public string IconFilePath { get; set; }
+		public int IconNumber { get; set; }
+		public StatusInfoNS.StatusInfo IconRegistrationStatus { get; set; }
+	}
+
+	/// <summary>
+	/// アプリケーションが接続するサーバー
+	/// </summary>
+	public class ServerSetting
+	{
+		public string Address { get; set; }
+		public int Port { get; set; }
+		public bool UseSSL { get; set; }
+		public int Timeout { get; set; }
+	}
+
+	/// <summary>
+	/// PullPrintの機能バージョン（値は Major*10+Minor）
+	/// </summary>
+	public enum PullFunctionVersionType
+	{
+		FVB_2_0 = 20,
+		FVB_2_1 = 21,
+		FVB_2_5 = 25,
+		FVB_3_5 = 35,
+		FVB_3_6 = 36
+	}
+
+	/// <summary>
+	/// PullPrintBrowserの機能バージョン（値は Major*10+Minor）
+	/// </summary>
+	public enum PullBrowserFunctionVersionType
+	{
+		Version1_0 = 10,
+		Version1_1 = 11,
+		Version3_5 = 35,
+		Version3_6 = 36
+	}
+
+	public enum CookieType
+	{
+		Xsrf
+	}
+
+	/// <summary>
+	/// ブラウザアプリケーションの表示設定（UrlはXMLに含めず、登録時に送ります）
+	/// </summary>
+	public class ApplicationBrowserSetting
+	{
+		public string FolderID { get; set; }
+		public int Timeout { get; set; }
+		public CookieType Cookie { get; set; }
+		[XmlIgnore]
+		public Uri Url { get; set; }
 	}
 
 	public class ScanTypeDApplicationSetting : ApplicationSetting
@@ -68,10 +147,38 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ApplicationSettingNS
 
 	public class PullApplicationSetting : ApplicationSetting
 	{
+		public PullApplicationSetting()
+		{
+			Server = new ServerSetting();
+			Function = new PullApplicationSettingInfo();
+		}
+
+		public ServerSetting Server { get; set; }
+		public PullApplicationSettingInfo Function { get; set; }
+
+		public void SetFunctionVersionType(PullFunctionVersionType type)
+		{
+			SetFunctionVersion("3", (int)type);
+		}
 	}
 
 	public class PullBrowserApplicationSetting : ApplicationSetting
 	{
+		public PullBrowserApplicationSetting()
+		{
+			Server = new ServerSetting();
+			Function = new PullApplicationSettingInfo();
+			Browser = new ApplicationBrowserSetting();
+		}
+
+		public ServerSetting Server { get; set; }
+		public PullApplicationSettingInfo Function { get; set; }
+		public ApplicationBrowserSetting Browser { get; set; }
+
+		public void SetFunctionVersionType(PullBrowserFunctionVersionType type)
+		{
+			SetFunctionVersion("9", (int)type);
+		}
 	}
 
 	public class AuthApplicationSetting : ApplicationSetting

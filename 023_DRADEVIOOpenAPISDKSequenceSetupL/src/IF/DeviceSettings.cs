@@ -6,6 +6,16 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.DeviceSettingNS
 {
 	public class LogoutSetting
 	{
+		public LogoutSetting()
+		{
+		}
+
+		public LogoutSetting(bool enable)
+		{
+			Enable = enable;
+		}
+
+		public bool Enable { get; set; }
 	}
 
 	public class DefaultPanelSetting
@@ -31,8 +41,46 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.DeviceSettingNS
 
 namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.AccountMapSettingNS
 {
+	/// <summary>
+	/// アカウントマップの構成（登録アプリケーションの番号とID、通貨、課金単位、原稿サイズ）
+	/// </summary>
 	public class AccountMapConfigurationSetting
 	{
+		public AccountMapConfigurationSetting()
+		{
+			DocumentSizes = new List<DocumentSizeSetting>();
+		}
+
+		public string ApplicationID { get; set; }
+		public int ApplicationNo { get; set; }
+		public string CurrencyUnit { get; set; }
+		public UnitSizeType UnitSizeType { get; set; }
+		public ScanSendCreditType ScanSendCreditType { get; set; }
+		public List<DocumentSizeSetting> DocumentSizes { get; set; }
+	}
+
+	public enum UnitSizeType
+	{
+		Document
+	}
+
+	public enum ScanSendCreditType
+	{
+		Transaction
+	}
+
+	public class DocumentSizeSetting
+	{
+		public DocumentSizeSetting()
+		{
+		}
+
+		public DocumentSizeSetting(int size)
+		{
+			Size = size;
+		}
+
+		public int Size { get; set; }
 	}
 
 	public class AccountMapSetting

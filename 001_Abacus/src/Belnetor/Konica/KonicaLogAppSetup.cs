@@ -14,10 +14,12 @@ using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.JobLogFunctionNS;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.RegistrationTypeNS;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ApplicationInfoNS;
 using MirrorPlus.FrameWork.LogManagement;
-using SampleAppCommonLib;
+using Abacus.Konica;
 using DRADEVIO.OpenAPISDK.SequenceCommonLibrary.IF.DeviceDescriptionNS;
 using System.IO;
-using BelnetorMFPCommonLib;
+using AbacusMFPCommonLib;
+using FunctionVersion = DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.FunctionVersionNS.FunctionVersion;
+using ProtocolVersion = DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.DeviceCommunicationSettingNS.ProtocolVersion;
 
 namespace Belnetor.Konica
 {
@@ -46,7 +48,7 @@ namespace Belnetor.Konica
         bool _status;
         KonicaLogApplicationSettings _appSettings;
         private MainControlManager m_SetupManager;
-        private SampleAppCommonLib.SetupCommonManager m_SetupCommonManager;
+        private Abacus.Konica.SetupCommonManager m_SetupCommonManager;
 
         string _errorMsg = string.Empty;
 
@@ -112,7 +114,7 @@ namespace Belnetor.Konica
             // file exists. Otherwise the request goes without one.
             if(m_SetupCommonManager.SetupFunctionVersion=="3.5")
             {
-                string solKeyPath = Belnetor_Konica_Helper.GetKonicaRootDirectory() + Path.DirectorySeparatorChar + "SolutionKey.dat";
+                string solKeyPath = Abacus_Konica_Helper.GetKonicaRootDirectory() + Path.DirectorySeparatorChar + "SolutionKey.dat";
                 string solKey = string.Empty;
                 if (File.Exists(solKeyPath))
                 {
@@ -165,7 +167,7 @@ namespace Belnetor.Konica
         }
         public bool Install()
         {
-            SampleAppCommonLib.StatusInfo statInfo = new SampleAppCommonLib.StatusInfo();
+            Abacus.Konica.StatusInfo statInfo = new Abacus.Konica.StatusInfo();
             try
             {
                 //initilize setup manager object
@@ -216,7 +218,7 @@ namespace Belnetor.Konica
 
         public bool UnInstall(int appID)
         {
-            SampleAppCommonLib.StatusInfo resObj = new SampleAppCommonLib.StatusInfo();
+            Abacus.Konica.StatusInfo resObj = new Abacus.Konica.StatusInfo();
             resObj.Result = false;
             // Device setup has to succeed before the lookup, and a setup failure returns false. An
             // app that is not found returns true. The appID argument is replaced by the lookup
@@ -252,7 +254,7 @@ namespace Belnetor.Konica
         private bool GetInstalledApplicationDetails(string appName, out int appID)
         {
             ApplicationInfoCollection appList = new ApplicationInfoCollection();
-            SampleAppCommonLib.StatusInfo actionRes = this.m_SetupCommonManager.GetApplicationList(this._appSettings.DeviceIPAddress, null, null, out appList);
+            Abacus.Konica.StatusInfo actionRes = this.m_SetupCommonManager.GetApplicationList(this._appSettings.DeviceIPAddress, null, null, out appList);
 
             if (actionRes.Result)
             {
@@ -283,11 +285,11 @@ namespace Belnetor.Konica
         {
             try
             {
-                m_SetupCommonManager = new SampleAppCommonLib.SetupCommonManager(SampleAppCommonLib.ApplicationType.EventLog, this._appSettings.OpenSDKVersion);
+                m_SetupCommonManager = new Abacus.Konica.SetupCommonManager(Abacus.Konica.ApplicationType.JobManagement, this._appSettings.OpenSDKVersion);
 
                 DeviceDescription devDesc;
 
-                SampleAppCommonLib.StatusInfo getDevDescCommonResult = m_SetupCommonManager.GetDeviceDescription(this._appSettings.DeviceIPAddress, out devDesc);
+                Abacus.Konica.StatusInfo getDevDescCommonResult = m_SetupCommonManager.GetDeviceDescription(this._appSettings.DeviceIPAddress, out devDesc);
                 if (!getDevDescCommonResult.Result)
                 {
                     _errorMsg = "failed to connect to device";
@@ -300,7 +302,7 @@ namespace Belnetor.Konica
                 CommonLibrarySetting comSetting = new CommonLibrarySetting();
                 comSetting.LogInfo = new LogInfo
                 {
-                    OutputFolder = Belnetor_Konica_Helper.GetKonicaRootDirectory(),
+                    OutputFolder = Abacus_Konica_Helper.GetKonicaRootDirectory(),
                     MaxSize = 10,
                     OutputType = 0x2
                 };
@@ -374,7 +376,7 @@ namespace Belnetor.Konica
         /// </summary>
         private bool ChangeDeviceLogSettings()
         {
-            SampleAppCommonLib.StatusInfo statInfo = null;
+            Abacus.Konica.StatusInfo statInfo = null;
             try
             {
                 DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqSetDeviceSettingNS.ReqSetDeviceSetting req = new DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqSetDeviceSettingNS.ReqSetDeviceSetting();

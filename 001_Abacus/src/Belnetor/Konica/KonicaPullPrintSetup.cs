@@ -6,6 +6,7 @@ using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ApplicationInfoNS;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ApplicationSettingNS;
 using MirrorPlus.FrameWork.LogManagement;
 using System.IO;
+using Abacus.Konica;
 
 namespace Belnetor.Konica
 {
@@ -74,10 +75,10 @@ namespace Belnetor.Konica
 
             // Only the Belnetor auth mode asks the device to authenticate users first. Every other
             // mode registers the app as not authenticated.
-            if (_appSettings.AuthentacationMode == eAuthMode.Belnetor)
-                appObj.Function.AuthenticationType = ApplicationAuthenticationType.Authenticated;
+            if (_appSettings.AuthentacationMode == eAuthMode.Abacus)
+                appObj.Function.AuthenticationType = ApplicationAuthenticationType.Silent;
             else
-                appObj.Function.AuthenticationType = ApplicationAuthenticationType.NotAuthenticated;
+                appObj.Function.AuthenticationType = ApplicationAuthenticationType.None;
 
             appObj.Function.EnableJobNotify = false;
             appObj.Function.AppNode= "ABC002";
@@ -86,7 +87,7 @@ namespace Belnetor.Konica
             // AppIcons/LogoIcon.dat being there.
             IconRegistrationItem logoIconReg = new IconRegistrationItem
             {
-                IconFilePath = Belnetor_Konica_Helper.GetKonicaRootDirectory() + Path.DirectorySeparatorChar + "AppIcons" + Path.DirectorySeparatorChar + "LogoIcon.dat",
+                IconFilePath = Abacus_Konica_Helper.GetKonicaRootDirectory() + Path.DirectorySeparatorChar + "AppIcons" + Path.DirectorySeparatorChar + "LogoIcon.dat",
                 IconNumber = 0 
             };
             appObj.LogoIcon = logoIconReg;
@@ -276,7 +277,7 @@ namespace Belnetor.Konica
 
         private void InitSetupManager()
         {
-            this._setupManager = new SetupCommonManager(ApplicationType.PullPrint, this._appSettings.OpenSKDVersion);            
+            this._setupManager = new SetupCommonManager(Abacus.Konica.ApplicationType.PullPrint, this._appSettings.OpenSKDVersion);            
         }
         #endregion
     }
