@@ -1,0 +1,8 @@
+namespace DRADEVIO.OpenAPISDK.MessagePullBrowser1_0Library.IF.AddressInfoNS
+{
+    public class AddressInfo
+    {
+        public string IPAddress { get; set; }
+        public string MacAddress { get; set; }
+    }
+}

@@ -1,0 +1,7 @@
+namespace DRADEVIO.OpenAPISDK.MessagePullBrowser1_5Library.IF.Common.SessionNS
+{
+    public class Session
+    {
+        public string ID { get; set; }
+    }
+}

@@ -1,0 +1,11 @@
+namespace DRADEVIO.OpenAPISDK.MessagePullBrowser1_5Library.IF.ServerSettingNS
+{
+    [System.Flags]
+    public enum SslProtocolType
+    {
+        Ssl3 = 1,
+        Tls = 2,
+        Tls11 = 4,
+        Tls12 = 8,
+    }
+}

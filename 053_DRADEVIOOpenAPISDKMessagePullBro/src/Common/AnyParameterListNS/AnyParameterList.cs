@@ -1,0 +1,11 @@
+using System.Xml.Serialization;
+
+namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_1Library.IF.Common.AnyParameterListNS
+{
+    public class AnyParameterList
+    {
+        public string ArraySize { get; set; }
+        [XmlElement("AnyParameter")]
+        public string[] AnyParameter { get; set; }
+    }
+}

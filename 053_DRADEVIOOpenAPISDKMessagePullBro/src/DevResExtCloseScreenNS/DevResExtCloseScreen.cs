@@ -1,0 +1,12 @@
+using System.Xml.Serialization;
+
+namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_1Library.IF.DevResExtCloseScreenNS
+{
+    public class DevResExtCloseScreen : MessageModel<DevResExtCloseScreen>, IResponse
+    {
+        public Common.FunctionVersionNS.FunctionVersion FunctionVersion { get; set; }
+        public Common.ResultNS.Result Result { get; set; }
+        [XmlText]
+        public string DisplayError { get; set; }
+    }
+}
