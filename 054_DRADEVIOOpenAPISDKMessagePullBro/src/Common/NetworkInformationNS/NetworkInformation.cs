@@ -1,0 +1,8 @@
+namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_5Library.IF.Common.NetworkInformationNS
+{
+    public class NetworkInformation
+    {
+        public string MacAddress { get; set; }
+        public string DnsEnable { get; set; }
+    }
+}

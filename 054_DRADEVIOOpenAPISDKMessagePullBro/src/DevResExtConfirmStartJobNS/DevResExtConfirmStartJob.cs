@@ -1,0 +1,9 @@
+namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_5Library.IF.DevResExtConfirmStartJobNS
+{
+    public class DevResExtConfirmStartJob : MessageModel<DevResExtConfirmStartJob>, IResponse
+    {
+        public Common.FunctionVersionNS.FunctionVersion FunctionVersion { get; set; }
+        public Common.ResultNS.Result Result { get; set; }
+        public string DisplayError { get; set; }
+    }
+}

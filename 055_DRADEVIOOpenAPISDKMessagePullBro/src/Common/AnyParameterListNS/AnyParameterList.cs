@@ -1,0 +1,11 @@
+using System.Xml.Serialization;
+
+namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_8Library.IF.Common.AnyParameterListNS
+{
+    public class AnyParameterList
+    {
+        public string ArraySize { get { return AnyParameter == null ? "0" : AnyParameter.Length.ToString(); } set { } }
+        [XmlElement("AnyParameter")]
+        public string[] AnyParameter { get; set; }
+    }
+}

@@ -1,0 +1,7 @@
+namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_8Library.IF.Common.HDDNS
+{
+    public class HDD
+    {
+        public string Installed { get; set; }
+    }
+}

@@ -1,0 +1,14 @@
+namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_8Library.IF.CommonLibrarySettingNS
+{
+    public class CommonLibrarySetting : MessageModel<CommonLibrarySetting>
+    {
+        public LogInfo LogInfo { get; set; }
+    }
+
+    public class LogInfo
+    {
+        public int OutputType { get; set; }
+        public string OutputFolder { get; set; }
+        public int MaxSize { get; set; }
+    }
+}

@@ -1,0 +1,8 @@
+namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_8Library.IF.DevResExtSetPrintLimitationNS
+{
+    public class DevResExtSetPrintLimitation : MessageModel<DevResExtSetPrintLimitation>, IResponse
+    {
+        public Common.FunctionVersionNS.FunctionVersion FunctionVersion { get; set; }
+        public Common.ResultNS.Result Result { get; set; }
+    }
+}

@@ -1,0 +1,9 @@
+namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_9Library.IF.AppResExtConfirmNS
+{
+    public class AppResExtConfirm : MessageModel<AppResExtConfirm>, IResponse
+    {
+        public Common.FunctionVersionNS.FunctionVersion FunctionVersion { get; set; }
+        public Common.ResultNS.Result Result { get; set; }
+        public string Item { get; set; }
+    }
+}

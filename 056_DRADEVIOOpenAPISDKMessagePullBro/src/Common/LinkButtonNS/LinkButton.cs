@@ -1,0 +1,9 @@
+namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_9Library.IF.Common.LinkButtonNS
+{
+    public class LinkButton
+    {
+        public string ID { get; set; }
+        public string Name { get; set; }
+        public string Entry { get; set; }
+    }
+}

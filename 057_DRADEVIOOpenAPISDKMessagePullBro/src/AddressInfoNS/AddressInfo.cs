@@ -1,0 +1,8 @@
+namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_10Library.IF.AddressInfoNS
+{
+    public class AddressInfo
+    {
+        public string IPAddress { get; set; }
+        public string MacAddress { get; set; }
+    }
+}

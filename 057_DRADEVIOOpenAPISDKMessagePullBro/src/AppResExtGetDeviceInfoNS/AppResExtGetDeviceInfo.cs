@@ -1,0 +1,37 @@
+using System.Xml.Serialization;
+
+namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_10Library.IF.AppResExtGetDeviceInfoNS
+{
+    public class AppResExtGetDeviceInfo : MessageModel<AppResExtGetDeviceInfo>, IResponse
+    {
+        public Common.FunctionVersionNS.FunctionVersion FunctionVersion { get; set; }
+        public Common.ResultNS.Result Result { get; set; }
+        public Common.DeviceInformationNS.DeviceInformation DeviceInformation { get; set; }
+        public Common.ScannerInformationNS.ScannerInformation ScannerInformation { get; set; }
+        public Common.OpenAPIInformationNS.OpenAPIInformation OpenAPIInformation { get; set; }
+        public Common.AuthenticationInformationNS.AuthenticationInformation AuthenticationInformation { get; set; }
+        public Common.PanelInformationNS.PanelInformation PanelInformation { get; set; }
+        public Common.NetworkInformationNS.NetworkInformation NetworkInformation { get; set; }
+        public Common.ScanFunctionInformationNS.ScanFunctionInformation ScanFunctionInformation { get; set; }
+        public Common.UserContactNS.UserContact UserContact { get; set; }
+        public Common.SupportFunctionNS.SupportFunction SupportFunction { get; set; }
+        public Common.HDDNS.HDD HDD { get; set; }
+        public AuthenticationDeviceList AuthenticationDeviceList { get; set; }
+        public Common.CapabilityNS.Capability Capability { get; set; }
+        public Common.PrintFunctionInformationNS.PrintFunctionInformation PrintFunctionInformation { get; set; }
+        public string InputStringLimitation { get; set; }
+        public JobLogInformation JobLogInformation { get; set; }
+    }
+
+    public class AuthenticationDeviceList
+    {
+        public string ArraySize { get { return AuthenticationDevice == null ? "0" : AuthenticationDevice.Length.ToString(); } set { } }
+        [XmlElement("AuthenticationDevice")]
+        public Common.AuthenticationDeviceNS.AuthenticationDevice[] AuthenticationDevice { get; set; }
+    }
+
+    public class JobLogInformation
+    {
+        public Common.LogVersionNS.LogVersion LogVersion { get; set; }
+    }
+}

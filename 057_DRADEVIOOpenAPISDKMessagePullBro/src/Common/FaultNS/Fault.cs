@@ -1,0 +1,22 @@
+namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_10Library.IF.Common.FaultNS
+{
+    public class Fault : MessageModel<Fault>
+    {
+        public string faultcode { get; set; }
+        public string faultstring { get; set; }
+        public detail detail { get; set; }
+    }
+
+    public class FaultResult
+    {
+        public string ResultInfo { get; set; }
+        public string FaultRequest { get; set; }
+        public string ErrorDetails { get; set; }
+        public string ErrorDescription { get; set; }
+    }
+
+    public class detail
+    {
+        public FaultResult Result { get; set; }
+    }
+}

@@ -1,0 +1,9 @@
+namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_10Library.IF.DevResExtConnectNS
+{
+    public class DevResExtConnect : MessageModel<DevResExtConnect>, IResponse
+    {
+        public Common.FunctionVersionNS.FunctionVersion FunctionVersion { get; set; }
+        public Common.ResultNS.Result Result { get; set; }
+        public Common.SessionNS.Session Session { get; set; }
+    }
+}

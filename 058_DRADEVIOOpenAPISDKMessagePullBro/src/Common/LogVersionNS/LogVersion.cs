@@ -1,0 +1,8 @@
+namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_12Library.IF.Common.LogVersionNS
+{
+    public class LogVersion
+    {
+        public string Major { get; set; }
+        public string Minor { get; set; }
+    }
+}

@@ -1,0 +1,9 @@
+namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_12Library.IF.DevResExtCloseScreenNS
+{
+    public class DevResExtCloseScreen : MessageModel<DevResExtCloseScreen>, IResponse
+    {
+        public Common.FunctionVersionNS.FunctionVersion FunctionVersion { get; set; }
+        public Common.ResultNS.Result Result { get; set; }
+        public string DisplayError { get; set; }
+    }
+}

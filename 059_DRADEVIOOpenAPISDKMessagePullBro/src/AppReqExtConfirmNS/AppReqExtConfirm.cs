@@ -1,0 +1,15 @@
+namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.IF.AppReqExtConfirmNS
+{
+    public class AppReqExtConfirm : MessageModel<AppReqExtConfirm>, IMessage
+    {
+        public Common.FunctionVersionNS.FunctionVersion FunctionVersion { get; set; }
+        public Common.SessionNS.Session Session { get; set; }
+        public ApplicationRegistration ApplicationRegistration { get; set; }
+        public string Item { get; set; }
+    }
+
+    public class ApplicationRegistration
+    {
+        public string No { get; set; }
+    }
+}

@@ -1,0 +1,7 @@
+namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.IF.AppReqExtGetDeviceInfoNS
+{
+    public class AppReqExtGetDeviceInfo : MessageModel<AppReqExtGetDeviceInfo>, IMessage
+    {
+        public Common.FunctionVersionNS.FunctionVersion FunctionVersion { get; set; }
+    }
+}

@@ -1,0 +1,7 @@
+namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.IF.Common.CapabilityNS
+{
+    public class Capability
+    {
+        public string Color { get; set; }
+    }
+}

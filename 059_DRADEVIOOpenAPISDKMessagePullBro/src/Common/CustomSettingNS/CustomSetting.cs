@@ -1,0 +1,9 @@
+namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.IF.Common.CustomSettingNS
+{
+    public class CustomSetting
+    {
+        public string ID { get; set; }
+        public string Type { get; set; }
+        public string Name { get; set; }
+    }
+}

@@ -1,0 +1,13 @@
+namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.IF.Common.OpenAPIInformationNS
+{
+    public class OpenAPIInformation
+    {
+        public ProtocolVersion ProtocolVersion { get; set; }
+    }
+
+    public class ProtocolVersion
+    {
+        public string Major { get; set; }
+        public string Minor { get; set; }
+    }
+}

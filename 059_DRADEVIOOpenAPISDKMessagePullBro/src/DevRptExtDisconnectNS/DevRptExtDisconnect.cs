@@ -1,0 +1,20 @@
+namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.IF.DevRptExtDisconnectNS
+{
+    public class DevRptExtDisconnect : MessageModel<DevRptExtDisconnect>, IMessage
+    {
+        public Common.FunctionVersionNS.FunctionVersion FunctionVersion { get; set; }
+        public ApplicationRegistration ApplicationRegistration { get; set; }
+        public DeviceInformation DeviceInformation { get; set; }
+        public Common.SessionNS.Session Session { get; set; }
+    }
+
+    public class ApplicationRegistration
+    {
+        public string Node { get; set; }
+    }
+
+    public class DeviceInformation
+    {
+        public string DeviceID { get; set; }
+    }
+}
