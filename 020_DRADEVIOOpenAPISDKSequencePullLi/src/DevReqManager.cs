@@ -121,7 +121,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary
         /// <remarks>
         // Get function version
         /// </remarks>
-        public abstract Common.FunctionVersionNS.FunctionVersion FunctionVersion { get; }
+        public abstract IF.Common.FunctionVersionNS.FunctionVersion FunctionVersion { get; }
 
         /// <summary>
         /// A new manager starts with no handlers on any event and with no MFPLogInfo. Callers

@@ -2,7 +2,6 @@ using System;
 using DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.Common.FunctionVersionNS;
 using DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.DeviceCommunicationSettingNS;
 using DRADEVIO.OpenAPISDK.SequenceCommonLibrary.IF.DeviceDescriptionNS;
-using DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.MessagePullCommonNS;
 
 namespace DRADEVIO.OpenAPISDK.SequencePullLibrary
 {

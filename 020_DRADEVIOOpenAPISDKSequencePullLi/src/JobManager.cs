@@ -5,34 +5,12 @@ using System.Diagnostics.CodeAnalysis;
 using DRADEVIO.OpenAPISDK.CommonLibrary;
 using DRADEVIO.OpenAPISDK.SequenceCommonLibrary;
 using DRADEVIO.OpenAPISDK.CommonLibrary.Logging;
-using DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.ReqAddStorageNS;
-using DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.ResGetCapabilityNS;
-using DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.ResGetIMConfigNS;
-using DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.ResGetJobNS;
-using DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.ResGetPrinterInfoNS;
-using DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.ResGetStorageInfo2NS;
-using DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.ResGetStorageInfoNS;
-using DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.ResGetStorageNS;
-using DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.ResGetTicketNS;
 using DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.ResStartJobNS;
-using DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.ResGetUISelectInfoNS;
-using DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.ReqSendJobInfoNS;
-using DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.ResEventNS;
-using DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.ReqSetEventNS;
-using DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.ReqSetGetEventNS;
-using DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.ReqTransmitNS;
-using DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.ResStartScanNS;
 using DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.ReqStartJobNS;
-using DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.ReqJobCommandNS;
-using DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.ReqStartScanNS;
-using DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.ReqTransmitPJLNS;
-using DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.ResTransmitNS;
 using DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.ResultStatusNS;
 using DRADEVIO.OpenAPISDK.SequencePanelLibrary;
-using DRADEVIO.OpenAPISDK.SequencePanelLibrary.IF.ResultStatusNS;
 
 using ResultStatus = DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.ResultStatusNS.ResultStatus;
-using ResEvent = DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.ResEventNS.ResEvent;
 
 namespace DRADEVIO.OpenAPISDK.SequencePullLibrary
 {

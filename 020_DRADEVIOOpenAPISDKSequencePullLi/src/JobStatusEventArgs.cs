@@ -7,4 +7,13 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary
     /// <param name="e">Argument of the event</param>
     public delegate void JobStatusEventHandler(object sender, JobStatusEventArgs e);
 
+    /// <summary>
+    /// JobStatusのイベントの引数
+    /// </summary>
+    public class JobStatusEventArgs : System.EventArgs
+    {
+        public string IPAddress;
+        public IF.RptJobStatusNS.RptJobStatus Report;
+        public IF.Common.FunctionVersionNS.FunctionVersion FunctionVersion;
+    }
 }

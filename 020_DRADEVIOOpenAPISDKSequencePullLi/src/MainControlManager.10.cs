@@ -151,7 +151,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary
                     }
                 }
 
-                if (bd == null)
+                if (EventGetData == null)
                 {
                     e.Response = new IF.ResGetDataNS.ResGetData();
                     e.Response.Result = GetNackResultByApplicationError("The event handler is not registered\\: GetData Event", "130");
@@ -159,7 +159,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary
                     return;
                 }
 
-                bd(this, e);
+                EventGetData(this, e);
 
                 if (e.Response == null)
                 {
@@ -221,7 +221,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary
                     return;
                 }
 
-                if (bb == null)
+                if (EventAuthenticate == null)
                 {
                     e.Response = new IF.ResAuthenticateNS.ResAuthenticate();
                     e.Response.Result = GetNackResultByApplicationError("The event handler is not registered\\: Authenticate Event", "130");
@@ -229,7 +229,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary
                     return;
                 }
 
-                bb(this, e);
+                EventAuthenticate(this, e);
 
                 if (e.Response == null)
                 {
@@ -296,7 +296,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary
                     }
                 }
 
-                if (bc == null)
+                if (EventGetScreen == null)
                 {
                     e.Response = new IF.ResGetScreenNS.ResGetScreen();
                     e.Response.Result = GetNackResultByApplicationError("The event handler is not registered\\: GetScreen Event", "130");
@@ -304,7 +304,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary
                     return;
                 }
 
-                bc(this, e);
+                EventGetScreen(this, e);
 
                 if (e.Response == null)
                 {
@@ -365,7 +365,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary
                     return;
                 }
 
-                if (be == null)
+                if (EventGetControlData == null)
                 {
                     e.Response = new IF.ResGetControlDataNS.ResGetControlData();
                     e.Response.Result = GetNackResultByApplicationError("The event handler is not registered\\: GetControlData Event", "130");
@@ -373,7 +373,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary
                     return;
                 }
 
-                be(this, e);
+                EventGetControlData(this, e);
 
                 if (e.Response == null)
                 {
@@ -426,7 +426,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary
 
             try
             {
-                if (bf == null)
+                if (EventConnect == null)
                 {
                     e.Response = new IF.ResConnectNS.ResConnect();
                     e.Response.Result = GetNackResultByApplicationError("The event handler is not registered\\: Connect Event", "130");
@@ -457,7 +457,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary
                 {
                     // Notification of the Connect
                     SDKTrace.Trace(e.Request.XmlSerialize(), m_MFPLogInfo);
-                    bf(this, e);
+                    EventConnect(this, e);
 
                     if (e.Response == null)
                     {
@@ -543,13 +543,13 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary
 
             try
             {
-                if (bg == null)
+                if (EventDisconnect == null)
                 {
                     strMessage = "The event handler is not registered\\: ";
                     return;
                 }
                 SDKTrace.Trace(e.Report.XmlSerialize(), m_MFPLogInfo);
-                bg(this, e);
+                EventDisconnect(this, e);
 
                 // Remove the session if it is still managed
 
@@ -615,7 +615,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary
                     return;
                 }
 
-                if (bh == null)
+                if (EventGetApplicationConfiguration == null)
                 {
                     e.Response = new IF.ResGetApplicationConfigurationNS.ResGetApplicationConfiguration();
                     e.Response.Result = GetNackResultByApplicationError("The event handler is not registered\\: GetApplicationConfiguration Event", "130");
@@ -623,7 +623,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary
                     return;
                 }
 
-                bh(this, e);
+                EventGetApplicationConfiguration(this, e);
 
                 if (e.Response == null)
                 {
@@ -675,12 +675,12 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary
 
             try
             {
-                if (bi == null)
+                if (EventJobStatus == null)
                 {
                     strMessage = "The event handler is not registered\\: ";
                     return;
                 }
-                bi(this, e);
+                EventJobStatus(this, e);
                 strMessage = ACCEPT_REPORT_NORMALLY;
             }
             catch (Exception ex)
@@ -738,7 +738,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary
                     return;
                 }
 
-                if (bj == null)
+                if (EventDeleteObject == null)
                 {
                     e.Response = new IF.ResDeleteObjectNS.ResDeleteObject();
                     e.Response.Result = GetNackResultByApplicationError("The event handler is not registered\\: DeleteObject Event", "130");
@@ -746,7 +746,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary
                     return;
                 }
 
-                bj(this, e);
+                EventDeleteObject(this, e);
 
                 if (e.Response == null)
                 {
@@ -809,7 +809,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary
                     return;
                 }
 
-                if (bk == null)
+                if (EventSetPrintLimitation == null)
                 {
                     e.Response = new IF.ResSetPrintLimitationNS.ResSetPrintLimitation();
                     e.Response.Result = GetNackResultByApplicationError("The event handler is not registered\\: SetPrintLimitation Event", "130");
@@ -817,7 +817,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary
                     return;
                 }
 
-                bk(this, e);
+                EventSetPrintLimitation(this, e);
 
                 if (e.Response == null)
                 {

@@ -89,7 +89,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary
                 }
 
                 //登録されているイベントハンドラの呼び出し
-                if (bl == null)
+                if (EventStartJob == null)
                 {
                     // Code 130: a valid session but no handler registered for this event.
                     e.Response = new DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.ResStartJobNS.ResStartJob();
@@ -99,7 +99,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary
                 }
                 // The handler is expected to fill e.Response. Any exception it throws lands in the
                 // catch below and becomes code 129.
-                bl(this, e);
+                EventStartJob(this, e);
 
                 if (e.Response == null)
                 {
@@ -158,7 +158,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary
                 }
 
                 //登録されているイベントハンドラの呼び出し
-                if (bm == null)
+                if (EventNotifyCustomData == null)
                 {
                     e.Response = new DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.ResNotifyCustomDataNS.ResNotifyCustomData();
                     e.Response.Result = GetNackResultByApplicationError("The event handler is not registered" + @"\" + ": NotifyCustomData Event", "130");
@@ -167,7 +167,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary
                 }
                 // The session was refreshed by Touch before this call, so a slow handler does not
                 // let it lapse mid-request.
-                bm(this, e);
+                EventNotifyCustomData(this, e);
 
                 if (e.Response == null)
                 {
@@ -206,14 +206,14 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary
             try
             {
                 //登録されているイベントハンドラの呼び出し
-                if (bn == null)
+                if (EventNotifyCloseScreen == null)
                 {
                     // With no handler registered the report is dropped, and only this note is
                     // logged.
                     MessageForLog = "The event handler is not registered" + @"\" + ": ";
                     return;
                 }
-                bn(this, e);
+                EventNotifyCloseScreen(this, e);
 
                 // Reached only if the handler returned without throwing.
                 MessageForLog = ACCEPT_REPORT_NORMALLY;
@@ -276,7 +276,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary
                 }
 
                 //登録されているイベントハンドラの呼び出し
-                if (bo == null)
+                if (EventCloseScreen == null)
                 {
                     e.Response = new DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.ResCloseScreenNS.ResCloseScreen();
                     e.Response.Result = GetNackResultByApplicationError("The event handler is not registered" + @"\" + ": CloseScreen Event", "130");
@@ -284,7 +284,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary
                     return;
                 }
                 // The handler must set e.Response; a null reply is replaced with code 1 below.
-                bo(this, e);
+                EventCloseScreen(this, e);
 
                 if (e.Response == null)
                 {
@@ -338,7 +338,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary
                 }
 
                 //登録されているイベントハンドラの呼び出し
-                if (bp == null)
+                if (EventConfirmStartJob == null)
                 {
                     e.Response = new DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.ResConfirmStartJobNS.ResConfirmStartJob();
                     e.Response.Result = GetNackResultByApplicationError("The event handler is not registered" + @"\" + ": ConfirmStartJob Event", "130");
@@ -346,7 +346,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary
                     return;
                 }
                 // A null reply after this call yields code 1, not an empty response to the device.
-                bp(this, e);
+                EventConfirmStartJob(this, e);
 
                 if (e.Response == null)
                 {
@@ -400,7 +400,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary
                 }
 
                 //登録されているイベントハンドラの呼び出し
-                if (bq == null)
+                if (EventNotifyScreenData == null)
                 {
                     e.Response = new DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.ResNotifyScreenDataNS.ResNotifyScreenData();
                     e.Response.Result = GetNackResultByApplicationError("The event handler is not registered" + @"\" + ": NotifyScreenData Event", "130");
@@ -409,7 +409,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary
                 }
                 // The handler runs only after the session check has passed and Touch has extended
                 // the session.
-                bq(this, e);
+                EventNotifyScreenData(this, e);
 
                 if (e.Response == null)
                 {

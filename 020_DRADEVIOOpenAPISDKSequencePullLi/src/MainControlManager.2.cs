@@ -6,11 +6,9 @@ using DRADEVIO.OpenAPISDK.CommonLibrary;
 using DRADEVIO.OpenAPISDK.CommonLibrary.Logging;
 
 using DeviceCommunicationSettingIF = DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.DeviceCommunicationSettingNS;
-using SequenceManagerNS = DRADEVIO.OpenAPISDK.SequencePullLibrary.SequenceManagerNS;
 using SequenceIF = DRADEVIO.OpenAPISDK.SequenceCommonLibrary.IF;
 using DevReqManagerNS = DRADEVIO.OpenAPISDK.SequencePullLibrary;
 using PanelIF = DRADEVIO.OpenAPISDK.SequencePanelLibrary.IF;
-using VersionConst = DRADEVIO.OpenAPISDK.CommonLibrary.Const;
 
 namespace DRADEVIO.OpenAPISDK.SequencePullLibrary
 {

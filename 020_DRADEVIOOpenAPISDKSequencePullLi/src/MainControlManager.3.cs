@@ -5,213 +5,179 @@ using System.Runtime.InteropServices;
 using System.Linq;
 
 using DRADEVIO.OpenAPISDK.CommonLibrary;
-using DRADEVIO.OpenAPISDK.CommonLibrary.Log;
-using DRADEVIO.OpenAPISDK.CommonLibrary.FV;
-using DRADEVIO.OpenAPISDK.CommonLibrary.SDKReturnClass;
-using DRADEVIO.OpenAPISDK.CommonLibrary.SDKInternalParameterClass;
-using DRADEVIO.OpenAPISDK.CommonLibrary.SDKInternalParameterClass.FCParameter;
 using DRADEVIO.OpenAPISDK.CommonLibrary.Logging;
 using DeviceCommunicationSettingNS = DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.DeviceCommunicationSettingNS;
 using FunctionVersionNS = DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.Common.FunctionVersionNS;
 
 #region MessagePull1_0Library
-using DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.V1_0.API;
 using RecvFVV1_0 = DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.V1_0.Receive;
 using JobV1_0 = DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.V1_0.Job;
 using SeqV1_0 = DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.V1_0.Sequence;
 #endregion
 
 #region MessagePull1_1Library
-using DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.V1_1.API;
 using RecvFVV1_1 = DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.V1_1.Receive;
 using JobV1_1 = DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.V1_1.Job;
 using SeqV1_1 = DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.V1_1.Sequence;
 #endregion
 
 #region MessagePull2_0Library
-using DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.V2_0.API;
 using RecvFVV2_0 = DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.V2_0.Receive;
 using JobV2_0 = DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.V2_0.Job;
 using SeqV2_0 = DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.V2_0.Sequence;
 #endregion
 
 #region MessagePull2_1Library
-using DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.V2_1.API;
 using RecvFVV2_1 = DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.V2_1.Receive;
 using JobV2_1 = DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.V2_1.Job;
 using SeqV2_1 = DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.V2_1.Sequence;
 #endregion
 
 #region MessagePull2_5Library
-using DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.V2_5.API;
 using RecvFVV2_5 = DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.V2_5.Receive;
 using JobV2_5 = DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.V2_5.Job;
 using SeqV2_5 = DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.V2_5.Sequence;
 #endregion
 
 #region MessagePull3_5Library
-using DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.V3_5.API;
 using RecvFVV3_5 = DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.V3_5.Receive;
 using JobV3_5 = DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.V3_5.Job;
 using SeqV3_5 = DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.V3_5.Sequence;
 #endregion
 
 #region MessagePull3_6Library
-using DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.V3_6.API;
 using RecvFVV3_6 = DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.V3_6.Receive;
 using JobV3_6 = DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.V3_6.Job;
 using SeqV3_6 = DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.V3_6.Sequence;
 #endregion
 
 #region MessagePull4_0Library
-using DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.V4_0.API;
 using RecvFVV4_0 = DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.V4_0.Receive;
 using JobV4_0 = DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.V4_0.Job;
 using SeqV4_0 = DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.V4_0.Sequence;
 #endregion
 
 #region MessagePull4_5Library
-using DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.V4_5.API;
 using RecvFVV4_5 = DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.V4_5.Receive;
 using JobV4_5 = DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.V4_5.Job;
 using SeqV4_5 = DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.V4_5.Sequence;
 #endregion
 
 #region MessagePull4_6Library
-using DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.V4_6.API;
 using RecvFVV4_6 = DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.V4_6.Receive;
 using JobV4_6 = DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.V4_6.Job;
 using SeqV4_6 = DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.V4_6.Sequence;
 #endregion
 
 #region MessagePull4_7Library
-using DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.V4_7.API;
 using RecvFVV4_7 = DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.V4_7.Receive;
 using JobV4_7 = DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.V4_7.Job;
 using SeqV4_7 = DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.V4_7.Sequence;
 #endregion
 
 #region MessagePull4_8Library
-using DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.V4_8.API;
 using RecvFVV4_8 = DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.V4_8.Receive;
 using JobV4_8 = DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.V4_8.Job;
 using SeqV4_8 = DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.V4_8.Sequence;
 #endregion
 
 #region MessagePull4_9Library
-using DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.V4_9.API;
 using RecvFVV4_9 = DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.V4_9.Receive;
 using JobV4_9 = DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.V4_9.Job;
 using SeqV4_9 = DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.V4_9.Sequence;
 #endregion
 
 #region MessagePull4_10Library
-using DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.V4_10.API;
 using RecvFVV4_10 = DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.V4_10.Receive;
 using JobV4_10 = DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.V4_10.Job;
 using SeqV4_10 = DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.V4_10.Sequence;
 #endregion
 
 #region MessagePull4_12Library
-using DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.V4_12.API;
 using RecvFVV4_12 = DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.V4_12.Receive;
 using JobV4_12 = DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.V4_12.Job;
 using SeqV4_12 = DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.V4_12.Sequence;
 #endregion
 
 #region MessagePull4_13Library
-using DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.V4_13.API;
 using RecvFVV4_13 = DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.V4_13.Receive;
 using JobV4_13 = DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.V4_13.Job;
 using SeqV4_13 = DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.V4_13.Sequence;
 #endregion
 
 #region MessagePullBrowser1_0Library
-using DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePullBrowser.V1_0.API;
 using RecvFVPB1_0 = DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePullBrowser.V1_0.Receive;
 using JobPB1_0 = DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePullBrowser.V1_0.Job;
 using SeqPB1_0 = DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePullBrowser.V1_0.Sequence;
 #endregion
 
 #region MessagePullBrowser1_1Library
-using DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePullBrowser.V1_1.API;
 using RecvFVPB1_1 = DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePullBrowser.V1_1.Receive;
 using JobPB1_1 = DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePullBrowser.V1_1.Job;
 using SeqPB1_1 = DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePullBrowser.V1_1.Sequence;
 #endregion
 
 #region MessagePullBrowser1_5Library
-using DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePullBrowser.V1_5.API;
 using RecvFVPB1_5 = DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePullBrowser.V1_5.Receive;
 using JobPB1_5 = DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePullBrowser.V1_5.Job;
 using SeqPB1_5 = DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePullBrowser.V1_5.Sequence;
 #endregion
 
 #region MessagePullBrowser3_5Library
-using DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePullBrowser.V3_5.API;
 using RecvFVPB3_5 = DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePullBrowser.V3_5.Receive;
 using JobPB3_5 = DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePullBrowser.V3_5.Job;
 using SeqPB3_5 = DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePullBrowser.V3_5.Sequence;
 #endregion
 
 #region MessagePullBrowser3_6Library
-using DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePullBrowser.V3_6.API;
 using RecvFVPB3_6 = DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePullBrowser.V3_6.Receive;
 using JobPB3_6 = DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePullBrowser.V3_6.Job;
 using SeqPB3_6 = DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePullBrowser.V3_6.Sequence;
 #endregion
 
 #region MessagePullBrowser4_0Library
-using DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePullBrowser.V4_0.API;
 using RecvFVPB4_0 = DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePullBrowser.V4_0.Receive;
 using JobPB4_0 = DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePullBrowser.V4_0.Job;
 using SeqPB4_0 = DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePullBrowser.V4_0.Sequence;
 #endregion
 
 #region MessagePullBrowser4_1Library
-using DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePullBrowser.V4_1.API;
 using RecvFVPB4_1 = DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePullBrowser.V4_1.Receive;
 using JobPB4_1 = DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePullBrowser.V4_1.Job;
 using SeqPB4_1 = DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePullBrowser.V4_1.Sequence;
 #endregion
 
 #region MessagePullBrowser4_5Library
-using DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePullBrowser.V4_5.API;
 using RecvFVPB4_5 = DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePullBrowser.V4_5.Receive;
 using JobPB4_5 = DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePullBrowser.V4_5.Job;
 using SeqPB4_5 = DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePullBrowser.V4_5.Sequence;
 #endregion
 
 #region MessagePullBrowser4_8Library
-using DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePullBrowser.V4_8.API;
 using RecvFVPB4_8 = DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePullBrowser.V4_8.Receive;
 using JobPB4_8 = DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePullBrowser.V4_8.Job;
 using SeqPB4_8 = DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePullBrowser.V4_8.Sequence;
 #endregion
 
 #region MessagePullBrowser4_9Library
-using DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePullBrowser.V4_9.API;
 using RecvFVPB4_9 = DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePullBrowser.V4_9.Receive;
 using JobPB4_9 = DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePullBrowser.V4_9.Job;
 using SeqPB4_9 = DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePullBrowser.V4_9.Sequence;
 #endregion
 
 #region MessagePullBrowser4_10Library
-using DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePullBrowser.V4_10.API;
 using RecvFVPB4_10 = DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePullBrowser.V4_10.Receive;
 using JobPB4_10 = DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePullBrowser.V4_10.Job;
 using SeqPB4_10 = DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePullBrowser.V4_10.Sequence;
 #endregion
 
 #region MessagePullBrowser4_12Library
-using DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePullBrowser.V4_12.API;
 using RecvFVPB4_12 = DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePullBrowser.V4_12.Receive;
 using JobPB4_12 = DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePullBrowser.V4_12.Job;
 using SeqPB4_12 = DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePullBrowser.V4_12.Sequence;
 #endregion
 
 #region MessagePullBrowser4_13Library
-using DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePullBrowser.V4_13.API;
 using RecvFVPB4_13 = DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePullBrowser.V4_13.Receive;
 using JobPB4_13 = DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePullBrowser.V4_13.Job;
 using SeqPB4_13 = DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePullBrowser.V4_13.Sequence;

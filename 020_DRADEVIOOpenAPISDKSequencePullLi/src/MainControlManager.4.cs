@@ -62,7 +62,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary
                 // Versions 1.0 and 1.1 call ToMessage on a new converter instance, while 2.0 and
                 // later call it statically. Follow the target version's converter shape when
                 // copying this block.
-                MessagePull1_0Library.IF.CommonLibrarySettingNS.InitCommonLibrarySettingParameter msg_crls =
+                MessagePull1_0Library.IF.CommonLibrarySettingNS.CommonLibrarySetting msg_crls =
                     new MessagePull.V1_0.Convert.InitCommonLibrarySettingParameter().ToMessage(
                         m_Configuration.CommonLibrarySetting);
                 msg_mcm.InitCommonLibrarySetting(msg_crls);
@@ -72,7 +72,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary
             // The device communication setting is applied after the optional common library
             // setting, in the same order in every version. Keep this order when adding a version
             // so all managers start the same way.
-            MessagePull1_0Library.IF.DeviceCommunicationSettingNS.InitDeviceCommunicationSettingParameter msg_dcs =
+            MessagePull1_0Library.IF.DeviceCommunicationSettingNS.DeviceCommunicationSetting msg_dcs =
                 new MessagePull.V1_0.Convert.InitDeviceCommunicationSettingParameter().ToMessage(dcs);
             msg_mcm.InitDeviceCommunicationSetting(msg_dcs);
             #endregion
@@ -100,14 +100,14 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary
             #region CommonLibrarySetting
             if (m_Configuration.CommonLibrarySetting != null)
             {
-                MessagePull1_1Library.IF.CommonLibrarySettingNS.InitCommonLibrarySettingParameter msg_crls =
+                MessagePull1_1Library.IF.CommonLibrarySettingNS.CommonLibrarySetting msg_crls =
                     new MessagePull.V1_1.Convert.InitCommonLibrarySettingParameter().ToMessage(
                         m_Configuration.CommonLibrarySetting);
                 msg_mcm.InitCommonLibrarySetting(msg_crls);
             }
             #endregion
             #region DeviceCommunicationSetting
-            MessagePull1_1Library.IF.DeviceCommunicationSettingNS.InitDeviceCommunicationSettingParameter msg_dcs =
+            MessagePull1_1Library.IF.DeviceCommunicationSettingNS.DeviceCommunicationSetting msg_dcs =
                 new MessagePull.V1_1.Convert.InitDeviceCommunicationSettingParameter().ToMessage(dcs);
             msg_mcm.InitDeviceCommunicationSetting(msg_dcs);
             #endregion
@@ -135,14 +135,14 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary
             {
                 // Static converter call. No converter instance is created, unlike versions 1.0 and
                 // 1.1.
-                MessagePull2_0Library.IF.CommonLibrarySettingNS.InitCommonLibrarySettingParameter msg_crls =
+                MessagePull2_0Library.IF.CommonLibrarySettingNS.CommonLibrarySetting msg_crls =
                     MessagePull.V2_0.Convert.InitCommonLibrarySettingParameter.ToMessage(
                         m_Configuration.CommonLibrarySetting);
                 msg_mcm.InitCommonLibrarySetting(msg_crls);
             }
             #endregion
             #region DeviceCommunicationSetting
-            MessagePull2_0Library.IF.DeviceCommunicationSettingNS.InitDeviceCommunicationSettingParameter msg_dcs =
+            MessagePull2_0Library.IF.DeviceCommunicationSettingNS.DeviceCommunicationSetting msg_dcs =
                 MessagePull.V2_0.Convert.InitDeviceCommunicationSettingParameter.ToMessage(dcs);
             msg_mcm.InitDeviceCommunicationSetting(msg_dcs);
             #endregion
@@ -167,14 +167,14 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary
             #region CommonLibrarySetting
             if (m_Configuration.CommonLibrarySetting != null)
             {
-                MessagePull2_1Library.IF.CommonLibrarySettingNS.InitCommonLibrarySettingParameter msg_crls =
+                MessagePull2_1Library.IF.CommonLibrarySettingNS.CommonLibrarySetting msg_crls =
                     MessagePull.V2_1.Convert.InitCommonLibrarySettingParameter.ToMessage(
                         m_Configuration.CommonLibrarySetting);
                 msg_mcm.InitCommonLibrarySetting(msg_crls);
             }
             #endregion
             #region DeviceCommunicationSetting
-            MessagePull2_1Library.IF.DeviceCommunicationSettingNS.InitDeviceCommunicationSettingParameter msg_dcs =
+            MessagePull2_1Library.IF.DeviceCommunicationSettingNS.DeviceCommunicationSetting msg_dcs =
                 MessagePull.V2_1.Convert.InitDeviceCommunicationSettingParameter.ToMessage(dcs);
             msg_mcm.InitDeviceCommunicationSetting(msg_dcs);
             #endregion
@@ -198,14 +198,14 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary
             #region CommonLibrarySetting
             if (m_Configuration.CommonLibrarySetting != null)
             {
-                MessagePull2_5Library.IF.CommonLibrarySettingNS.InitCommonLibrarySettingParameter msg_crls =
+                MessagePull2_5Library.IF.CommonLibrarySettingNS.CommonLibrarySetting msg_crls =
                     MessagePull.V2_5.Convert.InitCommonLibrarySettingParameter.ToMessage(
                         m_Configuration.CommonLibrarySetting);
                 msg_mcm.InitCommonLibrarySetting(msg_crls);
             }
             #endregion
             #region DeviceCommunicationSetting
-            MessagePull2_5Library.IF.DeviceCommunicationSettingNS.InitDeviceCommunicationSettingParameter msg_dcs =
+            MessagePull2_5Library.IF.DeviceCommunicationSettingNS.DeviceCommunicationSetting msg_dcs =
                 MessagePull.V2_5.Convert.InitDeviceCommunicationSettingParameter.ToMessage(dcs);
             msg_mcm.InitDeviceCommunicationSetting(msg_dcs);
             #endregion
@@ -230,14 +230,14 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary
             #region CommonLibrarySetting
             if (m_Configuration.CommonLibrarySetting != null)
             {
-                MessagePull3_5Library.IF.CommonLibrarySettingNS.InitCommonLibrarySettingParameter msg_crls =
+                MessagePull3_5Library.IF.CommonLibrarySettingNS.CommonLibrarySetting msg_crls =
                     MessagePull.V3_5.Convert.InitCommonLibrarySettingParameter.ToMessage(
                         m_Configuration.CommonLibrarySetting);
                 msg_mcm.InitCommonLibrarySetting(msg_crls);
             }
             #endregion
             #region DeviceCommunicationSetting
-            MessagePull3_5Library.IF.DeviceCommunicationSettingNS.InitDeviceCommunicationSettingParameter msg_dcs =
+            MessagePull3_5Library.IF.DeviceCommunicationSettingNS.DeviceCommunicationSetting msg_dcs =
                 MessagePull.V3_5.Convert.InitDeviceCommunicationSettingParameter.ToMessage(dcs);
             msg_mcm.InitDeviceCommunicationSetting(msg_dcs);
             #endregion
@@ -262,14 +262,14 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary
             #region CommonLibrarySetting
             if (m_Configuration.CommonLibrarySetting != null)
             {
-                MessagePull3_6Library.IF.CommonLibrarySettingNS.InitCommonLibrarySettingParameter msg_crls =
+                MessagePull3_6Library.IF.CommonLibrarySettingNS.CommonLibrarySetting msg_crls =
                     MessagePull.V3_6.Convert.InitCommonLibrarySettingParameter.ToMessage(
                         m_Configuration.CommonLibrarySetting);
                 msg_mcm.InitCommonLibrarySetting(msg_crls);
             }
             #endregion
             #region DeviceCommunicationSetting
-            MessagePull3_6Library.IF.DeviceCommunicationSettingNS.InitDeviceCommunicationSettingParameter msg_dcs =
+            MessagePull3_6Library.IF.DeviceCommunicationSettingNS.DeviceCommunicationSetting msg_dcs =
                 MessagePull.V3_6.Convert.InitDeviceCommunicationSettingParameter.ToMessage(dcs);
             msg_mcm.InitDeviceCommunicationSetting(msg_dcs);
             #endregion
@@ -294,14 +294,14 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary
             #region CommonLibrarySetting
             if (m_Configuration.CommonLibrarySetting != null)
             {
-                MessagePull4_0Library.IF.CommonLibrarySettingNS.InitCommonLibrarySettingParameter msg_crls =
+                MessagePull4_0Library.IF.CommonLibrarySettingNS.CommonLibrarySetting msg_crls =
                     MessagePull.V4_0.Convert.InitCommonLibrarySettingParameter.ToMessage(
                         m_Configuration.CommonLibrarySetting);
                 msg_mcm.InitCommonLibrarySetting(msg_crls);
             }
             #endregion
             #region DeviceCommunicationSetting
-            MessagePull4_0Library.IF.DeviceCommunicationSettingNS.InitDeviceCommunicationSettingParameter msg_dcs =
+            MessagePull4_0Library.IF.DeviceCommunicationSettingNS.DeviceCommunicationSetting msg_dcs =
                 MessagePull.V4_0.Convert.InitDeviceCommunicationSettingParameter.ToMessage(dcs);
             msg_mcm.InitDeviceCommunicationSetting(msg_dcs);
             #endregion
@@ -326,14 +326,14 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary
             #region CommonLibrarySetting
             if (m_Configuration.CommonLibrarySetting != null)
             {
-                MessagePull4_5Library.IF.CommonLibrarySettingNS.InitCommonLibrarySettingParameter msg_crls =
+                MessagePull4_5Library.IF.CommonLibrarySettingNS.CommonLibrarySetting msg_crls =
                     MessagePull.V4_5.Convert.InitCommonLibrarySettingParameter.ToMessage(
                         m_Configuration.CommonLibrarySetting);
                 msg_mcm.InitCommonLibrarySetting(msg_crls);
             }
             #endregion
             #region DeviceCommunicationSetting
-            MessagePull4_5Library.IF.DeviceCommunicationSettingNS.InitDeviceCommunicationSettingParameter msg_dcs =
+            MessagePull4_5Library.IF.DeviceCommunicationSettingNS.DeviceCommunicationSetting msg_dcs =
                 MessagePull.V4_5.Convert.InitDeviceCommunicationSettingParameter.ToMessage(dcs);
             msg_mcm.InitDeviceCommunicationSetting(msg_dcs);
             #endregion
@@ -358,14 +358,14 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary
             #region CommonLibrarySetting
             if (m_Configuration.CommonLibrarySetting != null)
             {
-                MessagePull4_6Library.IF.CommonLibrarySettingNS.InitCommonLibrarySettingParameter msg_crls =
+                MessagePull4_6Library.IF.CommonLibrarySettingNS.CommonLibrarySetting msg_crls =
                     MessagePull.V4_6.Convert.InitCommonLibrarySettingParameter.ToMessage(
                         m_Configuration.CommonLibrarySetting);
                 msg_mcm.InitCommonLibrarySetting(msg_crls);
             }
             #endregion
             #region DeviceCommunicationSetting
-            MessagePull4_6Library.IF.DeviceCommunicationSettingNS.InitDeviceCommunicationSettingParameter msg_dcs =
+            MessagePull4_6Library.IF.DeviceCommunicationSettingNS.DeviceCommunicationSetting msg_dcs =
                 MessagePull.V4_6.Convert.InitDeviceCommunicationSettingParameter.ToMessage(dcs);
             msg_mcm.InitDeviceCommunicationSetting(msg_dcs);
             #endregion
@@ -390,14 +390,14 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary
             #region CommonLibrarySetting
             if (m_Configuration.CommonLibrarySetting != null)
             {
-                MessagePull4_7Library.IF.CommonLibrarySettingNS.InitCommonLibrarySettingParameter msg_crls =
+                MessagePull4_7Library.IF.CommonLibrarySettingNS.CommonLibrarySetting msg_crls =
                     MessagePull.V4_7.Convert.InitCommonLibrarySettingParameter.ToMessage(
                         m_Configuration.CommonLibrarySetting);
                 msg_mcm.InitCommonLibrarySetting(msg_crls);
             }
             #endregion
             #region DeviceCommunicationSetting
-            MessagePull4_7Library.IF.DeviceCommunicationSettingNS.InitDeviceCommunicationSettingParameter msg_dcs =
+            MessagePull4_7Library.IF.DeviceCommunicationSettingNS.DeviceCommunicationSetting msg_dcs =
                 MessagePull.V4_7.Convert.InitDeviceCommunicationSettingParameter.ToMessage(dcs);
             msg_mcm.InitDeviceCommunicationSetting(msg_dcs);
             #endregion
@@ -422,14 +422,14 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary
             #region CommonLibrarySetting
             if (m_Configuration.CommonLibrarySetting != null)
             {
-                MessagePull4_8Library.IF.CommonLibrarySettingNS.InitCommonLibrarySettingParameter msg_crls =
+                MessagePull4_8Library.IF.CommonLibrarySettingNS.CommonLibrarySetting msg_crls =
                     MessagePull.V4_8.Convert.InitCommonLibrarySettingParameter.ToMessage(
                         m_Configuration.CommonLibrarySetting);
                 msg_mcm.InitCommonLibrarySetting(msg_crls);
             }
             #endregion
             #region DeviceCommunicationSetting
-            MessagePull4_8Library.IF.DeviceCommunicationSettingNS.InitDeviceCommunicationSettingParameter msg_dcs =
+            MessagePull4_8Library.IF.DeviceCommunicationSettingNS.DeviceCommunicationSetting msg_dcs =
                 MessagePull.V4_8.Convert.InitDeviceCommunicationSettingParameter.ToMessage(dcs);
             msg_mcm.InitDeviceCommunicationSetting(msg_dcs);
             #endregion
@@ -454,14 +454,14 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary
             #region CommonLibrarySetting
             if (m_Configuration.CommonLibrarySetting != null)
             {
-                MessagePull4_9Library.IF.CommonLibrarySettingNS.InitCommonLibrarySettingParameter msg_crls =
+                MessagePull4_9Library.IF.CommonLibrarySettingNS.CommonLibrarySetting msg_crls =
                     MessagePull.V4_9.Convert.InitCommonLibrarySettingParameter.ToMessage(
                         m_Configuration.CommonLibrarySetting);
                 msg_mcm.InitCommonLibrarySetting(msg_crls);
             }
             #endregion
             #region DeviceCommunicationSetting
-            MessagePull4_9Library.IF.DeviceCommunicationSettingNS.InitDeviceCommunicationSettingParameter msg_dcs =
+            MessagePull4_9Library.IF.DeviceCommunicationSettingNS.DeviceCommunicationSetting msg_dcs =
                 MessagePull.V4_9.Convert.InitDeviceCommunicationSettingParameter.ToMessage(dcs);
             msg_mcm.InitDeviceCommunicationSetting(msg_dcs);
             #endregion
@@ -484,14 +484,14 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary
             #region CommonLibrarySetting
             if (m_Configuration.CommonLibrarySetting != null)
             {
-                MessagePull4_10Library.IF.CommonLibrarySettingNS.InitCommonLibrarySettingParameter msg_crls =
+                MessagePull4_10Library.IF.CommonLibrarySettingNS.CommonLibrarySetting msg_crls =
                     MessagePull.V4_10.Convert.InitCommonLibrarySettingParameter.ToMessage(
                         m_Configuration.CommonLibrarySetting);
                 msg_mcm.InitCommonLibrarySetting(msg_crls);
             }
             #endregion
             #region DeviceCommunicationSetting
-            MessagePull4_10Library.IF.DeviceCommunicationSettingNS.InitDeviceCommunicationSettingParameter msg_dcs =
+            MessagePull4_10Library.IF.DeviceCommunicationSettingNS.DeviceCommunicationSetting msg_dcs =
                 MessagePull.V4_10.Convert.InitDeviceCommunicationSettingParameter.ToMessage(dcs);
             msg_mcm.InitDeviceCommunicationSetting(msg_dcs);
             #endregion
@@ -515,14 +515,14 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary
             #region CommonLibrarySetting
             if (m_Configuration.CommonLibrarySetting != null)
             {
-                MessagePull4_12Library.IF.CommonLibrarySettingNS.InitCommonLibrarySettingParameter msg_crls =
+                MessagePull4_12Library.IF.CommonLibrarySettingNS.CommonLibrarySetting msg_crls =
                     MessagePull.V4_12.Convert.InitCommonLibrarySettingParameter.ToMessage(
                         m_Configuration.CommonLibrarySetting);
                 msg_mcm.InitCommonLibrarySetting(msg_crls);
             }
             #endregion
             #region DeviceCommunicationSetting
-            MessagePull4_12Library.IF.DeviceCommunicationSettingNS.InitDeviceCommunicationSettingParameter msg_dcs =
+            MessagePull4_12Library.IF.DeviceCommunicationSettingNS.DeviceCommunicationSetting msg_dcs =
                 MessagePull.V4_12.Convert.InitDeviceCommunicationSettingParameter.ToMessage(dcs);
             msg_mcm.InitDeviceCommunicationSetting(msg_dcs);
             #endregion
@@ -546,7 +546,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary
             #region CommonLibrarySetting
             if (m_Configuration.CommonLibrarySetting != null)
             {
-                MessagePull4_13Library.IF.CommonLibrarySettingNS.InitCommonLibrarySettingParameter msg_crls =
+                MessagePull4_13Library.IF.CommonLibrarySettingNS.CommonLibrarySetting msg_crls =
                     MessagePull.V4_13.Convert.InitCommonLibrarySettingParameter.ToMessage(
                         m_Configuration.CommonLibrarySetting);
                 msg_mcm.InitCommonLibrarySetting(msg_crls);
@@ -555,7 +555,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary
             #region DeviceCommunicationSetting
             // Converted with the browser 1.0 converter so the parameter type matches MB1_0's own
             // interface namespace.
-            MessagePull4_13Library.IF.DeviceCommunicationSettingNS.InitDeviceCommunicationSettingParameter msg_dcs =
+            MessagePull4_13Library.IF.DeviceCommunicationSettingNS.DeviceCommunicationSetting msg_dcs =
                 MessagePull.V4_13.Convert.InitDeviceCommunicationSettingParameter.ToMessage(dcs);
             msg_mcm.InitDeviceCommunicationSetting(msg_dcs);
             #endregion
@@ -581,14 +581,14 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary
             #region CommonLibrarySetting
             if (m_Configuration.CommonLibrarySetting != null)
             {
-                MessagePullBrowser1_0Library.IF.CommonLibrarySettingNS.InitCommonLibrarySettingParameter msg_crls =
+                MessagePullBrowser1_0Library.IF.CommonLibrarySettingNS.CommonLibrarySetting msg_crls =
                     MessagePullBrowser.V1_0.Convert.InitCommonLibrarySettingParameter.ToMessage(
                         m_Configuration.CommonLibrarySetting);
                 msg_mcm.InitCommonLibrarySetting(msg_crls);
             }
             #endregion
             #region DeviceCommunicationSetting
-            MessagePullBrowser1_0Library.IF.DeviceCommunicationSettingNS.InitDeviceCommunicationSettingParameter msg_dcs =
+            MessagePullBrowser1_0Library.IF.DeviceCommunicationSettingNS.DeviceCommunicationSetting msg_dcs =
                 MessagePullBrowser.V1_0.Convert.InitDeviceCommunicationSettingParameter.ToMessage(dcs);
             msg_mcm.InitDeviceCommunicationSetting(msg_dcs);
             #endregion
@@ -611,7 +611,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary
             #region CommonLibrarySetting
             if (m_Configuration.CommonLibrarySetting != null)
             {
-                MessagePullBrowser1_1Library.IF.CommonLibrarySettingNS.InitCommonLibrarySettingParameter msg_crls =
+                MessagePullBrowser1_1Library.IF.CommonLibrarySettingNS.CommonLibrarySetting msg_crls =
                     MessagePullBrowser.V1_1.Convert.InitCommonLibrarySettingParameter.ToMessage(
                         m_Configuration.CommonLibrarySetting);
                 msg_mcm.InitCommonLibrarySetting(msg_crls);
@@ -620,7 +620,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary
             #region DeviceCommunicationSetting
             // Converted with the browser 1.1 converter so the parameter type matches MB1_1's own
             // interface namespace.
-            MessagePullBrowser1_1Library.IF.DeviceCommunicationSettingNS.InitDeviceCommunicationSettingParameter msg_dcs =
+            MessagePullBrowser1_1Library.IF.DeviceCommunicationSettingNS.DeviceCommunicationSetting msg_dcs =
                 MessagePullBrowser.V1_1.Convert.InitDeviceCommunicationSettingParameter.ToMessage(dcs);
             msg_mcm.InitDeviceCommunicationSetting(msg_dcs);
             #endregion

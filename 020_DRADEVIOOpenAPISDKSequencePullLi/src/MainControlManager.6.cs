@@ -39,7 +39,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary
             deviceDescriptionSetting.IPAddress = AddressInfo.IPAddress;
             // Direct connection by default. The proxy is used for the lookup only when the send
             // setting enables it and gives an address.
-            deviceDescriptionSetting.ProxySetting = new ProxySetting();
+            deviceDescriptionSetting.ProxySetting = new SequenceCommonLibrary.IF.DeviceDescriptionSettingNS.ProxySetting();
             deviceDescriptionSetting.ProxySetting.Enable = false;
             if (deviceCommunicationSetting.SendSetting != null && deviceCommunicationSetting.SendSetting.ProxySetting != null &&
                 deviceCommunicationSetting.SendSetting.ProxySetting.Enable && deviceCommunicationSetting.SendSetting.ProxySetting.ProxyAddress != null)

@@ -450,14 +450,14 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary
                 result = false;
             }
             // On refusal, a disconnect report carrying the same session ID is raised before false
-            // is returned. This happens only when bg is set.
+            // is returned. This happens only when EventDisconnect is set.
             if(result == false){
-                if(bg != null) {
+                if(EventDisconnect != null) {
                     DisconnectEventArgs ea = new DisconnectEventArgs();
                     ea.Report = new SequencePullLibrary.IF.RptDisconnectNS.RptDisconnect();
                     ea.Report.Session = new SequencePullLibrary.IF.Common.SessionNS.Session();
                     ea.Report.Session.ID = e.SessionID;
-                    bg(this, ea);
+                    EventDisconnect(this, ea);
                 }
             }
 

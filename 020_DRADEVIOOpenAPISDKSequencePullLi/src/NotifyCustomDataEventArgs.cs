@@ -6,4 +6,15 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary
     /// <param name="sender">Instance of the sender</param>
     /// <param name="e">Argument of the event</param>
     public delegate void NotifyCustomDataEventHandler(object sender, NotifyCustomDataEventArgs e);
+
+    /// <summary>
+    /// NotifyCustomDataのイベントの引数
+    /// </summary>
+    public class NotifyCustomDataEventArgs : System.EventArgs
+    {
+        public string IPAddress;
+        public IF.ReqNotifyCustomDataNS.ReqNotifyCustomData Request;
+        public IF.ResNotifyCustomDataNS.ResNotifyCustomData Response;
+        public IF.Common.FunctionVersionNS.FunctionVersion FunctionVersion;
+    }
 }

@@ -6,4 +6,15 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary
     /// <param name="sender">Instance of the sender</param>
     /// <param name="e">Argument of the event</param>
     public delegate void SetPrintLimitationEventHandler(object sender, SetPrintLimitationEventArgs e);
+
+    /// <summary>
+    /// SetPrintLimitationのイベントの引数
+    /// </summary>
+    public class SetPrintLimitationEventArgs : System.EventArgs
+    {
+        public string IPAddress;
+        public IF.ReqSetPrintLimitationNS.ReqSetPrintLimitation Request;
+        public IF.ResSetPrintLimitationNS.ResSetPrintLimitation Response;
+        public IF.Common.FunctionVersionNS.FunctionVersion FunctionVersion;
+    }
 }

@@ -7,4 +7,14 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary
     /// <param name="e">Argument of the event</param>
     public delegate void StartJobEventHandler(object sender, StartJobEventArgs e);
 
+    /// <summary>
+    /// StartJobのイベントの引数
+    /// </summary>
+    public class StartJobEventArgs : System.EventArgs
+    {
+        public string IPAddress;
+        public IF.ReqStartJobNS.ReqStartJob Request;
+        public IF.ResStartJobNS.ResStartJob Response;
+        public IF.Common.FunctionVersionNS.FunctionVersion FunctionVersion;
+    }
 }

@@ -168,5 +168,10 @@ namespace DRADEVIO.OpenAPISDK.SequencePanelLibrary.IF.Screens
             set { this.m_EnablePrintObjectInfoButton = value; }
         }
         #endregion
+
+        /// <summary>
+        /// 一覧のボタンの大きさ
+        /// </summary>
+        public ButtonSize ButtonSize { get; set; }
     }
 }

@@ -166,5 +166,20 @@ namespace DRADEVIO.OpenAPISDK.CommonLibrary.Facade
             set { this.m_UseDeviceDescription = value; }
         }
 
+
+        /// <summary>
+        /// クライアント証明書ファイル
+        /// </summary>
+        public string CertificateFile { get; set; }
+
+        /// <summary>
+        /// プロキシの資格情報
+        /// </summary>
+        public System.Net.NetworkCredential ProxyCredentials { get; set; }
+
+        /// <summary>
+        /// SSLプロトコル（1:SSL3 2:TLS 4:TLS1.1 8:TLS1.2 の組合せ）
+        /// </summary>
+        public int SslProtocolType { get; set; }
     }
 }

@@ -105,5 +105,20 @@ namespace DRADEVIO.OpenAPISDK.CommonLibrary.Facade
 			}
 		}
 
+
+		/// <summary>
+		/// クライアント証明書を要求するかどうか
+		/// </summary>
+		public bool ClientCertificateRequired { get; set; }
+
+		/// <summary>
+		/// SSLプロトコル（1:SSL3 2:TLS 4:TLS1.1 8:TLS1.2 の組合せ）
+		/// </summary>
+		public int SslProtocolType { get; set; }
+
+		/// <summary>
+		/// プロキシ経由で受信するかどうか
+		/// </summary>
+		public bool UseProxy { get; set; }
 	}
 }

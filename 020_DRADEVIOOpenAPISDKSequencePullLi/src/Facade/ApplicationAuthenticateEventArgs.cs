@@ -1,5 +1,5 @@
 using System;
-using DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.Common.FunctionVersionNS;
+using FunctionVersion = DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.Common.FunctionVersionNS.FunctionVersion;
 using DRADEVIO.OpenAPISDK.CommonLibrary.Facade;
 using DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.ReqAuthenticateNS;
 using DRADEVIO.OpenAPISDK.SequencePullLibrary.Facade;

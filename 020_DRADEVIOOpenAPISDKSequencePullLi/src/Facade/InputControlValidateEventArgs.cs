@@ -1,7 +1,7 @@
 namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.Facade
 {
     using DRADEVIO.OpenAPISDK.SequencePullLibrary.Facade.DevRequests;
-    using DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.Common.FunctionVersionNS;
+    using FunctionVersion = DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.Common.FunctionVersionNS.FunctionVersion;
     using DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.ReqGetDataNS;
     using DRADEVIO.OpenAPISDK.CommonLibrary.Facade;
     /// <summary>

@@ -1,7 +1,7 @@
 using DRADEVIO.OpenAPISDK.SequencePullLibrary.Facade.DevRequests;
 using IFCommon = DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.Common;
 using IF          = DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.ReqStartJobNS;
-using DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.Common.FunctionVersionNS;
+using FunctionVersion = DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.Common.FunctionVersionNS.FunctionVersion;
 using DRADEVIO.OpenAPISDK.CommonLibrary.Facade;
 
 namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.Facade
@@ -34,7 +34,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.Facade
         public JobStartEventArgs(string ipAddress,
                                  string macAddress,
                                  FunctionVersion functionVersion,
-                                 IF.ReqStartJob request,
+                                 IF.ReqStartJobNS.ReqStartJob request,
                                  PullApplicationSettingInfo applicationSettingInfo)
             : base(ipAddress, macAddress, functionVersion, applicationSettingInfo)
         {

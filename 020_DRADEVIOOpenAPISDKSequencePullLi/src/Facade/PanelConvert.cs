@@ -62,11 +62,11 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.Facade
                         target = ToScreen((ServerStatusScreen)source);
                         break;
 
-                    case PanelScreenType.Custom:
+                    case PanelScreenType.CustomSetting when source is CustomSettingScreen:
                         target = ToScreen((CustomSettingScreen)source);
                         break;
 
-                    case PanelScreenType.AuthExec:
+                    case PanelScreenType.Authentication when source is ApplicationAuthenticationScreen:
                         target = ToScreen((ApplicationAuthenticationScreen)source);
                         break;
                 }
@@ -1073,7 +1073,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.Facade
             target.DateAndTimeControl.DisplayType = ((int)source.DateTimeFormat).ToString();
             switch (Convert.ToInt32(target.DateAndTimeControl.DisplayType))
             {
-                case (int)DateTimeFormat.DateAndTime:
+                case (int)DateTimeFormat.DateTime:
                     target.DateAndTimeControl.Value.Year = source.Year.ToString();
                     target.DateAndTimeControl.Value.Month = source.Month.ToString();
                     target.DateAndTimeControl.Value.Day = source.Day.ToString();
@@ -1094,7 +1094,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.Facade
                     target.DateAndTimeControl.Value.Minute = source.Minute.ToString();
                     break;
 
-                case (int)DateTimeFormat.TimeZone:
+                case (int)DateTimeFormat.DateTime_TimeZone:
                     target.DateAndTimeControl.Value.Year = source.Year.ToString();
                     target.DateAndTimeControl.Value.Month = source.Month.ToString();
                     target.DateAndTimeControl.Value.Day = source.Day.ToString();

@@ -1,4 +1,4 @@
-using DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.Common.FunctionVersionNS;
+using FunctionVersion = DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.Common.FunctionVersionNS.FunctionVersion;
 using DRADEVIO.OpenAPISDK.SequencePullLibrary.Facade.DevRequests;
 using DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.ReqDeleteObjectNS;
 using DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.ResDeleteObjectNS;

@@ -15,7 +15,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.Facade
         /// <summary>
         /// Application type
         /// </summary>
-        private static readonly ApplicationType s_ApplicationType = ApplicationType.BrowserType7;
+        private static readonly ApplicationType s_ApplicationType = ApplicationType.PullPrintBrowser;
 
         #region Field
 

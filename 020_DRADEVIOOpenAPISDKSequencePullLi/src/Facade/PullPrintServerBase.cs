@@ -130,7 +130,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.Facade
             m_ListenSetting.ReceiveSetting.KeepAliveTimeout = SDKServicePointManager.Server.KeepAliveTimeout;
             m_ListenSetting.ReceiveSetting.CertificateFilePath = SDKServicePointManager.Server.CertificateFilePath;
             m_ListenSetting.ReceiveSetting.ClientCertificateRequired = SDKServicePointManager.Server.ClientCertificateRequired;
-            m_ListenSetting.ReceiveSetting.SslProtocolType = SDKServicePointManager.Server.SslProtocolType;
+            m_ListenSetting.ReceiveSetting.SslProtocolType = (IF.DeviceCommunicationSettingNS.SslProtocolType)SDKServicePointManager.Server.SslProtocolType;
             m_ListenSetting.ReceiveSetting.UseProxy = SDKServicePointManager.Server.UseProxy;
 
             m_ListenSetting.FunctionVersionSetting = new DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.DeviceCommunicationSettingNS.FunctionVersionSetting();
@@ -655,7 +655,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.Facade
             // address and number is returned.
             foreach (PullApplicationSettingInfo appSetting in m_ApplicationSettingInfos)
             {
-                if (ipAddress == appSetting.MFPIPAddress)
+                if (ipAddress == appSetting.IPAddress)
                 {
                     if (applicationNo == appSetting.No)
                     {

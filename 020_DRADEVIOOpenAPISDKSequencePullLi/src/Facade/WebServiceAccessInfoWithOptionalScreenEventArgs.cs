@@ -1,5 +1,4 @@
 using DRADEVIO.OpenAPISDK.CommonLibrary.Facade;
-using DRADEVIO.OpenAPISDK.SequencePanelLibrary.Facade;
 using DRADEVIO.OpenAPISDK.SequencePanelLibrary.IF.Screens;
 using DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.Common.FunctionVersionNS;
 using DRADEVIO.OpenAPISDK.SequencePullLibrary.Facade.DevRequests;

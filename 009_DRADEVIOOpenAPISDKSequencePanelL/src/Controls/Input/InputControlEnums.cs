@@ -12,6 +12,8 @@ namespace DRADEVIO.OpenAPISDK.SequencePanelLibrary.IF.Controls.Input
         /// </summary>
         InputValue = 1,
         Asterisk = 2,
+        NoDisplayNotCheckAsterisk = 3,
+        NoDisplayCheckAsterisk = 4,
     }
 
     /// <summary>
@@ -64,6 +66,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePanelLibrary.IF.Controls.Input
         DynamicSelection = 8,
         StringSelection = 9,
         SearchString = 10,
+        DynamicMultipleSelection = 11,
     }
 
     /// <summary>
@@ -80,6 +83,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePanelLibrary.IF.Controls.Input
     /// </summary>
     public enum KeyBoardType
     {
+        Default = 0,
         MFPLocation = 1,
         ASCII = 2,
         AlphaNumeric = 3,

@@ -140,5 +140,10 @@ namespace DRADEVIO.OpenAPISDK.SequencePanelLibrary.IF.Controls.Input
             get { return m_Selections; }
             set { m_Selections = value; }
         }
+
+        /// <summary>
+        /// 文字列入力の使用設定（装置へ送る値）
+        /// </summary>
+        public int StringInputUseSetting { get; set; }
     }
 }

@@ -55,7 +55,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.Facade.AppRequests
         public ICCardStartStopPollingRequest()
         {
             // Pull印刷ブラウザ版にする
-            m_ClientProtocol.FunctionVersion.ApplicationType = ApplicationType.AppSeqType2;
+            m_ClientProtocol.FunctionVersion.ApplicationType = ApplicationType.PullPrintBrowser;
 
             // Fixed message name for this request; it is the same for start and stop, which differ
             // only in the setting value.
@@ -85,12 +85,12 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.Facade.AppRequests
             // handled ones is rejected before anything is sent.
             switch (ClientProtocol.FunctionVersion.ApplicationType)
             {
-                case ApplicationType.AppSeqType1:
+                case ApplicationType.PullPrint:
 
                     client = PullPrintClientManager.GetPullPrintClient(address);
                     break;
 
-                case ApplicationType.AppSeqType2:
+                case ApplicationType.PullPrintBrowser:
 
                     client = PullPrintBrowserClientManager.GetPullPrintBrowserClient(address);
                     break;

@@ -6,7 +6,6 @@ using DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.ReqChangeScreenNS;
 using DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.ReqSetJobReceiptStateNS;
 using DRADEVIO.OpenAPISDK.SequencePanelLibrary.IF.Screens;
 using DRADEVIO.OpenAPISDK.SequencePullLibrary.Facade.PrintSettings;
-using DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.ReqValidateUserNS;
 using DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.ReqCloseApplicationNS;
 using SessionNS = DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.Common.SessionNS;
 
@@ -51,7 +50,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.Facade.AppRequests
             this.m_ClientProtocol = new OpenAPIClientProtocol();
             // Base default. Subclasses that talk to the browser client overwrite this in their own
             // constructors, which run after this one, so their value is the one that stays.
-            this.m_ClientProtocol.FunctionVersion.ApplicationType = ApplicationType.PullPrintApplication;
+            this.m_ClientProtocol.FunctionVersion.ApplicationType = ApplicationType.PullPrint;
             // No reply has arrived yet, so a new request reports no NACK until Send runs.
             this.m_HasNackError = false;
         }
@@ -151,11 +150,11 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.Facade.AppRequests
             // handled kinds throws before anything is sent.
             switch (this.ClientProtocol.FunctionVersion.ApplicationType)
             {
-                case ApplicationType.PullPrintApplication:
+                case ApplicationType.PullPrint:
                     handler = PullPrintClientManager.GetPullPrintClient(address);
                     break;
 
-                case ApplicationType.PullPrintBrowserApplication:
+                case ApplicationType.PullPrintBrowser:
                     handler = PullPrintBrowserClientManager.GetPullPrintBrowserClient(address);
                     break;
 
@@ -268,10 +267,10 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.Facade.AppRequests
         private string m_SessionID;                 //セッションID
 
         public ChangeScreenToJobListRequest()
-            : base(PanelScreenType.PullPrintApplication)
+            : base(PanelScreenType.JobList)
         {
             // The job list screen is reached through the browser client, not the base default.
-            this.m_ClientProtocol.FunctionVersion.ApplicationType = ApplicationType.PullPrintBrowserApplication;
+            this.m_ClientProtocol.FunctionVersion.ApplicationType = ApplicationType.PullPrintBrowser;
             this.m_SessionID = string.Empty;
         }
 
@@ -322,7 +321,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.Facade.AppRequests
         private string m_ScreenID;
 
         public ChangeScreenToPanelDialogRequest()
-            : base(PanelScreenType.PanelDialogNotification)
+            : base(PanelScreenType.PanelDialog)
         {
             this.m_ScreenID = string.Empty;
         }
@@ -347,11 +346,11 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.Facade.AppRequests
             PullPrintClientBase handler = null;
             switch (this.ClientProtocol.FunctionVersion.ApplicationType)
             {
-                case ApplicationType.PullPrintApplication:
+                case ApplicationType.PullPrint:
                     handler = PullPrintClientManager.GetPullPrintClient(address);
                     break;
 
-                case ApplicationType.PullPrintBrowserApplication:
+                case ApplicationType.PullPrintBrowser:
                     handler = PullPrintBrowserClientManager.GetPullPrintBrowserClient(address);
                     break;
 
@@ -454,10 +453,10 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.Facade.AppRequests
         private PrintSetting m_PrintSetting;
 
         public ChangeScreenToPrintSettingRequest()
-            : base(PanelScreenType.PrintSettingApplication)
+            : base(PanelScreenType.PrintSetting)
         {
             // The print settings screen goes through the browser client.
-            this.m_ClientProtocol.FunctionVersion.ApplicationType = ApplicationType.PullPrintBrowserApplication;
+            this.m_ClientProtocol.FunctionVersion.ApplicationType = ApplicationType.PullPrintBrowser;
             this.m_SessionID = string.Empty;
             // Starts with a default PrintSetting, so conversion works without the caller setting
             // one. Setting the property to null makes ToReqChangeScreen throw.
@@ -532,10 +531,10 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.Facade.AppRequests
         private Uri m_Url;
 
         public ReloadBrowserScreenRequest()
-            : base(PanelScreenType.WebBrowserApplication)
+            : base(PanelScreenType.BrowserReload)
         {
             // Reloading the browser screen goes through the browser client.
-            this.m_ClientProtocol.FunctionVersion.ApplicationType = ApplicationType.PullPrintBrowserApplication;
+            this.m_ClientProtocol.FunctionVersion.ApplicationType = ApplicationType.PullPrintBrowser;
             // m_Url stays null until Url is set or Parse runs, and conversion needs it.
             this.m_SessionID = string.Empty;
         }
@@ -628,7 +627,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.Facade.AppRequests
         {
             // Job receipt state can only be changed through the browser client. Send refuses any
             // other type.
-            this.m_ClientProtocol.FunctionVersion.ApplicationType = ApplicationType.PullPrintBrowserApplication;
+            this.m_ClientProtocol.FunctionVersion.ApplicationType = ApplicationType.PullPrintBrowser;
             this.m_MessageName = "AppReqExtSetJobReceiptState";
             this.m_SessionID = string.Empty;
             this.m_ApplicationID = string.Empty;
@@ -647,7 +646,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.Facade.AppRequests
             this.m_HasNackError = false;
             // If ClientProtocol was changed to another application type, this throws before any
             // connection is made.
-            if (this.ClientProtocol.FunctionVersion.ApplicationType != ApplicationType.PullPrintBrowserApplication)
+            if (this.ClientProtocol.FunctionVersion.ApplicationType != ApplicationType.PullPrintBrowser)
             {
                 throw new System.InvalidOperationException("ApplicationType is invalid value in ClientProtocol.FunctionVersion property. : " + this.ClientProtocol.FunctionVersion.ApplicationType);
             }
@@ -795,7 +794,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.Facade.AppRequests
         {
             // Closing the browser application works only through the browser client, which Send
             // enforces.
-            this.m_ClientProtocol.FunctionVersion.ApplicationType = ApplicationType.PullPrintBrowserApplication;
+            this.m_ClientProtocol.FunctionVersion.ApplicationType = ApplicationType.PullPrintBrowser;
             this.m_MessageName = "AppReqExtCloseApplication";
             this.m_ApplicationID = string.Empty;
             this.m_SessionID = string.Empty;
@@ -812,7 +811,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.Facade.AppRequests
             this.m_HasNackError = false;
             // The same type guard as the job receipt request. A changed ApplicationType throws
             // instead of sending.
-            if (this.ClientProtocol.FunctionVersion.ApplicationType != ApplicationType.PullPrintBrowserApplication)
+            if (this.ClientProtocol.FunctionVersion.ApplicationType != ApplicationType.PullPrintBrowser)
             {
                 throw new System.InvalidOperationException("ApplicationType is invalid value in ClientProtocol.FunctionVersion property. : " + this.ClientProtocol.FunctionVersion.ApplicationType);
             }
@@ -955,11 +954,11 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.Facade.AppRequests
             PullPrintClientBase handler = null;
             switch (this.ClientProtocol.FunctionVersion.ApplicationType)
             {
-                case ApplicationType.PullPrintApplication:
+                case ApplicationType.PullPrint:
                     handler = PullPrintClientManager.GetPullPrintClient(address);
                     break;
 
-                case ApplicationType.PullPrintBrowserApplication:
+                case ApplicationType.PullPrintBrowser:
                     handler = PullPrintBrowserClientManager.GetPullPrintBrowserClient(address);
                     break;
 

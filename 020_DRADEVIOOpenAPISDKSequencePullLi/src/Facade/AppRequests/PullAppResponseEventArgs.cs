@@ -1,6 +1,5 @@
 using System;
 
-using DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.GetEventNumNS;
 using DRADEVIO.OpenAPISDK.CommonLibrary;
 
 namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.Facade.AppRequests

@@ -1,14 +1,8 @@
 using System;
 using System.Collections.Generic;
 using System.Threading;
-using DRADEVIO.OpenAPISDK.SequencePullLibrary.Common.Util;
-using DRADEVIO.OpenAPISDK.SequencePullLibrary.Facade.AppRequests.Holder;
 using DRADEVIO.OpenAPISDK.CommonLibrary.Facade;
-using DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.Manager;
-using DRADEVIO.OpenAPISDK.SequencePullLibrary.TargetDevice;
 using DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.StatusInfoNS;
-using DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.ConstDef;
-using DRADEVIO.OpenAPISDK.CommonLibrary.Common.ConstDef;
 
 namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.Facade.AppRequests
 {

@@ -77,7 +77,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.Facade.AppRequests
             m_RequestSetting.SendSetting = new SendSetting();
             m_RequestSetting.SendSetting.OpenAPIAuthentication = new OpenAPIAuthentication();
             m_RequestSetting.SendSetting.OpenAPIVersion = new OpenAPIVersion();
-            m_RequestSetting.SendSetting.OpenAPIVersion.ProtocolVersion = new ProtocolVersion();
+            m_RequestSetting.SendSetting.OpenAPIVersion.ProtocolVersion = new IF.DeviceCommunicationSettingNS.ProtocolVersion();
             m_RequestSetting.SendSetting.OpenAPIVersion.ImplementVersion = new ImplementVersion();
             m_RequestSetting.SendSetting.OpenAPIVersion.ImplementVersion.DeviceCustomize = string.Empty;
             m_RequestSetting.SendSetting.OpenAPIVersion.ImplementVersion.Core = string.Empty;
@@ -389,7 +389,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.Facade.AppRequests
                 // CertificateFile is never null after this call.
                 this.CertificateFile = string.Empty;
             }
-            this.SslProtocolType = protocol.SslProtocolType;
+            this.SslProtocolType = (IF.DeviceCommunicationSettingNS.SslProtocolType)protocol.SslProtocolType;
         }
 
         /// <summary>
@@ -403,7 +403,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.Facade.AppRequests
 
             m_RequestSetting.ReceiveSetting.Port = SDKServicePointManager.Server.Port;
             m_RequestSetting.ReceiveSetting.Ssl = SDKServicePointManager.Server.Ssl;
-            m_RequestSetting.ReceiveSetting.SslProtocolType = SDKServicePointManager.Server.SslProtocolType;
+            m_RequestSetting.ReceiveSetting.SslProtocolType = (IF.DeviceCommunicationSettingNS.SslProtocolType)SDKServicePointManager.Server.SslProtocolType;
             m_RequestSetting.ReceiveSetting.Timeout = SDKServicePointManager.Server.ReceiveTimeout;
             m_RequestSetting.ReceiveSetting.KeepAliveTimeout = SDKServicePointManager.Server.KeepAliveTimeout;
             m_RequestSetting.ReceiveSetting.CertificateFilePath = SDKServicePointManager.Server.CertificateFilePath;
@@ -414,7 +414,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.Facade.AppRequests
 
             m_RequestSetting.SendSetting.Port = SDKServicePointManager.Client.Port;
             m_RequestSetting.SendSetting.Ssl = SDKServicePointManager.Client.Ssl;
-            m_RequestSetting.SendSetting.SslProtocolType = SDKServicePointManager.Client.SslProtocolType;
+            m_RequestSetting.SendSetting.SslProtocolType = (IF.DeviceCommunicationSettingNS.SslProtocolType)SDKServicePointManager.Client.SslProtocolType;
             m_RequestSetting.SendSetting.CertificateFile = SDKServicePointManager.Client.CertificateFile;
             m_RequestSetting.SendSetting.Timeout = SDKServicePointManager.Client.RequestTimeout;
 

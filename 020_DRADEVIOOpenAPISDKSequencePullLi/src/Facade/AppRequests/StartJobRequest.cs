@@ -59,7 +59,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.Facade.AppRequests
 
             // Both Send overloads throw InvalidOperationException unless this application type is
             // still Pull when they are called.
-            m_ClientProtocol.FunctionVersion.ApplicationType = ApplicationType.Pull;
+            m_ClientProtocol.FunctionVersion.ApplicationType = ApplicationType.PullPrint;
             // This message name is given to the client through the PullAppRequest base class.
             m_MessageName = "AppReqExtStartJob";
 
@@ -270,7 +270,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.Facade.AppRequests
 
             // The type check comes before any client is obtained, so an invalid application type
             // throws before any communication takes place.
-            if (this.ClientProtocol.FunctionVersion.ApplicationType != ApplicationType.Pull)
+            if (this.ClientProtocol.FunctionVersion.ApplicationType != ApplicationType.PullPrint)
             {
                 throw new InvalidOperationException(
                     "ApplicationType is invalid value in ClientProtocol.FunctionVersion property. : " +
@@ -325,7 +325,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.Facade.AppRequests
         {
             // Unlike the synchronous overload, this overload does not reset m_NackError or
             // m_HasNackError.
-            if (this.ClientProtocol.FunctionVersion.ApplicationType != ApplicationType.Pull)
+            if (this.ClientProtocol.FunctionVersion.ApplicationType != ApplicationType.PullPrint)
             {
                 throw new InvalidOperationException(
                     "ApplicationType is invalid value in ClientProtocol.FunctionVersion property. : " +

@@ -2,7 +2,6 @@ using System;
 using DRADEVIO.OpenAPISDK.CommonLibrary;
 using DRADEVIO.OpenAPISDK.CommonLibrary.Facade;
 using DRADEVIO.OpenAPISDK.SequencePullLibrary.Facade.PrintSettings;
-using DRADEVIO.OpenAPISDK.SequencePullLibrary.Facade.CollectionTypes;
 using F = DRADEVIO.OpenAPISDK.SequencePullLibrary.Facade;
 using R = DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.ReqStartJobNS;
 using C = DRADEVIO.OpenAPISDK.SequencePanelLibrary.IF.Controls;

@@ -1,10 +1,7 @@
 using System;
 using DRADEVIO.OpenAPISDK;
 using DRADEVIO.OpenAPISDK.CommonLibrary;
-using DRADEVIO.OpenAPISDK.SequencePanelLibrary.Common;
-using DRADEVIO.OpenAPISDK.SequencePanelLibrary.IF.Common;
 using DRADEVIO.OpenAPISDK.SequencePanelLibrary.IF.Controls;
-using DRADEVIO.OpenAPISDK.SequencePanelLibrary.IF.Messages;
 using DRADEVIO.OpenAPISDK.SequencePullLibrary;
 using DRADEVIO.OpenAPISDK.SequencePullLibrary.IF;
 using DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.Common;
@@ -142,7 +139,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.Facade.DevRequests
             reqStartJob.User.ID = m_UserID;
             reqStartJob.User.Name = m_UserName;
 
-            reqStartJob.PrintSetting = new PrintSetting();
+            reqStartJob.PrintSetting = new IF.Common.PrintSettingNS.PrintSetting();
 
             // 部数
             reqStartJob.PrintSetting.Copies = new Copies();

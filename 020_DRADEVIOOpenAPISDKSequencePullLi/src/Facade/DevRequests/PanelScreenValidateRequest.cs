@@ -4,10 +4,8 @@ using System.Web;
 using DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.Common.FunctionVersionNS;
 using DRADEVIO.OpenAPISDK.CommonLibrary;
 using DRADEVIO.OpenAPISDK.SequencePanelLibrary.IF.Controls;
-using DRADEVIO.OpenAPISDK.SequencePanelLibrary.IF.Data;
 using DRADEVIO.OpenAPISDK.CommonLibrary.Facade;
 using DRADEVIO.OpenAPISDK.SequencePanelLibrary.IF.Screens;
-using DRADEVIO.OpenAPISDK.SequencePanelLibrary.IF.Buttons;
 
 namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.Facade.DevRequests
 {

@@ -49,7 +49,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.Facade.DevRequests
             target.ID = source.ID;
             target.Name = source.Name;
             target.Icon = PanelConvert.ToIcon(source.IconNo);
-            target.LinkButton = new LinkButton();
+            target.LinkButton = new IF.ResGetDataNS.LinkButton();
             target.LinkButton.ID = source.InfoButton.ID;
             target.LinkButton.Name = source.InfoButton.Name;
             return target;
@@ -67,7 +67,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.Facade.DevRequests
                 throw new DRADEVIO.OpenAPISDK.CommonLibrary.SDKLibraryArgumentNullException("source");
             }
 
-            DRADEVIO.OpenAPISDK.SequencePanelLibrary.IF.Controls.PrintObject target = new DRADEVIO.OpenAPISDK.SequencePanelLibrary.IF.Controls.PrintObject(source.ID, source.Name);
+            DRADEVIO.OpenAPISDK.SequencePanelLibrary.IF.Controls.PrintObject target = new DRADEVIO.OpenAPISDK.SequencePanelLibrary.IF.Controls.PrintObject(source.ID, source.Name, string.Empty);
             // LinkButton and Icon are optional in the message; when absent the target keeps its
             // own defaults.
             if (source.LinkButton != null)

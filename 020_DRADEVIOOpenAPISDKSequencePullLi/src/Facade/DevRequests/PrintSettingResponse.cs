@@ -1,8 +1,5 @@
 using System;
-using DRADEVIO.OpenAPISDK.CommonLibrary.Imaging;
-using DRADEVIO.OpenAPISDK.CommonLibrary.Exception;
 using DRADEVIO.OpenAPISDK.CommonLibrary.Facade;
-using DRADEVIO.OpenAPISDK.CommonLibrary.Packet;
 using DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.Common.FunctionVersionNS;
 using DRADEVIO.OpenAPISDK.SequencePullLibrary.Facade.PrintSettings;
 

@@ -1,7 +1,5 @@
 using DRADEVIO.OpenAPISDK.SequencePanelLibrary.IF.Screens;
 using DRADEVIO.OpenAPISDK.SequencePanelLibrary.IF.Controls;
-using DRADEVIO.OpenAPISDK.SequencePanelLibrary.IF.Controls.Operations;
-using DRADEVIO.OpenAPISDK.SequencePanelLibrary.IF.Controls.Validation;
 using DRADEVIO.OpenAPISDK.SequencePanelLibrary.IF.Controls.Input;
 
 namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.Facade.DevRequests

@@ -1,8 +1,6 @@
 using System;
 using DRADEVIO.OpenAPISDK.SequencePanelLibrary.IF.Screens;
 using DRADEVIO.OpenAPISDK.SequencePanelLibrary.IF.Controls;
-using DRADEVIO.OpenAPISDK.SequencePanelLibrary.IF.Controls.Operations;
-using DRADEVIO.OpenAPISDK.SequencePanelLibrary.IF.Controls.Validation;
 using DRADEVIO.OpenAPISDK.SequencePanelLibrary.IF.Controls.Input;
 
 namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.Facade.DevRequests

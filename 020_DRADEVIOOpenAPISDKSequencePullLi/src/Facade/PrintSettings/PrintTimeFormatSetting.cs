@@ -1,8 +1,6 @@
 using System;
 using System.Linq;
 using DRADEVIO.OpenAPISDK.CommonLibrary;
-using DRADEVIO.OpenAPISDK.SequencePullLibrary.Facade.Exceptions;
-using DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.Exceptions;
 
 namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.Facade.PrintSettings
 {

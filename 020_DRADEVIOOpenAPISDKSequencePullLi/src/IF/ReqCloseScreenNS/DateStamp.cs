@@ -1,6 +1,5 @@
 using System;
 using System.Xml.Schema;
-using DRADEVIO.OpenAPI.SDK.CommonLibrary;
 
 namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.ReqCloseScreenNS
 {

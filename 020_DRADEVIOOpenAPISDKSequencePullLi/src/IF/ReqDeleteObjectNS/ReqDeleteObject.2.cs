@@ -7,7 +7,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.ReqDeleteObjectNS
     /// Request:オブジェクトデータ削除
     /// </summary>
     /// <remarks></remarks>
-    public class ReqDeleteObject : DataModelsBase
+    public partial class ReqDeleteObject : DataModelsBase
     {
 
         #region Field

@@ -8,16 +8,10 @@ using DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.Common.SessionNS;
 namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.ReqDeleteObjectNS
 {
     /// <summary>要求_DeleteObject</summary>
-    public class ReqDeleteObject : CommonLibrary.IF.DataModelsBase
+    public partial class ReqDeleteObject : CommonLibrary.IF.DataModelsBase
     {
         #region instance member variable
 
-
-        /// <summary>ApplicationRegistration</summary>
-        private ApplicationRegistration m_ApplicationRegistration;
-
-        /// <summary>DeviceInformation</summary>
-        private DeviceInformation m_DeviceInformation;
 
         /// <summary>PrintObjectList</summary>
         private PrintObjectList m_PrintObjectList;
@@ -33,169 +27,8 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.ReqDeleteObjectNS
         #endregion static member variable
 
 
-        #region Constructor
-
-        /// <summary>デフォルトコンストラクタ。</summary>
-        public ReqDeleteObject()
-        {
-            // Object初期化
-            m_ApplicationRegistration = null;
-            m_DeviceInformation = null;
-            // All parts start null, and PrintObjectList also starts with a null array.
-            m_PrintObjectList = null;
-        }
-
-        #endregion Constructor
-
-
-        #region Method
-
-
-        #region Serialize
-        /// <summary>XmlSerialize</summary>
-        /// <returns>Sting</returns>
-        public new string XmlSerialize()
-        {
-            return base.XmlSerialize();
-        }
-        #endregion Serialize
-
-
-        #region Deserialize
-        /// <summary>XmlDeserialize</summary>
-        /// <param name="s">string</param>
-        /// <returns>ReqDeleteObject</returns>
-        public new ReqDeleteObject XmlDeserialize(string s)
-        {
-            // The cast throws InvalidCastException if the base yields another type. This method
-            // hides the base one, so a call through a DataModelsBase reference bypasses it.
-            return (ReqDeleteObject)base.XmlDeserialize(s);
-        }
-        #endregion Deserialize
-
-
-        #region Clone
-
-        /// <summary>クローン</summary>
-        /// <returns>クローンの新しいobject</returns>
-        public ReqDeleteObject Clone()
-        {
-            //class
-            ReqDeleteObject ret = new ReqDeleteObject();
-
-            //ApplicationRegistration
-            if (this.m_ApplicationRegistration != null)
-            {
-                ret.ApplicationRegistration = this.m_ApplicationRegistration.Clone();
-            }
-            //DeviceInformation
-            if (this.m_DeviceInformation != null)
-            {
-                ret.DeviceInformation = this.m_DeviceInformation.Clone();
-            }
-            //PrintObjectList
-            if (this.m_PrintObjectList != null)
-            {
-                // The list's Clone copies its array and every element, so the copy's array can be
-                // changed without touching the source.
-                ret.PrintObjectList = this.m_PrintObjectList.Clone();
-            }
-
-            return ret;
-        }
-        #endregion Clone
-
-
-        #region Compare
-
-        /// <summary>比較処理</summary>
-        /// <param name="obj">比較対象のReqDeleteObjectオブジェクト</param>
-        /// <returns>判定値true/false</returns>
-        public bool Equals(ReqDeleteObject obj)
-        {
-            // パラメータNULLチェック
-            if (obj == null)
-            {
-                return false;
-            }
-
-            //ApplicationRegistration
-            if (this.m_ApplicationRegistration == null && obj.ApplicationRegistration != null ||
-                this.m_ApplicationRegistration != null && obj.ApplicationRegistration == null)
-            {
-                return false;
-            }
-            if (this.m_ApplicationRegistration != null && obj.ApplicationRegistration != null)
-            {
-                if (!obj.ApplicationRegistration.Equals(this.m_ApplicationRegistration))
-                {
-                    return false;
-                }
-            }
-            //DeviceInformation
-            if (this.m_DeviceInformation == null && obj.DeviceInformation != null ||
-                this.m_DeviceInformation != null && obj.DeviceInformation == null)
-            {
-                return false;
-            }
-            if (this.m_DeviceInformation != null && obj.DeviceInformation != null)
-            {
-                if (!obj.DeviceInformation.Equals(this.m_DeviceInformation))
-                {
-                    return false;
-                }
-            }
-            //PrintObjectList
-            if (this.m_PrintObjectList == null && obj.PrintObjectList != null ||
-                this.m_PrintObjectList != null && obj.PrintObjectList == null)
-            {
-                return false;
-            }
-            if (this.m_PrintObjectList != null && obj.PrintObjectList != null)
-            {
-                // The lists are compared element by element and in order, so the same IDs in a
-                // different order are not equal.
-                if (!obj.PrintObjectList.Equals(this.m_PrintObjectList))
-                {
-                    return false;
-                }
-            }
-
-
-            return true;
-        }
-        #endregion Compare
-
-
-        #endregion Method
-
-
         #region properties
 
-
-        #region ApplicationRegistration
-        /// <summary>ApplicationRegistration</summary>
-        public ApplicationRegistration ApplicationRegistration
-        {
-            get { return this.m_ApplicationRegistration; }
-            set
-            {
-                this.m_ApplicationRegistration = value;
-            }
-        }
-        #endregion ApplicationRegistration
-
-        #region DeviceInformation
-        /// <summary>DeviceInformation</summary>
-        public DeviceInformation DeviceInformation
-        {
-            get { return this.m_DeviceInformation; }
-            set
-            {
-                this.m_DeviceInformation = value;
-            }
-        }
-        #endregion DeviceInformation
 
         #region PrintObjectList
         /// <summary>PrintObjectList</summary>

@@ -2,13 +2,10 @@ using System;
 using DRADEVIO.OpenAPISDK.SequencePullLibrary.IF;
 using DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.Common;
 using DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.Common.EventInfoNS;
-using DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.Common.EventValueNS;
 using DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.Common.CustomValueNS;
 using DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.Common.ValueListListNS;
 using DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.Common.ResultNS;
 using DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.Common.SessionNS;
-using DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.Common.TriggerValueNS;
-using DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.Common.UtilityNS;
 using DRADEVIO.OpenAPISDK.CommonLibrary.IF;
 
 namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.ReqGetDataNS
@@ -18,7 +15,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.ReqGetDataNS
     /// nested members through their own Clone, and Equals treats a member that is null on both
     /// sides as a match.
     /// </summary>
-    public class ReqGetData : DataModelsBase
+    public partial class ReqGetData : DataModelsBase
     {
         /// <summary>
         /// アプリケーション登録情報。

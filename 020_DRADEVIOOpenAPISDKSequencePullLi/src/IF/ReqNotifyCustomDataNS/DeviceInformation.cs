@@ -2,13 +2,10 @@ using System;
 using DRADEVIO.OpenAPISDK.SequencePullLibrary.IF;
 using DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.Common;
 using DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.Common.EventInfoNS;
-using DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.Common.EventValueNS;
 using DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.Common.CustomValueNS;
 using DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.Common.ValueListListNS;
 using DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.Common.ResultNS;
 using DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.Common.SessionNS;
-using DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.Common.TriggerValueNS;
-using DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.Common.UtilityNS;
 using DRADEVIO.OpenAPISDK.CommonLibrary.IF;
 
 namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.ReqNotifyCustomDataNS

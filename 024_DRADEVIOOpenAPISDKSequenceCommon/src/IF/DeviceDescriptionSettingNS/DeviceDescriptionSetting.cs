@@ -13,5 +13,6 @@ namespace DRADEVIO.OpenAPISDK.SequenceCommonLibrary.IF.DeviceDescriptionSettingN
 	{
 		public bool Enable { get; set; }
 		public string ProxyAddress { get; set; }
+		public System.Net.NetworkCredential Credentials { get; set; }
 	}
 }

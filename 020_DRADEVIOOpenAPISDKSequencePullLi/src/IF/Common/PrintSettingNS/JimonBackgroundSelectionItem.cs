@@ -1,7 +1,5 @@
 using System;
 using System.Xml.Serialization;
-using DRADEVIO.OpenAPISDK.SequenceCommonLibrary.HTTP;
-using DRADEVIO.OpenAPISDK.SequenceCommonLibrary.Util;
 
 namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.Common.PrintSettingNS
 {

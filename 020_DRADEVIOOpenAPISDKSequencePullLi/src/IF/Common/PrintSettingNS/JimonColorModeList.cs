@@ -1,8 +1,6 @@
 using System;
 using System.Xml;
 using System.Xml.Serialization;
-using DRADEVIO.OpenAPISDK.SequenceCommonLibrary.HTTP;
-using DRADEVIO.OpenAPISDK.SequenceCommonLibrary.Util;
 
 namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.Common.PrintSettingNS
 {

@@ -1,34 +1,8 @@
 using System;
 using System.Collections.Generic;
 using MessagePullDevResULocal = DRADEVIO.OpenAPISDK.MessagePull1_0Library.IF.AppResExtGetDeviceInfoNS;
-using MessagePullDevResGULocal = DRADEVIO.OpenAPISDK.MessagePull1_0Library.IF.AppResExtGetDeviceInfoNS.DeviceInformationNS;
-using MessagePullDevResBCLocal = DRADEVIO.OpenAPISDK.MessagePull1_0Library.IF.AppResExtGetDeviceInfoNS.ScannerInformationNS;
-using MessagePullDevResSIULocal = DRADEVIO.OpenAPISDK.MessagePull1_0Library.IF.AppResExtGetDeviceInfoNS.OpenAPIInformationNS;
-using MessagePullDevResCFULocal = DRADEVIO.OpenAPISDK.MessagePull1_0Library.IF.AppResExtGetDeviceInfoNS.AuthenticationInformationNS;
-using MessagePullDevResSULocal = DRADEVIO.OpenAPISDK.MessagePull1_0Library.IF.AppResExtGetDeviceInfoNS.PanelInformationNS;
-using MessagePullDevResOLPLocal = DRADEVIO.OpenAPISDK.MessagePull1_0Library.IF.AppResExtGetDeviceInfoNS.NetworkInformationNS;
-using MessagePullDevResSPTLocal = DRADEVIO.OpenAPISDK.MessagePull1_0Library.IF.AppResExtGetDeviceInfoNS.ScanFunctionInformationNS;
-using MessagePullDevResSPCLocal = DRADEVIO.OpenAPISDK.MessagePull1_0Library.IF.AppResExtGetDeviceInfoNS.UserContactNS;
-using MessagePullDevResSPILocal = DRADEVIO.OpenAPISDK.MessagePull1_0Library.IF.AppResExtGetDeviceInfoNS.SupportFunctionNS;
-using MessagePullDevResSPPLocal = DRADEVIO.OpenAPISDK.MessagePull1_0Library.IF.AppResExtGetDeviceInfoNS.HDDNS;
-using MessagePullDevResCCOLocal = DRADEVIO.OpenAPISDK.MessagePull1_0Library.IF.AppResExtGetDeviceInfoNS.AuthenticationDeviceListNS;
-using MessagePullDevResCCOURLocal = DRADEVIO.OpenAPISDK.MessagePull1_0Library.IF.AppResExtGetDeviceInfoNS.CapabirityNS;
-using MessagePullDevResCCOGFULocal = DRADEVIO.OpenAPISDK.MessagePull1_0Library.IF.AppResExtGetDeviceInfoNS.PrintFunctionInformationNS;
 
 using SequencePullResDULocal = DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.DeviceInfoNS;
-using SequencePullResGULocal = DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.DeviceInfoNS.DeviceInformationNS;
-using SequencePullResBCLocal = DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.DeviceInfoNS.ScannerInformationNS;
-using SequencePullResSIULocal = DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.DeviceInfoNS.OpenAPIInformationNS;
-using SequencePullResCFULocal = DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.DeviceInfoNS.AuthenticationInformationNS;
-using SequencePullResSULocal = DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.DeviceInfoNS.PanelInformationNS;
-using SequencePullResOLPLocal = DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.DeviceInfoNS.NetworkInformationNS;
-using SequencePullResSPTLocal = DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.DeviceInfoNS.ScanFunctionInformationNS;
-using SequencePullResSPCLocal = DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.DeviceInfoNS.UserContactNS;
-using SequencePullResSPILocal = DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.DeviceInfoNS.SupportFunctionNS;
-using SequencePullResSPPLocal = DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.DeviceInfoNS.HDDNS;
-using SequencePullResCCOLocal = DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.DeviceInfoNS.AuthenticationDeviceListNS;
-using SequencePullResCCOURLocal = DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.DeviceInfoNS.CapabirityNS;
-using SequencePullResCCOGFULocal = DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.DeviceInfoNS.PrintFunctionInformationNS;
 
 namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.V1_0.Convert
 {
@@ -67,7 +41,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.V1_0.Convert
                     {"AppResExtGetDeviceInfo.SupportFunction", "DeviceInfo.SupportFunction"},
                     {"AppResExtGetDeviceInfo.HDD", "DeviceInfo.HDD"},
                     {"AppResExtGetDeviceInfo.AuthenticationDeviceList", "DeviceInfo.AuthenticationDeviceList"},
-                    {"AppResExtGetDeviceInfo.Capabirity", "DeviceInfo.Capabirity"},
+                    {"AppResExtGetDeviceInfo.Capability", "DeviceInfo.Capability"},
                     {"AppResExtGetDeviceInfo.PrintFunctionInformation", "DeviceInfo.PrintFunctionInformation"}
                 });
                 // The table is built once per converter instance and then only read, so each call

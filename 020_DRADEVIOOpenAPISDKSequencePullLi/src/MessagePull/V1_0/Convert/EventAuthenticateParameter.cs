@@ -1,17 +1,9 @@
 using System;
 using System.Collections.Generic;
 using MessagePullDevReqDCLocal = DRADEVIO.OpenAPISDK.MessagePull1_0Library.IF.DevReqExtAuthenticateNS;
-using MessagePullDevReqSPTLocal = DRADEVIO.OpenAPISDK.MessagePull1_0Library.IF.DevReqExtAuthenticateNS.SessionNS;
-using MessagePullDevReqDGLocal = DRADEVIO.OpenAPISDK.MessagePull1_0Library.IF.DevReqExtAuthenticateNS.ApplicationRegistrationNS;
-using MessagePullDevReqSILocal = DRADEVIO.OpenAPISDK.MessagePull1_0Library.IF.DevReqExtAuthenticateNS.DeviceInformationNS;
-using MessagePullDevReqPILocal = DRADEVIO.OpenAPISDK.MessagePull1_0Library.IF.DevReqExtAuthenticateNS.UserNS;
 using MessagePullDevResULocal = DRADEVIO.OpenAPISDK.MessagePull1_0Library.IF.DevResExtAuthenticateNS;
-using MessagePullDevResSPTLocal = DRADEVIO.OpenAPISDK.MessagePull1_0Library.IF.DevResExtAuthenticateNS.RequestNS;
-using MessagePullDevResPILocal = DRADEVIO.OpenAPISDK.MessagePull1_0Library.IF.DevResExtAuthenticateNS.EsfMessageNS;
 
 using SequencePullResDCLocal = DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.ResAuthenticateNS;
-using SequencePullResCALocal = DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.ResAuthenticateNS.RequestNS;
-using SequencePullResAELocal = DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.ResAuthenticateNS.UserInformationNS;
 using SequencePullReqULocal = DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.ReqAuthenticateNS;
 
 namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.V1_0.Convert

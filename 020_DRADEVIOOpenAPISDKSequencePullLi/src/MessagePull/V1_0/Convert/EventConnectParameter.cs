@@ -1,8 +1,6 @@
 using System;
 using System.Collections.Generic;
 using MessagePullDevReqDCLocal = DRADEVIO.OpenAPISDK.MessagePull1_0Library.IF.DevReqExtConnectNS;
-using MessagePullDevReqDGLocal = DRADEVIO.OpenAPISDK.MessagePull1_0Library.IF.DevReqExtConnectNS.ApplicationRegistrationNS;
-using MessagePullDevReqSILocal = DRADEVIO.OpenAPISDK.MessagePull1_0Library.IF.DevReqExtConnectNS.DeviceInformationNS;
 using MessagePullDevResULocal = DRADEVIO.OpenAPISDK.MessagePull1_0Library.IF.DevResExtConnectNS;
 
 using SequencePullResDCLocal = DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.ResConnectNS;

@@ -1,11 +1,6 @@
 using System;
 using System.Collections.Generic;
 using MessagePullDevReqDCLocal = DRADEVIO.OpenAPISDK.MessagePull1_0Library.IF.DevReqExtDeleteObjectNS;
-using MessagePullDevReqDGLocal = DRADEVIO.OpenAPISDK.MessagePull1_0Library.IF.DevReqExtDeleteObjectNS.ApplicationRegistrationNS;
-using MessagePullDevReqSILocal = DRADEVIO.OpenAPISDK.MessagePull1_0Library.IF.DevReqExtDeleteObjectNS.DeviceInformationNS;
-using MessagePullDevReqSPTLocal = DRADEVIO.OpenAPISDK.MessagePull1_0Library.IF.DevReqExtDeleteObjectNS.SessionNS;
-using MessagePullDevReqPILocal = DRADEVIO.OpenAPISDK.MessagePull1_0Library.IF.DevReqExtDeleteObjectNS.UserNS;
-using MessagePullDevReqSPPLocal = DRADEVIO.OpenAPISDK.MessagePull1_0Library.IF.DevReqExtDeleteObjectNS.PrintObjectSettingNS;
 using MessagePullDevResULocal = DRADEVIO.OpenAPISDK.MessagePull1_0Library.IF.DevResExtDeleteObjectNS;
 
 using SequencePullResDCLocal = DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.ResDeleteObjectNS;

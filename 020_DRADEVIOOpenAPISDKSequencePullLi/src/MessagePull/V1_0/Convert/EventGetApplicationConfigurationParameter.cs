@@ -1,10 +1,6 @@
 using System;
 using System.Collections.Generic;
 using MessagePullDevReqDCLocal = DRADEVIO.OpenAPISDK.MessagePull1_0Library.IF.DevReqExtGetApplicationConfigurationNS;
-using MessagePullDevReqDGLocal = DRADEVIO.OpenAPISDK.MessagePull1_0Library.IF.DevReqExtGetApplicationConfigurationNS.ApplicationRegistrationNS;
-using MessagePullDevReqSILocal = DRADEVIO.OpenAPISDK.MessagePull1_0Library.IF.DevReqExtGetApplicationConfigurationNS.DeviceInformationNS;
-using MessagePullDevReqSPTLocal = DRADEVIO.OpenAPISDK.MessagePull1_0Library.IF.DevReqExtGetApplicationConfigurationNS.SessionNS;
-using MessagePullDevReqPILocal = DRADEVIO.OpenAPISDK.MessagePull1_0Library.IF.DevReqExtGetApplicationConfigurationNS.UserNS;
 using MessagePullDevResULocal = DRADEVIO.OpenAPISDK.MessagePull1_0Library.IF.DevResExtGetApplicationConfigurationNS;
 
 using SequencePullResDCLocal = DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.ResGetApplicationConfigurationNS;

@@ -1,15 +1,9 @@
 using System;
 using System.Collections.Generic;
 using MessagePullDevReqDCLocal = DRADEVIO.OpenAPISDK.MessagePull1_0Library.IF.DevReqExtGetControlDataNS;
-using MessagePullDevReqDGLocal = DRADEVIO.OpenAPISDK.MessagePull1_0Library.IF.DevReqExtGetControlDataNS.ApplicationRegistrationNS;
-using MessagePullDevReqSILocal = DRADEVIO.OpenAPISDK.MessagePull1_0Library.IF.DevReqExtGetControlDataNS.DeviceInformationNS;
-using MessagePullDevReqSPTLocal = DRADEVIO.OpenAPISDK.MessagePull1_0Library.IF.DevReqExtGetControlDataNS.SessionNS;
-using MessagePullDevReqPILocal = DRADEVIO.OpenAPISDK.MessagePull1_0Library.IF.DevReqExtGetControlDataNS.UserNS;
-using MessagePullDevReqOLPLocal = DRADEVIO.OpenAPISDK.MessagePull1_0Library.IF.DevReqExtGetControlDataNS.ObtainConditionNS;
 using MessagePullDevResULocal = DRADEVIO.OpenAPISDK.MessagePull1_0Library.IF.DevResExtGetControlDataNS;
 
 using SequencePullResDCLocal = DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.ResGetControlDataNS;
-using SequencePullResHILocal = DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.ResGetControlDataNS.SelectionDataNS;
 using SequencePullReqULocal = DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.ReqGetControlDataNS;
 
 namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.V1_0.Convert

@@ -1,21 +1,9 @@
 using System;
 using System.Collections.Generic;
 using MessagePullDevReqDCLocal = DRADEVIO.OpenAPISDK.MessagePull1_0Library.IF.DevReqExtGetDataNS;
-using MessagePullDevReqDGLocal = DRADEVIO.OpenAPISDK.MessagePull1_0Library.IF.DevReqExtGetDataNS.ApplicationRegistrationNS;
-using MessagePullDevReqSILocal = DRADEVIO.OpenAPISDK.MessagePull1_0Library.IF.DevReqExtGetDataNS.DeviceInformationNS;
-using MessagePullDevReqSPTLocal = DRADEVIO.OpenAPISDK.MessagePull1_0Library.IF.DevReqExtGetDataNS.SessionNS;
-using MessagePullDevReqPILocal = DRADEVIO.OpenAPISDK.MessagePull1_0Library.IF.DevReqExtGetDataNS.UserNS;
-using MessagePullDevReqOLPLocal = DRADEVIO.OpenAPISDK.MessagePull1_0Library.IF.DevReqExtGetDataNS.ObtainConditionNS;
 using MessagePullDevResULocal = DRADEVIO.OpenAPISDK.MessagePull1_0Library.IF.DevResExtGetDataNS;
-using MessagePullDevResHILocal = DRADEVIO.OpenAPISDK.MessagePull1_0Library.IF.DevResExtGetDataNS.DirectoryListNS;
-using MessagePullDevResLCOLocal = DRADEVIO.OpenAPISDK.MessagePull1_0Library.IF.DevResExtGetDataNS.ControlListNS;
-using MessagePullDevResLCOBLocal = DRADEVIO.OpenAPISDK.MessagePull1_0Library.IF.DevResExtGetDataNS.BitmapInfoNS;
 
 using SequencePullResDCLocal = DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.ResGetDataNS;
-using SequencePullResHILocal = DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.ResGetDataNS.DirectoryListNS;
-using SequencePullResPNILocal = DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.ResGetDataNS.PrintObjectDataNS;
-using SequencePullResLCOLocal = DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.ResGetDataNS.ControlListNS;
-using SequencePullResFDULocal = DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.ResGetDataNS.BitmapInfoNS;
 using SequencePullReqULocal = DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.ReqGetDataNS;
 
 namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.V1_0.Convert

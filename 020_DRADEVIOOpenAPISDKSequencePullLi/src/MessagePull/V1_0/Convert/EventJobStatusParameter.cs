@@ -1,11 +1,6 @@
 using System;
 using System.Collections.Generic;
 using MessagePullDevRpLocal = DRADEVIO.OpenAPISDK.MessagePull1_0Library.IF.DevRptExtJobStatusNS;
-using MessagePullDevRpSPTLocal = DRADEVIO.OpenAPISDK.MessagePull1_0Library.IF.DevRptExtJobStatusNS.SessionNS;
-using MessagePullDevRpDGLocal = DRADEVIO.OpenAPISDK.MessagePull1_0Library.IF.DevRptExtJobStatusNS.ApplicationRegistrationNS;
-using MessagePullDevRpSILocal = DRADEVIO.OpenAPISDK.MessagePull1_0Library.IF.DevRptExtJobStatusNS.DeviceInformationNS;
-using MessagePullDevRpPILocal = DRADEVIO.OpenAPISDK.MessagePull1_0Library.IF.DevRptExtJobStatusNS.UserNS;
-using MessagePullDevRpIILocal = DRADEVIO.OpenAPISDK.MessagePull1_0Library.IF.DevRptExtJobStatusNS.JobInformationNS;
 
 using SequencePullRpLocal = DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.RptJobStatusNS;
 

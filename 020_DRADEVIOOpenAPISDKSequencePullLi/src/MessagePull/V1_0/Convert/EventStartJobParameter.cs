@@ -1,19 +1,9 @@
 using System;
 using System.Collections.Generic;
 using MessagePullDevReqDCLocal = DRADEVIO.OpenAPISDK.MessagePull1_0Library.IF.DevReqExtStartJobNS;
-using MessagePullDevReqSPTLocal = DRADEVIO.OpenAPISDK.MessagePull1_0Library.IF.DevReqExtStartJobNS.SessionNS;
-using MessagePullDevReqDGLocal = DRADEVIO.OpenAPISDK.MessagePull1_0Library.IF.DevReqExtStartJobNS.ApplicationRegistrationNS;
-using MessagePullDevReqSILocal = DRADEVIO.OpenAPISDK.MessagePull1_0Library.IF.DevReqExtStartJobNS.DeviceInformationNS;
-using MessagePullDevReqPILocal = DRADEVIO.OpenAPISDK.MessagePull1_0Library.IF.DevReqExtStartJobNS.UserNS;
-using MessagePullDevReqDILocal = DRADEVIO.OpenAPISDK.MessagePull1_0Library.IF.DevReqExtStartJobNS.DirectoryNodeNS;
-using MessagePullDevReqSPPLocal = DRADEVIO.OpenAPISDK.MessagePull1_0Library.IF.DevReqExtStartJobNS.PrintObjectSettingNS;
-using MessagePullDevReqOLPLocal = DRADEVIO.OpenAPISDK.MessagePull1_0Library.IF.DevReqExtStartJobNS.PrintSettingNS;
-using MessagePullDevReqSPOFRLocal = DRADEVIO.OpenAPISDK.MessagePull1_0Library.IF.DevReqExtStartJobNS.CustomSettingNS;
 using MessagePullDevResULocal = DRADEVIO.OpenAPISDK.MessagePull1_0Library.IF.DevResExtStartJobNS;
-using MessagePullDevResHILocal = DRADEVIO.OpenAPISDK.MessagePull1_0Library.IF.DevResExtStartJobNS.PrintObjectSettingNS;
 
 using SequencePullResDCLocal = DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.ResStartJobNS;
-using SequencePullResHILocal = DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.ResStartJobNS.PrintObjectSettingNS;
 using SequencePullReqULocal = DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.ReqStartJobNS;
 
 namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.V1_0.Convert

@@ -1,8 +1,6 @@
 using System;
 using System.Collections.Generic;
 using MessagePullInitCCOLocal = DRADEVIO.OpenAPISDK.MessagePull1_0Library.IF.DeviceCommunicationSettingNS;
-using MessagePullInitCCOSLocal = DRADEVIO.OpenAPISDK.MessagePull1_0Library.IF.DeviceCommunicationSettingNS.SendSettingNS;
-using MessagePullInitCCORLocal = DRADEVIO.OpenAPISDK.MessagePull1_0Library.IF.DeviceCommunicationSettingNS.ReceiveSettingNS;
 
 using SequencePullInitCCOLocal = DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.DeviceCommunicationSettingNS;
 
@@ -56,14 +54,14 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.V1_0.Convert
             {
                 // The output's SendSetting is assumed to be non-null here, which depends on the
                 // copy above having filled it from a non-null input SendSetting.
-                output.SendSetting.SslProtocolType = input.SendSetting.SslProtocolType;
+                output.SendSetting.SslProtocolType = (DRADEVIO.OpenAPISDK.MessagePull1_0Library.IF.DeviceCommunicationSettingNS.SslProtocolType)input.SendSetting.SslProtocolType;
             }
             //Because cannot acquire the boute of EnumAcquireSSLMethod, take out individually.
             if (input.ReceiveSetting != null)
             {
                 // The same reliance on the preceding copy applies to ReceiveSetting. When either
                 // input setting is null, its protocol type is skipped.
-                output.ReceiveSetting.SslProtocolType = input.ReceiveSetting.SslProtocolType;
+                output.ReceiveSetting.SslProtocolType = (DRADEVIO.OpenAPISDK.MessagePull1_0Library.IF.DeviceCommunicationSettingNS.SslProtocolType)input.ReceiveSetting.SslProtocolType;
             }
 
             // The returned object holds the table copy plus the two protocol types that were set

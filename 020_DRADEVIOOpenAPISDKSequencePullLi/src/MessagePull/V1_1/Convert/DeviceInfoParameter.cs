@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using DRADEVIO.OpenAPISDK.MessagePull1_1Library;
 using DRADEVIO.OpenAPISDK.SequencePullLibrary.IF;
-using DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.V1_1.Convert.IF;
 
 namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.V1_1.Convert
 {
@@ -44,7 +43,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.V1_1.Convert
 				{"AppResExtGetDeviceInfo.SupportFunction","DeviceInfo.SupportFunction"},
 				{"AppResExtGetDeviceInfo.HDD","DeviceInfo.HDD"},
 				{"AppResExtGetDeviceInfo.AuthenticationDeviceList","DeviceInfo.AuthenticationDeviceList"},
-				{"AppResExtGetDeviceInfo.Capabirity","DeviceInfo.Capabirity"},
+				{"AppResExtGetDeviceInfo.Capability","DeviceInfo.Capability"},
 				{"AppResExtGetDeviceInfo.PrintFunctionInformation","DeviceInfo.PrintFunctionInformation"}
 				#endregion
 				#endregion テーブル初期設定

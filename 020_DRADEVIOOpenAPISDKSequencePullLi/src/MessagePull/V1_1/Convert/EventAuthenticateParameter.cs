@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using DRADEVIO.OpenAPISDK.MessagePull1_1Library;
 using DRADEVIO.OpenAPISDK.SequencePullLibrary.IF;
-using DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.V1_1.Convert.IF;
 
 namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.V1_1.Convert
 {

@@ -52,22 +52,6 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.V1_1.Convert
             var output = new DeviceCommunicationSetting();
             // コピー処理
             (new CopyValue()).CopyTo(true, m_ParameterTable, input, output);
-
-            // 暗号化プロトコルだけ特殊コピー
-            if (input.SendSetting != null)
-            {
-                // SslProtocolType is set by hand after the table copy and not through a table row.
-                // The input is checked for null but the output is not, so this line relies on the
-                // table copy having filled output.SendSetting whenever the input has one.
-                output.SendSetting.SslProtocolType = input.SendSetting.SslProtocolType;
-            }
-            // Same rule for the receive side: it is skipped when the input has no ReceiveSetting,
-            // so the output value then stays as the copy left it.
-            if (input.ReceiveSetting != null)
-            {
-                output.ReceiveSetting.SslProtocolType = input.ReceiveSetting.SslProtocolType;
-            }
-
             return output;
 
         }

@@ -1,6 +1,7 @@
 using System;
 using System.Reflection;
 using DRADEVIO.OpenAPISDK.CommonLibrary;
+using Logging = DRADEVIO.OpenAPISDK.CommonLibrary.Logging;
 using DRADEVIO.OpenAPISDK.MessagePull1_1Library;
 using DRADEVIO.OpenAPISDK.MessagePull1_1Library.IF.Common.MessageNS;
 using DRADEVIO.OpenAPISDK.MessagePull1_1Library.IF.Common.ResultNS;
@@ -29,9 +30,9 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.V1_1.Receive
 		/// The manager that raises the device events and holds the communication settings,
 		/// including the function version stamped on every reply.
 		/// </summary>
-		private MainControlManager m_Main;
+		private MessagePull1_1Library.MainControlManager m_Main;
 
-		public Receive(MainControlManager main)
+		public Receive(MessagePull1_1Library.MainControlManager main)
 		{
 			m_Main = main;
 		}
@@ -160,9 +161,9 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.V1_1.Receive
 				EventAuthenticateParameter eventAuthenticateParameter = new EventAuthenticateParameter();
 				// Converts the device message into the SDK request type. The application handler
 				// then fills args.Response, which is converted back below.
-				eventAuthenticateParameter.ToReqSdkIF(e.Request, out args.Request);
+				eventAuthenticateParameter.ToReqSdkIF(e.Request, ref args.Request);
 				base.OnEventAuthenticate(this, args);
-				eventAuthenticateParameter.ToResMessage(args.Response, out e.Response);
+				eventAuthenticateParameter.ToResMessage(args.Response, ref e.Response);
 				// Applied after conversion so an application reply with ResultInfo "2" always goes
 				// out with error code "1", whatever code the handler set.
 				e.Response.Result = CheckNackResultByApplication(e.Response.Result);
@@ -197,9 +198,9 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.V1_1.Receive
 			try
 			{
 				EventGetControlDataParameter eventGetControlDataParameter = new EventGetControlDataParameter();
-				eventGetControlDataParameter.ToReqSdkIF(e.Request, out args.Request);
+				eventGetControlDataParameter.ToReqSdkIF(e.Request, ref args.Request);
 				base.OnEventGetControlData(this, args);
-				eventGetControlDataParameter.ToResMessage(args.Response, out e.Response);
+				eventGetControlDataParameter.ToResMessage(args.Response, ref e.Response);
 				e.Response.Result = CheckNackResultByApplication(e.Response.Result);
 			}
 			catch (Exception ex)
@@ -226,9 +227,9 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.V1_1.Receive
 			try
 			{
 				EventGetDataParameter eventGetDataParameter = new EventGetDataParameter();
-				eventGetDataParameter.ToReqSdkIF(e.Request, out args.Request);
+				eventGetDataParameter.ToReqSdkIF(e.Request, ref args.Request);
 				base.OnEventGetData(this, args);
-				eventGetDataParameter.ToResMessage(args.Response, out e.Response);
+				eventGetDataParameter.ToResMessage(args.Response, ref e.Response);
 				// The converter does not carry the stream across, so it is copied by reference
 				// here. The device side then reads the same stream object the application filled
 				// in.
@@ -259,9 +260,9 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.V1_1.Receive
 			try
 			{
 				EventGetScreenParameter eventGetScreenParameter = new EventGetScreenParameter();
-				eventGetScreenParameter.ToReqSdkIF(e.Request, out args.Request);
+				eventGetScreenParameter.ToReqSdkIF(e.Request, ref args.Request);
 				base.OnEventGetScreen(this, args);
-				eventGetScreenParameter.ToResMessage(args.Response, out e.Response);
+				eventGetScreenParameter.ToResMessage(args.Response, ref e.Response);
 				e.Response.Result = CheckNackResultByApplication(e.Response.Result);
 			}
 			catch (Exception ex)
@@ -400,9 +401,9 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.V1_1.Receive
 			try
 			{
 				EventGetApplicationConfigurationParameter eventGetAppCfgParameter = new EventGetApplicationConfigurationParameter();
-				eventGetAppCfgParameter.ToReqSdkIF(e.Request, out args.Request);
+				eventGetAppCfgParameter.ToReqSdkIF(e.Request, ref args.Request);
 				base.OnEventGetApplicationConfiguration(this, args);
-				eventGetAppCfgParameter.ToResMessage(args.Response, out e.Response);
+				eventGetAppCfgParameter.ToResMessage(args.Response, ref e.Response);
 				e.Response.Result = CheckNackResultByApplication(e.Response.Result);
 			}
 			catch (Exception ex)
@@ -429,7 +430,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.V1_1.Receive
 			try
 			{
 				EventJobStatusParameter eventtEventJobStatusParameter = new EventJobStatusParameter();
-				eventtEventJobStatusParameter.ToRptSdkIF(e.Report, out args.Report);
+				eventtEventJobStatusParameter.ToRptSdkIF(e.Report, ref args.Report);
 				// Job status is a report with no reply; an application exception is logged and
 				// ignored.
 				base.OnEventJobStatus(this, args);
@@ -460,9 +461,9 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.V1_1.Receive
 			try
 			{
 				EventDeleteObjectParameter evetnDeleteObjectParameter = new EventDeleteObjectParameter();
-				evetnDeleteObjectParameter.ToReqSdkIF(e.Request, out args.Request);
+				evetnDeleteObjectParameter.ToReqSdkIF(e.Request, ref args.Request);
 				base.OnEventDeleteObject(this, args);
-				evetnDeleteObjectParameter.ToResMessage(args.Response, out e.Response);
+				evetnDeleteObjectParameter.ToResMessage(args.Response, ref e.Response);
 				e.Response.Result = CheckNackResultByApplication(e.Response.Result);
 			}
 			catch (Exception ex)
@@ -489,9 +490,9 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.V1_1.Receive
 			try
 			{
 				EventSetPrintLimitationParameter eventSetPrintLimitationParameter = new EventSetPrintLimitationParameter();
-				eventSetPrintLimitationParameter.ToReqSdkIF(e.Request, out args.Request);
+				eventSetPrintLimitationParameter.ToReqSdkIF(e.Request, ref args.Request);
 				base.OnEventSetPrintLimitation(this, args);
-				eventSetPrintLimitationParameter.ToResMessage(args.Response, out e.Response);
+				eventSetPrintLimitationParameter.ToResMessage(args.Response, ref e.Response);
 				e.Response.Result = CheckNackResultByApplication(e.Response.Result);
 			}
 			catch (Exception ex)
@@ -518,7 +519,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.V1_1.Receive
 			try
 			{
 				EventStartJobParameter evetnStartJobParameter = new EventStartJobParameter();
-				evetnStartJobParameter.ToReqSdkIF(e.Request, out args.Request);
+				evetnStartJobParameter.ToReqSdkIF(e.Request, ref args.Request);
 				// The request stream is passed straight to the application after conversion,
 				// because the converter does not carry it. The application sees the device's own
 				// stream object.

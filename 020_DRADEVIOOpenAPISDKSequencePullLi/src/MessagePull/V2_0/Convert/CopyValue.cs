@@ -532,7 +532,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.V2_0.Convert
 			else if(0 <= typeName.IndexOf("DRADEVIO.OpenAPISDK.MessagePull2_0Library"))
 			{
 				//プッシュ通知の場合
-				Convert.Instance ins = new DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.V2_0.Convert.Instance();
+				Instance ins = new DRADEVIO.OpenAPISDK.SequencePullLibrary.Instance();
 				return ins.Create(ConvertFullName(typeName));
 			}
 			else
@@ -569,7 +569,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.V2_0.Convert
 			if(0 <= obj.GetType().FullName.IndexOf("DRADEVIO.OpenAPISDK.MessagePull2_0Library"))
 			{
 				//プッシュ通知の場合
-				Convert.Instance ins = new DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.V2_0.Convert.Instance();
+				Instance ins = new DRADEVIO.OpenAPISDK.SequencePullLibrary.Instance();
 				return ins.Separate(obj);
 			}
 			else

@@ -31,14 +31,14 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.V2_0.Convert
             {
                 // This cast between two enum types goes by numeric value. The two enums must keep
                 // matching underlying values, or the protocol choice changes silently.
-                dst.SendSetting.SslProtocolType = (DRADEVIO.OpenAPISDK.MessagePull2_0Library.IF.CommonLibrarySettingNS.SslProtocolType)input.SendSetting.SslProtocolType;
+                dst.SendSetting.SslProtocolType = (DRADEVIO.OpenAPISDK.MessagePull2_0Library.IF.DeviceCommunicationSettingNS.SslProtocolType)input.SendSetting.SslProtocolType;
             }
 
             // Same as for the send side. A null ReceiveSetting is skipped, so the destination
             // keeps whatever the copy produced.
             if (input.ReceiveSetting != null)
             {
-                dst.ReceiveSetting.SslProtocolType = (DRADEVIO.OpenAPISDK.MessagePull2_0Library.IF.CommonLibrarySettingNS.SslProtocolType)input.ReceiveSetting.SslProtocolType;
+                dst.ReceiveSetting.SslProtocolType = (DRADEVIO.OpenAPISDK.MessagePull2_0Library.IF.DeviceCommunicationSettingNS.SslProtocolType)input.ReceiveSetting.SslProtocolType;
             }
 
             return dst;

@@ -27,14 +27,14 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.V2_0.Receive
 	{
 		#region メンバー
 		/// <summary>Messageパラメータを取り扱うコントロールクラス</summary>
-		private MainControlManager m_Main;
+		private MessagePull2_0Library.MainControlManager m_Main;
 		#endregion
 
 		#region コンストラクタ
 		/// <summary>
 		/// コンストラクタ
 		/// </summary>
-		public Receive(MainControlManager main)
+		public Receive(MessagePull2_0Library.MainControlManager main)
 		{
 			m_Main = main;
 		}
@@ -55,19 +55,19 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.V2_0.Receive
 			m_Main.StartReceiveEventControl(isCreateCache);
 
 			//イベント登録
-			m_Main.EventAuthenticate += new AuthenticateEventHandler(OnEventAuthenticate);
-			m_Main.EventGetControlData += new GetControlDataEventHandler(OnEventGetControlData);
-			m_Main.EventGetData += new GetDataEventHandler(OnEventGetData);
-			m_Main.EventGetScreen += new GetScreenEventHandler(OnEventGetScreen);
-			m_Main.EventConnect += new ConnectEventHandler(OnEventConnect);
-			m_Main.EventDisconnect += new DisconnectEventHandler(OnEventDisconnect);
-			m_Main.EventGetApplicationConfiguration += new GetApplicationConfigurationEventHandler(OnEventGetApplicationConfiguration);
-			m_Main.EventJobStatus += new JobStatusEventHandler(OnEventJobStatus);
-			m_Main.EventDeleteObject += new DeleteObjectEventHandler(OnEventDeleteObject);
-			m_Main.EventSetPrintLimitation += new SetPrintLimitationEventHandler(OnEventSetPrintLimitation);
-			m_Main.EventStartJob += new StartJobEventHandler(OnEventStartJob);
-			m_Main.EventNotifyCustomData += new NotifyCustomDataEventHandler(OnEventNotifyCustomData);
-			m_Main.EventNotifyCloseScreen += new NotifyCloseScreenEventHandler(OnEventNotifyCloseScreen);
+			m_Main.EventAuthenticate += new MessagePull2_0Library.AuthenticateEventHandler(OnEventAuthenticate);
+			m_Main.EventGetControlData += new MessagePull2_0Library.GetControlDataEventHandler(OnEventGetControlData);
+			m_Main.EventGetData += new MessagePull2_0Library.GetDataEventHandler(OnEventGetData);
+			m_Main.EventGetScreen += new MessagePull2_0Library.GetScreenEventHandler(OnEventGetScreen);
+			m_Main.EventConnect += new MessagePull2_0Library.ConnectEventHandler(OnEventConnect);
+			m_Main.EventDisconnect += new MessagePull2_0Library.DisconnectEventHandler(OnEventDisconnect);
+			m_Main.EventGetApplicationConfiguration += new MessagePull2_0Library.GetApplicationConfigurationEventHandler(OnEventGetApplicationConfiguration);
+			m_Main.EventJobStatus += new MessagePull2_0Library.JobStatusEventHandler(OnEventJobStatus);
+			m_Main.EventDeleteObject += new MessagePull2_0Library.DeleteObjectEventHandler(OnEventDeleteObject);
+			m_Main.EventSetPrintLimitation += new MessagePull2_0Library.SetPrintLimitationEventHandler(OnEventSetPrintLimitation);
+			m_Main.EventStartJob += new MessagePull2_0Library.StartJobEventHandler(OnEventStartJob);
+			m_Main.EventNotifyCustomData += new MessagePull2_0Library.NotifyCustomDataEventHandler(OnEventNotifyCustomData);
+			m_Main.EventNotifyCloseScreen += new MessagePull2_0Library.NotifyCloseScreenEventHandler(OnEventNotifyCloseScreen);
 		}
 
 		/// <summary>
@@ -90,19 +90,19 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.V2_0.Receive
 			m_Main.StopReceiveEventControl();
 
 			//イベント解除
-			m_Main.EventAuthenticate -= new AuthenticateEventHandler(OnEventAuthenticate);
-			m_Main.EventGetControlData -= new GetControlDataEventHandler(OnEventGetControlData);
-			m_Main.EventGetData -= new GetDataEventHandler(OnEventGetData);
-			m_Main.EventGetScreen -= new GetScreenEventHandler(OnEventGetScreen);
-			m_Main.EventConnect -= new ConnectEventHandler(OnEventConnect);
-			m_Main.EventDisconnect -= new DisconnectEventHandler(OnEventDisconnect);
-			m_Main.EventGetApplicationConfiguration -= new GetApplicationConfigurationEventHandler(OnEventGetApplicationConfiguration);
-			m_Main.EventJobStatus -= new JobStatusEventHandler(OnEventJobStatus);
-			m_Main.EventDeleteObject -= new DeleteObjectEventHandler(OnEventDeleteObject);
-			m_Main.EventSetPrintLimitation -= new SetPrintLimitationEventHandler(OnEventSetPrintLimitation);
-			m_Main.EventStartJob -= new StartJobEventHandler(OnEventStartJob);
-			m_Main.EventNotifyCustomData -= new NotifyCustomDataEventHandler(OnEventNotifyCustomData);
-			m_Main.EventNotifyCloseScreen -= new NotifyCloseScreenEventHandler(OnEventNotifyCloseScreen);
+			m_Main.EventAuthenticate -= new MessagePull2_0Library.AuthenticateEventHandler(OnEventAuthenticate);
+			m_Main.EventGetControlData -= new MessagePull2_0Library.GetControlDataEventHandler(OnEventGetControlData);
+			m_Main.EventGetData -= new MessagePull2_0Library.GetDataEventHandler(OnEventGetData);
+			m_Main.EventGetScreen -= new MessagePull2_0Library.GetScreenEventHandler(OnEventGetScreen);
+			m_Main.EventConnect -= new MessagePull2_0Library.ConnectEventHandler(OnEventConnect);
+			m_Main.EventDisconnect -= new MessagePull2_0Library.DisconnectEventHandler(OnEventDisconnect);
+			m_Main.EventGetApplicationConfiguration -= new MessagePull2_0Library.GetApplicationConfigurationEventHandler(OnEventGetApplicationConfiguration);
+			m_Main.EventJobStatus -= new MessagePull2_0Library.JobStatusEventHandler(OnEventJobStatus);
+			m_Main.EventDeleteObject -= new MessagePull2_0Library.DeleteObjectEventHandler(OnEventDeleteObject);
+			m_Main.EventSetPrintLimitation -= new MessagePull2_0Library.SetPrintLimitationEventHandler(OnEventSetPrintLimitation);
+			m_Main.EventStartJob -= new MessagePull2_0Library.StartJobEventHandler(OnEventStartJob);
+			m_Main.EventNotifyCustomData -= new MessagePull2_0Library.NotifyCustomDataEventHandler(OnEventNotifyCustomData);
+			m_Main.EventNotifyCloseScreen -= new MessagePull2_0Library.NotifyCloseScreenEventHandler(OnEventNotifyCloseScreen);
 		}
 		#endregion
 

@@ -1,9 +1,5 @@
 using System;
 using System.Collections.Generic;
-using SequenceV21 = DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.ResConfirmNS.Item;
-using MessageV21 = DRADEVIO.OpenAPISDK.MessagePull2_1Library.IF.AppResExtConfirmNS.Item;
-using SequenceV21List = DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.ResConfirmNS.ArrayOfItem;
-using MessageV21List = DRADEVIO.OpenAPISDK.MessagePull2_1Library.IF.AppResExtConfirmNS.ArrayOfItem;
 
 using SequenceV20 = DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.ReqConfirmNS;
 using SequenceV20Res = DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.ResConfirmNS.ResConfirm;

@@ -40,14 +40,14 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.V2_1.Convert
 			// the toolkit side has no send setting.
 			if (input.SendSetting != null)
 			{
-				output.SendSetting.SslProtocolType = input.SendSetting.SslProtocolType;
+				output.SendSetting.SslProtocolType = (DRADEVIO.OpenAPISDK.MessagePull2_1Library.IF.DeviceCommunicationSettingNS.SslProtocolType)input.SendSetting.SslProtocolType;
 			}
 
 			// The receive side follows the same rule as the send side: the SSL type is set only
 			// when a receive setting exists.
 			if (input.ReceiveSetting != null)
 			{
-				output.ReceiveSetting.SslProtocolType = input.ReceiveSetting.SslProtocolType;
+				output.ReceiveSetting.SslProtocolType = (DRADEVIO.OpenAPISDK.MessagePull2_1Library.IF.DeviceCommunicationSettingNS.SslProtocolType)input.ReceiveSetting.SslProtocolType;
 			}
 
 			return output;

@@ -21,14 +21,14 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.V2_1.Job
     {
         const String NOT_SUPPORTED_FILETYPE = @"Specified fileType is not supported.";
 
-        private MainControlManager m_Main;
+        private MessagePull2_1Library.MainControlManager m_Main;
 
         #region Constructor
         /// <summary>
         /// The main control manager is stored as given and every device call goes through it. A
         /// null value only surfaces on the first send, as a converted SDK exception.
         /// </summary>
-        public Job(MainControlManager main)
+        public Job(MessagePull2_1Library.MainControlManager main)
         {
             m_Main = main;
         }

@@ -26,29 +26,19 @@ using DRADEVIO.OpenAPISDK.MessagePull2_1Library.IF.DevResExtStartJobNS;
 using DRADEVIO.OpenAPISDK.MessagePull2_1Library.IF.DevReqExtNotifyCustomDataNS;
 using DRADEVIO.OpenAPISDK.MessagePull2_1Library.IF.DevResExtNotifyCustomDataNS;
 using DRADEVIO.OpenAPISDK.MessagePull2_1Library.IF.DevRptExtNotifyCloseScreenNS;
-using DRADEVIO.OpenAPISDK.MessagePull2_1Library.IF.DevRptExtNotifyScreenDataNS;
+using DRADEVIO.OpenAPISDK.MessagePull2_1Library.IF.DevResExtNotifyScreenDataNS;
 using DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.ReqGetControlDataNS;
-using DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.RspGetControlDataNS;
 using DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.ReqGetDataNS;
-using DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.RspGetDataNS;
 using DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.ReqGetScreenNS;
-using DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.RspGetScreenNS;
 using DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.ReqConnectNS;
-using DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.RspConnectNS;
 using DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.RptDisconnectNS;
 using DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.ReqGetApplicationConfigurationNS;
-using DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.RspGetApplicationConfigurationNS;
 using DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.RptJobStatusNS;
 using DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.ReqDeleteObjectNS;
-using DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.RspDeleteObjectNS;
 using DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.ReqSetPrintLimitationNS;
-using DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.RspSetPrintLimitationNS;
 using DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.ReqStartJobNS;
-using DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.RspStartJobNS;
 using DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.ReqNotifyCustomDataNS;
-using DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.RspNotifyCustomDataNS;
 using DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.RptNotifyCloseScreenNS;
-using DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.RptNotifyScreenDataNS;
 using DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.V2_1.Convert;
 using DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.Common.FunctionVersionNS;
 using DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.Common.SessionNS;
@@ -67,13 +57,13 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.V2_1.Receive
         /// <summary>
         /// MainControlManager
         /// </summary>
-        private MainControlManager m_Main;
+        private MessagePull2_1Library.MainControlManager m_Main;
 
         /// <summary>
         /// Constructor
         /// </summary>
         /// <param name="main"></param>
-        public Receive(MainControlManager main)
+        public Receive(MessagePull2_1Library.MainControlManager main)
         {
             // All event wiring and every function version lookup go through this main control, so
             // it must be set before any other member is used.
@@ -95,20 +85,20 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.V2_1.Receive
             // Each handler is attached with +=, so calling this method twice without a stop in
             // between attaches it twice. Each device message would then reach the application
             // twice.
-            m_Main.EventAuthenticate += new AuthenticateEventHandler(OnEventAuthenticate);
-            m_Main.EventGetControlData += new GetControlDataEventHandler(OnEventGetControlData);
-            m_Main.EventGetData += new GetDataEventHandler(OnEventGetData);
-            m_Main.EventGetScreen += new GetScreenEventHandler(OnEventGetScreen);
-            m_Main.EventConnect += new ConnectEventHandler(OnEventConnect);
-            m_Main.EventDisconnect += new DisconnectEventHandler(OnEventDisconnect);
-            m_Main.EventGetApplicationConfiguration += new GetApplicationConfigurationEventHandler(OnEventGetApplicationConfiguration);
-            m_Main.EventJobStatus += new JobStatusEventHandler(OnEventJobStatus);
-            m_Main.EventDeleteObject += new DeleteObjectEventHandler(OnEventDeleteObject);
-            m_Main.EventSetPrintLimitation += new SetPrintLimitationEventHandler(OnEventSetPrintLimitation);
-            m_Main.EventStartJob += new StartJobEventHandler(OnEventStartJob);
-            m_Main.EventNotifyCustomData += new NotifyCustomDataEventHandler(OnEventNotifyCustomData);
-            m_Main.EventNotifyCloseScreen += new NotifyCloseScreenEventHandler(OnEventNotifyCloseScreen);
-            m_Main.EventNotifyScreenData += new NotifyScreenDataEventHandler(OnEventNotifyScreenData);
+            m_Main.EventAuthenticate += new MessagePull2_1Library.AuthenticateEventHandler(OnEventAuthenticate);
+            m_Main.EventGetControlData += new MessagePull2_1Library.GetControlDataEventHandler(OnEventGetControlData);
+            m_Main.EventGetData += new MessagePull2_1Library.GetDataEventHandler(OnEventGetData);
+            m_Main.EventGetScreen += new MessagePull2_1Library.GetScreenEventHandler(OnEventGetScreen);
+            m_Main.EventConnect += new MessagePull2_1Library.ConnectEventHandler(OnEventConnect);
+            m_Main.EventDisconnect += new MessagePull2_1Library.DisconnectEventHandler(OnEventDisconnect);
+            m_Main.EventGetApplicationConfiguration += new MessagePull2_1Library.GetApplicationConfigurationEventHandler(OnEventGetApplicationConfiguration);
+            m_Main.EventJobStatus += new MessagePull2_1Library.JobStatusEventHandler(OnEventJobStatus);
+            m_Main.EventDeleteObject += new MessagePull2_1Library.DeleteObjectEventHandler(OnEventDeleteObject);
+            m_Main.EventSetPrintLimitation += new MessagePull2_1Library.SetPrintLimitationEventHandler(OnEventSetPrintLimitation);
+            m_Main.EventStartJob += new MessagePull2_1Library.StartJobEventHandler(OnEventStartJob);
+            m_Main.EventNotifyCustomData += new MessagePull2_1Library.NotifyCustomDataEventHandler(OnEventNotifyCustomData);
+            m_Main.EventNotifyCloseScreen += new MessagePull2_1Library.NotifyCloseScreenEventHandler(OnEventNotifyCloseScreen);
+            m_Main.EventNotifyScreenData += new MessagePull2_1Library.NotifyScreenDataEventHandler(OnEventNotifyScreenData);
         }
 
         /// <summary>
@@ -131,20 +121,20 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.V2_1.Receive
             m_Main.StopReceiveEventControl();
             // Removing a newly created delegate works because delegates compare equal when their
             // target and method match. The exact instance added at start is not needed.
-            m_Main.EventAuthenticate -= new AuthenticateEventHandler(OnEventAuthenticate);
-            m_Main.EventGetControlData -= new GetControlDataEventHandler(OnEventGetControlData);
-            m_Main.EventGetData -= new GetDataEventHandler(OnEventGetData);
-            m_Main.EventGetScreen -= new GetScreenEventHandler(OnEventGetScreen);
-            m_Main.EventConnect -= new ConnectEventHandler(OnEventConnect);
-            m_Main.EventDisconnect -= new DisconnectEventHandler(OnEventDisconnect);
-            m_Main.EventGetApplicationConfiguration -= new GetApplicationConfigurationEventHandler(OnEventGetApplicationConfiguration);
-            m_Main.EventJobStatus -= new JobStatusEventHandler(OnEventJobStatus);
-            m_Main.EventDeleteObject -= new DeleteObjectEventHandler(OnEventDeleteObject);
-            m_Main.EventSetPrintLimitation -= new SetPrintLimitationEventHandler(OnEventSetPrintLimitation);
-            m_Main.EventStartJob -= new StartJobEventHandler(OnEventStartJob);
-            m_Main.EventNotifyCustomData -= new NotifyCustomDataEventHandler(OnEventNotifyCustomData);
-            m_Main.EventNotifyCloseScreen -= new NotifyCloseScreenEventHandler(OnEventNotifyCloseScreen);
-            m_Main.EventNotifyScreenData -= new NotifyScreenDataEventHandler(OnEventNotifyScreenData);
+            m_Main.EventAuthenticate -= new MessagePull2_1Library.AuthenticateEventHandler(OnEventAuthenticate);
+            m_Main.EventGetControlData -= new MessagePull2_1Library.GetControlDataEventHandler(OnEventGetControlData);
+            m_Main.EventGetData -= new MessagePull2_1Library.GetDataEventHandler(OnEventGetData);
+            m_Main.EventGetScreen -= new MessagePull2_1Library.GetScreenEventHandler(OnEventGetScreen);
+            m_Main.EventConnect -= new MessagePull2_1Library.ConnectEventHandler(OnEventConnect);
+            m_Main.EventDisconnect -= new MessagePull2_1Library.DisconnectEventHandler(OnEventDisconnect);
+            m_Main.EventGetApplicationConfiguration -= new MessagePull2_1Library.GetApplicationConfigurationEventHandler(OnEventGetApplicationConfiguration);
+            m_Main.EventJobStatus -= new MessagePull2_1Library.JobStatusEventHandler(OnEventJobStatus);
+            m_Main.EventDeleteObject -= new MessagePull2_1Library.DeleteObjectEventHandler(OnEventDeleteObject);
+            m_Main.EventSetPrintLimitation -= new MessagePull2_1Library.SetPrintLimitationEventHandler(OnEventSetPrintLimitation);
+            m_Main.EventStartJob -= new MessagePull2_1Library.StartJobEventHandler(OnEventStartJob);
+            m_Main.EventNotifyCustomData -= new MessagePull2_1Library.NotifyCustomDataEventHandler(OnEventNotifyCustomData);
+            m_Main.EventNotifyCloseScreen -= new MessagePull2_1Library.NotifyCloseScreenEventHandler(OnEventNotifyCloseScreen);
+            m_Main.EventNotifyScreenData -= new MessagePull2_1Library.NotifyScreenDataEventHandler(OnEventNotifyScreenData);
         }
 
         /// <summary>

@@ -549,7 +549,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.V2_5.Convert
             }
              else if (typeName.IndexOf("DRADEVIO.OpenAPISDK.MessagePull2_5Library") > -1)
             {
-                SequencePullLibrary.MessagePull.V2_5.Instance instance = new SequencePullLibrary.MessagePull.V2_5.Instance();
+                DRADEVIO.OpenAPISDK.SequencePullLibrary.Instance instance = new DRADEVIO.OpenAPISDK.SequencePullLibrary.Instance();
                 return instance.Create(ConvertFullName(typeName));
             }
             else
@@ -584,7 +584,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.V2_5.Convert
 
             if (obj.GetType().FullName.IndexOf("DRADEVIO.OpenAPISDK.MessagePull2_5Library") > -1)
             {
-                SequencePullLibrary.MessagePull.V2_5.Instance instance = new SequencePullLibrary.MessagePull.V2_5.Instance();
+                DRADEVIO.OpenAPISDK.SequencePullLibrary.Instance instance = new DRADEVIO.OpenAPISDK.SequencePullLibrary.Instance();
                 return instance.Separate(obj);
             }
             else

@@ -39,13 +39,13 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.V2_5.Convert
             // messageSet.SendSetting to be non-null after the copy.
             if (input.SendSetting != null)
             {
-                messageSet.SendSetting.SslProtocolType = input.SendSetting.SslProtocolType;
+                messageSet.SendSetting.SslProtocolType = (DRADEVIO.OpenAPISDK.MessagePull2_5Library.IF.DeviceCommunicationSettingNS.SslProtocolType)input.SendSetting.SslProtocolType;
             }
             // Same rule as for SendSetting: the copy has to have produced ReceiveSetting before
             // its protocol type is set.
             if (input.ReceiveSetting != null)
             {
-                messageSet.ReceiveSetting.SslProtocolType = input.ReceiveSetting.SslProtocolType;
+                messageSet.ReceiveSetting.SslProtocolType = (DRADEVIO.OpenAPISDK.MessagePull2_5Library.IF.DeviceCommunicationSettingNS.SslProtocolType)input.ReceiveSetting.SslProtocolType;
             }
 
             return messageSet;

@@ -22,9 +22,9 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.V2_5.Job
         /// Every device call goes through this instance. It is set once in the constructor and
         /// never replaced.
         /// </summary>
-        private MainControlManager m_Main;
+        private MessagePull2_5Library.MainControlManager m_Main;
 
-        public Job(MainControlManager main)
+        public Job(MessagePull2_5Library.MainControlManager main)
         {
             this.m_Main = main;
         }

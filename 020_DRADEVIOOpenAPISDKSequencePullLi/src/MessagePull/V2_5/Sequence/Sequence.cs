@@ -22,13 +22,13 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.V2_5.Sequence {
   /// </summary>
   internal class Sequence : SequenceManager {
     /// <summary>MainControl class</summary>
-    private MainControlManager m_Main;
+    private MessagePull2_5Library.MainControlManager m_Main;
 
     /// <summary>
     /// Constructor
     /// </summary>
     /// <param name="main">MainControl class</param>
-    public Sequence(MainControlManager main) {
+    public Sequence(MessagePull2_5Library.MainControlManager main) {
       m_Main = main;
     }
 

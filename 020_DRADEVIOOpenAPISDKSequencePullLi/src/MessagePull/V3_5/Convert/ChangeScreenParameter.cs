@@ -4,21 +4,7 @@ using DRADEVIO.OpenAPISDK.CommonLibrary.Logging;
 using DRADEVIO.OpenAPISDK.MessagePull3_5Library;
 using DRADEVIO.OpenAPISDK.MessagePull3_5Library.IF;
 using DRADEVIO.OpenAPISDK.MessagePull3_5Library.IF.AppReqExtChangeScreenNS;
-using DRADEVIO.OpenAPISDK.MessagePull3_5Library.IF.AppReqExtChangeScreenNS.ApplicationRegistrationNS;
-using DRADEVIO.OpenAPISDK.MessagePull3_5Library.IF.AppReqExtChangeScreenNS.ScreenNS;
-using DRADEVIO.OpenAPISDK.MessagePull3_5Library.IF.AppReqExtChangeScreenNS.ScreenNS.FoldNS;
-using DRADEVIO.OpenAPISDK.MessagePull3_5Library.IF.AppReqExtChangeScreenNS.ScreenNS.FormNS;
-using DRADEVIO.OpenAPISDK.MessagePull3_5Library.IF.AppReqExtChangeScreenNS.ScreenNS.FormNS.ParameterNS;
-using DRADEVIO.OpenAPISDK.MessagePull3_5Library.IF.AppReqExtChangeScreenNS.ScreenNS.InformationNS;
-using DRADEVIO.OpenAPISDK.MessagePull3_5Library.IF.AppReqExtChangeScreenNS.ScreenNS.LabelNS;
-using DRADEVIO.OpenAPISDK.MessagePull3_5Library.IF.AppReqExtChangeScreenNS.ScreenNS.LabelNS.NamespaceNS;
-using DRADEVIO.OpenAPISDK.MessagePull3_5Library.IF.AppReqExtChangeScreenNS.ScreenNS.LabelNS.ParameterNS;
-using DRADEVIO.OpenAPISDK.MessagePull3_5Library.IF.AppReqExtChangeScreenNS.ScreenNS.LabelNS.SubmitNS;
-using DRADEVIO.OpenAPISDK.MessagePull3_5Library.IF.AppReqExtChangeScreenNS.ScreenNS.SelectNS;
-using DRADEVIO.OpenAPISDK.MessagePull3_5Library.IF.AppReqExtChangeScreenNS.ScreenNS.TabNS;
-using DRADEVIO.OpenAPISDK.MessagePull3_5Library.IF.AppReqExtChangeScreenNS.ScreenNS.TextNS;
 using DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.ReqChangeScreenNS;
-using DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.ReqChangeScreenNS.ScreenNS;
 
 namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.V3_5.Convert {
     /// <summary>

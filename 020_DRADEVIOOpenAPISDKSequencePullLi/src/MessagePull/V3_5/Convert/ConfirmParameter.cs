@@ -4,15 +4,9 @@ using DRADEVIO.OpenAPISDK.CommonLibrary.Logging;
 using DRADEVIO.OpenAPISDK.MessagePull3_5Library;
 using DRADEVIO.OpenAPISDK.MessagePull3_5Library.IF;
 using DRADEVIO.OpenAPISDK.MessagePull3_5Library.IF.AppReqExtConfirmNS;
-using DRADEVIO.OpenAPISDK.MessagePull3_5Library.IF.AppReqExtConfirmNS.ApplicationRegistrationNS;
-using DRADEVIO.OpenAPISDK.MessagePull3_5Library.IF.AppReqExtConfirmNS.ItemNS;
-using DRADEVIO.OpenAPISDK.MessagePull3_5Library.IF.AppReqExtConfirmNS.SessionNS;
 using DRADEVIO.OpenAPISDK.MessagePull3_5Library.IF.AppResExtConfirmNS;
-using DRADEVIO.OpenAPISDK.MessagePull3_5Library.IF.AppResExtConfirmNS.ResultNS;
 using DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.ReqConfirmNS;
-using DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.ReqConfirmNS.ItemNS;
 using DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.ResConfirmNS;
-using DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.ResConfirmNS.ResultNS;
 
 namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.V3_5.Convert {
   /// <summary>

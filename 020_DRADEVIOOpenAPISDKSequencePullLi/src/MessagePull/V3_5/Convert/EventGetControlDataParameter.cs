@@ -1,35 +1,12 @@
 using System;
 using System.Collections.Generic;
 using DRADEVIO.OpenAPISDK.MessagePull3_5Library.IF;
-using DRADEVIO.OpenAPISDK.MessagePull3_5Library.Node.CustomComponentNS;
-using DRADEVIO.OpenAPISDK.MessagePull3_5Library.Node.CustomConstantNS;
-using DRADEVIO.OpenAPISDK.MessagePull3_5Library.Node.CustomErrorNS;
-using DRADEVIO.OpenAPISDK.MessagePull3_5Library.Node.CustomEventNS;
-using DRADEVIO.OpenAPISDK.MessagePull3_5Library.ProtocolTemplatePool.V1_0NS;
-using DRADEVIO.OpenAPISDK.SequencePullLibrary.Node.Configuration.ProtocolTemplatePool.V1_0NS;
-using DRADEVIO.OpenAPISDK.SequencePullLibrary.Node.Configuration.ProtocolTemplatePool.V1_0.SettingsNS;
-using DRADEVIO.OpenAPISDK.SequencePullLibrary.Node.CustomComponentNS;
-using DRADEVIO.OpenAPISDK.SequencePullLibrary.Node.CustomConstantNS;
-using DRADEVIO.OpenAPISDK.SequencePullLibrary.Node.CustomErrorNS;
-using DRADEVIO.OpenAPISDK.SequencePullLibrary.Node.CustomEventNS;
 
 using DEVREQEXT = DRADEVIO.OpenAPISDK.MessagePull3_5Library.IF.DevReqExtGetControlDataNS;
 using DEVRESEXT = DRADEVIO.OpenAPISDK.MessagePull3_5Library.IF.DevResExtGetControlDataNS;
-using DEVREQEVENTPART = DRADEVIO.OpenAPISDK.MessagePull3_5Library.EventPartNS;
-using DEVRESEVENTPART = DRADEVIO.OpenAPISDK.MessagePull3_5Library.EventPartNS;
-using DEVREQEDVBASE = DRADEVIO.OpenAPISDK.MessagePull3_5Library.Node.EventDataValueNS;
-using DEVRESEDVBASE = DRADEVIO.OpenAPISDK.MessagePull3_5Library.Node.EventDataValueNS;
-using DEVREQNODE = DRADEVIO.OpenAPISDK.MessagePull3_5Library.Node;
-using DEVRESNODE = DRADEVIO.OpenAPISDK.MessagePull3_5Library.Node;
 
 using REQEVENT = DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.ReqGetControlDataNS;
 using RESEVENT = DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.ResGetControlDataNS;
-using REQEVENTPART = DRADEVIO.OpenAPISDK.SequencePullLibrary.Node;
-using RESEVENTPART = DRADEVIO.OpenAPISDK.SequencePullLibrary.Node;
-using REQEVDB = DRADEVIO.OpenAPISDK.SequencePullLibrary.Node.NS;
-using RESEVDB = DRADEVIO.OpenAPISDK.SequencePullLibrary.Node.NS;
-using REQNODE = DRADEVIO.OpenAPISDK.SequencePullLibrary.Node.NS;
-using RESNODE = DRADEVIO.OpenAPISDK.SequencePullLibrary.Node.NS;
 
 namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.V3_5.Convert
 {

@@ -39,14 +39,14 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.V3_5.Convert
             if (input.SendSetting != null) {
                 // The protocol choice is assigned directly instead of through the table, and only
                 // when a send setting was supplied.
-                output.SendSetting.SslProtocolType = input.SendSetting.SslProtocolType;
+                output.SendSetting.SslProtocolType = (DRADEVIO.OpenAPISDK.MessagePull3_5Library.IF.DeviceCommunicationSettingNS.SslProtocolType)input.SendSetting.SslProtocolType;
             }
 
             // 受信設定
             if (input.ReceiveSetting != null) {
                 // This is the same direct copy for the receive side, skipped when the input has no
                 // receive setting.
-                output.ReceiveSetting.SslProtocolType = input.ReceiveSetting.SslProtocolType;
+                output.ReceiveSetting.SslProtocolType = (DRADEVIO.OpenAPISDK.MessagePull3_5Library.IF.DeviceCommunicationSettingNS.SslProtocolType)input.ReceiveSetting.SslProtocolType;
             }
 
             return output;

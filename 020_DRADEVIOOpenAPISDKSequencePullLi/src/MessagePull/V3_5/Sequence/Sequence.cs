@@ -16,14 +16,14 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.V3_5.Sequence {
     class Sequence : SequenceManager {
         #region ---------- フィールド
 
-        private MainControlManager m_Main;
+        private MessagePull3_5Library.MainControlManager m_Main;
 
         #endregion
 
         #region ---------- コンストラクタ
 
         /// <param name="main">メイン制御プロセスクラスのインスタンス</param>
-        public Sequence(MainControlManager main) {
+        public Sequence(MessagePull3_5Library.MainControlManager main) {
             m_Main = main;
         }
         #endregion

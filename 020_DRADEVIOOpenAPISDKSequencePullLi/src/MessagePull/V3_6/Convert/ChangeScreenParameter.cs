@@ -1,7 +1,5 @@
 using DRADEVIO.OpenAPISDK.CommonLibrary.Logging;
-using DRADEVIO.OpenAPISDK.CommonLibrary.Process;
 using DRADEVIO.OpenAPISDK.MessagePull3_6Library.IF.AppReqExtChangeScreenNS;
-using DRADEVIO.OpenAPISDK.SequencePullLibrary.Resources;
 using System;
 using System.Collections.Generic;
 

@@ -1,8 +1,6 @@
 using DRADEVIO.OpenAPISDK.CommonLibrary.Logging;
-using DRADEVIO.OpenAPISDK.CommonLibrary.Process;
 using DRADEVIO.OpenAPISDK.MessagePull3_6Library.IF.AppReqExtConfirmNS;
 using DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.ResConfirmNS;
-using DRADEVIO.OpenAPISDK.SequencePullLibrary.Resources;
 using System;
 using System.Collections.Generic;
 

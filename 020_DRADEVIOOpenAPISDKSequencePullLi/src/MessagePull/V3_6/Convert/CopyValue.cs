@@ -529,8 +529,8 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.V3_6.Convert
 			{
 				// Creation is delegated to the opposite library's factory with the converted name,
 				// so a message type yields its sequence counterpart and vice versa.
-				SequencePullLibrary.MessagePull.V3_6.Instance	instance =
-					new SequencePullLibrary.MessagePull.V3_6.Instance();
+				DRADEVIO.OpenAPISDK.SequencePullLibrary.Instance	instance =
+					new DRADEVIO.OpenAPISDK.SequencePullLibrary.Instance();
 
 				return instance.Create( ConvertFullName( typeName ) );
 			}
@@ -564,8 +564,8 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.V3_6.Convert
 			{
 				// The opposite library's Separate splits an array into its elements. Arrays of
 				// System types were already cast directly above.
-				SequencePullLibrary.MessagePull.V3_6.Instance	instance =
-					new SequencePullLibrary.MessagePull.V3_6.Instance();
+				DRADEVIO.OpenAPISDK.SequencePullLibrary.Instance	instance =
+					new DRADEVIO.OpenAPISDK.SequencePullLibrary.Instance();
 				return instance.Separate( obj );
 			}
 			else

@@ -15,7 +15,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.V3_6.Convert
         /// Builds the SDK device-info object from the device's GetDeviceInfo reply. Each entry
         /// pairs a "Type.Property" name on the message side with the same property on the SDK side.
         /// </summary>
-        public static SequencePullLibrary.IF.DeviceInfoNS.DeviceInfo ToResSdkIF(AppResExtGetDeviceInfoNS.AppResExtGetDeviceInfo input)
+        public static SequencePullLibrary.IF.DeviceInfoNS.DeviceInfo ToResSdkIF(MessagePull3_6Library.IF.AppResExtGetDeviceInfoNS.AppResExtGetDeviceInfo input)
         {
             // These names are plain strings, so the compiler does not check them. Renaming a
             // property on either type breaks the pairing without a build error, so rename the
@@ -39,7 +39,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.V3_6.Convert
                 {"AppResExtGetDeviceInfo.JobLogInformation","DeviceInfo.JobLogInformation"}
             };
 
-            DeviceInfoNS.DeviceInfo output = new DeviceInfoNS.DeviceInfo();
+            IF.DeviceInfoNS.DeviceInfo output = new IF.DeviceInfoNS.DeviceInfo();
             // The request and report converters in this folder pass false here. The reply
             // converters pass true, and in those tables the input is named in the second column.
             new CopyValue().CopyTo(false, rule, input, output);

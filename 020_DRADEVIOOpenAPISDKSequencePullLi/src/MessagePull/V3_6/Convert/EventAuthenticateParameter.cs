@@ -12,7 +12,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.V3_6.Convert
         {
         }
         // Authenticate
-        public static ReqAuthenticateNS.ReqAuthenticate ToReqSdkIF(DevReqExtAuthenticateNS.DevReqExtAuthenticate input)
+        public static IF.ReqAuthenticateNS.ReqAuthenticate ToReqSdkIF(MessagePull3_6Library.IF.DevReqExtAuthenticateNS.DevReqExtAuthenticate input)
         {
             // The first column always names the incoming DevReqExt message and the second names
             // the SDK request. "theSignedForm" keeps its lower-case start on both sides and must
@@ -33,7 +33,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.V3_6.Convert
                 {"DevReqExtAuthenticate.LoginInfo","ReqAuthenticate.LoginInfo"}
             };
 
-            ReqAuthenticateNS.ReqAuthenticate output = new ReqAuthenticateNS.ReqAuthenticate();
+            IF.ReqAuthenticateNS.ReqAuthenticate output = new IF.ReqAuthenticateNS.ReqAuthenticate();
             new CopyValue().CopyTo(false, rule, input, output);
 
             return output;
@@ -41,7 +41,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.V3_6.Convert
         /// <summary>
         /// Builds the Authenticate reply for the device from the SDK reply.
         /// </summary>
-        public static DevResExtAuthenticateNS.DevResExtAuthenticate ToResMessage(ResAuthenticateNS.ResAuthenticate input)
+        public static MessagePull3_6Library.IF.DevResExtAuthenticateNS.DevResExtAuthenticate ToResMessage(IF.ResAuthenticateNS.ResAuthenticate input)
         {
             // The message name stays in the first column even though the SDK reply is the input
             // here. The two columns therefore read as output then input.
@@ -54,7 +54,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.V3_6.Convert
             {"DevResExtAuthenticate.UserInformation","ResAuthenticate.UserInformation"}
             };
 
-            DevResExtAuthenticateNS.DevResExtAuthenticate output = new DevResExtAuthenticateNS.DevResExtAuthenticate();
+            MessagePull3_6Library.IF.DevResExtAuthenticateNS.DevResExtAuthenticate output = new MessagePull3_6Library.IF.DevResExtAuthenticateNS.DevResExtAuthenticate();
             // Passes true, unlike the request conversion. This matches the reversed roles of the
             // columns.
             new CopyValue().CopyTo(true, rule, input, output);

@@ -23,7 +23,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.V3_6.Convert
         /// <remarks>
         /// Connectイベント電文から、Connectイベント電文 SDK I/Fを生成します。
         /// </remarks>
-        public static ReqConnectNS.ReqConnect ToReqSdkIF(DevReqExtConnectNS.DevReqExtConnect input)
+        public static IF.ReqConnectNS.ReqConnect ToReqSdkIF(MessagePull3_6Library.IF.DevReqExtConnectNS.DevReqExtConnect input)
         {
             String[,] rule =
             {
@@ -34,7 +34,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.V3_6.Convert
 
             // Only the registration, device and language fields are listed, because no session
             // exists yet at Connect. Fields left out of the table are not named to CopyValue.
-            ReqConnectNS.ReqConnect output = new ReqConnectNS.ReqConnect();
+            IF.ReqConnectNS.ReqConnect output = new IF.ReqConnectNS.ReqConnect();
             new CopyValue().CopyTo(false, rule, input, output);
 
             return output;
@@ -48,7 +48,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.V3_6.Convert
         /// <remarks>
         /// Connectリプライ SDK I/Fから、Connect結果あり通知メッセージ メッセージを生成します。
         /// </remarks>
-        public static DevResExtConnectNS.DevResExtConnect ToResMessage(ResConnectNS.ResConnect input)
+        public static MessagePull3_6Library.IF.DevResExtConnectNS.DevResExtConnect ToResMessage(IF.ResConnectNS.ResConnect input)
         {
             // Session is returned to the device in the Connect reply. The later requests in this
             // folder read it back from their own Session field.
@@ -58,7 +58,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.V3_6.Convert
                 {"DevResExtConnect.Session","ResConnect.Session"}
             };
 
-            DevResExtConnectNS.DevResExtConnect output = new DevResExtConnectNS.DevResExtConnect();
+            MessagePull3_6Library.IF.DevResExtConnectNS.DevResExtConnect output = new MessagePull3_6Library.IF.DevResExtConnectNS.DevResExtConnect();
             // Passes true for the reply direction. Here the second column names the input.
             new CopyValue().CopyTo(true, rule, input, output);
 

@@ -15,7 +15,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.V3_6.Convert
         /// Converts a delete request from the device into the SDK request. The device sends both
         /// DirectoryNode and PrintObjectSetting.
         /// </summary>
-        public static ReqDeleteObjectNS.ReqDeleteObject ToReqSdkIF(DevReqExtDeleteObjectNS.DevReqExtDeleteObject input)
+        public static IF.ReqDeleteObjectNS.ReqDeleteObject ToReqSdkIF(MessagePull3_6Library.IF.DevReqExtDeleteObjectNS.DevReqExtDeleteObject input)
         {
             String[,] rule =
             {
@@ -27,7 +27,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.V3_6.Convert
                 {"DevReqExtDeleteObject.PrintObjectSetting","ReqDeleteObject.PrintObjectSetting"}
             };
 
-            ReqDeleteObjectNS.ReqDeleteObject output = new ReqDeleteObjectNS.ReqDeleteObject();
+            IF.ReqDeleteObjectNS.ReqDeleteObject output = new IF.ReqDeleteObjectNS.ReqDeleteObject();
             new CopyValue().CopyTo(false, rule, input, output);
 
             return output;
@@ -36,14 +36,14 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.V3_6.Convert
         /// Only Result is sent back for a delete. Any other reply data on the SDK side is not named
         /// here.
         /// </summary>
-        public static DevResExtDeleteObjectNS.DevResExtDeleteObject ToResMessage(ResDeleteObjectNS.ResDeleteObject input)
+        public static MessagePull3_6Library.IF.DevResExtDeleteObjectNS.DevResExtDeleteObject ToResMessage(IF.ResDeleteObjectNS.ResDeleteObject input)
         {
             String[,] rule =
             {
                 {"DevResExtDeleteObject.Result","ResDeleteObject.Result"}
             };
 
-            DevResExtDeleteObjectNS.DevResExtDeleteObject output = new DevResExtDeleteObjectNS.DevResExtDeleteObject();
+            MessagePull3_6Library.IF.DevResExtDeleteObjectNS.DevResExtDeleteObject output = new MessagePull3_6Library.IF.DevResExtDeleteObjectNS.DevResExtDeleteObject();
             // Passes true, as every reply converter does. Here the first column names the output
             // message.
             new CopyValue().CopyTo(true, rule, input, output);

@@ -15,7 +15,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.V3_6.Convert
         /// Converts the device's configuration request. It carries only the identity fields:
         /// registration, device, session and user.
         /// </summary>
-        public static ReqGetApplicationConfigurationNS.ReqGetApplicationConfiguration ToReqSdkIF(DevReqExtGetApplicationConfigurationNS.DevReqExtGetApplicationConfiguration input)
+        public static IF.ReqGetApplicationConfigurationNS.ReqGetApplicationConfiguration ToReqSdkIF(MessagePull3_6Library.IF.DevReqExtGetApplicationConfigurationNS.DevReqExtGetApplicationConfiguration input)
         {
             // Each string must match an existing property exactly. A typo is not caught when the
             // code is compiled.
@@ -27,12 +27,12 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.V3_6.Convert
                 {"DevReqExtGetApplicationConfiguration.User","ReqGetApplicationConfiguration.User"}
             };
 
-            ReqGetApplicationConfigurationNS.ReqGetApplicationConfiguration output = new ReqGetApplicationConfigurationNS.ReqGetApplicationConfiguration();
+            IF.ReqGetApplicationConfigurationNS.ReqGetApplicationConfiguration output = new IF.ReqGetApplicationConfigurationNS.ReqGetApplicationConfiguration();
             new CopyValue().CopyTo(false, rule, input, output);
 
             return output;
         }
-        public static DevResExtGetApplicationConfigurationNS.DevResExtGetApplicationConfiguration ToResMessage(ResGetApplicationConfigurationNS.ResGetApplicationConfiguration input)
+        public static MessagePull3_6Library.IF.DevResExtGetApplicationConfigurationNS.DevResExtGetApplicationConfiguration ToResMessage(IF.ResGetApplicationConfigurationNS.ResGetApplicationConfiguration input)
         {
             // The reply returns Result and PrintSetting only. Add a pair here to send any further
             // SDK field to the device.
@@ -42,7 +42,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.V3_6.Convert
                 {"DevResExtGetApplicationConfiguration.PrintSetting","ResGetApplicationConfiguration.PrintSetting"}
             };
 
-            DevResExtGetApplicationConfigurationNS.DevResExtGetApplicationConfiguration output = new DevResExtGetApplicationConfigurationNS.DevResExtGetApplicationConfiguration();
+            MessagePull3_6Library.IF.DevResExtGetApplicationConfigurationNS.DevResExtGetApplicationConfiguration output = new MessagePull3_6Library.IF.DevResExtGetApplicationConfigurationNS.DevResExtGetApplicationConfiguration();
             // Passes true because the message type named in the first column is the one being
             // built.
             new CopyValue().CopyTo(true, rule, input, output);

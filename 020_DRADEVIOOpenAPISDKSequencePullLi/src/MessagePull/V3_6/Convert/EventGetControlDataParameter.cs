@@ -15,7 +15,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.V3_6.Convert
         /// Converts a control-data request. ObtainCondition and Langcode are passed through as well
         /// as the usual identity fields.
         /// </summary>
-        public static ReqGetControlDataNS.ReqGetControlData ToReqSdkIF(DevReqExtGetControlDataNS.DevReqExtGetControlData input)
+        public static IF.ReqGetControlDataNS.ReqGetControlData ToReqSdkIF(MessagePull3_6Library.IF.DevReqExtGetControlDataNS.DevReqExtGetControlData input)
         {
             String[,] rule =
             {
@@ -27,7 +27,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.V3_6.Convert
                 {"DevReqExtGetControlData.Langcode","ReqGetControlData.Langcode"}
             };
 
-            ReqGetControlDataNS.ReqGetControlData output = new ReqGetControlDataNS.ReqGetControlData();
+            IF.ReqGetControlDataNS.ReqGetControlData output = new IF.ReqGetControlDataNS.ReqGetControlData();
             new CopyValue().CopyTo(false, rule, input, output);
 
             return output;
@@ -36,7 +36,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.V3_6.Convert
         /// Builds the control-data reply. SelectionData is the only payload, besides Result, that
         /// goes back to the device.
         /// </summary>
-        public static DevResExtGetControlDataNS.DevResExtGetControlData ToResMessage(ResGetControlDataNS.ResGetControlData input)
+        public static MessagePull3_6Library.IF.DevResExtGetControlDataNS.DevResExtGetControlData ToResMessage(IF.ResGetControlDataNS.ResGetControlData input)
         {
             String[,] rule =
             {
@@ -44,7 +44,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.V3_6.Convert
                 {"DevResExtGetControlData.SelectionData","ResGetControlData.SelectionData"}
             };
 
-            DevResExtGetControlDataNS.DevResExtGetControlData output = new DevResExtGetControlDataNS.DevResExtGetControlData();
+            MessagePull3_6Library.IF.DevResExtGetControlDataNS.DevResExtGetControlData output = new MessagePull3_6Library.IF.DevResExtGetControlDataNS.DevResExtGetControlData();
             // The request direction passes false and this reply passes true. Keep the flag in step
             // with the column roles.
             new CopyValue().CopyTo(true, rule, input, output);

@@ -15,7 +15,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.V3_6.Convert
         /// Converts a data request. Screen and ControlValueList carry the state of the device panel
         /// into the SDK request.
         /// </summary>
-        public static ReqGetDataNS.ReqGetData ToReqSdkIF(DevReqExtGetDataNS.DevReqExtGetData input)
+        public static IF.ReqGetDataNS.ReqGetData ToReqSdkIF(MessagePull3_6Library.IF.DevReqExtGetDataNS.DevReqExtGetData input)
         {
             String[,] rule =
             {
@@ -29,7 +29,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.V3_6.Convert
                 {"DevReqExtGetData.Langcode","ReqGetData.Langcode"}
             };
 
-            ReqGetDataNS.ReqGetData output = new ReqGetDataNS.ReqGetData();
+            IF.ReqGetDataNS.ReqGetData output = new IF.ReqGetDataNS.ReqGetData();
             new CopyValue().CopyTo(false, rule, input, output);
 
             return output;
@@ -38,7 +38,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.V3_6.Convert
         /// Builds the largest reply in this folder. Its payload fields are carried side by side in
         /// one table.
         /// </summary>
-        public static DevResExtGetDataNS.DevResExtGetData ToResMessage(ResGetDataNS.ResGetData input)
+        public static MessagePull3_6Library.IF.DevResExtGetDataNS.DevResExtGetData ToResMessage(IF.ResGetDataNS.ResGetData input)
         {
             // Every listed SDK field is named to CopyValue, whichever of them the reply actually
             // fills. "theSignedForm" must keep its exact casing to match the property.
@@ -59,7 +59,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.V3_6.Convert
                 {"DevResExtGetData.theSignedForm","ResGetData.theSignedForm"}
             };
 
-            DevResExtGetDataNS.DevResExtGetData output = new DevResExtGetDataNS.DevResExtGetData();
+            MessagePull3_6Library.IF.DevResExtGetDataNS.DevResExtGetData output = new MessagePull3_6Library.IF.DevResExtGetDataNS.DevResExtGetData();
             // Passes true, so the second-column names are read from the SDK reply.
             new CopyValue().CopyTo(true, rule, input, output);
 

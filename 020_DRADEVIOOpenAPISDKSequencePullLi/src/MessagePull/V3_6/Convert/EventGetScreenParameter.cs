@@ -14,7 +14,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.V3_6.Convert
         /// <summary>
         /// Converts a screen request. EventInfo carries the device event that prompted the request.
         /// </summary>
-        public static ReqGetScreenNS.ReqGetScreen ToReqSdkIF(DevReqExtGetScreenNS.DevReqExtGetScreen input)
+        public static IF.ReqGetScreenNS.ReqGetScreen ToReqSdkIF(MessagePull3_6Library.IF.DevReqExtGetScreenNS.DevReqExtGetScreen input)
         {
             String[,] rule =
             {
@@ -26,12 +26,12 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.V3_6.Convert
                 {"DevReqExtGetScreen.Langcode","ReqGetScreen.Langcode"}
             };
 
-            ReqGetScreenNS.ReqGetScreen output = new ReqGetScreenNS.ReqGetScreen();
+            IF.ReqGetScreenNS.ReqGetScreen output = new IF.ReqGetScreenNS.ReqGetScreen();
             new CopyValue().CopyTo(false, rule, input, output);
 
             return output;
         }
-        public static DevResExtGetScreenNS.DevResExtGetScreen ToResMessage(ResGetScreenNS.ResGetScreen input)
+        public static MessagePull3_6Library.IF.DevResExtGetScreenNS.DevResExtGetScreen ToResMessage(IF.ResGetScreenNS.ResGetScreen input)
         {
             // The screen reply sends Result, Screen and PreCheck back to the device.
             String[,] rule =
@@ -41,7 +41,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.V3_6.Convert
                 {"DevResExtGetScreen.PreCheck","ResGetScreen.PreCheck"}
             };
 
-            DevResExtGetScreenNS.DevResExtGetScreen output = new DevResExtGetScreenNS.DevResExtGetScreen();
+            MessagePull3_6Library.IF.DevResExtGetScreenNS.DevResExtGetScreen output = new MessagePull3_6Library.IF.DevResExtGetScreenNS.DevResExtGetScreen();
             // Passes true for the reply direction, as in the other converters.
             new CopyValue().CopyTo(true, rule, input, output);
 

@@ -14,7 +14,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.V3_6.Convert
         /// <summary>
         /// Job status is a report, not a request. No reply converter exists for it in this class.
         /// </summary>
-        public static RptJobStatusNS.RptJobStatus ToRptSdkIF(DevRptExtJobStatusNS.DevRptExtJobStatus input)
+        public static IF.RptJobStatusNS.RptJobStatus ToRptSdkIF(MessagePull3_6Library.IF.DevRptExtJobStatusNS.DevRptExtJobStatus input)
         {
             String[,] rule =
             {
@@ -25,7 +25,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.V3_6.Convert
                 {"DevRptExtJobStatus.JobInformation","RptJobStatus.JobInformation"}
             };
 
-            RptJobStatusNS.RptJobStatus output = new RptJobStatusNS.RptJobStatus();
+            IF.RptJobStatusNS.RptJobStatus output = new IF.RptJobStatusNS.RptJobStatus();
             // Passes false, the same as the request converters.
             new CopyValue().CopyTo(false, rule, input, output);
 

@@ -15,7 +15,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.V3_6.Convert
         /// Converts the close-screen report. Unlike most messages here, it carries no Session
         /// entry.
         /// </summary>
-        public static RptNotifyCloseScreenNS.RptNotifyCloseScreen ToRptSdkIF(DevRptExtNotifyCloseScreenNS.DevRptExtNotifyCloseScreen input)
+        public static IF.RptNotifyCloseScreenNS.RptNotifyCloseScreen ToRptSdkIF(MessagePull3_6Library.IF.DevRptExtNotifyCloseScreenNS.DevRptExtNotifyCloseScreen input)
         {
             String[,] rule =
             {
@@ -25,7 +25,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.V3_6.Convert
                 {"DevRptExtNotifyCloseScreen.CloseInfo","RptNotifyCloseScreen.CloseInfo"}
             };
 
-            RptNotifyCloseScreenNS.RptNotifyCloseScreen output = new RptNotifyCloseScreenNS.RptNotifyCloseScreen();
+            IF.RptNotifyCloseScreenNS.RptNotifyCloseScreen output = new IF.RptNotifyCloseScreenNS.RptNotifyCloseScreen();
             // Passes false for the report direction. There is no reply message to build.
             new CopyValue().CopyTo(false, rule, input, output);
 

@@ -15,7 +15,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.V3_6.Convert
         /// Converts a custom-data notification. CustomValue is the only field copied besides the
         /// identity fields.
         /// </summary>
-        public static ReqNotifyCustomDataNS.ReqNotifyCustomData ToReqSdkIF(DevReqExtNotifyCustomDataNS.DevReqExtNotifyCustomData input)
+        public static IF.ReqNotifyCustomDataNS.ReqNotifyCustomData ToReqSdkIF(MessagePull3_6Library.IF.DevReqExtNotifyCustomDataNS.DevReqExtNotifyCustomData input)
         {
             String[,] rule =
             {
@@ -26,7 +26,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.V3_6.Convert
                 {"DevReqExtNotifyCustomData.CustomValue","ReqNotifyCustomData.CustomValue"}
             };
 
-            ReqNotifyCustomDataNS.ReqNotifyCustomData output = new ReqNotifyCustomDataNS.ReqNotifyCustomData();
+            IF.ReqNotifyCustomDataNS.ReqNotifyCustomData output = new IF.ReqNotifyCustomDataNS.ReqNotifyCustomData();
             new CopyValue().CopyTo(false, rule, input, output);
 
             return output;
@@ -34,14 +34,14 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.V3_6.Convert
         /// <summary>
         /// Only Result is returned to the device for a custom-data notification.
         /// </summary>
-        public static DevResExtNotifyCustomDataNS.DevResExtNotifyCustomData ToResMessage(ResNotifyCustomDataNS.ResNotifyCustomData input)
+        public static MessagePull3_6Library.IF.DevResExtNotifyCustomDataNS.DevResExtNotifyCustomData ToResMessage(IF.ResNotifyCustomDataNS.ResNotifyCustomData input)
         {
             String[,] rule =
             {
                 {"DevResExtNotifyCustomData.Result","ResNotifyCustomData.Result"}
             };
 
-            DevResExtNotifyCustomDataNS.DevResExtNotifyCustomData output = new DevResExtNotifyCustomDataNS.DevResExtNotifyCustomData();
+            MessagePull3_6Library.IF.DevResExtNotifyCustomDataNS.DevResExtNotifyCustomData output = new MessagePull3_6Library.IF.DevResExtNotifyCustomDataNS.DevResExtNotifyCustomData();
             // Passes true, since the first-column message type is the output here.
             new CopyValue().CopyTo(true, rule, input, output);
 

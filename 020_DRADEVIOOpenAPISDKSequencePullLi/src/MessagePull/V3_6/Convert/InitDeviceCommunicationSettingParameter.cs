@@ -46,14 +46,14 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.V3_6.Convert
                 // The value is assigned directly because, as the comment above says, it has no
                 // endianness difference; this assumes CopyValue created output.SendSetting
                 // whenever the input one is non-null.
-                output.SendSetting.SslProtocolType = input.SendSetting.SslProtocolType;
+                output.SendSetting.SslProtocolType = (DRADEVIO.OpenAPISDK.MessagePull3_6Library.IF.DeviceCommunicationSettingNS.SslProtocolType)input.SendSetting.SslProtocolType;
             }
             //SslProtocolTypeはエンディアン差が出ないためそのまま代入
             if (input.ReceiveSetting != null)
             {
                 // This relies on output.ReceiveSetting existing whenever input.ReceiveSetting is
                 // non-null.
-                output.ReceiveSetting.SslProtocolType = input.ReceiveSetting.SslProtocolType;
+                output.ReceiveSetting.SslProtocolType = (DRADEVIO.OpenAPISDK.MessagePull3_6Library.IF.DeviceCommunicationSettingNS.SslProtocolType)input.ReceiveSetting.SslProtocolType;
             }
 
             return output;

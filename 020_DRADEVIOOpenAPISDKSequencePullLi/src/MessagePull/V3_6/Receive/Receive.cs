@@ -9,7 +9,6 @@ using CMN_MP_RESEXTGETDATA = DRADEVIO.OpenAPISDK.MessagePull3_6Library.IF.DevRes
 using CMN_MP_RESEXTGETSCREEN = DRADEVIO.OpenAPISDK.MessagePull3_6Library.IF.DevResExtGetScreenNS;
 using CMN_MP_RESEXTCONNECT = DRADEVIO.OpenAPISDK.MessagePull3_6Library.IF.DevResExtConnectNS;
 using CMN_MP_RESEXTGETAPPCONFIG = DRADEVIO.OpenAPISDK.MessagePull3_6Library.IF.DevResExtGetApplicationConfigurationNS;
-using CMN_MP_RESEXTJOBSTATUS = DRADEVIO.OpenAPISDK.MessagePull3_6Library.IF.DevResExtJobStatusNS;
 using CMN_MP_RESEXTDELETEOBJECT = DRADEVIO.OpenAPISDK.MessagePull3_6Library.IF.DevResExtDeleteObjectNS;
 using CMN_MP_RESEXTSETPRINTLIMITATION = DRADEVIO.OpenAPISDK.MessagePull3_6Library.IF.DevResExtSetPrintLimitationNS;
 using CMN_MP_RESEXTSTARTJOB = DRADEVIO.OpenAPISDK.MessagePull3_6Library.IF.DevResExtStartJobNS;

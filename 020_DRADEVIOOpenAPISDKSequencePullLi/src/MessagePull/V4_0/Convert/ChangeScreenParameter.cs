@@ -1,8 +1,5 @@
 using System;
 using System.Collections.Generic;
-using DRADEVIO.OpenAPISDK.CommonLibrary.Exception;
-using DRADEVIO.OpenAPISDK.CommonLibrary.Constant;
-using DRADEVIO.OpenAPISDK.CommonLibrary.Assist;
 using DRADEVIO.OpenAPISDK.MessagePull4_0Library.IF.AppReqExtChangeScreenNS;
 using DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.ReqChangeScreenNS;
 namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.V4_0.Convert

@@ -1,4 +1,3 @@
-using DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.Utility;
 using DRADEVIO.OpenAPISDK.MessagePull4_0Library.IF.DevReqExtNotifyScreenDataNS;
 using DRADEVIO.OpenAPISDK.MessagePull4_0Library.IF.DevResExtNotifyScreenDataNS;
 using DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.ReqNotifyScreenDataNS;

@@ -1,4 +1,3 @@
-using DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.Utility;
 using DRADEVIO.OpenAPISDK.MessagePull4_0Library.IF.DevReqExtSetPrintLimitationNS;
 using DRADEVIO.OpenAPISDK.MessagePull4_0Library.IF.DevResExtSetPrintLimitationNS;
 using DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.ReqSetPrintLimitationNS;

@@ -1,4 +1,3 @@
-using DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.Utility;
 using DRADEVIO.OpenAPISDK.MessagePull4_0Library.IF.DevReqExtStartJobNS;
 using DRADEVIO.OpenAPISDK.MessagePull4_0Library.IF.DevResExtStartJobNS;
 using DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.ReqStartJobNS;

@@ -1,4 +1,3 @@
-using DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.Utility;
 using MsgPull4_0 = DRADEVIO.OpenAPISDK.MessagePull4_0Library;
 using SeqPullIF = DRADEVIO.OpenAPISDK.SequencePullLibrary.IF;
 

@@ -1,4 +1,3 @@
-using DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.Utility;
 using MsgPull4_0 = DRADEVIO.OpenAPISDK.MessagePull4_0Library;
 using SeqPullIF = DRADEVIO.OpenAPISDK.SequencePullLibrary.IF;
 
@@ -45,13 +44,13 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.V4_0.Convert
             {
                 // This line assumes the copy above created output.SendSetting whenever
                 // input.SendSetting is not null.
-                output.SendSetting.SslProtocolType = input.SendSetting.SslProtocolType;
+                output.SendSetting.SslProtocolType = (DRADEVIO.OpenAPISDK.MessagePull4_0Library.IF.DeviceCommunicationSettingNS.SslProtocolType)input.SendSetting.SslProtocolType;
             }
             if (input.ReceiveSetting != null)
             {
                 // The receive direction carries its own SSL protocol, separate from the send
                 // direction.
-                output.ReceiveSetting.SslProtocolType = input.ReceiveSetting.SslProtocolType;
+                output.ReceiveSetting.SslProtocolType = (DRADEVIO.OpenAPISDK.MessagePull4_0Library.IF.DeviceCommunicationSettingNS.SslProtocolType)input.ReceiveSetting.SslProtocolType;
             }
 
             return output;

@@ -1201,14 +1201,14 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.V4_0.Receive
         /// <summary>
         /// 対応バージョン取得
         /// </summary> 
-        public override Common.FunctionVersionNS.FunctionVersion FunctionVersion
+        public override IF.Common.FunctionVersionNS.FunctionVersion FunctionVersion
         {
             get
             {
                 // A new object is returned on each read, so a caller changing it never alters the
                 // configured setting in m_Main. Each call also reads the current setting afresh.
-                Common.FunctionVersionNS.FunctionVersion functionVersion
-                    = new Common.FunctionVersionNS.FunctionVersion();
+                IF.Common.FunctionVersionNS.FunctionVersion functionVersion
+                    = new IF.Common.FunctionVersionNS.FunctionVersion();
 
                 // The four fields are copied one by one from the same setting object that the
                 // finally blocks above place on every device response.

@@ -22,10 +22,10 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.V4_0.Sequence
     /// </summary>
     class Sequence : SequenceManager
     {
-        private MainControlManager m_Main;
+        private MessagePull4_0Library.MainControlManager m_Main;
 
 
-        public Sequence(MainControlManager main)
+        public Sequence(MessagePull4_0Library.MainControlManager main)
         {
             m_Main = main;
         }

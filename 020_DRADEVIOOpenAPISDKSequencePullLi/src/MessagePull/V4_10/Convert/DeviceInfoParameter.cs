@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using DRADEVIO.OpenAPISDK.MessagePull4_10Library.IF;
 using DRADEVIO.OpenAPISDK.MessagePull4_10Library.IF.AppResExtGetDeviceInfoNS;
-using DRADEVIO.OpenAPISDK.MessagePull4_10Library.MessagePull.V4_10;
 using DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.DeviceInfoNS;
 
 namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.V4_10.Convert

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using DRADEVIO.OpenAPISDK.MessagePull4_10Library.IF;
 using DRADEVIO.OpenAPISDK.MessagePull4_10Library.IF.DevResExtAuthenticateNS;
 using DRADEVIO.OpenAPISDK.MessagePull4_10Library.IF.DevReqExtAuthenticateNS;
-using DRADEVIO.OpenAPISDK.MessagePull4_10Library.MessagePull.V4_10;
 using DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.ReqAuthenticateNS;
 using DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.ResAuthenticateNS;
 

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using DRADEVIO.OpenAPISDK.MessagePull4_10Library.IF;
 using DRADEVIO.OpenAPISDK.MessagePull4_10Library.IF.DevResExtConnectNS;
 using DRADEVIO.OpenAPISDK.MessagePull4_10Library.IF.DevReqExtConnectNS;
-using DRADEVIO.OpenAPISDK.MessagePull4_10Library.MessagePull.V4_10;
 using DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.ReqConnectNS;
 using DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.ResConnectNS;
 

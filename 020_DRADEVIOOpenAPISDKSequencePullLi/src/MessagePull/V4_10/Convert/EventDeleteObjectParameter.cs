@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using DRADEVIO.OpenAPISDK.MessagePull4_10Library.IF;
 using DRADEVIO.OpenAPISDK.MessagePull4_10Library.IF.DevReqExtDeleteObjectNS;
 using DRADEVIO.OpenAPISDK.MessagePull4_10Library.IF.DevResExtDeleteObjectNS;
-using DRADEVIO.OpenAPISDK.MessagePull4_10Library.MessagePull.V4_10;
 using DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.ReqDeleteObjectNS;
 using DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.ResDeleteObjectNS;
 

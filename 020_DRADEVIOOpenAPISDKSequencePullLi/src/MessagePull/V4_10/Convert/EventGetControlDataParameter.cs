@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using DRADEVIO.OpenAPISDK.MessagePull4_10Library.IF;
 using DRADEVIO.OpenAPISDK.MessagePull4_10Library.IF.DevReqExtGetControlDataNS;
 using DRADEVIO.OpenAPISDK.MessagePull4_10Library.IF.DevResExtGetControlDataNS;
-using DRADEVIO.OpenAPISDK.MessagePull4_10Library.MessagePull.V4_10;
 using DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.ReqGetControlDataNS;
 using DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.ResGetControlDataNS;
 

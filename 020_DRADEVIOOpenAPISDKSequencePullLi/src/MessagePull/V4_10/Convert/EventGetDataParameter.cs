@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using DRADEVIO.OpenAPISDK.MessagePull4_10Library.IF;
 using DRADEVIO.OpenAPISDK.MessagePull4_10Library.IF.DevReqExtGetDataNS;
 using DRADEVIO.OpenAPISDK.MessagePull4_10Library.IF.DevResExtGetDataNS;
-using DRADEVIO.OpenAPISDK.MessagePull4_10Library.MessagePull.V4_10;
 using DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.ReqGetDataNS;
 using DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.ResGetDataNS;
 

@@ -4,7 +4,6 @@ using System.Reflection;
 using DRADEVIO.OpenAPISDK.MessagePull4_10Library.IF;
 using DRADEVIO.OpenAPISDK.MessagePull4_10Library.IF.DevReqExtGetScreenNS;
 using DRADEVIO.OpenAPISDK.MessagePull4_10Library.IF.DevResExtGetScreenNS;
-using DRADEVIO.OpenAPISDK.MessagePull4_10Library.MessagePull.V4_10;
 using DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.ReqGetScreenNS;
 using DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.ResGetScreenNS;
 

@@ -1,17 +1,9 @@
 using System;
 using DRADEVIO.OpenAPISDK.CommonLibrary.Logging;
-using DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.ContentsInfoNS;
-using DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.CounterInfoNS;
 using DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.DeviceInfoNS;
-using DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.ReqBeginJobNS;
 using DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.ReqChangeScreenNS;
 using DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.ReqConfirmNS;
-using DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.ReqEndJobNS;
-using DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.ReqRestrictionNS;
-using DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.ResAcceptJobNS;
-using DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.ResBeginJobNS;
 using DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.ResConfirmNS;
-using DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.ResEndJobNS;
 using DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.StatusInfoNS;
 using SM = DRADEVIO.OpenAPISDK.MessagePull4_10Library.IF.StatusInfoNS;
 

@@ -32,9 +32,9 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.V4_12.Convert
             new CopyValue().CopyTo(true, Element, Input, Output);
             // When Input.SendSetting is null, nothing is set here, so the value left in
             // Output.SendSetting is whatever the copy produced.
-            if (Input.SendSetting != null) { Output.SendSetting.SslProtocolType = Input.SendSetting.SslProtocolType; }
+            if (Input.SendSetting != null) { Output.SendSetting.SslProtocolType = (DRADEVIO.OpenAPISDK.MessagePull4_12Library.IF.DeviceCommunicationSettingNS.SslProtocolType)Input.SendSetting.SslProtocolType; }
             // Same rule as above, applied to the receive side.
-            if (Input.ReceiveSetting != null) { Output.ReceiveSetting.SslProtocolType = Input.ReceiveSetting.SslProtocolType; }
+            if (Input.ReceiveSetting != null) { Output.ReceiveSetting.SslProtocolType = (DRADEVIO.OpenAPISDK.MessagePull4_12Library.IF.DeviceCommunicationSettingNS.SslProtocolType)Input.ReceiveSetting.SslProtocolType; }
             return Output;
 
         }

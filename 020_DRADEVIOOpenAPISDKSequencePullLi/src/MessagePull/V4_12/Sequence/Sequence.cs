@@ -25,13 +25,13 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.V4_12.Sequence
         /// <summary>
         /// Mainクラス
         /// </summary>
-        private MainControlManager m_Main;
+        private MessagePull4_12Library.MainControlManager m_Main;
 
         /// <summary>
         /// コンストラクタ
         /// </summary>
         /// <param name="main">MainControlManager</param>
-        public Sequence(MainControlManager main)
+        public Sequence(MessagePull4_12Library.MainControlManager main)
         {
             m_Main = main;
         }

@@ -304,9 +304,9 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.V4_13.Convert
 						for( int i = 0; i < ar.Count; i++ )	_o[i] = (SequencePullLibrary.IF.Common.PrintFunctionInformationNS.Operation)ar[i];
 						return _o;
 					case "DRADEVIO.OpenAPISDK.MessagePull4_13Library.IF.Common.PrintFunctionInformationNS.Operation":
-						MessagePull4_13Library.IF.Common.PrintFunctionInformationNS.Operation[] o = new MessagePull4_13Library.IF.Common.PrintFunctionInformationNS.Operation[ar.Count];
-						for( int i = 0; i < ar.Count; i++ )	o[i] = (MessagePull4_13Library.IF.Common.PrintFunctionInformationNS.Operation)ar[i];
-						return o;
+						MessagePull4_13Library.IF.Common.PrintFunctionInformationNS.Operation[] op = new MessagePull4_13Library.IF.Common.PrintFunctionInformationNS.Operation[ar.Count];
+						for( int i = 0; i < ar.Count; i++ )	op[i] = (MessagePull4_13Library.IF.Common.PrintFunctionInformationNS.Operation)ar[i];
+						return op;
 					case "DRADEVIO.OpenAPISDK.MessagePull4_13Library.IF.DevReqExtDeleteObjectNS.PrintObject":
 						MessagePull4_13Library.IF.DevReqExtDeleteObjectNS.PrintObject[] do_do = new MessagePull4_13Library.IF.DevReqExtDeleteObjectNS.PrintObject[ar.Count];
 						for( int i = 0; i < ar.Count; i++ )	do_do[i] = (MessagePull4_13Library.IF.DevReqExtDeleteObjectNS.PrintObject)ar[i];

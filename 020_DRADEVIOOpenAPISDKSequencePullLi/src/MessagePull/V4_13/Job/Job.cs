@@ -25,14 +25,14 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.V4_13.Job
         /// <summary>
         /// 画面操作クラスのインスタンス
         /// </summary>
-        private MainControlManager m_Main;
+        private MessagePull4_13Library.MainControlManager m_Main;
 
         #region コンストラクタ
 
         /// <summary>
         /// コンストラクタ
         /// </summary>
-        public Job(MainControlManager main)
+        public Job(MessagePull4_13Library.MainControlManager main)
         {
             m_Main = main;
         }

@@ -17,7 +17,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.V4_13.Receive
     internal class Receive : DevReqManager
     {
         //MainControl
-        private MainControlManager m_Main;
+        private MessagePull4_13Library.MainControlManager m_Main;
 
         //---------------------------------------------------
         //constractor
@@ -26,7 +26,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.V4_13.Receive
         ///Initializes a new instance of the Receive class.
         /// </summary>
         /// <param name="main">MainControl class</param>
-        public Receive(MainControlManager main)
+        public Receive(MessagePull4_13Library.MainControlManager main)
         {
             m_Main = main;
         }
@@ -50,20 +50,20 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.V4_13.Receive
             m_Main.StartReceiveEventControl(isCreateCache);
 
             //Add event
-            m_Main.EventAuthenticate += new AuthenticateEventHandler(OnEventAuthenticate);
-            m_Main.EventGetControlData += new GetControlDataEventHandler(OnEventGetControlData);
-            m_Main.EventGetData += new GetDataEventHandler(OnEventGetData);
-            m_Main.EventGetScreen += new GetScreenEventHandler(OnEventGetScreen);
-            m_Main.EventConnect += new ConnectEventHandler(OnEventConnect);
-            m_Main.EventDisconnect += new DisconnectEventHandler(OnEventDisconnect);
-            m_Main.EventGetApplicationConfiguration += new GetApplicationConfigurationEventHandler(OnEventGetApplicationConfiguration);
-            m_Main.EventJobStatus += new JobStatusEventHandler(OnEventJobStatus);
-            m_Main.EventDeleteObject += new DeleteObjectEventHandler(OnEventDeleteObject);
-            m_Main.EventSetPrintLimitation += new SetPrintLimitationEventHandler(OnEventSetPrintLimitation);
-            m_Main.EventStartJob += new StartJobEventHandler(OnEventStartJob);
-            m_Main.EventNotifyCustomData += new NotifyCustomDataEventHandler(OnEventNotifyCustomData);
-            m_Main.EventNotifyCloseScreen += new NotifyCloseScreenEventHandler(OnEventNotifyCloseScreen);
-            m_Main.EventNotifyScreenData += new NotifyScreenDataEventHandler(OnEventNotifyScreenData);
+            m_Main.EventAuthenticate += new MessagePull4_13Library.AuthenticateEventHandler(OnEventAuthenticate);
+            m_Main.EventGetControlData += new MessagePull4_13Library.GetControlDataEventHandler(OnEventGetControlData);
+            m_Main.EventGetData += new MessagePull4_13Library.GetDataEventHandler(OnEventGetData);
+            m_Main.EventGetScreen += new MessagePull4_13Library.GetScreenEventHandler(OnEventGetScreen);
+            m_Main.EventConnect += new MessagePull4_13Library.ConnectEventHandler(OnEventConnect);
+            m_Main.EventDisconnect += new MessagePull4_13Library.DisconnectEventHandler(OnEventDisconnect);
+            m_Main.EventGetApplicationConfiguration += new MessagePull4_13Library.GetApplicationConfigurationEventHandler(OnEventGetApplicationConfiguration);
+            m_Main.EventJobStatus += new MessagePull4_13Library.JobStatusEventHandler(OnEventJobStatus);
+            m_Main.EventDeleteObject += new MessagePull4_13Library.DeleteObjectEventHandler(OnEventDeleteObject);
+            m_Main.EventSetPrintLimitation += new MessagePull4_13Library.SetPrintLimitationEventHandler(OnEventSetPrintLimitation);
+            m_Main.EventStartJob += new MessagePull4_13Library.StartJobEventHandler(OnEventStartJob);
+            m_Main.EventNotifyCustomData += new MessagePull4_13Library.NotifyCustomDataEventHandler(OnEventNotifyCustomData);
+            m_Main.EventNotifyCloseScreen += new MessagePull4_13Library.NotifyCloseScreenEventHandler(OnEventNotifyCloseScreen);
+            m_Main.EventNotifyScreenData += new MessagePull4_13Library.NotifyScreenDataEventHandler(OnEventNotifyScreenData);
         }
         // CHECKSTYLE:ON
 
@@ -97,20 +97,20 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.V4_13.Receive
             m_Main.StopReceiveEventControl();
 
             //Remove event
-            m_Main.EventAuthenticate -= new AuthenticateEventHandler(OnEventAuthenticate);
-            m_Main.EventGetControlData -= new GetControlDataEventHandler(OnEventGetControlData);
-            m_Main.EventGetData -= new GetDataEventHandler(OnEventGetData);
-            m_Main.EventGetScreen -= new GetScreenEventHandler(OnEventGetScreen);
-            m_Main.EventConnect -= new ConnectEventHandler(OnEventConnect);
-            m_Main.EventDisconnect -= new DisconnectEventHandler(OnEventDisconnect);
-            m_Main.EventGetApplicationConfiguration -= new GetApplicationConfigurationEventHandler(OnEventGetApplicationConfiguration);
-            m_Main.EventJobStatus -= new JobStatusEventHandler(OnEventJobStatus);
-            m_Main.EventDeleteObject -= new DeleteObjectEventHandler(OnEventDeleteObject);
-            m_Main.EventSetPrintLimitation -= new SetPrintLimitationEventHandler(OnEventSetPrintLimitation);
-            m_Main.EventStartJob -= new StartJobEventHandler(OnEventStartJob);
-            m_Main.EventNotifyCustomData -= new NotifyCustomDataEventHandler(OnEventNotifyCustomData);
-            m_Main.EventNotifyCloseScreen -= new NotifyCloseScreenEventHandler(OnEventNotifyCloseScreen);
-            m_Main.EventNotifyScreenData -= new NotifyScreenDataEventHandler(OnEventNotifyScreenData);
+            m_Main.EventAuthenticate -= new MessagePull4_13Library.AuthenticateEventHandler(OnEventAuthenticate);
+            m_Main.EventGetControlData -= new MessagePull4_13Library.GetControlDataEventHandler(OnEventGetControlData);
+            m_Main.EventGetData -= new MessagePull4_13Library.GetDataEventHandler(OnEventGetData);
+            m_Main.EventGetScreen -= new MessagePull4_13Library.GetScreenEventHandler(OnEventGetScreen);
+            m_Main.EventConnect -= new MessagePull4_13Library.ConnectEventHandler(OnEventConnect);
+            m_Main.EventDisconnect -= new MessagePull4_13Library.DisconnectEventHandler(OnEventDisconnect);
+            m_Main.EventGetApplicationConfiguration -= new MessagePull4_13Library.GetApplicationConfigurationEventHandler(OnEventGetApplicationConfiguration);
+            m_Main.EventJobStatus -= new MessagePull4_13Library.JobStatusEventHandler(OnEventJobStatus);
+            m_Main.EventDeleteObject -= new MessagePull4_13Library.DeleteObjectEventHandler(OnEventDeleteObject);
+            m_Main.EventSetPrintLimitation -= new MessagePull4_13Library.SetPrintLimitationEventHandler(OnEventSetPrintLimitation);
+            m_Main.EventStartJob -= new MessagePull4_13Library.StartJobEventHandler(OnEventStartJob);
+            m_Main.EventNotifyCustomData -= new MessagePull4_13Library.NotifyCustomDataEventHandler(OnEventNotifyCustomData);
+            m_Main.EventNotifyCloseScreen -= new MessagePull4_13Library.NotifyCloseScreenEventHandler(OnEventNotifyCloseScreen);
+            m_Main.EventNotifyScreenData -= new MessagePull4_13Library.NotifyScreenDataEventHandler(OnEventNotifyScreenData);
         }
         // CHECKSTYLE:ON
 

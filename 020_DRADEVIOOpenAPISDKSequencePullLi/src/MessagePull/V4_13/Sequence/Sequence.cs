@@ -15,9 +15,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.V4_13.Sequence
     using AppReqExtChangeScreenIF = DRADEVIO.OpenAPISDK.MessagePull4_13Library.IF.AppReqExtChangeScreenNS.AppReqExtChangeScreen;
     using AppResExtChangeScreenIF = DRADEVIO.OpenAPISDK.MessagePull4_13Library.IF.AppResExtChangeScreenNS.AppResExtChangeScreen;
 
-    using AppReqMessageInfoIF = DRADEVIO.OpenAPISDK.MessagePull4_13Library.IF.MessageInfoNS.MessageInfo;
 
-    using AppReqHeaderInfoIF = DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.HeaderInfoNS.HeaderInfo;
 
 
     /// <summary>
@@ -137,7 +135,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.V4_13.Sequence
             AppReqExtGetDeviceInfoIF input = new AppReqExtGetDeviceInfoIF();
             // This new instance is replaced on the next line by the clone from the communication
             // settings, so the version sent always comes from those settings.
-            input.FunctionVersion = new DRADEVIO.OpenAPISDK.MessagePull4_13Library.IF.AppReqExtGetDeviceInfoNS.FunctionVersion();
+            input.FunctionVersion = new DRADEVIO.OpenAPISDK.MessagePull4_13Library.IF.Common.FunctionVersionNS.FunctionVersion();
             input.FunctionVersion = this.m_Main.DeviceCommunicationSetting.FunctionVersionSetting.FunctionVersion.Clone(); //装置通信情報から移植
 
             // テキスト部の領域確保
@@ -183,7 +181,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.V4_13.Sequence
             AppReqExtConfirmIF input = ConfirmParameter.ToReqMessage(reqConfirm);
             // This is overwritten at once by the cloned settings version, so any FunctionVersion
             // set by ToReqMessage is dropped as well.
-            input.FunctionVersion = new DRADEVIO.OpenAPISDK.MessagePull4_13Library.IF.AppReqExtConfirmNS.FunctionVersion();
+            input.FunctionVersion = new DRADEVIO.OpenAPISDK.MessagePull4_13Library.IF.Common.FunctionVersionNS.FunctionVersion();
             input.FunctionVersion = this.m_Main.DeviceCommunicationSetting.FunctionVersionSetting.FunctionVersion.Clone(); //装置通信情報から移植
 
             // テキスト部の領域確保
@@ -227,7 +225,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.V4_13.Sequence
             AppReqExtChangeScreenIF input = ChangeScreenParameter.ToReqMessage(reqChangeScreen);
             // As in the other requests, the function version always comes from the device
             // communication settings and never from reqChangeScreen.
-            input.FunctionVersion = new DRADEVIO.OpenAPISDK.MessagePull4_13Library.IF.AppReqExtChangeScreenNS.FunctionVersion();
+            input.FunctionVersion = new DRADEVIO.OpenAPISDK.MessagePull4_13Library.IF.Common.FunctionVersionNS.FunctionVersion();
             input.FunctionVersion = this.m_Main.DeviceCommunicationSetting.FunctionVersionSetting.FunctionVersion.Clone(); //装置通信情報から移植
 
             // テキスト部の領域確保

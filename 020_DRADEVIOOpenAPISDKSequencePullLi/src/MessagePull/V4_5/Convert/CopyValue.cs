@@ -10,6 +10,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.V4_5.Convert
     {
         private const string MESSAGE_HEADER = "MessagePull4_5Library";
         private const string SEQUENCE_HEADER = "SequencePullLibrary";
+        public const string Delimiter = ".";
 
         private ArrayList m_NameSpaceKeyList = new ArrayList();
 

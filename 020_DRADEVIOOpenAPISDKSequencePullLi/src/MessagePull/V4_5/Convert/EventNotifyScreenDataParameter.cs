@@ -4,7 +4,6 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.V4_5.Convert
 
     using System;
     using DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.V4_5.Convert;
-    using DRADEVIO.OpenAPISDK.SequencePullLibrary.Convert;
     using SetReq = DRADEVIO.OpenAPISDK.MessagePull4_5Library.IF.DevReqExtNotifyScreenDataNS;
     using SetRes = DRADEVIO.OpenAPISDK.MessagePull4_5Library.IF.DevResExtNotifyScreenDataNS;
     using SdkSetReq = DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.ReqNotifyScreenDataNS;

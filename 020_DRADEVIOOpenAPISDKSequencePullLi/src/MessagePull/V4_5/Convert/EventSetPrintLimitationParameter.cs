@@ -4,7 +4,6 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.V4_5.Convert
 
     using System;
     using DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.V4_5.Convert;
-    using DRADEVIO.OpenAPISDK.SequencePullLibrary.Convert;
     using SetReq = DRADEVIO.OpenAPISDK.MessagePull4_5Library.IF.DevReqExtSetPrintLimitationNS;
     using SetRes = DRADEVIO.OpenAPISDK.MessagePull4_5Library.IF.DevResExtSetPrintLimitationNS;
     using SdkSetReq = DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.ReqSetPrintLimitationNS;

@@ -3,7 +3,6 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.V4_5.Convert
     #region using
 
     using System;
-    using SequencePullLibrary.Convert;
     using DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.V4_5.Convert;
     using SetReq = DRADEVIO.OpenAPISDK.MessagePull4_5Library.IF.DevReqExtStartJobNS;
     using SetRes = DRADEVIO.OpenAPISDK.MessagePull4_5Library.IF.DevResExtStartJobNS;

@@ -3,7 +3,6 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.V4_5.Convert
     #region using
 
     using System;
-    using SequencePullLibrary.Convert;
     using DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.V4_5.Convert;
     using SdkSetReq = DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.CommonLibrarySettingNS;
     using SetReq = DRADEVIO.OpenAPISDK.MessagePull4_5Library.IF.CommonLibrarySettingNS;

@@ -3,7 +3,6 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.V4_5.Convert
     #region using
 
     using System;
-    using SequencePullLibrary.Convert;
     using DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.V4_5.Convert;
     using SdkSetReq = DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.DeviceCommunicationSettingNS;
     using SetReq = DRADEVIO.OpenAPISDK.MessagePull4_5Library.IF.DeviceCommunicationSettingNS;
@@ -44,7 +43,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.V4_5.Convert
             if (input.SendSetting != null)
             {
                 output.SendSetting.SslProtocolType =
-                    input.SendSetting.SslProtocolType;
+                    (DRADEVIO.OpenAPISDK.MessagePull4_5Library.IF.DeviceCommunicationSettingNS.SslProtocolType)input.SendSetting.SslProtocolType;
             }
 
             // This is the same rule for the receive setting. It runs independently, so either
@@ -52,7 +51,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.V4_5.Convert
             if (input.ReceiveSetting != null)
             {
                 output.ReceiveSetting.SslProtocolType =
-                    input.ReceiveSetting.SslProtocolType;
+                    (DRADEVIO.OpenAPISDK.MessagePull4_5Library.IF.DeviceCommunicationSettingNS.SslProtocolType)input.ReceiveSetting.SslProtocolType;
             }
 
             return output;

@@ -19,7 +19,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.V4_5.Job
 
         private const string NOT_SUPPORTED_FILETYPE = "Specified fileType is not supported.";
 
-        private MainControlManager m_Main;
+        private MessagePull4_5Library.MainControlManager m_Main;
 
         #endregion
 
@@ -29,7 +29,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.V4_5.Job
         /// main is kept as is; every public method calls through it, so a null here surfaces as a
         /// rewrapped exception on first use.
         /// </summary>
-        public Job(MainControlManager main)
+        public Job(MessagePull4_5Library.MainControlManager main)
         {
             m_Main = main;
         }

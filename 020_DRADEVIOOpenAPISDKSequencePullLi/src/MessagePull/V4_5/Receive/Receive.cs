@@ -17,7 +17,6 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.V4_5.Receive
     using DRADEVIO.OpenAPISDK.MessagePull4_5Library.IF.DevResExtNotifyScreenDataNS;
     using DRADEVIO.OpenAPISDK.MessagePull4_5Library.IF.DevResExtSetPrintLimitationNS;
     using DRADEVIO.OpenAPISDK.MessagePull4_5Library.IF.DevResExtStartJobNS;
-    using DRADEVIO.OpenAPISDK.MessagePull4_5Library.IF.ReqConnectNS;
     using DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.Common.FunctionVersionNS;
     using DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.ReqConnectNS;
     using DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.RptDisconnectNS;

@@ -1,17 +1,14 @@
 using System;
 
-using DRADEVIO.OpenAPISDK.SequenceCommonLibrary.XmlCommon;
 using DRADEVIO.OpenAPISDK.CommonLibrary.Logging;
-using DRADEVIO.OpenAPISDK.MessageCommonLibrary.Parameter;
-using DRADEVIO.OpenAPISDK.CommonLibrary.PullSetting;
 using DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.V4_5.Convert;
 using SequencePull = DRADEVIO.OpenAPISDK.SequencePullLibrary.IF;
-using MessagePull = DRADEVIO.OpenAPISDK.MessagePull4_5Library;
-using CommonUse = DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.Common;
 using Const = DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.Const;
 
 namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.V4_5.Sequence
 {
+    using MessagePull = DRADEVIO.OpenAPISDK.MessagePull4_5Library;
+
     /*
      * <summary>
      * Sequence Source

@@ -2,16 +2,13 @@ using System;
 using System.Collections.Generic;
 
 using DRADEVIO.OpenAPISDK.CommonLibrary.Logging;
-using DRADEVIO.OpenAPISDK.SequenceCommonLibrary.XmlCommon;
-using DRADEVIO.OpenAPISDK.MessageCommonLibrary.Parameter;
 
 using SequencePull = DRADEVIO.OpenAPISDK.SequencePullLibrary.IF;
-using MessagePull = DRADEVIO.OpenAPISDK.MessagePull4_6Library;
-using CommonUse = DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.Common;
 using Const = DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.Const;
 
 namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.V4_6.Convert
 {
+    using MessagePull = DRADEVIO.OpenAPISDK.MessagePull4_6Library;
     /// <summary>
     /// Maps Confirm requests and responses between the SDK interface types and the version 4.6
     /// message types by copying named fields.

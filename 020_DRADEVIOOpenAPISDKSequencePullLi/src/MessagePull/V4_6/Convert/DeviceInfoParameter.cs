@@ -37,7 +37,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.V4_6.Convert
             IF.DeviceInfoNS.DeviceInfo output = new IF.DeviceInfoNS.DeviceInfo();
             // The flag is false here, as for every conversion into a toolkit object. Only the
             // conversions back into a protocol message pass true.
-            new Copy.CopyValue().CopyTo(false, copyMap, input, output);
+            new CopyValue().CopyTo(false, copyMap, input, output);
             return output;
         }
     }

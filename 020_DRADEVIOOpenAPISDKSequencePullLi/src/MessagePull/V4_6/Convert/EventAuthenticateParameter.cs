@@ -33,7 +33,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.V4_6.Convert
             };
 
             IF.ReqAuthenticateNS.ReqAuthenticate output = new IF.ReqAuthenticateNS.ReqAuthenticate();
-            new Copy.CopyValue().CopyTo(false, copyMap, input, output);
+            new CopyValue().CopyTo(false, copyMap, input, output);
             return output;
         }
 
@@ -54,7 +54,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.V4_6.Convert
 
             MessagePull4_6Library.IF.DevResExtAuthenticateNS.DevResExtAuthenticate output = new MessagePull4_6Library.IF.DevResExtAuthenticateNS.DevResExtAuthenticate();
             // The flag is true here, as for every toolkit-to-message conversion in these files.
-            new Copy.CopyValue().CopyTo(true, copyMap, input, output);
+            new CopyValue().CopyTo(true, copyMap, input, output);
             return output;
         }
     }

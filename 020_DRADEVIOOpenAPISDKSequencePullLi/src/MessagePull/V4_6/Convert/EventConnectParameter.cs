@@ -23,7 +23,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.V4_6.Convert
             };
 
             IF.ReqConnectNS.ReqConnect output = new IF.ReqConnectNS.ReqConnect();
-            new Copy.CopyValue().CopyTo(false, copyMap, input, output);
+            new CopyValue().CopyTo(false, copyMap, input, output);
             return output;
         }
 
@@ -37,7 +37,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.V4_6.Convert
             };
 
             MessagePull4_6Library.IF.DevResExtConnectNS.DevResExtConnect output = new MessagePull4_6Library.IF.DevResExtConnectNS.DevResExtConnect();
-            new Copy.CopyValue().CopyTo(true, copyMap, input, output);
+            new CopyValue().CopyTo(true, copyMap, input, output);
             return output;
         }
     }

@@ -23,7 +23,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.V4_6.Convert
             };
 
             IF.ReqGetApplicationConfigurationNS.ReqGetApplicationConfiguration output = new IF.ReqGetApplicationConfigurationNS.ReqGetApplicationConfiguration();
-            new Copy.CopyValue().CopyTo(false, copyMap, input, output);
+            new CopyValue().CopyTo(false, copyMap, input, output);
             return output;
         }
 
@@ -38,7 +38,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.V4_6.Convert
 
             // The message object starts empty. Any field the map does not name keeps its default.
             MessagePull4_6Library.IF.DevResExtGetApplicationConfigurationNS.DevResExtGetApplicationConfiguration output = new MessagePull4_6Library.IF.DevResExtGetApplicationConfigurationNS.DevResExtGetApplicationConfiguration();
-            new Copy.CopyValue().CopyTo(true, copyMap, input, output);
+            new CopyValue().CopyTo(true, copyMap, input, output);
             return output;
         }
     }

@@ -26,7 +26,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.V4_6.Convert
             };
 
             IF.ReqGetControlDataNS.ReqGetControlData output = new IF.ReqGetControlDataNS.ReqGetControlData();
-            new Copy.CopyValue().CopyTo(false, copyMap, input, output);
+            new CopyValue().CopyTo(false, copyMap, input, output);
             return output;
         }
 
@@ -40,7 +40,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.V4_6.Convert
             };
 
             MessagePull4_6Library.IF.DevResExtGetControlDataNS.DevResExtGetControlData output = new MessagePull4_6Library.IF.DevResExtGetControlDataNS.DevResExtGetControlData();
-            new Copy.CopyValue().CopyTo(true, copyMap, input, output);
+            new CopyValue().CopyTo(true, copyMap, input, output);
             return output;
         }
     }

@@ -29,7 +29,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.V4_6.Convert
             };
 
             IF.ReqGetDataNS.ReqGetData output = new IF.ReqGetDataNS.ReqGetData();
-            new Copy.CopyValue().CopyTo(false, copyMap, input, output);
+            new CopyValue().CopyTo(false, copyMap, input, output);
             return output;
         }
 
@@ -55,7 +55,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.V4_6.Convert
             };
 
             MessagePull4_6Library.IF.DevResExtGetDataNS.DevResExtGetData output = new MessagePull4_6Library.IF.DevResExtGetDataNS.DevResExtGetData();
-            new Copy.CopyValue().CopyTo(true, copyMap, input, output);
+            new CopyValue().CopyTo(true, copyMap, input, output);
             return output;
         }
     }

@@ -25,7 +25,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.V4_6.Convert
             };
 
             IF.ReqGetScreenNS.ReqGetScreen output = new IF.ReqGetScreenNS.ReqGetScreen();
-            new Copy.CopyValue().CopyTo(false, copyMap, input, output);
+            new CopyValue().CopyTo(false, copyMap, input, output);
             return output;
         }
 
@@ -40,7 +40,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.V4_6.Convert
             };
 
             MessagePull4_6Library.IF.DevResExtGetScreenNS.DevResExtGetScreen output = new MessagePull4_6Library.IF.DevResExtGetScreenNS.DevResExtGetScreen();
-            new Copy.CopyValue().CopyTo(true, copyMap, input, output);
+            new CopyValue().CopyTo(true, copyMap, input, output);
             return output;
         }
     }

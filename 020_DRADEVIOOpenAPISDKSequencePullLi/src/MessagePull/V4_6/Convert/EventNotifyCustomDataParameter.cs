@@ -25,7 +25,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.V4_6.Convert
             };
 
             IF.ReqNotifyCustomDataNS.ReqNotifyCustomData output = new IF.ReqNotifyCustomDataNS.ReqNotifyCustomData();
-            new Copy.CopyValue().CopyTo(false, copyMap, input, output);
+            new CopyValue().CopyTo(false, copyMap, input, output);
             return output;
         }
 
@@ -38,7 +38,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.V4_6.Convert
             };
 
             MessagePull4_6Library.IF.DevResExtNotifyCustomDataNS.DevResExtNotifyCustomData output = new MessagePull4_6Library.IF.DevResExtNotifyCustomDataNS.DevResExtNotifyCustomData();
-            new Copy.CopyValue().CopyTo(true, copyMap, input, output);
+            new CopyValue().CopyTo(true, copyMap, input, output);
             return output;
         }
     }

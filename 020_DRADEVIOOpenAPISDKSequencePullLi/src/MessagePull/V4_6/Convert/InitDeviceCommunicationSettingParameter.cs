@@ -36,12 +36,12 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.V4_6.Convert {
 
             // Copy SSL protocol type
             if (input.SendSetting != null)
-                output.SendSetting.SslProtocolType = input.SendSetting.SslProtocolType;
+                output.SendSetting.SslProtocolType = (DRADEVIO.OpenAPISDK.MessagePull4_6Library.IF.DeviceCommunicationSettingNS.SslProtocolType)input.SendSetting.SslProtocolType;
             // Each null check only looks at input. Writing into output.SendSetting or
             // output.ReceiveSetting assumes the copy above left that member non-null whenever the
             // input member was non-null.
             if (input.ReceiveSetting != null)
-                output.ReceiveSetting.SslProtocolType = input.ReceiveSetting.SslProtocolType;
+                output.ReceiveSetting.SslProtocolType = (DRADEVIO.OpenAPISDK.MessagePull4_6Library.IF.DeviceCommunicationSettingNS.SslProtocolType)input.ReceiveSetting.SslProtocolType;
 
             // return message
             return output;

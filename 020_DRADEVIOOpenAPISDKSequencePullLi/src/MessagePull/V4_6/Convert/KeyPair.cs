@@ -1,18 +1,14 @@
 using System;
 
 using DRADEVIO.OpenAPISDK.CommonLibrary.Logging;
-using DRADEVIO.OpenAPISDK.SequenceCommonLibrary.XmlCommon;
-using DRADEVIO.OpenAPISDK.MessageCommonLibrary.Parameter;
-using DRADEVIO.OpenAPISDK.MessageCommonLibrary.Common;
 
 using SequencePull = DRADEVIO.OpenAPISDK.SequencePullLibrary.IF;
-using MessagePull = DRADEVIO.OpenAPISDK.MessagePull4_6Library;
-using CommonUse = DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.Common;
 using Const = DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.Const;
 
 
 namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.V4_6.Convert
 {
+    using MessagePull = DRADEVIO.OpenAPISDK.MessagePull4_6Library;
     /// <summary>
     /// KeyPair
     /// </summary>

@@ -15,12 +15,12 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.V4_6.Job
 	internal class Job : JobManager
 	{
 		private const String NOT_SUPPORTED_FILETYPE = "Specified fileType is not supported.";
-		private MainControlManager m_Main;
+		private MessagePull4_6Library.MainControlManager m_Main;
 		/// <summary>
 		/// Adapts the caller-facing print requests onto one MainControlManager; every public method
 		/// converts types in, delegates, and converts the result back.
 		/// </summary>
-		public Job(MainControlManager main)
+		public Job(MessagePull4_6Library.MainControlManager main)
 		{
 			m_Main = main;
 		}

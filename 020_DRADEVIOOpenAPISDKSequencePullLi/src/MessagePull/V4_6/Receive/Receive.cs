@@ -16,13 +16,13 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.V4_6.Receive
         /// <summary>
         /// MainControlManagerオブジェクト
         /// </summary>
-        private MainControlManager m_Main;
+        private MessagePull4_6Library.MainControlManager m_Main;
 
         /// <summary>
         /// コンストラクト
         /// </summary>
         /// <param name="main">MainControlManagerオブジェクト</param>
-        public Receive(MainControlManager main)
+        public Receive(MessagePull4_6Library.MainControlManager main)
         {
             // Every handler and the FunctionVersion property read through this object, so it has
             // to be set before StartReceiveEventControl is called.
@@ -43,20 +43,20 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.V4_6.Receive
 
             // The handlers are added once per call, so calling Start twice without Stop makes each
             // handler run twice for one message.
-            m_Main.EventAuthenticate += new AuthenticateEventHandler(OnEventAuthenticate);
-            m_Main.EventGetControlData += new GetControlDataEventHandler(OnEventGetControlData);
-            m_Main.EventGetData += new GetDataEventHandler(OnEventGetData);
-            m_Main.EventGetScreen += new GetScreenEventHandler(OnEventGetScreen);
-            m_Main.EventConnect += new ConnectEventHandler(OnEventConnect);
-            m_Main.EventDisconnect += new DisconnectEventHandler(OnEventDisconnect);
-            m_Main.EventGetApplicationConfiguration += new GetApplicationConfigurationEventHandler(OnEventGetApplicationConfiguration);
-            m_Main.EventJobStatus += new JobStatusEventHandler(OnEventJobStatus);
-            m_Main.EventDeleteObject += new DeleteObjectEventHandler(OnEventDeleteObject);
-            m_Main.EventSetPrintLimitation += new SetPrintLimitationEventHandler(OnEventSetPrintLimitation);
-            m_Main.EventStartJob += new StartJobEventHandler(OnEventStartJob);
-            m_Main.EventNotifyCustomData += new NotifyCustomDataEventHandler(OnEventNotifyCustomData);
-            m_Main.EventNotifyCloseScreen += new NotifyCloseScreenEventHandler(OnEventNotifyCloseScreen);
-            m_Main.EventNotifyScreenData += new NotifyScreenDataEventHandler(OnEventNotifyScreenData);
+            m_Main.EventAuthenticate += new MessagePull4_6Library.AuthenticateEventHandler(OnEventAuthenticate);
+            m_Main.EventGetControlData += new MessagePull4_6Library.GetControlDataEventHandler(OnEventGetControlData);
+            m_Main.EventGetData += new MessagePull4_6Library.GetDataEventHandler(OnEventGetData);
+            m_Main.EventGetScreen += new MessagePull4_6Library.GetScreenEventHandler(OnEventGetScreen);
+            m_Main.EventConnect += new MessagePull4_6Library.ConnectEventHandler(OnEventConnect);
+            m_Main.EventDisconnect += new MessagePull4_6Library.DisconnectEventHandler(OnEventDisconnect);
+            m_Main.EventGetApplicationConfiguration += new MessagePull4_6Library.GetApplicationConfigurationEventHandler(OnEventGetApplicationConfiguration);
+            m_Main.EventJobStatus += new MessagePull4_6Library.JobStatusEventHandler(OnEventJobStatus);
+            m_Main.EventDeleteObject += new MessagePull4_6Library.DeleteObjectEventHandler(OnEventDeleteObject);
+            m_Main.EventSetPrintLimitation += new MessagePull4_6Library.SetPrintLimitationEventHandler(OnEventSetPrintLimitation);
+            m_Main.EventStartJob += new MessagePull4_6Library.StartJobEventHandler(OnEventStartJob);
+            m_Main.EventNotifyCustomData += new MessagePull4_6Library.NotifyCustomDataEventHandler(OnEventNotifyCustomData);
+            m_Main.EventNotifyCloseScreen += new MessagePull4_6Library.NotifyCloseScreenEventHandler(OnEventNotifyCloseScreen);
+            m_Main.EventNotifyScreenData += new MessagePull4_6Library.NotifyScreenDataEventHandler(OnEventNotifyScreenData);
         }
 
         /// <summary>
@@ -79,20 +79,20 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.V4_6.Receive
             m_Main.StopReceiveEventControl();
             // Removing a newly created delegate still detaches the handler added in Start, because
             // delegates compare equal when their target and method match.
-            m_Main.EventAuthenticate -= new AuthenticateEventHandler(OnEventAuthenticate);
-            m_Main.EventGetControlData -= new GetControlDataEventHandler(OnEventGetControlData);
-            m_Main.EventGetData -= new GetDataEventHandler(OnEventGetData);
-            m_Main.EventGetScreen -= new GetScreenEventHandler(OnEventGetScreen);
-            m_Main.EventConnect -= new ConnectEventHandler(OnEventConnect);
-            m_Main.EventDisconnect -= new DisconnectEventHandler(OnEventDisconnect);
-            m_Main.EventGetApplicationConfiguration -= new GetApplicationConfigurationEventHandler(OnEventGetApplicationConfiguration);
-            m_Main.EventJobStatus -= new JobStatusEventHandler(OnEventJobStatus);
-            m_Main.EventDeleteObject -= new DeleteObjectEventHandler(OnEventDeleteObject);
-            m_Main.EventSetPrintLimitation -= new SetPrintLimitationEventHandler(OnEventSetPrintLimitation);
-            m_Main.EventStartJob -= new StartJobEventHandler(OnEventStartJob);
-            m_Main.EventNotifyCustomData -= new NotifyCustomDataEventHandler(OnEventNotifyCustomData);
-            m_Main.EventNotifyCloseScreen -= new NotifyCloseScreenEventHandler(OnEventNotifyCloseScreen);
-            m_Main.EventNotifyScreenData -= new NotifyScreenDataEventHandler(OnEventNotifyScreenData);
+            m_Main.EventAuthenticate -= new MessagePull4_6Library.AuthenticateEventHandler(OnEventAuthenticate);
+            m_Main.EventGetControlData -= new MessagePull4_6Library.GetControlDataEventHandler(OnEventGetControlData);
+            m_Main.EventGetData -= new MessagePull4_6Library.GetDataEventHandler(OnEventGetData);
+            m_Main.EventGetScreen -= new MessagePull4_6Library.GetScreenEventHandler(OnEventGetScreen);
+            m_Main.EventConnect -= new MessagePull4_6Library.ConnectEventHandler(OnEventConnect);
+            m_Main.EventDisconnect -= new MessagePull4_6Library.DisconnectEventHandler(OnEventDisconnect);
+            m_Main.EventGetApplicationConfiguration -= new MessagePull4_6Library.GetApplicationConfigurationEventHandler(OnEventGetApplicationConfiguration);
+            m_Main.EventJobStatus -= new MessagePull4_6Library.JobStatusEventHandler(OnEventJobStatus);
+            m_Main.EventDeleteObject -= new MessagePull4_6Library.DeleteObjectEventHandler(OnEventDeleteObject);
+            m_Main.EventSetPrintLimitation -= new MessagePull4_6Library.SetPrintLimitationEventHandler(OnEventSetPrintLimitation);
+            m_Main.EventStartJob -= new MessagePull4_6Library.StartJobEventHandler(OnEventStartJob);
+            m_Main.EventNotifyCustomData -= new MessagePull4_6Library.NotifyCustomDataEventHandler(OnEventNotifyCustomData);
+            m_Main.EventNotifyCloseScreen -= new MessagePull4_6Library.NotifyCloseScreenEventHandler(OnEventNotifyCloseScreen);
+            m_Main.EventNotifyScreenData -= new MessagePull4_6Library.NotifyScreenDataEventHandler(OnEventNotifyScreenData);
         }
 
         /// <summary>

@@ -23,7 +23,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.V4_6.Sequence
         /// <summary>
         /// Mainオブジェクト
         /// </summary>
-        private MainControlManager m_Main;
+        private MessagePull4_6Library.MainControlManager m_Main;
 
         #endregion
 
@@ -33,7 +33,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.V4_6.Sequence
         ///  Sequenceクラスのコンストクラタ
         /// </summary>
         /// <param name="main">Mainオブジェクト</param>
-        public Sequence(MainControlManager main)
+        public Sequence(MessagePull4_6Library.MainControlManager main)
         {
             // The sequence methods use this object for every device request and read the function
             // version from its settings, so it must be non-null before any of them is called.

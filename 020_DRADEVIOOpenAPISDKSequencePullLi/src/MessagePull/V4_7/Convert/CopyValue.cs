@@ -696,11 +696,11 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.V4_7.Convert
         /// <summary>
         /// 指定オブジェクトからオブジェクトへのコピー
         /// </summary>
-        /// <param name="bTo"></param>
+        /// <param name="bMustKey"></param>
         /// <param name="table"></param>
         /// <param name="input"></param>
         /// <param name="output"></param>
-        public void CopyTo(bool bTo,String[,] table, object input, object output)
+        public void CopyTo(bool bMustKey,String[,] table, object input, object output)
         {
             // Both roots must be non-null, because every table path starts from them.
             if (input == null)
@@ -715,7 +715,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.V4_7.Convert
 
             int intNum = 0;
             int outNum = 0;
-            if (bTo)
+            if (bMustKey)
             {
                 intNum = 1;
             }

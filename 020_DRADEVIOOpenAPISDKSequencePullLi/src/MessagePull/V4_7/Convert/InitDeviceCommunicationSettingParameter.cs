@@ -37,12 +37,12 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.V4_7.Convert
 			// is.
 			if (input.SendSetting != null)
 			{
-				deviceCommunicationSetting.SendSetting.SslProtocolType = input.SendSetting.SslProtocolType;
+				deviceCommunicationSetting.SendSetting.SslProtocolType = (DRADEVIO.OpenAPISDK.MessagePull4_7Library.IF.DeviceCommunicationSettingNS.SslProtocolType)input.SendSetting.SslProtocolType;
 			}
 			// Same rule for the receive group.
 			if (input.ReceiveSetting != null)
 			{
-				deviceCommunicationSetting.ReceiveSetting.SslProtocolType = input.ReceiveSetting.SslProtocolType;
+				deviceCommunicationSetting.ReceiveSetting.SslProtocolType = (DRADEVIO.OpenAPISDK.MessagePull4_7Library.IF.DeviceCommunicationSettingNS.SslProtocolType)input.ReceiveSetting.SslProtocolType;
 			}
 			return deviceCommunicationSetting;
 		}

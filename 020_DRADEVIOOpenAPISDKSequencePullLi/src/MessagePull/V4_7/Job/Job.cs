@@ -25,12 +25,12 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.V4_7.Job
         /// <summary>
         /// Session management class
         /// </summary>
-        private MainControlManager m_Main;
+        private MessagePull4_7Library.MainControlManager m_Main;
 
         /// <summary>
         /// Constructor
         /// </summary>
-        public Job(MainControlManager main)
+        public Job(MessagePull4_7Library.MainControlManager main)
         {
             // Every device call goes through this session object; a null one fails on the first
             // call, and that failure is converted inside the try block.

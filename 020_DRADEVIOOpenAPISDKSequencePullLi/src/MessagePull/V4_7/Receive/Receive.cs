@@ -23,13 +23,13 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.V4_7.Receive
         /// This is the device-side control that raises the events. Both starting and stopping go
         /// through it, and every reply reads its FunctionVersion from its settings.
         /// </summary>
-        private MainControlManager m_Main;
+        private MessagePull4_7Library.MainControlManager m_Main;
 
         /// <summary>
         /// Send Request message from application and send Response and Report message to application.
         /// </summary>
         /// <param name="main">The entry point to control MainControlManager class</param>
-        public Receive(MainControlManager main)
+        public Receive(MessagePull4_7Library.MainControlManager main)
         {
             // The reference is stored as given, and every handler and the FunctionVersion property
             // read settings from it later.

@@ -1,4 +1,3 @@
-using CopyValueLibrary;
 using System;
 using System.Collections.Generic;
 

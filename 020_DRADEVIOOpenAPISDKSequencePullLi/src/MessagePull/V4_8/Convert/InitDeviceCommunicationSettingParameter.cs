@@ -1,4 +1,3 @@
-using CopyValueLibrary;
 using System;
 using System.Collections.Generic;
 
@@ -32,13 +31,13 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.V4_8.Convert
             // BRIVELOR.OpenAPISDK.Wshttp1_8Library でSslProtocolType の CopyTo が失敗するので、直接代入
             if (input.SendSetting != null)
             {
-                s.SendSetting.SslProtocolType = input.SendSetting.SslProtocolType;
+                s.SendSetting.SslProtocolType = (DRADEVIO.OpenAPISDK.MessagePull4_8Library.IF.DeviceCommunicationSettingNS.SslProtocolType)input.SendSetting.SslProtocolType;
             }
             // Same assumption for ReceiveSetting. A null input section is skipped and left as
             // CopyTo produced it.
             if (input.ReceiveSetting != null)
             {
-                s.ReceiveSetting.SslProtocolType = input.ReceiveSetting.SslProtocolType;
+                s.ReceiveSetting.SslProtocolType = (DRADEVIO.OpenAPISDK.MessagePull4_8Library.IF.DeviceCommunicationSettingNS.SslProtocolType)input.ReceiveSetting.SslProtocolType;
             }
 
             return s;

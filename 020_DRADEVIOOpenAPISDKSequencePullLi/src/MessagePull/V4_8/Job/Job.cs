@@ -31,7 +31,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.V4_8.Job
         /// <summary>
         /// Job 独自のコントロールクラスオブジェクト
         /// </summary>
-        private MainControlManager m_Main;
+        private MessagePull4_8Library.MainControlManager m_Main;
         #endregion
         #endregion
 
@@ -39,7 +39,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.V4_8.Job
         /// <summary>
         /// コンストラクタ
         /// </summary>
-        public Job(MainControlManager main) : base()
+        public Job(MessagePull4_8Library.MainControlManager main) : base()
         {
             // The control object is stored without a null check; a null here first fails at the
             // m_Main call inside each method's try block, where it is converted to an SDK

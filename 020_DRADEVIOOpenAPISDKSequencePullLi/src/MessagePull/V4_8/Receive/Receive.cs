@@ -22,12 +22,12 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.V4_8.Receive
         /// This is the main control whose receive events this class raises again as SDK events. It
         /// is set only in the constructor.
         /// </summary>
-        private MainControlManager m_Main;
+        private MessagePull4_8Library.MainControlManager m_Main;
 
         /// <summary>
         /// コンストラクタ
         /// </summary>
-        public Receive(MainControlManager main)
+        public Receive(MessagePull4_8Library.MainControlManager main)
         {
             // The main control is stored as passed. Start, Stop, every handler and the
             // FunctionVersion getter depend on it.

@@ -1,4 +1,3 @@
-using DRADEVIO.OpenAPISDK.CommonLibrary.Configuration.Xml;
 using DRADEVIO.OpenAPISDK.CommonLibrary.Logging;
 using DRADEVIO.OpenAPISDK.MessagePull4_8Library;
 using DRADEVIO.OpenAPISDK.SequencePullLibrary;
@@ -18,13 +17,13 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.V4_8.Sequence
     /// </summary>
     internal class Sequence : SequenceManager
     {
-        private MainControlManager m_Main = null;
+        private MessagePull4_8Library.MainControlManager m_Main = null;
 
         /// <summary>
         /// Constructor
         /// </summary>
         /// <param name="main">reference of Initialize</param>
-        public Sequence(MainControlManager main)
+        public Sequence(MessagePull4_8Library.MainControlManager main)
         {
             m_Main = main;
         }

@@ -45,13 +45,13 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.V4_9.Convert
             {
                 // This write assumes res.SendSetting was filled by the copy above whenever the
                 // input had one.
-                res.SendSetting.SslProtocolType = input.SendSetting.SslProtocolType;
+                res.SendSetting.SslProtocolType = (DRADEVIO.OpenAPISDK.MessagePull4_9Library.IF.DeviceCommunicationSettingNS.SslProtocolType)input.SendSetting.SslProtocolType;
             }
 
             // The receive side follows the same null rule as the send side.
             if (null != input.ReceiveSetting)
             {
-                res.ReceiveSetting.SslProtocolType = input.ReceiveSetting.SslProtocolType;
+                res.ReceiveSetting.SslProtocolType = (DRADEVIO.OpenAPISDK.MessagePull4_9Library.IF.DeviceCommunicationSettingNS.SslProtocolType)input.ReceiveSetting.SslProtocolType;
             }
 
             return res;

@@ -4,71 +4,51 @@ using System.IO;
 
 using DRADEVIO.OpenAPISDK.CommonLibrary.Logging;
 
-using GDevReq = DRADEVIO.OpenAPISDK.MessagePull4_9Library.IF.GetDevReqNS;
-using GDevRes = DRADEVIO.OpenAPISDK.MessagePull4_9Library.IF.GetDevResNS;
 using GDevResErrType = DRADEVIO.OpenAPISDK.MessagePull4_9Library.IF.Common.ResultNS.ErrorInfo;
 
-using DevExtConnect = DRADEVIO.OpenAPISDK.MessagePull4_9Library.IF.DevExtConnectNS.DevExtConnect;
 using DevResExtConnect = DRADEVIO.OpenAPISDK.MessagePull4_9Library.IF.DevResExtConnectNS.DevResExtConnect;
-using DevResExtConnectResultInfoType = DRADEVIO.OpenAPISDK.MessagePull4_9Library.IF.DevResExtConnectNS.ResultInfoType;
-using DevResExtConnectErrorInfoType = DRADEVIO.OpenAPISDK.MessagePull4_9Library.IF.DevResExtConnectNS.ErrorInfoType;
 
-using RptDisconnectResultInfoType = DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.RptDisconnectNS.ResultInfoType;
-using RptDisconnedctErrorInfoType = DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.RptDisconnectNS.ErrorInfoType;
 
-using DevExtGetScreen = DRADEVIO.OpenAPISDK.MessagePull4_9Library.IF.DevExtGetScreenNS.DevExtGetScreen;
 using DevResExtGetScreen = DRADEVIO.OpenAPISDK.MessagePull4_9Library.IF.DevResExtGetScreenNS.DevResExtGetScreen;
 using SDKReqGetScreen = DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.ReqGetScreenNS;
 using SDKResGetScreen = DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.ResGetScreenNS;
 
-using DevExtGetControlData = DRADEVIO.OpenAPISDK.MessagePull4_9Library.IF.DevExtGetControlDataNS.DevExtGetControlData;
 using DevResExtGetControlData = DRADEVIO.OpenAPISDK.MessagePull4_9Library.IF.DevResExtGetControlDataNS.DevResExtGetControlData;
 using SDKReqGetControlData = DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.ReqGetControlDataNS;
 using SDKResGetControlData = DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.ResGetControlDataNS;
 
-using DevExtAuthenticate = DRADEVIO.OpenAPISDK.MessagePull4_9Library.IF.DevExtAuthenticateNS.DevExtAuthenticate;
 using DevResExtAuthenticate = DRADEVIO.OpenAPISDK.MessagePull4_9Library.IF.DevResExtAuthenticateNS.DevResExtAuthenticate;
 using SDKReqAuthenticate = DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.ReqAuthenticateNS;
 using SDKResAuthenticate = DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.ResAuthenticateNS;
 
-using DevExtGetData = DRADEVIO.OpenAPISDK.MessagePull4_9Library.IF.DevExtGetDataNS.DevExtGetData;
 using DevResExtGetData = DRADEVIO.OpenAPISDK.MessagePull4_9Library.IF.DevResExtGetDataNS.DevResExtGetData;
 using SDKReqGetData = DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.ReqGetDataNS;
 using SDKResGetData = DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.ResGetDataNS;
 
-using DevExtGetApplicationConfiguration = DRADEVIO.OpenAPISDK.MessagePull4_9Library.IF.DevExtGetApplicationConfigurationNS.DevExtGetApplicationConfiguration;
 using DevResExtGetApplicationConfiguration = DRADEVIO.OpenAPISDK.MessagePull4_9Library.IF.DevResExtGetApplicationConfigurationNS.DevResExtGetApplicationConfiguration;
 using SDKReqGetApplicationConfiguration = DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.ReqGetApplicationConfigurationNS;
 using SDKResGetApplicationConfiguration = DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.ResGetApplicationConfigurationNS;
 
-using DevExtJobStatus = DRADEVIO.OpenAPISDK.MessagePull4_9Library.IF.DevExtJobStatusNS.DevExtJobStatus;
-using DevResExtJobStatus = DRADEVIO.OpenAPISDK.MessagePull4_9Library.IF.DevResExtJobStatusNS.DevResExtJobStatus;
 using SDKRptJobStatus = DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.RptJobStatusNS;
 
-using DevExtDeleteObject = DRADEVIO.OpenAPISDK.MessagePull4_9Library.IF.DevExtDeleteObjectNS.DevExtDeleteObject;
 using DevResExtDeleteObject = DRADEVIO.OpenAPISDK.MessagePull4_9Library.IF.DevResExtDeleteObjectNS.DevResExtDeleteObject;
 using SDKReqDeleteObject = DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.ReqDeleteObjectNS;
 using SDKResDeleteObject = DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.ResDeleteObjectNS;
 
-using DevExtSetPrintLimitation = DRADEVIO.OpenAPISDK.MessagePull4_9Library.IF.DevExtSetPrintLimitationNS.DevExtSetPrintLimitation;
 using DevResExtSetPrintLimitation = DRADEVIO.OpenAPISDK.MessagePull4_9Library.IF.DevResExtSetPrintLimitationNS.DevResExtSetPrintLimitation;
 using SDKReqSetPrintLimitation = DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.ReqSetPrintLimitationNS;
 using SDKResSetPrintLimitation = DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.ResSetPrintLimitationNS;
 
-using DevExtStartJob = DRADEVIO.OpenAPISDK.MessagePull4_9Library.IF.DevExtStartJobNS.DevExtStartJob;
 using DevResExtStartJob = DRADEVIO.OpenAPISDK.MessagePull4_9Library.IF.DevResExtStartJobNS.DevResExtStartJob;
 using SDKReqStartJob = DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.ReqStartJobNS;
 using SDKResStartJob = DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.ResStartJobNS;
 
-using DevExtNotifyCustomData = DRADEVIO.OpenAPISDK.MessagePull4_9Library.IF.DevExtNotifyCustomDataNS.DevExtNotifyCustomData;
 using DevResExtNotifyCustomData = DRADEVIO.OpenAPISDK.MessagePull4_9Library.IF.DevResExtNotifyCustomDataNS.DevResExtNotifyCustomData;
 using SDKReqNotifyCustomData = DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.ReqNotifyCustomDataNS;
 using SDKResNotifyCustomData = DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.ResNotifyCustomDataNS;
 
-using DevExtNotifyCloseScreen = DRADEVIO.OpenAPISDK.MessagePull4_9Library.IF.DevExtNotifyCloseScreenNS.DevExtNotifyCloseScreen;
 using SDKRptNotifyCloseScreen = DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.RptNotifyCloseScreenNS;
 
-using DevExtNotifyScreenData = DRADEVIO.OpenAPISDK.MessagePull4_9Library.IF.DevExtNotifyScreenDataNS.DevExtNotifyScreenData;
 using DevResExtNotifyScreenData = DRADEVIO.OpenAPISDK.MessagePull4_9Library.IF.DevResExtNotifyScreenDataNS.DevResExtNotifyScreenData;
 using SDKReqNotifyScreenData = DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.ReqNotifyScreenDataNS;
 using SDKResNotifyScreenData = DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.ResNotifyScreenDataNS;
@@ -92,7 +72,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.V4_9.Receive
         /// Every handler reads the reply function version through this controller, so it must be
         /// set before monitoring starts.
         /// </summary>
-        private MainControlManager m_Main;    // Main controller
+        private MessagePull4_9Library.MainControlManager m_Main;    // Main controller
 
         #endregion Local class
 
@@ -104,7 +84,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.V4_9.Receive
         /// Create a Receive class object.
         /// </summary>
         /// <param name="main">Main controller</param>
-        public Receive(MainControlManager main)
+        public Receive(MessagePull4_9Library.MainControlManager main)
         {
             // Store arguments in private member
             m_Main = main;
@@ -130,22 +110,22 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.V4_9.Receive
             m_Main.StartReceiveEventControl(isCreateCache);
 
             // Register callback function
-            m_Main.EventAuthenticate += new AuthenticateEventHandler(OnEventAuthenticate);
+            m_Main.EventAuthenticate += new MessagePull4_9Library.AuthenticateEventHandler(OnEventAuthenticate);
             // Handlers are attached after monitoring has started, so a request that arrives in
             // that short gap is raised with these handlers not yet attached.
-            m_Main.EventGetControlData += new GetControlDataEventHandler(OnEventGetControlData);
-            m_Main.EventGetData += new GetDataEventHandler(OnEventGetData);
-            m_Main.EventGetScreen += new GetScreenEventHandler(OnEventGetScreen);
-            m_Main.EventConnect += new ConnectEventHandler(OnEventConnect);
-            m_Main.EventDisconnect += new DisconnectEventHandler(OnEventDisconnect);
-            m_Main.EventGetApplicationConfiguration += new GetApplicationConfigurationEventHandler(OnEventGetApplicationConfiguration);
-            m_Main.EventJobStatus += new JobStatusEventHandler(OnEventJobStatus);
-            m_Main.EventDeleteObject += new DeleteObjectEventHandler(OnEventDeleteObject);
-            m_Main.EventSetPrintLimitation += new SetPrintLimitationEventHandler(OnEventSetPrintLimitation);
-            m_Main.EventStartJob += new StartJobEventHandler(OnEventStartJob);
-            m_Main.EventNotifyCustomData += new NotifyCustomDataEventHandler(OnEventNotifyCustomData);
-            m_Main.EventNotifyCloseScreen += new NotifyCloseScreenEventHandler(OnEventNotifyCloseScreen);
-            m_Main.EventNotifyScreenData += new NotifyScreenDataEventHandler(OnEventNotifyScreenData);
+            m_Main.EventGetControlData += new MessagePull4_9Library.GetControlDataEventHandler(OnEventGetControlData);
+            m_Main.EventGetData += new MessagePull4_9Library.GetDataEventHandler(OnEventGetData);
+            m_Main.EventGetScreen += new MessagePull4_9Library.GetScreenEventHandler(OnEventGetScreen);
+            m_Main.EventConnect += new MessagePull4_9Library.ConnectEventHandler(OnEventConnect);
+            m_Main.EventDisconnect += new MessagePull4_9Library.DisconnectEventHandler(OnEventDisconnect);
+            m_Main.EventGetApplicationConfiguration += new MessagePull4_9Library.GetApplicationConfigurationEventHandler(OnEventGetApplicationConfiguration);
+            m_Main.EventJobStatus += new MessagePull4_9Library.JobStatusEventHandler(OnEventJobStatus);
+            m_Main.EventDeleteObject += new MessagePull4_9Library.DeleteObjectEventHandler(OnEventDeleteObject);
+            m_Main.EventSetPrintLimitation += new MessagePull4_9Library.SetPrintLimitationEventHandler(OnEventSetPrintLimitation);
+            m_Main.EventStartJob += new MessagePull4_9Library.StartJobEventHandler(OnEventStartJob);
+            m_Main.EventNotifyCustomData += new MessagePull4_9Library.NotifyCustomDataEventHandler(OnEventNotifyCustomData);
+            m_Main.EventNotifyCloseScreen += new MessagePull4_9Library.NotifyCloseScreenEventHandler(OnEventNotifyCloseScreen);
+            m_Main.EventNotifyScreenData += new MessagePull4_9Library.NotifyScreenDataEventHandler(OnEventNotifyScreenData);
         }
 
         /// <summary>
@@ -170,24 +150,24 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.V4_9.Receive
             m_Main.StopReceiveEventControl();
 
             // Delegates of unregister callback function
-            m_Main.EventAuthenticate -= new AuthenticateEventHandler(OnEventAuthenticate);
+            m_Main.EventAuthenticate -= new MessagePull4_9Library.AuthenticateEventHandler(OnEventAuthenticate);
             // Each removal uses a new delegate for the same method and target, which removes the
             // handler attached in StartReceiveEventControl because delegates with the same target
             // and method compare equal. If the start method runs twice, each handler is attached
             // twice, and one stop removes only one copy.
-            m_Main.EventGetControlData-= new GetControlDataEventHandler(OnEventGetControlData);
-            m_Main.EventGetData -= new GetDataEventHandler(OnEventGetData);
-            m_Main.EventGetScreen -= new GetScreenEventHandler(OnEventGetScreen);
-            m_Main.EventConnect -= new ConnectEventHandler(OnEventConnect);
-            m_Main.EventDisconnect-= new DisconnectEventHandler(OnEventDisconnect);
-            m_Main.EventGetApplicationConfiguration -= new GetApplicationConfigurationEventHandler(OnEventGetApplicationConfiguration);
-            m_Main.EventJobStatus -= new JobStatusEventHandler(OnEventJobStatus);
-            m_Main.EventDeleteObject -= new DeleteObjectEventHandler(OnEventDeleteObject);
-            m_Main.EventSetPrintLimitation -= new SetPrintLimitationEventHandler(OnEventSetPrintLimitation);
-            m_Main.EventStartJob -= new StartJobEventHandler(OnEventStartJob);
-            m_Main.EventNotifyCustomData -= new NotifyCustomDataEventHandler(OnEventNotifyCustomData);
-            m_Main.EventNotifyCloseScreen -= new NotifyCloseScreenEventHandler(OnEventNotifyCloseScreen);
-            m_Main.EventNotifyScreenData -= new NotifyScreenDataEventHandler(OnEventNotifyScreenData);
+            m_Main.EventGetControlData-= new MessagePull4_9Library.GetControlDataEventHandler(OnEventGetControlData);
+            m_Main.EventGetData -= new MessagePull4_9Library.GetDataEventHandler(OnEventGetData);
+            m_Main.EventGetScreen -= new MessagePull4_9Library.GetScreenEventHandler(OnEventGetScreen);
+            m_Main.EventConnect -= new MessagePull4_9Library.ConnectEventHandler(OnEventConnect);
+            m_Main.EventDisconnect-= new MessagePull4_9Library.DisconnectEventHandler(OnEventDisconnect);
+            m_Main.EventGetApplicationConfiguration -= new MessagePull4_9Library.GetApplicationConfigurationEventHandler(OnEventGetApplicationConfiguration);
+            m_Main.EventJobStatus -= new MessagePull4_9Library.JobStatusEventHandler(OnEventJobStatus);
+            m_Main.EventDeleteObject -= new MessagePull4_9Library.DeleteObjectEventHandler(OnEventDeleteObject);
+            m_Main.EventSetPrintLimitation -= new MessagePull4_9Library.SetPrintLimitationEventHandler(OnEventSetPrintLimitation);
+            m_Main.EventStartJob -= new MessagePull4_9Library.StartJobEventHandler(OnEventStartJob);
+            m_Main.EventNotifyCustomData -= new MessagePull4_9Library.NotifyCustomDataEventHandler(OnEventNotifyCustomData);
+            m_Main.EventNotifyCloseScreen -= new MessagePull4_9Library.NotifyCloseScreenEventHandler(OnEventNotifyCloseScreen);
+            m_Main.EventNotifyScreenData -= new MessagePull4_9Library.NotifyScreenDataEventHandler(OnEventNotifyScreenData);
         }
         #endregion function
 

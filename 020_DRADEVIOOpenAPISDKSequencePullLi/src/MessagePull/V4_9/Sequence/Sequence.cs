@@ -1,7 +1,6 @@
 using DRADEVIO.OpenAPISDK.MessagePull4_9Library;
 using DRADEVIO.OpenAPISDK.CommonLibrary;
 using DRADEVIO.OpenAPISDK.CommonLibrary.Logging;
-using DRADEVIO.OpenAPISDK.CommonLibrary.Exception;
 using DRADEVIO.OpenAPISDK.MessagePull4_9Library.IF;
 using DRADEVIO.OpenAPISDK.MessagePull4_9Library.IF.StatusInfoNS;
 using DRADEVIO.OpenAPISDK.MessagePull4_9Library.IF.AppReqExtGetDeviceInfoNS;
@@ -19,11 +18,11 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.V4_9.Sequence
     /// </summary>
     class Sequence : SequenceManager
     {
-        private MainControlManager m_Main;
+        private MessagePull4_9Library.MainControlManager m_Main;
         /// <summary>
         /// コンストラクタです。
         /// </summary>
-        public Sequence(MainControlManager main)
+        public Sequence(MessagePull4_9Library.MainControlManager main)
         {
             m_Main = main;
         }

@@ -44,7 +44,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePullBrowser.V1_0.Conver
                 // ends up in the message whatever the copy left there. This relies on the copy
                 // having created result.SendSetting whenever input.SendSetting is non-null;
                 // otherwise this line throws NullReferenceException.
-                result.SendSetting.SslProtocolType = input.SendSetting.SslProtocolType;
+                result.SendSetting.SslProtocolType = (DRADEVIO.OpenAPISDK.MessagePullBrowser1_0Library.IF.ServerSettingNS.SslProtocolType)input.SendSetting.SslProtocolType;
             }
             // Each setting is checked separately, so a null SendSetting does not stop
             // ReceiveSetting from being handled.
@@ -52,7 +52,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePullBrowser.V1_0.Conver
             {
                 // This rests on the same assumption as above: result.ReceiveSetting must already
                 // exist after the copy for this assignment to succeed.
-                result.ReceiveSetting.SslProtocolType = input.ReceiveSetting.SslProtocolType;
+                result.ReceiveSetting.SslProtocolType = (DRADEVIO.OpenAPISDK.MessagePullBrowser1_0Library.IF.ServerSettingNS.SslProtocolType)input.ReceiveSetting.SslProtocolType;
             }
 
             // FunctionVersionSetting comes only from the table copy and gets no follow-up

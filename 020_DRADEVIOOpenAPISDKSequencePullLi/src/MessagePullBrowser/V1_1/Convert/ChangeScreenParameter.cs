@@ -38,7 +38,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePullBrowser.V1_1.Conver
             CopyValue cp = new CopyValue();
             // Each row pairs an output property with the input property it is filled from; the
             // first argument sets the direction used for a request.
-            cp.CopyTo<AppReqExtChangeScreen, ReqChangeScreen>(true, propNames, input, output);
+            cp.CopyTo(true, propNames, input, output);
 
             return output;
         }

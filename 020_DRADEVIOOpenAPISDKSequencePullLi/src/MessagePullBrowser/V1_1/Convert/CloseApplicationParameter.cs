@@ -34,7 +34,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePullBrowser.V1_1.Conver
 
             CopyValue cp = new CopyValue();
             // The same copy direction flag is used as in the other request conversions.
-            cp.CopyTo<AppReqExtCloseApplication, ReqCloseApplication>(true, propNames, input, output);
+            cp.CopyTo(true, propNames, input, output);
 
             return output;
         }

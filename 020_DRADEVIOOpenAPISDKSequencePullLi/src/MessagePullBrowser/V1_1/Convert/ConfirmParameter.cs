@@ -37,7 +37,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePullBrowser.V1_1.Conver
             AppReqExtConfirm output = new AppReqExtConfirm();
 
             CopyValue cp = new CopyValue();
-            cp.CopyTo<AppReqExtConfirm, ReqConfirm>(true, propNames, input, output);
+            cp.CopyTo(true, propNames, input, output);
 
             return output;
         }
@@ -58,7 +58,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePullBrowser.V1_1.Conver
 
             CopyValue cp = new CopyValue();
             // False selects the response direction, the reverse of the request conversion above.
-            cp.CopyTo<ResConfirm, AppResExtConfirm>(false, propNames, input, output);
+            cp.CopyTo(false, propNames, input, output);
 
             return output;
         }

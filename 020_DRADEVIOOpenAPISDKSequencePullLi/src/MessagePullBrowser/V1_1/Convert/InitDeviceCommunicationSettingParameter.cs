@@ -31,13 +31,13 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePullBrowser.V1_1.Conver
             // whenever the input's is.
             if (input.SendSetting != null)
             {
-                outputMessage.SendSetting.SslProtocolType = input.SendSetting.SslProtocolType;
+                outputMessage.SendSetting.SslProtocolType = (DRADEVIO.OpenAPISDK.MessagePullBrowser1_1Library.IF.ServerSettingNS.SslProtocolType)input.SendSetting.SslProtocolType;
             }
             // Same rule as for SendSetting. When the input ReceiveSetting is null the assignment
             // is skipped, and the output member is whatever the copy left.
             if (input.ReceiveSetting != null)
             {
-                outputMessage.ReceiveSetting.SslProtocolType = input.ReceiveSetting.SslProtocolType;
+                outputMessage.ReceiveSetting.SslProtocolType = (DRADEVIO.OpenAPISDK.MessagePullBrowser1_1Library.IF.ServerSettingNS.SslProtocolType)input.ReceiveSetting.SslProtocolType;
             }
             return outputMessage;
         }

@@ -1,10 +1,6 @@
 using System;
-using DRADEVIO.OpenAPISDK.CommonLibrary.Config;
-using DRADEVIO.OpenAPISDK.CommonLibrary.Enumerate;
 //+----<V1_X_Change>----1----+----2----+----3----+----4----+----5----+----6----+----7----+----8----+----9----+----10---+----11---+----12---+----13---+----14---+----15
-using DRADEVIO.OpenAPISDK.CommonLibrary.Log;
 using DRADEVIO.OpenAPISDK.CommonLibrary.Logging;
-using DRADEVIO.OpenAPISDK.CommonLibrary.Trace;
 //+----<V1_X_Change>----1----+----2----+----3----+----4----+----5----+----6----+----7----+----8----+----9----+----10---+----11---+----12---+----13---+----14---+----15
 using DRADEVIO.OpenAPISDK.SequencePanelLibrary;
 using DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePullBrowser.V1_1.Convert;

@@ -27,9 +27,9 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePullBrowser.V1_1.Sequen
         /// Supplies both the device calls and the function version stamped on every outgoing
         /// request.
         /// </summary>
-        private MainControlManager m_Main;
+        private MessagePullBrowser1_1Library.MainControlManager m_Main;
 
-        public Sequence(MainControlManager main)
+        public Sequence(MessagePullBrowser1_1Library.MainControlManager main)
         {
             this.m_Main = main;
         }

@@ -527,7 +527,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePullBrowser.V1_5.Conver
 			}
 			else if( 0 <= typeName.IndexOf( "DRADEVIO.OpenAPISDK.MessagePullBrowser1_5Library") )
 			{
-				Instance targetInstance = new DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePullBrowser.V1_5.Convert.Instance();
+				Instance targetInstance = new DRADEVIO.OpenAPISDK.SequencePullLibrary.Instance();
 				return targetInstance.Create( ConvertFullName(typeName) );
 			}
 			else
@@ -560,7 +560,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePullBrowser.V1_5.Conver
 
 			if( 0 <= obj.GetType().FullName.IndexOf( "DRADEVIO.OpenAPISDK.MessagePullBrowser1_5Library"))
 			{
-				Instance targetInstance = new DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePullBrowser.V1_5.Convert.Instance();
+				Instance targetInstance = new DRADEVIO.OpenAPISDK.SequencePullLibrary.Instance();
 				return targetInstance.Separate( obj );
 			}
 			else

@@ -5,7 +5,6 @@ using System.Reflection;
 using DRADEVIO.OpenAPISDK.CommonLibrary;
 using DRADEVIO.OpenAPISDK.CommonLibrary.Logging;
 using DRADEVIO.OpenAPISDK.CommonLibrary.Http;
-using DRADEVIO.OpenAPISDK.SequencePullLibrary.FileCommon;
 
 using DRADEVIO.OpenAPISDK.MessagePullBrowser1_5Library;
 
@@ -15,7 +14,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePullBrowser.V1_5.Receiv
     class Receive : DevReqManager
     {
         // Member
-        private MainControlManager m_Main;
+        private MessagePullBrowser1_5Library.MainControlManager m_Main;
 
         /////
         // Method
@@ -24,7 +23,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePullBrowser.V1_5.Receiv
         /// Constructor method
         /// </summary>
         /// <param name="main">Top class that manages communication.</param>
-        public Receive(MainControlManager main)
+        public Receive(MessagePullBrowser1_5Library.MainControlManager main)
         {
 			// The controller is kept so StartReceiveEventControl and StopReceiveEventControl can
 			// attach and detach the handlers on it, and so each reply can be stamped with its

@@ -25,13 +25,13 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePullBrowser.V1_5.Sequen
         /// <summary>
         /// 上位モジュールクラス
         /// </summary>
-        private MainControlManager m_Main;
+        private MessagePullBrowser1_5Library.MainControlManager m_Main;
 
         /// <summary>
         /// コンストラクタ
         /// </summary>
         /// <param name="main">上位モジュールからの参照</param> 
-        public Sequence(MainControlManager main)
+        public Sequence(MessagePullBrowser1_5Library.MainControlManager main)
         {
             m_Main = main;
         }

@@ -2,8 +2,6 @@ using System;
 using System.Collections.Generic;
 using DRADEVIO.OpenAPISDK.MessagePullBrowser3_5Library.IF.DevReqExtAuthenticateNS;
 using DRADEVIO.OpenAPISDK.MessagePullBrowser3_5Library.IF.DevResExtAuthenticateNS;
-using DRADEVIO.OpenAPISDK.SequenceCommonLibrary.Utility;
-using LogUtility = DRADEVIO.OpenAPISDK.SequenceCommonLibrary.Utility.LogUtility;
 
 namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePullBrowser.V3_5.Convert
 {

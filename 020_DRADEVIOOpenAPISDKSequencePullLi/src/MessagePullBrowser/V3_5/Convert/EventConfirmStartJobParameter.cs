@@ -2,9 +2,6 @@ using System;
 using System.Collections.Generic;
 using DRADEVIO.OpenAPISDK.MessagePullBrowser3_5Library.IF.DevReqExtConfirmStartJobNS;
 using DRADEVIO.OpenAPISDK.MessagePullBrowser3_5Library.IF.DevResExtConfirmStartJobNS;
-using DRADEVIO.OpenAPISDK.SequenceCommonLibrary.Utility;
-using ConvertUtility = DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePullBrowser.Utility.V3_5.ConvertUtility;
-using LogUtility = DRADEVIO.OpenAPISDK.SequenceCommonLibrary.Utility.LogUtility;
 
 namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePullBrowser.V3_5.Convert
 {

@@ -1,9 +1,6 @@
 using System;
 using System.Collections.Generic;
 using DRADEVIO.OpenAPISDK.MessagePullBrowser3_5Library.IF.DevRptExtJobStatusNS;
-using DRADEVIO.OpenAPISDK.SequenceCommonLibrary.Utility;
-using ConvertUtility = DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePullBrowser.Utility.V3_5.ConvertUtility;
-using LogUtility = DRADEVIO.OpenAPISDK.SequenceCommonLibrary.Utility.LogUtility;
 
 namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePullBrowser.V3_5.Convert
 {

@@ -1,8 +1,5 @@
 using System;
 using System.Collections.Generic;
-using DRADEVIO.OpenAPISDK.SequenceCommonLibrary.Utility;
-using ConvertUtility = DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePullBrowser.Utility.V3_5.ConvertUtility;
-using LogUtility = DRADEVIO.OpenAPISDK.SequenceCommonLibrary.Utility.LogUtility;
 using DRADEVIO.OpenAPISDK.MessagePullBrowser3_5Library.IF.CommonLibrarySettingNS;
 
 namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePullBrowser.V3_5.Convert

@@ -1,8 +1,5 @@
 using System;
 using System.Collections.Generic;
-using DRADEVIO.OpenAPISDK.SequenceCommonLibrary.Utility;
-using ConvertUtility = DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePullBrowser.Utility.V3_5.ConvertUtility;
-using LogUtility = DRADEVIO.OpenAPISDK.SequenceCommonLibrary.Utility.LogUtility;
 using DRADEVIO.OpenAPISDK.MessagePullBrowser3_5Library.IF.DeviceCommunicationSettingNS;
 
 namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePullBrowser.V3_5.Convert
@@ -38,14 +35,14 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePullBrowser.V3_5.Conver
             {
                 // SslProtocolType is assigned after CopyTo, so any value CopyTo wrote into this
                 // field is replaced by the input's.
-                output.SendSetting.SslProtocolType = input.SendSetting.SslProtocolType;
+                output.SendSetting.SslProtocolType = (DRADEVIO.OpenAPISDK.MessagePullBrowser3_5Library.IF.DeviceCommunicationSettingNS.SslProtocolType)input.SendSetting.SslProtocolType;
             }
 
             // The same precondition applies: output.ReceiveSetting must exist whenever
             // input.ReceiveSetting does.
             if (input.ReceiveSetting != null)
             {
-                output.ReceiveSetting.SslProtocolType = input.ReceiveSetting.SslProtocolType;
+                output.ReceiveSetting.SslProtocolType = (DRADEVIO.OpenAPISDK.MessagePullBrowser3_5Library.IF.DeviceCommunicationSettingNS.SslProtocolType)input.ReceiveSetting.SslProtocolType;
             }
 
             return output;

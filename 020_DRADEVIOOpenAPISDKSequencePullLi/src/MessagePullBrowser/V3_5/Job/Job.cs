@@ -1,7 +1,6 @@
 using System;
 using System.IO;
 using DRADEVIO.OpenAPISDK.CommonLibrary;
-using DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.RestNS;
 using DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePullBrowser.V3_5.Job;
 using DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.ResStartJobNS;
 using DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.ResultStatusNS;

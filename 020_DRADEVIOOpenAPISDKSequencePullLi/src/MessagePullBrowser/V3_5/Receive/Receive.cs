@@ -50,17 +50,17 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePullBrowser.V3_5.Receiv
             m_Main.StartReceiveEventControl(isCreateCache);
 
             //Register the event handler (Browser)
-            m_Main.EventAuthenticate += new AuthenticateEventHandler(OnEventAuthenticate);
-            m_Main.EventGetData += new GetDataEventHandler(OnEventGetData);
-            m_Main.EventGetScreen += new GetScreenEventHandler(OnEventGetScreen);
-            m_Main.EventConnect += new ConnectEventHandler(OnEventConnect);
-            m_Main.EventDisconnect += new DisconnectEventHandler(OnEventDisconnect);
-            m_Main.EventJobStatus += new JobStatusEventHandler(OnEventJobStatus);
-            m_Main.EventSetPrintLimitation += new SetPrintLimitationEventHandler(OnEventSetPrintLimitation);
-            m_Main.EventStartJob += new StartJobEventHandler(OnEventStartJob);
-            m_Main.EventNotifyCloseScreen += new NotifyCloseScreenEventHandler(OnEventNotifyCloseScreen);
-            m_Main.EventCloseScreen += new CloseScreenEventHandler(OnEventCloseScreen);
-            m_Main.EventConfirmStartJob += new ConfirmStartJobEventHandler(OnEventConfirmStartJob);
+            m_Main.EventAuthenticate += new MessagePullBrowser3_5Library.AuthenticateEventHandler(OnEventAuthenticate);
+            m_Main.EventGetData += new MessagePullBrowser3_5Library.GetDataEventHandler(OnEventGetData);
+            m_Main.EventGetScreen += new MessagePullBrowser3_5Library.GetScreenEventHandler(OnEventGetScreen);
+            m_Main.EventConnect += new MessagePullBrowser3_5Library.ConnectEventHandler(OnEventConnect);
+            m_Main.EventDisconnect += new MessagePullBrowser3_5Library.DisconnectEventHandler(OnEventDisconnect);
+            m_Main.EventJobStatus += new MessagePullBrowser3_5Library.JobStatusEventHandler(OnEventJobStatus);
+            m_Main.EventSetPrintLimitation += new MessagePullBrowser3_5Library.SetPrintLimitationEventHandler(OnEventSetPrintLimitation);
+            m_Main.EventStartJob += new MessagePullBrowser3_5Library.StartJobEventHandler(OnEventStartJob);
+            m_Main.EventNotifyCloseScreen += new MessagePullBrowser3_5Library.NotifyCloseScreenEventHandler(OnEventNotifyCloseScreen);
+            m_Main.EventCloseScreen += new MessagePullBrowser3_5Library.CloseScreenEventHandler(OnEventCloseScreen);
+            m_Main.EventConfirmStartJob += new MessagePullBrowser3_5Library.ConfirmStartJobEventHandler(OnEventConfirmStartJob);
         }
         /// <summary>
         /// Start reception of event
@@ -86,17 +86,17 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePullBrowser.V3_5.Receiv
             m_Main.StopReceiveEventControl();
 
             //Log out the event handler.
-            m_Main.EventAuthenticate -= new AuthenticateEventHandler(OnEventAuthenticate);
-            m_Main.EventGetData -= new GetDataEventHandler(OnEventGetData);
-            m_Main.EventGetScreen -= new GetScreenEventHandler(OnEventGetScreen);
-            m_Main.EventConnect -= new ConnectEventHandler(OnEventConnect);
-            m_Main.EventDisconnect -= new DisconnectEventHandler(OnEventDisconnect);
-            m_Main.EventJobStatus -= new JobStatusEventHandler(OnEventJobStatus);
-            m_Main.EventSetPrintLimitation -= new SetPrintLimitationEventHandler(OnEventSetPrintLimitation);
-            m_Main.EventStartJob -= new StartJobEventHandler(OnEventStartJob);
-            m_Main.EventNotifyCloseScreen -= new NotifyCloseScreenEventHandler(OnEventNotifyCloseScreen);
-            m_Main.EventCloseScreen -= new CloseScreenEventHandler(OnEventCloseScreen);
-            m_Main.EventConfirmStartJob -= new ConfirmStartJobEventHandler(OnEventConfirmStartJob);
+            m_Main.EventAuthenticate -= new MessagePullBrowser3_5Library.AuthenticateEventHandler(OnEventAuthenticate);
+            m_Main.EventGetData -= new MessagePullBrowser3_5Library.GetDataEventHandler(OnEventGetData);
+            m_Main.EventGetScreen -= new MessagePullBrowser3_5Library.GetScreenEventHandler(OnEventGetScreen);
+            m_Main.EventConnect -= new MessagePullBrowser3_5Library.ConnectEventHandler(OnEventConnect);
+            m_Main.EventDisconnect -= new MessagePullBrowser3_5Library.DisconnectEventHandler(OnEventDisconnect);
+            m_Main.EventJobStatus -= new MessagePullBrowser3_5Library.JobStatusEventHandler(OnEventJobStatus);
+            m_Main.EventSetPrintLimitation -= new MessagePullBrowser3_5Library.SetPrintLimitationEventHandler(OnEventSetPrintLimitation);
+            m_Main.EventStartJob -= new MessagePullBrowser3_5Library.StartJobEventHandler(OnEventStartJob);
+            m_Main.EventNotifyCloseScreen -= new MessagePullBrowser3_5Library.NotifyCloseScreenEventHandler(OnEventNotifyCloseScreen);
+            m_Main.EventCloseScreen -= new MessagePullBrowser3_5Library.CloseScreenEventHandler(OnEventCloseScreen);
+            m_Main.EventConfirmStartJob -= new MessagePullBrowser3_5Library.ConfirmStartJobEventHandler(OnEventConfirmStartJob);
         }
         #endregion
 

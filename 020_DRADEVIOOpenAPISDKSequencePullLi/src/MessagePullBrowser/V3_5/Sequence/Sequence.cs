@@ -32,12 +32,12 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePullBrowser.V3_5.Sequen
         /// Device-facing controller that every call forwards its message to; it is set once in the
         /// constructor and never replaced.
         /// </summary>
-        private MainControlManager m_Main;
+        private MessagePullBrowser3_5Library.MainControlManager m_Main;
 
         /// <summary>
         /// コンストラクタ
         /// </summary>
-        public Sequence(MainControlManager main)
+        public Sequence(MessagePullBrowser3_5Library.MainControlManager main)
         {
             m_Main = main;
         }

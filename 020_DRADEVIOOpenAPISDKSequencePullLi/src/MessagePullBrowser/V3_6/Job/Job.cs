@@ -32,7 +32,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePullBrowser.V3_6.Job
         /// Every device call goes through this instance; it is set once in the constructor and
         /// never replaced.
         /// </summary>
-        private readonly MainControlManager m_Main;
+        private readonly MessagePullBrowser3_6Library.MainControlManager m_Main;
 
         #endregion
 
@@ -41,7 +41,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePullBrowser.V3_6.Job
         /// コンストラクタ
         /// </summary>
         /// <param name="main">MainControlManager class for MessagePullBrowser.V3_6<br/>MessagePullBrowser.V3_6のMainControlManagerクラス</param> 
-        public Job(MainControlManager main)
+        public Job(MessagePullBrowser3_6Library.MainControlManager main)
         {
             // No null check is made here, so a null main surfaces only when a job method first
             // calls it.
@@ -99,7 +99,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePullBrowser.V3_6.Job
                     printFileType = V3_6Library.IF.DevResExtStartJobNS.PrintFileTypes.PDF;
                     break;
                 case PrintFileTypes.POSTSCRIPT:
-                    printFileType = V3_6Library.IF.DevResExtStartJobNS.PrintFileTypes.PostScript;
+                    printFileType = V3_6Library.IF.DevResExtStartJobNS.PrintFileTypes.POSTSCRIPT;
                     break;
                 case PrintFileTypes.TIFF:
                     printFileType = V3_6Library.IF.DevResExtStartJobNS.PrintFileTypes.TIFF;
@@ -219,7 +219,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePullBrowser.V3_6.Job
                     printFileType = V3_6Library.IF.DevResExtStartJobNS.PrintFileTypes.PDF;
                     break;
                 case PrintFileTypes.POSTSCRIPT:
-                    printFileType = V3_6Library.IF.DevResExtStartJobNS.PrintFileTypes.PostScript;
+                    printFileType = V3_6Library.IF.DevResExtStartJobNS.PrintFileTypes.POSTSCRIPT;
                     break;
                 case PrintFileTypes.TIFF:
                     printFileType = V3_6Library.IF.DevResExtStartJobNS.PrintFileTypes.TIFF;
@@ -366,7 +366,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePullBrowser.V3_6.Job
                     printFileType = V3_6Library.IF.DevResExtStartJobNS.PrintFileTypes.PDF;
                     break;
                 case PrintFileTypes.POSTSCRIPT:
-                    printFileType = V3_6Library.IF.DevResExtStartJobNS.PrintFileTypes.PostScript;
+                    printFileType = V3_6Library.IF.DevResExtStartJobNS.PrintFileTypes.POSTSCRIPT;
                     break;
                 case PrintFileTypes.TIFF:
                     printFileType = V3_6Library.IF.DevResExtStartJobNS.PrintFileTypes.TIFF;
@@ -451,7 +451,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePullBrowser.V3_6.Job
                     printFileType = V3_6Library.IF.DevResExtStartJobNS.PrintFileTypes.PDF;
                     break;
                 case PrintFileTypes.POSTSCRIPT:
-                    printFileType = V3_6Library.IF.DevResExtStartJobNS.PrintFileTypes.PostScript;
+                    printFileType = V3_6Library.IF.DevResExtStartJobNS.PrintFileTypes.POSTSCRIPT;
                     break;
                 case PrintFileTypes.TIFF:
                     printFileType = V3_6Library.IF.DevResExtStartJobNS.PrintFileTypes.TIFF;

@@ -31,14 +31,14 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePullBrowser.V3_6.Receiv
         /// Owned control object that raises the device events and holds the communication settings;
         /// every handler below reads its version from here.
         /// </summary>
-        private MainControlManager m_Main;
+        private MessagePullBrowser3_6Library.MainControlManager m_Main;
 
         #region 関数(public)
         /// <summary>
         /// コンストラクタ
         /// </summary>
         /// <param name="main">MainControlクラス</param>
-        public Receive(MainControlManager main)
+        public Receive(MessagePullBrowser3_6Library.MainControlManager main)
         {
             m_Main = main;
         }
@@ -59,17 +59,17 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePullBrowser.V3_6.Receiv
             // twice.
             m_Main.StartReceiveEventControl(isCreateCache);
             //機器通信情報イベントに登録
-            m_Main.EventAuthenticate += new AuthenticateEventHandler(OnEventAuthenticate);
-            m_Main.EventGetData += new GetDataEventHandler(OnEventGetData);
-            m_Main.EventGetScreen += new GetScreenEventHandler(OnEventGetScreen);
-            m_Main.EventConnect += new ConnectEventHandler(OnEventConnect);
-            m_Main.EventDisconnect += new DisconnectEventHandler(OnEventDisconnect);
-            m_Main.EventJobStatus += new JobStatusEventHandler(OnEventJobStatus);
-            m_Main.EventSetPrintLimitation += new SetPrintLimitationEventHandler(OnEventSetPrintLimitation);
-            m_Main.EventStartJob += new StartJobEventHandler(OnEventStartJob);
-            m_Main.EventNotifyCloseScreen += new NotifyCloseScreenEventHandler(OnEventNotifyCloseScreen);
-            m_Main.EventCloseScreen += new CloseScreenEventHandler(OnEventCloseScreen);
-            m_Main.EventConfirmStartJob += new ConfirmStartJobEventHandler(OnEventConfirmStartJob);
+            m_Main.EventAuthenticate += new MessagePullBrowser3_6Library.AuthenticateEventHandler(OnEventAuthenticate);
+            m_Main.EventGetData += new MessagePullBrowser3_6Library.GetDataEventHandler(OnEventGetData);
+            m_Main.EventGetScreen += new MessagePullBrowser3_6Library.GetScreenEventHandler(OnEventGetScreen);
+            m_Main.EventConnect += new MessagePullBrowser3_6Library.ConnectEventHandler(OnEventConnect);
+            m_Main.EventDisconnect += new MessagePullBrowser3_6Library.DisconnectEventHandler(OnEventDisconnect);
+            m_Main.EventJobStatus += new MessagePullBrowser3_6Library.JobStatusEventHandler(OnEventJobStatus);
+            m_Main.EventSetPrintLimitation += new MessagePullBrowser3_6Library.SetPrintLimitationEventHandler(OnEventSetPrintLimitation);
+            m_Main.EventStartJob += new MessagePullBrowser3_6Library.StartJobEventHandler(OnEventStartJob);
+            m_Main.EventNotifyCloseScreen += new MessagePullBrowser3_6Library.NotifyCloseScreenEventHandler(OnEventNotifyCloseScreen);
+            m_Main.EventCloseScreen += new MessagePullBrowser3_6Library.CloseScreenEventHandler(OnEventCloseScreen);
+            m_Main.EventConfirmStartJob += new MessagePullBrowser3_6Library.ConfirmStartJobEventHandler(OnEventConfirmStartJob);
         }
 
         /// <summary>
@@ -93,17 +93,17 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePullBrowser.V3_6.Receiv
             // one stop undoes exactly one start.
             m_Main.StopReceiveEventControl();
             //機器通信情報イベントから登録解除
-            m_Main.EventAuthenticate -= new AuthenticateEventHandler(OnEventAuthenticate);
-            m_Main.EventGetData -= new GetDataEventHandler(OnEventGetData);
-            m_Main.EventGetScreen -= new GetScreenEventHandler(OnEventGetScreen);
-            m_Main.EventConnect -= new ConnectEventHandler(OnEventConnect);
-            m_Main.EventDisconnect -= new DisconnectEventHandler(OnEventDisconnect);
-            m_Main.EventJobStatus -= new JobStatusEventHandler(OnEventJobStatus);
-            m_Main.EventSetPrintLimitation -= new SetPrintLimitationEventHandler(OnEventSetPrintLimitation);
-            m_Main.EventStartJob -= new StartJobEventHandler(OnEventStartJob);
-            m_Main.EventNotifyCloseScreen -= new NotifyCloseScreenEventHandler(OnEventNotifyCloseScreen);
-            m_Main.EventCloseScreen -= new CloseScreenEventHandler(OnEventCloseScreen);
-            m_Main.EventConfirmStartJob -= new ConfirmStartJobEventHandler(OnEventConfirmStartJob);
+            m_Main.EventAuthenticate -= new MessagePullBrowser3_6Library.AuthenticateEventHandler(OnEventAuthenticate);
+            m_Main.EventGetData -= new MessagePullBrowser3_6Library.GetDataEventHandler(OnEventGetData);
+            m_Main.EventGetScreen -= new MessagePullBrowser3_6Library.GetScreenEventHandler(OnEventGetScreen);
+            m_Main.EventConnect -= new MessagePullBrowser3_6Library.ConnectEventHandler(OnEventConnect);
+            m_Main.EventDisconnect -= new MessagePullBrowser3_6Library.DisconnectEventHandler(OnEventDisconnect);
+            m_Main.EventJobStatus -= new MessagePullBrowser3_6Library.JobStatusEventHandler(OnEventJobStatus);
+            m_Main.EventSetPrintLimitation -= new MessagePullBrowser3_6Library.SetPrintLimitationEventHandler(OnEventSetPrintLimitation);
+            m_Main.EventStartJob -= new MessagePullBrowser3_6Library.StartJobEventHandler(OnEventStartJob);
+            m_Main.EventNotifyCloseScreen -= new MessagePullBrowser3_6Library.NotifyCloseScreenEventHandler(OnEventNotifyCloseScreen);
+            m_Main.EventCloseScreen -= new MessagePullBrowser3_6Library.CloseScreenEventHandler(OnEventCloseScreen);
+            m_Main.EventConfirmStartJob -= new MessagePullBrowser3_6Library.ConfirmStartJobEventHandler(OnEventConfirmStartJob);
         }
         #endregion
 

@@ -2,7 +2,6 @@ using System;
 using System.Reflection;
 
 using DRADEVIO.OpenAPISDK.CommonLibrary;
-using DRADEVIO.OpenAPISDK.CommonLibrary.Interceptor;
 using DRADEVIO.OpenAPISDK.CommonLibrary.Logging;
 
 using DRADEVIO.OpenAPISDK.MessagePullBrowser3_6Library;
@@ -32,8 +31,6 @@ using DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.ResConfirmNS;
 using DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.ResSetJobReceiptStateNS;
 using DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.ResStartPrintJobNS;
 using IFConvert = DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePullBrowser.V3_6.Convert;
-using DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.ReqGetDeviceInfoNS;
-using DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.ResGetDeviceInfoNS;
 using DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.DeviceInfoNS;
 using DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePullBrowser.V3_6;
 using DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.StatusInfoNS;
@@ -41,15 +38,15 @@ using DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.StatusInfoNS;
 
 namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePullBrowser.V3_6.Sequence
 {
-    internal class Sequence : MessagePullBrowser.V3_6.Sequence.SequenceManager
+    internal class Sequence : SequenceManager
     {
-        private MainControlManager m_Main = null;
+        private MessagePullBrowser3_6Library.MainControlManager m_Main = null;
 
         /// <summary>
         /// コンストラクタ
         /// </summary>
         /// <param name="main">MainControlManagerインスタンス</param>
-        public Sequence(MainControlManager main)
+        public Sequence(MessagePullBrowser3_6Library.MainControlManager main)
             : base()
         {
             this.m_Main = main;

@@ -35,14 +35,14 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePullBrowser.V4_0.Conver
             // the assignment throws NullReferenceException.
             if (input.SendSetting != null)
             {
-                output.SendSetting.SslProtocolType = input.SendSetting.SslProtocolType;
+                output.SendSetting.SslProtocolType = (DRADEVIO.OpenAPISDK.MessagePullBrowser4_0Library.IF.ServerSettingNS.SslProtocolType)input.SendSetting.SslProtocolType;
             }
 
             // Same rule for ReceiveSetting: a null input setting is skipped, while a null output
             // setting would throw.
             if (input.ReceiveSetting != null)
             {
-                output.ReceiveSetting.SslProtocolType = input.ReceiveSetting.SslProtocolType;
+                output.ReceiveSetting.SslProtocolType = (DRADEVIO.OpenAPISDK.MessagePullBrowser4_0Library.IF.ServerSettingNS.SslProtocolType)input.ReceiveSetting.SslProtocolType;
             }
 
             return output;

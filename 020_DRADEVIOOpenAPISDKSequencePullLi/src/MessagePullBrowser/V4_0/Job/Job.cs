@@ -84,7 +84,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePullBrowser.V4_0.Job
                     new_filetype = DevResExtStartJobNS.PrintFileTypes.PDF;
                     break;
                 case SequencePullLibrary.IF.ResStartJobNS.PrintFileTypes.POSTSCRIPT:
-                    new_filetype = DevResExtStartJobNS.PrintFileTypes.PS;
+                    new_filetype = DevResExtStartJobNS.PrintFileTypes.POSTSCRIPT;
                     break;
                 case SequencePullLibrary.IF.ResStartJobNS.PrintFileTypes.TIFF:
                     new_filetype = DevResExtStartJobNS.PrintFileTypes.TIFF;
@@ -190,7 +190,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePullBrowser.V4_0.Job
                     new_filetype = DevResExtStartJobNS.PrintFileTypes.PDF;
                     break;
                 case SequencePullLibrary.IF.ResStartJobNS.PrintFileTypes.POSTSCRIPT:
-                    new_filetype = DevResExtStartJobNS.PrintFileTypes.PS;
+                    new_filetype = DevResExtStartJobNS.PrintFileTypes.POSTSCRIPT;
                     break;
                 case SequencePullLibrary.IF.ResStartJobNS.PrintFileTypes.TIFF:
                     new_filetype = DevResExtStartJobNS.PrintFileTypes.TIFF;
@@ -334,7 +334,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePullBrowser.V4_0.Job
                     new_filetype = DevResExtStartJobNS.PrintFileTypes.PDF;
                     break;
                 case SequencePullLibrary.IF.ResStartJobNS.PrintFileTypes.POSTSCRIPT:
-                    new_filetype = DevResExtStartJobNS.PrintFileTypes.PS;
+                    new_filetype = DevResExtStartJobNS.PrintFileTypes.POSTSCRIPT;
                     break;
                 case SequencePullLibrary.IF.ResStartJobNS.PrintFileTypes.TIFF:
                     new_filetype = DevResExtStartJobNS.PrintFileTypes.TIFF;
@@ -413,7 +413,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePullBrowser.V4_0.Job
                     new_filetype = DevResExtStartJobNS.PrintFileTypes.PDF;
                     break;
                 case SequencePullLibrary.IF.ResStartJobNS.PrintFileTypes.POSTSCRIPT:
-                    new_filetype = DevResExtStartJobNS.PrintFileTypes.PS;
+                    new_filetype = DevResExtStartJobNS.PrintFileTypes.POSTSCRIPT;
                     break;
                 case SequencePullLibrary.IF.ResStartJobNS.PrintFileTypes.TIFF:
                     new_filetype = DevResExtStartJobNS.PrintFileTypes.TIFF;

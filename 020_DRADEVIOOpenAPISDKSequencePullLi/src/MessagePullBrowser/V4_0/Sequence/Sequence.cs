@@ -19,12 +19,12 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePullBrowser.V4_0.Sequen
         /// Device messaging facade supplied at construction; every request below is forwarded
         /// through it and nothing here changes it afterwards.
         /// </summary>
-        MainControlManager m_Main;
+        MessagePullBrowser4_0Library.MainControlManager m_Main;
 
         /// <summary>
         /// コンストラクタ。
         /// </summary>
-        public Sequence(MainControlManager main)
+        public Sequence(MessagePullBrowser4_0Library.MainControlManager main)
         {
             m_Main = main;
         }

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using DRADEVIO.OpenAPISDK.CommonLibrary.Convert;
 using DRADEVIO.OpenAPISDK.CommonLibrary.Logging;
 using appt = DRADEVIO.OpenAPISDK.MessagePullBrowser4_1Library.IF.AppReqExtSetJobReceiptStateNS;
 using at = DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.ReqSetJobReceiptStateNS;

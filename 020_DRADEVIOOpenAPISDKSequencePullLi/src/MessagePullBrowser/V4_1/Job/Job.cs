@@ -100,7 +100,7 @@ string proxyPassword)
                     v4DRJT = drjtV4S01_1.PrintFileTypes.PDF;
                     break;
                 case drjt.PrintFileTypes.POSTSCRIPT:
-                    v4DRJT = drjtV4S01_1.PrintFileTypes.PostScript;
+                    v4DRJT = drjtV4S01_1.PrintFileTypes.POSTSCRIPT;
                     break;
                 case drjt.PrintFileTypes.TIFF:
                     v4DRJT = drjtV4S01_1.PrintFileTypes.TIFF;
@@ -164,7 +164,7 @@ string proxyPassword)
                     // 加工しない
                     rgt.ResultStatusInfo = mv4Rgt.ResultStatusInfo;
                     // 応答メッセージエラー詳細情報の作成
-                    rgt.ErrorInfo = new ResultStatusNS.ErrorInfo();
+                    rgt.ErrorInfo = new drt.ErrorInfo();
                     // The error branch reads the device ErrorInfo. If that is absent, the
                     // resulting exception is caught below and wrapped like any other failure.
                     rgt.ErrorInfo.Code = mv4Rgt.ErrorInfo.Code;
@@ -236,7 +236,7 @@ string proxyPassword)
                     v4DRJT = drjtV4S01_1.PrintFileTypes.PDF;
                     break;
                 case drjt.PrintFileTypes.POSTSCRIPT:
-                    v4DRJT = drjtV4S01_1.PrintFileTypes.PostScript;
+                    v4DRJT = drjtV4S01_1.PrintFileTypes.POSTSCRIPT;
                     break;
                 case drjt.PrintFileTypes.TIFF:
                     v4DRJT = drjtV4S01_1.PrintFileTypes.TIFF;
@@ -294,7 +294,7 @@ string proxyPassword)
                     // 加工しない
                     rgt.ResultStatusInfo = mv4Rgt.ResultStatusInfo;
                     // 応答メッセージエラー詳細情報の作成
-                    rgt.ErrorInfo = new ResultStatusNS.ErrorInfo();
+                    rgt.ErrorInfo = new drt.ErrorInfo();
                     // Error details are copied field by field into a freshly created generic
                     // ErrorInfo.
                     rgt.ErrorInfo.Code = mv4Rgt.ErrorInfo.Code;
@@ -352,7 +352,7 @@ string proxyPassword)
                     // 加工しない
                     rgt.ResultStatusInfo = mv4Rgt.ResultStatusInfo;
                     // 応答メッセージエラー詳細情報の作成
-                    rgt.ErrorInfo = new ResultStatusNS.ErrorInfo();
+                    rgt.ErrorInfo = new drt.ErrorInfo();
                     rgt.ErrorInfo.Code = mv4Rgt.ErrorInfo.Code;
                     rgt.ErrorInfo.Description = mv4Rgt.ErrorInfo.Description;
                 }
@@ -414,7 +414,7 @@ string proxyPassword)
                     v4DRJT = drjtV4S01_1.PrintFileTypes.PDF;
                     break;
                 case drjt.PrintFileTypes.POSTSCRIPT:
-                    v4DRJT = drjtV4S01_1.PrintFileTypes.PostScript;
+                    v4DRJT = drjtV4S01_1.PrintFileTypes.POSTSCRIPT;
                     break;
                 case drjt.PrintFileTypes.TIFF:
                     v4DRJT = drjtV4S01_1.PrintFileTypes.TIFF;
@@ -502,7 +502,7 @@ string proxyPassword)
                     v4DRJT = drjtV4S01_1.PrintFileTypes.PDF;
                     break;
                 case drjt.PrintFileTypes.POSTSCRIPT:
-                    v4DRJT = drjtV4S01_1.PrintFileTypes.PostScript;
+                    v4DRJT = drjtV4S01_1.PrintFileTypes.POSTSCRIPT;
                     break;
                 case drjt.PrintFileTypes.TIFF:
                     v4DRJT = drjtV4S01_1.PrintFileTypes.TIFF;

@@ -15,8 +15,8 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePullBrowser.V4_1.Receiv
 		/// <summary>
 		/// All subscriptions and the reply function version come from this manager.
 		/// </summary>
-		MainControlManager m_Main;
-		public Receive(MainControlManager main)
+		MessagePullBrowser4_1Library.MainControlManager m_Main;
+		public Receive(MessagePullBrowser4_1Library.MainControlManager main)
 		{
 			m_Main = main;
 		}
@@ -38,17 +38,17 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePullBrowser.V4_1.Receiv
 			// The main manager is started before the handlers are attached. Calling this method
 			// twice attaches every handler twice, so each event would then be forwarded twice.
 			m_Main.StartReceiveEventControl(isCreateCache);
-			m_Main.EventAuthenticate += new AuthenticateEventHandler(OnEventAuthenticate);	// Address request event
-			m_Main.EventGetData += new GetDataEventHandler(OnEventGetData);					// Data acquisition event
-			m_Main.EventGetScreen += new GetScreenEventHandler(OnEventGetScreen);			// Screen information acquisition event
-			m_Main.EventConnect += new ConnectEventHandler(OnEventConnect);					// Execution information setting event
-			m_Main.EventDisconnect += new DisconnectEventHandler(OnEventDisconnect);		// Cancellation information setting event
-			m_Main.EventJobStatus += new JobStatusEventHandler(OnEventJobStatus);			// Event status confirmation event response
-			m_Main.EventSetPrintLimitation += new SetPrintLimitationEventHandler(OnEventSetPrintLimitation);	// Printing condition acquisition event
-			m_Main.EventStartJob += new StartJobEventHandler(OnEventStartJob);				// Job reception request event to MFP
-			m_Main.EventNotifyCloseScreen += new NotifyCloseScreenEventHandler(OnEventNotifyCloseScreen);		// Screen switchingnotification event from a MFP
-			m_Main.EventCloseScreen += new CloseScreenEventHandler(OnEventCloseScreen);		// Screen close event request response
-			m_Main.EventConfirmStartJob += new ConfirmStartJobEventHandler(OnEventConfirmStartJob);		// Job confirmation request event response
+			m_Main.EventAuthenticate += new MessagePullBrowser4_1Library.AuthenticateEventHandler(OnEventAuthenticate);	// Address request event
+			m_Main.EventGetData += new MessagePullBrowser4_1Library.GetDataEventHandler(OnEventGetData);					// Data acquisition event
+			m_Main.EventGetScreen += new MessagePullBrowser4_1Library.GetScreenEventHandler(OnEventGetScreen);			// Screen information acquisition event
+			m_Main.EventConnect += new MessagePullBrowser4_1Library.ConnectEventHandler(OnEventConnect);					// Execution information setting event
+			m_Main.EventDisconnect += new MessagePullBrowser4_1Library.DisconnectEventHandler(OnEventDisconnect);		// Cancellation information setting event
+			m_Main.EventJobStatus += new MessagePullBrowser4_1Library.JobStatusEventHandler(OnEventJobStatus);			// Event status confirmation event response
+			m_Main.EventSetPrintLimitation += new MessagePullBrowser4_1Library.SetPrintLimitationEventHandler(OnEventSetPrintLimitation);	// Printing condition acquisition event
+			m_Main.EventStartJob += new MessagePullBrowser4_1Library.StartJobEventHandler(OnEventStartJob);				// Job reception request event to MFP
+			m_Main.EventNotifyCloseScreen += new MessagePullBrowser4_1Library.NotifyCloseScreenEventHandler(OnEventNotifyCloseScreen);		// Screen switchingnotification event from a MFP
+			m_Main.EventCloseScreen += new MessagePullBrowser4_1Library.CloseScreenEventHandler(OnEventCloseScreen);		// Screen close event request response
+			m_Main.EventConfirmStartJob += new MessagePullBrowser4_1Library.ConfirmStartJobEventHandler(OnEventConfirmStartJob);		// Job confirmation request event response
 		}
 		/// <summary>
 		/// The overload without arguments starts monitoring without creating a cache.
@@ -74,17 +74,17 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePullBrowser.V4_1.Receiv
 			// Removing a handler with a new delegate works because delegates compare equal by
 			// target and method. Each call removes one earlier subscription.
 			m_Main.StopReceiveEventControl();
-			m_Main.EventAuthenticate -= new AuthenticateEventHandler(OnEventAuthenticate);
-			m_Main.EventGetData -= new GetDataEventHandler(OnEventGetData);
-			m_Main.EventGetScreen -= new GetScreenEventHandler(OnEventGetScreen);
-			m_Main.EventConnect -= new ConnectEventHandler(OnEventConnect);
-			m_Main.EventDisconnect -= new DisconnectEventHandler(OnEventDisconnect);
-			m_Main.EventJobStatus -= new JobStatusEventHandler(OnEventJobStatus);
-			m_Main.EventSetPrintLimitation -= new SetPrintLimitationEventHandler(OnEventSetPrintLimitation);
-			m_Main.EventStartJob -= new StartJobEventHandler(OnEventStartJob);
-			m_Main.EventNotifyCloseScreen -= new NotifyCloseScreenEventHandler(OnEventNotifyCloseScreen);
-			m_Main.EventCloseScreen -= new CloseScreenEventHandler(OnEventCloseScreen);
-			m_Main.EventConfirmStartJob -= new ConfirmStartJobEventHandler(OnEventConfirmStartJob);
+			m_Main.EventAuthenticate -= new MessagePullBrowser4_1Library.AuthenticateEventHandler(OnEventAuthenticate);
+			m_Main.EventGetData -= new MessagePullBrowser4_1Library.GetDataEventHandler(OnEventGetData);
+			m_Main.EventGetScreen -= new MessagePullBrowser4_1Library.GetScreenEventHandler(OnEventGetScreen);
+			m_Main.EventConnect -= new MessagePullBrowser4_1Library.ConnectEventHandler(OnEventConnect);
+			m_Main.EventDisconnect -= new MessagePullBrowser4_1Library.DisconnectEventHandler(OnEventDisconnect);
+			m_Main.EventJobStatus -= new MessagePullBrowser4_1Library.JobStatusEventHandler(OnEventJobStatus);
+			m_Main.EventSetPrintLimitation -= new MessagePullBrowser4_1Library.SetPrintLimitationEventHandler(OnEventSetPrintLimitation);
+			m_Main.EventStartJob -= new MessagePullBrowser4_1Library.StartJobEventHandler(OnEventStartJob);
+			m_Main.EventNotifyCloseScreen -= new MessagePullBrowser4_1Library.NotifyCloseScreenEventHandler(OnEventNotifyCloseScreen);
+			m_Main.EventCloseScreen -= new MessagePullBrowser4_1Library.CloseScreenEventHandler(OnEventCloseScreen);
+			m_Main.EventConfirmStartJob -= new MessagePullBrowser4_1Library.ConfirmStartJobEventHandler(OnEventConfirmStartJob);
 		}
 
 		/// <summary>

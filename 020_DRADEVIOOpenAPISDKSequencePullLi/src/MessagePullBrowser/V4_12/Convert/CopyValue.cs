@@ -477,8 +477,8 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePullBrowser.V4_12.Conve
             }
             else if (0 <= typeName.IndexOf("DRADEVIO.OpenAPISDK.MessagePullBrowser4_12Library"))
             {
-                DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePullBrowser.V4_12.Instance M_instance =
-                new DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePullBrowser.V4_12.Instance();
+                DRADEVIO.OpenAPISDK.SequencePullLibrary.Instance M_instance =
+                new DRADEVIO.OpenAPISDK.SequencePullLibrary.Instance();
                 return M_instance.Create(ConvertFullName(typeName));
             }
             else
@@ -508,8 +508,8 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePullBrowser.V4_12.Conve
             }
             if(0 <= obj.GetType().FullName.IndexOf("DRADEVIO.OpenAPISDK.MessagePullBrowser4_12Library"))
             {
-                DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePullBrowser.V4_12.Instance M_instance =
-                new DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePullBrowser.V4_12.Instance();
+                DRADEVIO.OpenAPISDK.SequencePullLibrary.Instance M_instance =
+                new DRADEVIO.OpenAPISDK.SequencePullLibrary.Instance();
                 return M_instance.Separate(obj);
             }
 

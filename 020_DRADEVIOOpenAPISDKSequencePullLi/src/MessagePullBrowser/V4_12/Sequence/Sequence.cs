@@ -37,9 +37,9 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePullBrowser.V4_12.Seque
         /// Device-facing wrapper; every method below sends its message through it and reads the
         /// function version from its communication settings.
         /// </summary>
-        private MainControlManager m_Main;
+        private MessagePullBrowser4_12Library.MainControlManager m_Main;
 
-        public Sequence(MainControlManager main)
+        public Sequence(MessagePullBrowser4_12Library.MainControlManager main)
         {
             m_Main = main;
         }

@@ -3,19 +3,14 @@
 using System;
 using System.Collections.Generic;
 
-using PullSDK;
 
 using DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.IF.AppReqExtChangeScreenNS;
-using DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.IF.Common.OptionalMessageInfoNS;
-using DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.IF.Common.PrintSettingBrowserNS;
 
 using DRADEVIO.OpenAPISDK.MessagePull4_13Library.IF.Common;
-using DRADEVIO.OpenAPISDK.MessagePull4_13Library.IF.Common.ApplicationRegistrationNS;
 using DRADEVIO.OpenAPISDK.MessagePull4_13Library.IF.Common.PrintSettingNS;
 using DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.IF.Common;
 
 using DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.ReqChangeScreenNS;
-using DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.Common.OptionalMessageInfoNS;
 
 using DRADEVIO.OpenAPISDK.CommonLibrary;
 using DRADEVIO.OpenAPISDK.CommonLibrary.Logging;

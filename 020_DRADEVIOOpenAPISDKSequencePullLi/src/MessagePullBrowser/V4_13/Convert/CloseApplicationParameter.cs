@@ -3,12 +3,10 @@
 using System;
 using System.Collections.Generic;
 
-using PullSDK;
 
 using DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.IF.AppReqExtCloseApplicationNS;
 
 using DRADEVIO.OpenAPISDK.MessagePull4_13Library.IF.Common;
-using DRADEVIO.OpenAPISDK.MessagePull4_13Library.IF.Common.ApplicationRegistrationNS;
 using DRADEVIO.OpenAPISDK.MessagePull4_13Library.IF.Common.PrintSettingNS;
 
 using DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.ReqCloseApplicationNS;

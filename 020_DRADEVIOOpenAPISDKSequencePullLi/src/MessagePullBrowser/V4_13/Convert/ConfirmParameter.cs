@@ -3,13 +3,11 @@
 using System;
 using System.Collections.Generic;
 
-using PullSDK;
 
 using DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.IF.AppReqExtConfirmNS;
 using DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library.IF.AppResExtConfirmNS;
 
 using DRADEVIO.OpenAPISDK.MessagePull4_13Library.IF.Common;
-using DRADEVIO.OpenAPISDK.MessagePull4_13Library.IF.Common.ApplicationRegistrationNS;
 using DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.ReqConfirmNS;
 using DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.ResConfirmNS;
 using DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.Common.ResultNS;

@@ -2,11 +2,11 @@ using System;
 using System.Collections;
 using System.Reflection;
 using System.Text;
-using Sequence = DRADEVIO.OpenAPISDK.SequencePullLibrary;
 using Message = DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library;
 
 namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePullBrowser.V4_13.Convert
 {
+    using Sequence = DRADEVIO.OpenAPISDK.SequencePullLibrary;
     /// <summary>
     /// 値の変換を行うクラスです。
     /// </summary>

@@ -3,7 +3,6 @@ using System.IO;
 using DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library;
 using DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.ResultStatusNS;
 using DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.ResStartJobNS;
-using DRADEVIO.OpenAPISDK.SequencePullLibrary.Job;
 using DRADEVIO.OpenAPISDK.CommonLibrary;
 using DRADEVIO.OpenAPISDK.CommonLibrary.Logging;
 
@@ -24,13 +23,13 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePullBrowser.V4_13.Job
         /// </summary>
         private const string NOT_SUPPORTED_FILETYPE = "Specified fileType is not supported.";
 
-        private MainControlManager m_Main;
+        private MessagePullBrowser4_13Library.MainControlManager m_Main;
 
         #endregion
 
         #region Constructors
 
-        public Job(MainControlManager main)
+        public Job(MessagePullBrowser4_13Library.MainControlManager main)
         {
             m_Main = main;
         }

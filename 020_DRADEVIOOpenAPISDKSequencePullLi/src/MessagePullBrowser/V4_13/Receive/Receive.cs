@@ -11,7 +11,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePullBrowser.V4_13.Recei
     /// <summary>
     /// 受信クラス
     /// </summary>
-    class Receive : SDKSequencePull.IF.Receive.DevReqManager
+    class Receive : SDKSequencePull.DevReqManager
     {
         private SDKMessagePullBrowser4_13.MainControlManager m_Main;
 

@@ -7,7 +7,6 @@ using IFCommonControlNS = DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.Common.Cont
 using IFCommonSelectionDataNS = DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.Common.SelectionDataNS;
 using IFCommonLinkButtonNS = DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.Common.LinkButtonNS;
 using IFCommonValueListListLNS = DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.Common.ValueListListNS;
-using MPBrowserCommonControlNS = DRADEVIO.OpenAPISDK.MessagePullBrowser4_5Library.IF.Common.ControlNS;
 using IFCommonAuthenticationDeviceNS = DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.Common.AuthenticationDeviceNS;
 using MPBrowserCommonAuthenticationDeviceNS = DRADEVIO.OpenAPISDK.MessagePullBrowser4_5Library.IF.Common.AuthenticationDeviceNS;
 using IFCommonAuthenticationInfomarionNS = DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.Common.AuthenticationInformationNS;

@@ -44,13 +44,13 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePullBrowser.V4_8.Conver
             // input setting is null, the step is skipped and nothing is dereferenced.
             if (input.SendSetting != null)
             {
-                dest.SendSetting.SslProtocolType = input.SendSetting.SslProtocolType;
+                dest.SendSetting.SslProtocolType = (DRADEVIO.OpenAPISDK.MessagePullBrowser4_8Library.IF.DeviceCommunicationSettingNS.SslProtocolType)input.SendSetting.SslProtocolType;
             }
             // Same rule for the receive side: it is copied only when present, and
             // dest.ReceiveSetting must already exist after CopyTo.
             if (input.ReceiveSetting != null)
             {
-                dest.ReceiveSetting.SslProtocolType = input.ReceiveSetting.SslProtocolType;
+                dest.ReceiveSetting.SslProtocolType = (DRADEVIO.OpenAPISDK.MessagePullBrowser4_8Library.IF.DeviceCommunicationSettingNS.SslProtocolType)input.ReceiveSetting.SslProtocolType;
             }
             return dest;
         }

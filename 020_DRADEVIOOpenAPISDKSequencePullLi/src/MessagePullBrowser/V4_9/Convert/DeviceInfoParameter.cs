@@ -1,10 +1,6 @@
 #region Using Directives
 
-using DRADEVIO.OpenAPISDK.MessagePullBrowser4_9Library.IF.ResultNS;
-using DRADEVIO.OpenAPISDK.MessagePullBrowser4_9Library.IF.UserNS;
 using DRADEVIO.OpenAPISDK.MessagePullBrowser4_9Library.IF.AppResExtGetDeviceInfoNS;
-using DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.UserNS;
-using DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.ResultNS;
 using DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.DeviceInfoNS;
 #endregion
 

@@ -1,34 +1,9 @@
 #region Using Directives
 
 using DRADEVIO.OpenAPISDK.MessagePullBrowser4_9Library.IF.DevReqExtAuthenticateNS;
-using DRADEVIO.OpenAPISDK.MessagePullBrowser4_9Library.IF.UserNS;
-using DRADEVIO.OpenAPISDK.MessagePullBrowser4_9Library.IF.AuthenticationNS;
-using DRADEVIO.OpenAPISDK.MessagePullBrowser4_9Library.IF.DevRequestInfoNS;
-using DRADEVIO.OpenAPISDK.MessagePullBrowser4_9Library.IF.DeviceInformationNS;
-using DRADEVIO.OpenAPISDK.MessagePullBrowser4_9Library.IF.LoginInfoNS;
-using DRADEVIO.OpenAPISDK.MessagePullBrowser4_9Library.IF.ExtUserAttributeInfoNS;
-using DRADEVIO.OpenAPISDK.MessagePullBrowser4_9Library.IF.AnyParameterNS;
-using DRADEVIO.OpenAPISDK.MessagePullBrowser4_9Library.IF.AppRegistrationNS;
-using DRADEVIO.OpenAPISDK.MessagePullBrowser4_9Library.IF.CapabilityNS;
-using DRADEVIO.OpenAPISDK.MessagePullBrowser4_9Library.IF.ExpansionApplicationInfoNS;
-using DRADEVIO.OpenAPISDK.MessagePullBrowser4_9Library.IF.JobLogInformationNS;
-using DRADEVIO.OpenAPISDK.MessagePullBrowser4_9Library.IF.OpenAPIInformationNS;
-using DRADEVIO.OpenAPISDK.MessagePullBrowser4_9Library.IF.PanelInformationNS;
-using DRADEVIO.OpenAPISDK.MessagePullBrowser4_9Library.IF.PrintCountNS;
-using DRADEVIO.OpenAPISDK.MessagePullBrowser4_9Library.IF.SupportFunctionNS;
-using DRADEVIO.OpenAPISDK.MessagePullBrowser4_9Library.IF.UserInfoNS;
-using DRADEVIO.OpenAPISDK.MessagePullBrowser4_9Library.IF.UserPropertyNS;
 using DRADEVIO.OpenAPISDK.MessagePullBrowser4_9Library.IF.DevResExtAuthenticateNS;
-using DRADEVIO.OpenAPISDK.MessagePullBrowser4_9Library.IF.ResultNS;
-using DRADEVIO.OpenAPISDK.MessagePullBrowser4_9Library.IF.PolicyNS;
-using DRADEVIO.OpenAPISDK.MessagePullBrowser4_9Library.IF.ExpansionBoxNS;
-using DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.DevRequestInfoNS;
-using DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.UserNS;
-using DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.DevReqExtAuthenticateNS;
 using DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.ResAuthenticateNS;
-using DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.AuthenticationNS;
 using DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.ReqAuthenticateNS;
-using DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.UserAccountNS;
 #endregion
 
 namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePullBrowser.V4_9.Convert

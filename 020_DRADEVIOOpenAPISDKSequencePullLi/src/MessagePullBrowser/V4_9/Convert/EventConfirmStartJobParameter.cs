@@ -1,18 +1,9 @@
 #region Using Directives
 
 using DRADEVIO.OpenAPISDK.MessagePullBrowser4_9Library.IF.DevReqExtConfirmStartJobNS;
-using DRADEVIO.OpenAPISDK.MessagePullBrowser4_9Library.IF.UserNS;
-using DRADEVIO.OpenAPISDK.MessagePullBrowser4_9Library.IF.DevRequestInfoNS;
-using DRADEVIO.OpenAPISDK.MessagePullBrowser4_9Library.IF.DeviceInformationNS;
-using DRADEVIO.OpenAPISDK.MessagePullBrowser4_9Library.IF.AppRegistrationNS;
-using DRADEVIO.OpenAPISDK.MessagePullBrowser4_9Library.IF.ResultNS;
 using DRADEVIO.OpenAPISDK.MessagePullBrowser4_9Library.IF.DevResExtConfirmStartJobNS;
-using DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.DevRequestInfoNS;
-using DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.UserNS;
-using DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.DevReqExtConfirmStartJobNS;
 using DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.ResConfirmStartJobNS;
 using DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.ReqConfirmStartJobNS;
-using DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.UserAccountNS;
 #endregion
 
 namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePullBrowser.V4_9.Convert

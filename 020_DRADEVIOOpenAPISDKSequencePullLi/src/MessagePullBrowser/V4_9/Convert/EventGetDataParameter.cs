@@ -1,25 +1,9 @@
 #region Using Directives
 
 using DRADEVIO.OpenAPISDK.MessagePullBrowser4_9Library.IF.DevReqExtGetDataNS;
-using DRADEVIO.OpenAPISDK.MessagePullBrowser4_9Library.IF.UserNS;
-using DRADEVIO.OpenAPISDK.MessagePullBrowser4_9Library.IF.DevRequestInfoNS;
-using DRADEVIO.OpenAPISDK.MessagePullBrowser4_9Library.IF.DeviceInformationNS;
-using DRADEVIO.OpenAPISDK.MessagePullBrowser4_9Library.IF.AppRegistrationNS;
-using DRADEVIO.OpenAPISDK.MessagePullBrowser4_9Library.IF.ObtainConditionsNS;
-using DRADEVIO.OpenAPISDK.MessagePullBrowser4_9Library.IF.ControlValueListNS;
 using DRADEVIO.OpenAPISDK.MessagePullBrowser4_9Library.IF.DevResExtGetDataNS;
-using DRADEVIO.OpenAPISDK.MessagePullBrowser4_9Library.IF.ResultNS;
-using DRADEVIO.OpenAPISDK.MessagePullBrowser4_9Library.IF.InquiryDataNS;
-using DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.DevRequestInfoNS;
-using DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.UserNS;
-using DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.DevReqExtGetDataNS;
 using DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.ResGetDataNS;
 using DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.ReqGetDataNS;
-using DRADEVIO.OpenAPISDK.MessagePullBrowser4_9Library.IF.SearchEnumNS;
-using DRADEVIO.OpenAPISDK.MessagePullBrowser4_9Library.IF.FirmwareContentInformationNS;
-using DRADEVIO.OpenAPISDK.MessagePullBrowser4_9Library.IF.ResContentInformationNS;
-using DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.UserAccountNS;
-using DRADEVIO.OpenAPISDK.MessagePullBrowser4_9Library.IF.ExtGetDataAttributeInfoNS;
 #endregion
 
 namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePullBrowser.V4_9.Convert

@@ -1,30 +1,8 @@
 #region Using Directives
 using DRADEVIO.OpenAPISDK.MessagePullBrowser4_9Library.IF.DevReqExtGetScreenNS;
-using DRADEVIO.OpenAPISDK.MessagePullBrowser4_9Library.IF.UserNS;
-using DRADEVIO.OpenAPISDK.MessagePullBrowser4_9Library.IF.DevRequestInfoNS;
-using DRADEVIO.OpenAPISDK.MessagePullBrowser4_9Library.IF.AppRegistrationNS;
 using DRADEVIO.OpenAPISDK.MessagePullBrowser4_9Library.IF.DevResExtGetScreenNS;
-using DRADEVIO.OpenAPISDK.MessagePullBrowser4_9Library.IF.ResultNS;
-using DRADEVIO.OpenAPISDK.MessagePullBrowser4_9Library.IF.DeviceInformationNS;
-using DRADEVIO.OpenAPISDK.MessagePullBrowser4_9Library.IF.ScreenInformationNS;
-using DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.DevRequestInfoNS;
-using DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.UserNS;
-using DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.DevReqExtGetScreenNS;
 using DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.ReqGetScreenNS;
 using DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.ResGetScreenNS;
-using DRADEVIO.OpenAPISDK.MessagePullBrowser4_9Library.IF.EncryptionInfoListNS;
-using DRADEVIO.OpenAPISDK.MessagePullBrowser4_9Library.IF.JobInstructionNS;
-using DRADEVIO.OpenAPISDK.MessagePullBrowser4_9Library.IF.LabelInformationNS;
-using DRADEVIO.OpenAPISDK.MessagePullBrowser4_9Library.IF.LayoutInformation2NS;
-using DRADEVIO.OpenAPISDK.MessagePullBrowser4_9Library.IF.MyGroupInfoNS;
-using DRADEVIO.OpenAPISDK.MessagePullBrowser4_9Library.IF.MyGroupNS;
-using DRADEVIO.OpenAPISDK.MessagePullBrowser4_9Library.IF.ResourceListNS;
-using DRADEVIO.OpenAPISDK.MessagePullBrowser4_9Library.IF.RetryInfoNS;
-using DRADEVIO.OpenAPISDK.MessagePullBrowser4_9Library.IF.SecondaryAuthenticationNS;
-using DRADEVIO.OpenAPISDK.MessagePullBrowser4_9Library.IF.UIItemNS;
-using DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.UserAccountNS;
-using DRADEVIO.OpenAPISDK.MessagePullBrowser4_9Library.IF.LocationNS;
-using DRADEVIO.OpenAPISDK.MessagePullBrowser4_9Library.IF.WidgetNS;
 using System.Reflection;
 #endregion
 

@@ -1,21 +1,7 @@
 #region Using Directives
 
 using DRADEVIO.OpenAPISDK.MessagePullBrowser4_9Library.IF.DevRptExtJobStatusNS;
-using DRADEVIO.OpenAPISDK.MessagePullBrowser4_9Library.IF.UserNS;
-using DRADEVIO.OpenAPISDK.MessagePullBrowser4_9Library.IF.UserInfoNS;
-using DRADEVIO.OpenAPISDK.MessagePullBrowser4_9Library.IF.UserPropertyNS;
-using DRADEVIO.OpenAPISDK.MessagePullBrowser4_9Library.IF.DevRequestInfoNS;
-using DRADEVIO.OpenAPISDK.MessagePullBrowser4_9Library.IF.DeviceInformationNS;
-using DRADEVIO.OpenAPISDK.MessagePullBrowser4_9Library.IF.AppRegistrationNS;
-using DRADEVIO.OpenAPISDK.MessagePullBrowser4_9Library.IF.JobInformationNS;
-using DRADEVIO.OpenAPISDK.MessagePullBrowser4_9Library.IF.JobStatusNS;
-using DRADEVIO.OpenAPISDK.MessagePullBrowser4_9Library.IF.OutputDestinationInformationNS;
-using DRADEVIO.OpenAPISDK.MessagePullBrowser4_9Library.IF.SheetInformationNS;
-using DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.DevRequestInfoNS;
-using DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.UserNS;
-using DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.DevRptExtJobStatusNS;
 using DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.RptJobStatusNS;
-using DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.UserAccountNS;
 #endregion
 
 namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePullBrowser.V4_9.Convert

@@ -41,12 +41,12 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePullBrowser.V4_9.Conver
             // CopyTo.
             if (input.SendSetting != null)
             {
-                instance.SendSetting.SslProtocolType = input.SendSetting.SslProtocolType;
+                instance.SendSetting.SslProtocolType = (DRADEVIO.OpenAPISDK.MessagePullBrowser4_9Library.IF.DeviceCommunicationSettingNS.SslProtocolType)input.SendSetting.SslProtocolType;
             }
             // Same rule as the send side: skipped when the input carries no ReceiveSetting.
             if (input.ReceiveSetting != null)
             {
-                instance.ReceiveSetting.SslProtocolType = input.ReceiveSetting.SslProtocolType;
+                instance.ReceiveSetting.SslProtocolType = (DRADEVIO.OpenAPISDK.MessagePullBrowser4_9Library.IF.DeviceCommunicationSettingNS.SslProtocolType)input.ReceiveSetting.SslProtocolType;
             }
 
             return instance;

@@ -14,13 +14,13 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePullBrowser.V4_9.Receiv
         /// <summary>
         /// メインコントロール
         /// </summary>
-        private MainControlManager m_Main = null;
+        private MessagePullBrowser4_9Library.MainControlManager m_Main = null;
 
         /// <summary>
         /// コンストラクタ
         /// </summary>
         /// <param name="main">メインコントロール</param>
-        public Receive(MainControlManager main)
+        public Receive(MessagePullBrowser4_9Library.MainControlManager main)
         {
             // All event subscription and the device function version used in replies go through
             // this main control, so it must be set before either start method or the
@@ -40,27 +40,27 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePullBrowser.V4_9.Receiv
             m_Main.StartReceiveEventControl(isCreateCache);
 
             // 認証イベント
-            m_Main.EventAuthenticate += new AuthenticateEventHandler(OnEventAuthenticate);
+            m_Main.EventAuthenticate += new MessagePullBrowser4_9Library.AuthenticateEventHandler(OnEventAuthenticate);
             // データ取得イベント
-            m_Main.EventGetData += new GetDataEventHandler(OnEventGetData);
+            m_Main.EventGetData += new MessagePullBrowser4_9Library.GetDataEventHandler(OnEventGetData);
             // 画面要求イベント
-            m_Main.EventGetScreen += new GetScreenEventHandler(OnEventGetScreen);
+            m_Main.EventGetScreen += new MessagePullBrowser4_9Library.GetScreenEventHandler(OnEventGetScreen);
             // アプリケーション接続
-            m_Main.EventConnect += new ConnectEventHandler(OnEventConnect);
+            m_Main.EventConnect += new MessagePullBrowser4_9Library.ConnectEventHandler(OnEventConnect);
             // アプリケーション切断
-            m_Main.EventDisconnect += new DisconnectEventHandler(OnEventDisconnect);
+            m_Main.EventDisconnect += new MessagePullBrowser4_9Library.DisconnectEventHandler(OnEventDisconnect);
             // ジョブステータス報告
-            m_Main.EventJobStatus += new JobStatusEventHandler(OnEventJobStatus);
+            m_Main.EventJobStatus += new MessagePullBrowser4_9Library.JobStatusEventHandler(OnEventJobStatus);
             // プリント制限情報設定
-            m_Main.EventSetPrintLimitation += new SetPrintLimitationEventHandler(OnEventSetPrintLimitation);
+            m_Main.EventSetPrintLimitation += new MessagePullBrowser4_9Library.SetPrintLimitationEventHandler(OnEventSetPrintLimitation);
             // ジョブ開始通知
-            m_Main.EventStartJob += new StartJobEventHandler(OnEventStartJob);
+            m_Main.EventStartJob += new MessagePullBrowser4_9Library.StartJobEventHandler(OnEventStartJob);
             // 画面終了通知
-            m_Main.EventNotifyCloseScreen += new NotifyCloseScreenEventHandler(OnEventNotifyCloseScreen);
+            m_Main.EventNotifyCloseScreen += new MessagePullBrowser4_9Library.NotifyCloseScreenEventHandler(OnEventNotifyCloseScreen);
             // 画面終了要求
-            m_Main.EventCloseScreen += new CloseScreenEventHandler(OnEventCloseScreen);
+            m_Main.EventCloseScreen += new MessagePullBrowser4_9Library.CloseScreenEventHandler(OnEventCloseScreen);
             // ジョブ開始確認
-            m_Main.EventConfirmStartJob += new ConfirmStartJobEventHandler(OnEventConfirmStartJob);
+            m_Main.EventConfirmStartJob += new MessagePullBrowser4_9Library.ConfirmStartJobEventHandler(OnEventConfirmStartJob);
         }
 
         /// <summary>
@@ -84,27 +84,27 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePullBrowser.V4_9.Receiv
             m_Main.StopReceiveEventControl();
 
             // 認証イベント
-            m_Main.EventAuthenticate -= new AuthenticateEventHandler(OnEventAuthenticate);
+            m_Main.EventAuthenticate -= new MessagePullBrowser4_9Library.AuthenticateEventHandler(OnEventAuthenticate);
             // データ取得イベント
-            m_Main.EventGetData -= new GetDataEventHandler(OnEventGetData);
+            m_Main.EventGetData -= new MessagePullBrowser4_9Library.GetDataEventHandler(OnEventGetData);
             // 画面要求イベント
-            m_Main.EventGetScreen -= new GetScreenEventHandler(OnEventGetScreen);
+            m_Main.EventGetScreen -= new MessagePullBrowser4_9Library.GetScreenEventHandler(OnEventGetScreen);
             // アプリケーション接続
-            m_Main.EventConnect -= new ConnectEventHandler(OnEventConnect);
+            m_Main.EventConnect -= new MessagePullBrowser4_9Library.ConnectEventHandler(OnEventConnect);
             // アプリケーション切断
-            m_Main.EventDisconnect -= new DisconnectEventHandler(OnEventDisconnect);
+            m_Main.EventDisconnect -= new MessagePullBrowser4_9Library.DisconnectEventHandler(OnEventDisconnect);
             // ジョブステータス報告
-            m_Main.EventJobStatus -= new JobStatusEventHandler(OnEventJobStatus);
+            m_Main.EventJobStatus -= new MessagePullBrowser4_9Library.JobStatusEventHandler(OnEventJobStatus);
             // プリント制限情報設定
-            m_Main.EventSetPrintLimitation -= new SetPrintLimitationEventHandler(OnEventSetPrintLimitation);
+            m_Main.EventSetPrintLimitation -= new MessagePullBrowser4_9Library.SetPrintLimitationEventHandler(OnEventSetPrintLimitation);
             // ジョブ開始通知
-            m_Main.EventStartJob -= new StartJobEventHandler(OnEventStartJob);
+            m_Main.EventStartJob -= new MessagePullBrowser4_9Library.StartJobEventHandler(OnEventStartJob);
             // 画面終了通知
-            m_Main.EventNotifyCloseScreen -= new NotifyCloseScreenEventHandler(OnEventNotifyCloseScreen);
+            m_Main.EventNotifyCloseScreen -= new MessagePullBrowser4_9Library.NotifyCloseScreenEventHandler(OnEventNotifyCloseScreen);
             // 画面終了要求
-            m_Main.EventCloseScreen -= new CloseScreenEventHandler(OnEventCloseScreen);
+            m_Main.EventCloseScreen -= new MessagePullBrowser4_9Library.CloseScreenEventHandler(OnEventCloseScreen);
             // ジョブ開始確認
-            m_Main.EventConfirmStartJob -= new ConfirmStartJobEventHandler(OnEventConfirmStartJob);
+            m_Main.EventConfirmStartJob -= new MessagePullBrowser4_9Library.ConfirmStartJobEventHandler(OnEventConfirmStartJob);
         }
 
         /// <summary>

@@ -37,7 +37,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePullBrowser.V4_9.Sequen
         /// <summary>
         /// Instance of the MainControlManager.
         /// </summary>
-        private MainControlManager m_Main;
+        private MessagePullBrowser4_9Library.MainControlManager m_Main;
 
         #region Constructor
 
@@ -45,7 +45,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePullBrowser.V4_9.Sequen
         /// Method of constructing an instance of the Sequence class.
         /// </summary>
         /// <param name="main">Instance of the MainControlManager.</param>
-        public Sequence(MainControlManager main)
+        public Sequence(MessagePullBrowser4_9Library.MainControlManager main)
         {
             m_Main = main;
         }

@@ -1,0 +1,16 @@
+using System;
+
+namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.Common.MediaInfoNS
+{
+    /// <summary>
+    /// MediaInfo
+    /// </summary>
+    public class MediaInfo
+    {
+        public string Type { get; set; }
+        public string Weight { get; set; }
+        public string Index { get; set; }
+        public string Color { get; set; }
+        public string Other { get; set; }
+    }
+}

@@ -1,0 +1,14 @@
+using System;
+
+namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.Common.PrintSettingNS
+{
+    /// <summary>
+    /// JimonPatternIndexValueList
+    /// </summary>
+    public class JimonPatternIndexValueList
+    {
+        public string ArraySize { get { return (Value == null) ? "0" : Value.Length.ToString(); } set { } }
+        [System.Xml.Serialization.XmlElement("Value")]
+        public string[] Value { get; set; }
+    }
+}
