@@ -1,6 +1,8 @@
 using System;
+using System.Collections;
 using System.Collections.Generic;
 using System.IO;
+using System.Reflection;
 using System.Xml;
 using System.Xml.Serialization;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.FaultNS;
@@ -134,6 +136,17 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary
 			return status;
 		}
 
+		/// <summary>
+		/// 送信しなかった要求の結果（成功、エラー要因なし）
+		/// </summary>
+		public static StatusInfo NoError()
+		{
+			StatusInfo status = Success();
+			status.ErrorInfoList = new ErrorInfoList();
+			status.ErrorInfoList.StatusErrorInfo = new StatusErrorInfo[0];
+			return status;
+		}
+
 		private StatusInfo Send(string name, string authKey, out XmlElement reply, XmlElement[] body)
 		{
 			StatusInfo status = Success();
@@ -216,6 +229,35 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary
 			Serializer(value.GetType(), name).Serialize(writer, value, s_Namespaces);
 			doc.LoadXml(writer.ToString());
 			return doc.DocumentElement;
+		}
+
+		/// <summary>
+		/// 画面定義（SequencePanelLibrary）を要素にします。値のある公開プロパティが子要素、コレクションは要素名が型名の要素の並びです。
+		/// </summary>
+		public static XmlElement Screen(XmlDocument doc, string name, object value)
+		{
+			XmlElement element = doc.CreateElement(name);
+			if (value is IEnumerable)
+			{
+				foreach (object item in (IEnumerable)value)
+				{
+					if (item != null) element.AppendChild(Screen(doc, item.GetType().Name, item));
+				}
+				return element;
+			}
+			foreach (PropertyInfo property in value == null ? new PropertyInfo[0] : value.GetType().GetProperties(BindingFlags.Public | BindingFlags.Instance))
+			{
+				object child = property.GetIndexParameters().Length == 0 ? property.GetValue(value, null) : null;
+				if (child is string || (child != null && child.GetType().IsValueType))
+				{
+					element.AppendChild(doc.CreateElement(property.Name)).InnerText = child.ToString();
+				}
+				else if (child != null)
+				{
+					element.AppendChild(Screen(doc, property.Name, child));
+				}
+			}
+			return element;
 		}
 
 		/// <summary>

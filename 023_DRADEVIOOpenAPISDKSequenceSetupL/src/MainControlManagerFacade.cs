@@ -219,6 +219,13 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary
 			return SetApplication(setting, "PullPrintBrowser", out applicationNo, AppReqManager.Element("Server", setting.Server), AppReqManager.Element("Function", setting.Function), browser);
 		}
 
+		public ConnectionResult SetAuthApplication(AuthApplicationSetting setting, out int applicationNo)
+		{
+			return SetApplication(setting, "Authentication", out applicationNo, AppReqManager.Element("PrimaryServer", setting.PrimaryServer),
+				AppReqManager.Element("SecondaryServer", setting.SecondaryServer), AppReqManager.Element("Function", setting.Function),
+				AppReqManager.Screen(new XmlDocument(), "AuthenticationScreen", setting.AuthenticationScreen));
+		}
+
 		public ConnectionResult DeleteApplication(int applicationNo)
 		{
 			XmlElement reply;
@@ -452,14 +459,30 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary
 			applicationNo = int.Parse(reply["ApplicationRegistration"]["No"].InnerText);
 			if (icon != null)
 			{
-				setting.LogoIcon.IconRegistrationStatus = m_Manager.AppReqManager.Request("SetIcon", true, out reply, Registration(applicationNo, setting.ID),
-					AppReqManager.Element("IconNumber", setting.LogoIcon.IconNumber.ToString()), AppReqManager.Element("IconData", Convert.ToBase64String(icon)));
+				setting.LogoIcon.IconRegistrationStatus = SetIcon(applicationNo, setting.ID, setting.LogoIcon.IconNumber, icon);
 				if (setting.LogoIcon.IconRegistrationStatus.TotalStatus != "1")
 				{
-					return ConnectionResult.Warning;
+					result = ConnectionResult.Warning;
+				}
+			}
+			// 共通アイコンの0番はロゴアイコンの番号です
+			for (int i = 1; i < setting.CommonIcons.Length; i++)
+			{
+				IconRegistrationItem item = setting.CommonIcons[i];
+				item.IconRegistrationStatus = item.IconFilePath == null ? AppReqManager.NoError() : SetIcon(applicationNo, setting.ID, item.IconNumber, File.ReadAllBytes(item.IconFilePath));
+				if (item.IconRegistrationStatus.TotalStatus != "1")
+				{
+					result = ConnectionResult.Warning;
 				}
 			}
 			return result;
+		}
+
+		private StatusInfo SetIcon(int applicationNo, string applicationID, int iconNumber, byte[] icon)
+		{
+			XmlElement reply;
+			return m_Manager.AppReqManager.Request("SetIcon", true, out reply, Registration(applicationNo, applicationID),
+				AppReqManager.Element("IconNumber", iconNumber.ToString()), AppReqManager.Element("IconData", Convert.ToBase64String(icon)));
 		}
 
 		private ConnectionResult SetSetting(string settingType, string name, object setting)

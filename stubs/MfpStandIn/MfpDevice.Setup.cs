@@ -1,7 +1,7 @@
 // Stands in for the MFP's setup function (as SequenceSetupLibrary sends it), its device description, its
 // answer to a UPnP search and its contents folder (WebDAV): the applications registered on it (registration,
-// icons, list, details, removal), its device information, the device settings, account maps, browser certificates
-// and contents it is told to keep, and where its OpenAPI port is.
+// icons, list, details, removal), its device information, the device settings, account maps, authentication setting,
+// browser certificates and contents it is told to keep, and where its OpenAPI port is.
 using System;
 using System.IO;
 using System.Linq;
@@ -15,8 +15,8 @@ namespace MfpStandIn
 {
     public partial class MfpDevice
     {
-        // The functions the stand-in answers (type, major, minor): job log 1.0 and setup 3.7.
-        static readonly string[,] Functions = { { "4", "1", "0" }, { "6", "3", "7" } };
+        // The functions the stand-in answers (type, major, minor): job log 1.0, setup 3.7, pull print 4.13 and pull print in the browser 4.13.
+        static readonly string[,] Functions = { { "4", "1", "0" }, { "6", "3", "7" }, { "3", "4", "13" }, { "9", "4", "13" } };
         const string SearchTarget = "urn:dradevio-jp:device:mainstay:1";
         const string ContentsPath = "/DAV/";
         const string ErrNotHeld = "5";
@@ -41,6 +41,7 @@ namespace MfpStandIn
             _handlers["AppReqExtGetBrowserCertificateList"] = Admin(GetBrowserCertificateList);
             _handlers["AppReqExtDeleteBrowserCertificate"] = Admin(DeleteBrowserCertificate);
             _handlers["AppReqExtGetLanguageData"] = Admin(GetLanguageData);
+            _handlers["AppReqExtChangeAuthenticationSetting"] = Admin(call => Keep(call, "AuthenticationInformation"));
         }
 
         // The handler, for a logged-in administrator only.

@@ -35,6 +35,7 @@ namespace MfpStandIn
             _handlers["AppReqExtLogout"] = Logout;
             AddSetupMessages();
             AddJobLogMessages();
+            AddPullMessages();
         }
 
         public void Start()
@@ -139,14 +140,14 @@ namespace MfpStandIn
             }
         }
 
-        static string Envelope(string message)
+        internal static string Envelope(string message)
         {
             return "<?xml version=\"1.0\" encoding=\"utf-8\"?><SOAP-ENV:Envelope xmlns:SOAP-ENV=\"http://schemas.xmlsoap.org/soap/envelope/\"><SOAP-ENV:Body>"
                 + message + "</SOAP-ENV:Body></SOAP-ENV:Envelope>";
         }
 
         // multipart/related: the SOAP text, then the attachment's raw bytes.
-        static byte[] Multipart(byte[] soap, byte[] attachment, out string contentType)
+        internal static byte[] Multipart(byte[] soap, byte[] attachment, out string contentType)
         {
             string boundary = "MIME_boundary_" + Guid.NewGuid().ToString("N");
             contentType = "multipart/related; type=\"text/xml\"; boundary=\"" + boundary + "\"";

@@ -23,7 +23,7 @@ namespace MfpStandIn
         public readonly HashSet<string> AuthKeys = new HashSet<string>();
         public string JobLogState = LogNone;
         public byte[] JobLog;
-        // Device settings by SettingType and account maps by element name, as the XML they were set with.
+        // Device settings by SettingType, account maps and the authentication setting by element name, as the XML they were set with.
         public readonly Dictionary<string, string> Settings = new Dictionary<string, string>();
         // Browser certificates: ID -> certificate type.
         public readonly SortedDictionary<long, string> Certificates = new SortedDictionary<long, string>();
@@ -32,6 +32,8 @@ namespace MfpStandIn
         // Contents (WebDAV) by path, and the room [bytes] they have.
         public readonly SortedDictionary<string, byte[]> Contents = new SortedDictionary<string, byte[]>();
         public long ContentsCapacity = 1048576;
+        // The print data its raw port received, in order.
+        public readonly List<byte[]> PrintData = new List<byte[]>();
 
         public MfpState()
         {

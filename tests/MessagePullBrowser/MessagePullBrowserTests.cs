@@ -53,29 +53,25 @@ namespace Backend.Tests.MessagePullBrowser
             return manager;
         }
 
+        // The answered Confirm goes through 020 in MessagePullBrowserVersionsTests; here the device refuses it.
         [Theory]
-        [InlineData("3_5", "1")]
-        [InlineData("3_6", "1")]
-        [InlineData("3_5", "2")]
-        [InlineData("3_6", "2")]
-        public void Confirm_GoesToTheDeviceAtTheVersion_AndItsAnswerComesBack(string version, string resultInfo)
+        [InlineData("3_5")]
+        [InlineData("3_6")]
+        public void Confirm_RefusedByTheDevice_ReturnsItsErrorInTheStatus(string version)
         {
             int port = FreePort();
-            DevReqCallbackArg seen = null;
             using (DevReqManager device = new DevReqManager())
             {
                 device.SetCallBackTimeout(5000);
                 device.AddDevReqCallback("AppReqExtConfirm", delegate (object sender, DevReqCallbackArg e)
                 {
-                    seen = e;
                     DevResponse response = new DevResponse();
-                    response.OpenAPIMessageString = "<AppResExtConfirm><Result><ResultInfo>" + resultInfo + "</ResultInfo>"
+                    response.OpenAPIMessageString = "<AppResExtConfirm><Result><ResultInfo>2</ResultInfo>"
                         + "<ErrorInfo><Code>3</Code><Description>busy</Description></ErrorInfo></Result><Item>done</Item></AppResExtConfirm>";
                     return response;
                 }, port);
                 using (dynamic manager = Manager(version, port, FreePort()))
                 {
-                    // As 020's Sequence.Confirm: the request carries the version of the device communication setting.
                     dynamic confirm = New(version, "AppReqExtConfirmNS.AppReqExtConfirm");
                     confirm.FunctionVersion = manager.DeviceCommunicationSetting.FunctionVersionSetting.FunctionVersion;
                     confirm.Session = New(version, "Common.SessionNS.Session");
@@ -85,25 +81,12 @@ namespace Backend.Tests.MessagePullBrowser
 
                     object[] args = { confirm, confirmed };
                     dynamic status = ((object)manager).GetType().GetMethod("AppReqExtConfirm").Invoke((object)manager, args);
-                    confirmed = args[1];
 
-                    Assert.Equal(9, seen.FunctionVersion.ApplicationType);
-                    Assert.Equal(3, seen.FunctionVersion.Major);
-                    Assert.Equal(int.Parse(version.Substring(2)), seen.FunctionVersion.Minor);
-                    Assert.Equal("S-1", seen.OpenAPIMessage.GetElementsByTagName("ID")[0].InnerText);
-                    Assert.Contains("print", seen.OpenAPIMessage.DocumentElement.InnerText);
-                    Assert.Equal(resultInfo, (string)status.TotalStatus);
-                    if (resultInfo == "1")
-                    {
-                        Assert.Equal("done", (string)confirmed.Item);
-                    }
-                    else
-                    {
-                        dynamic error = status.ErrorInfoList.StatusErrorInfo[0];
-                        Assert.Equal("AppReqExtConfirm", (string)error.ProcessName);
-                        Assert.Equal("1", (string)error.StatusID);
-                        Assert.Equal("busy", (string)error.Result.ErrorInfo.Description);
-                    }
+                    Assert.Equal("2", (string)status.TotalStatus);
+                    dynamic error = status.ErrorInfoList.StatusErrorInfo[0];
+                    Assert.Equal("AppReqExtConfirm", (string)error.ProcessName);
+                    Assert.Equal("1", (string)error.StatusID);
+                    Assert.Equal("busy", (string)error.Result.ErrorInfo.Description);
                 }
             }
         }

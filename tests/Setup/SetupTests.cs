@@ -1,8 +1,11 @@
 using System.Collections.Generic;
+using System.IO;
 using System.Threading;
 using Abacus.Konica;
+using AbacusMFPCommonLib;
 using Backend.Tests.JobLog;
 using Belnetor.Konica;
+using SDKServicePointManager = DRADEVIO.OpenAPISDK.CommonLibrary.Facade.SDKServicePointManager;
 using DRADEVIO.OpenAPISDK.SequenceCommonLibrary;
 using MfpStandIn;
 using Xunit;
@@ -37,6 +40,118 @@ namespace Backend.Tests.Setup
                 Assert.True(setup.UnInstall(0));
                 Assert.DoesNotContain(state.Applications, a => a.Name == "Belnetor Log");
                 Assert.Equal(-1, setup.GetLogAppID());
+            }
+            finally
+            {
+                device.Stop();
+            }
+        }
+
+        // The stand-in, and the logo icon the setups register from the Konica root's AppIcons.
+        static MfpDevice StartDevice(MfpState state)
+        {
+            state.AdminPassword = "secret";
+            MfpDevice device = JobLogTestEnv.StartDevice(state);
+            string icons = Path.Combine(Abacus_Konica_Helper.GetKonicaRootDirectory(), "AppIcons");
+            Directory.CreateDirectory(icons);
+            File.WriteAllBytes(Path.Combine(icons, "LogoIcon.dat"), new byte[] { 1, 2, 3 });
+            SDKServicePointManager.Client.Port = DeviceDescriptionManager.PortNo;
+            return device;
+        }
+
+        static PullPrintAppSettings PullSettings()
+        {
+            PullPrintAppSettings settings = new PullPrintAppSettings();
+            settings.DeviceIP = "127.0.0.1";
+            settings.AdminPassword = "secret";
+            settings.ServerIP = "127.0.0.1";
+            settings.ServerOpenAPIPort = 50007;
+            settings.DeviceSerial = "0000000001";
+            return settings;
+        }
+
+        [Fact]
+        public void SignInSetup_RegistersItsApplicationSwitchesToRelayAuthenticationAndRemovesIt()
+        {
+            MfpState state = new MfpState();
+            MfpDevice device = StartDevice(state);
+            try
+            {
+                CMPFDeviceSettings settings = new CMPFDeviceSettings();
+                settings.IPAddress = "127.0.0.1";
+                settings.ServerAddress = "127.0.0.1";
+                settings.Port = 50003;
+                settings.Mode = "pin";
+                settings.EnableProxCard = true;
+                settings.FiledList.Add(new FieldConfiguration());
+                settings.FiledList[0].Name = "pin";
+                KonicaSetup setup = new KonicaSetup(settings, "secret", "2.0", false, true, null);
+
+                Assert.True(setup.Install(), setup.ErrorMessage);
+                MfpStandIn.Application application = state.Applications.Find(a => a.Name == "Abacus");
+                Assert.Equal(new[] { "5", "2", "0" }, new[] { application.Type, application.Major, application.Minor });
+                Assert.Contains("<PrimaryServer><Address>127.0.0.1</Address><Port>50003</Port>", application.Detail);
+                Assert.Contains("<ID>CardID</ID>", application.Detail);
+                Assert.Contains("<ID>Pin</ID>", application.Detail);
+                Assert.Equal(new byte[] { 1, 2, 3 }, application.Icons["0"]);
+                Assert.Contains("<ApplicationNo>" + application.No + "</ApplicationNo>", state.Settings["AccountMapConfigurationSetting"]);
+                Assert.Contains("<AuthSetting>4</AuthSetting>", state.Settings["AuthenticationInformation"]);
+                string list;
+                Assert.True(setup.GetAppList("127.0.0.1", out list), setup.ErrorMessage);
+                Assert.Contains(application.No + ". Abacus (v2.0) -  Authentication", list);
+
+                Assert.True(setup.UnInstall(), setup.ErrorMessage);
+                Assert.DoesNotContain(state.Applications, a => a.Name == "Abacus");
+                Assert.Contains("<AuthSetting>1</AuthSetting>", state.Settings["AuthenticationInformation"]);
+            }
+            finally
+            {
+                device.Stop();
+            }
+        }
+
+        [Fact]
+        public void PullPrintSetup_RegistersItsApplicationAndRemovesIt()
+        {
+            MfpState state = new MfpState();
+            MfpDevice device = StartDevice(state);
+            try
+            {
+                KonicaPullPrintSetup setup = new KonicaPullPrintSetup(PullSettings());
+
+                Assert.True(setup.Install(), setup.Error);
+                MfpStandIn.Application application = state.Applications.Find(a => a.Name == KonicaPullPrintSetup._APPNAME);
+                Assert.Equal(new[] { "3", "2", "0" }, new[] { application.Type, application.Major, application.Minor });
+                Assert.Contains("<Address>127.0.0.1</Address><Port>50007</Port>", application.Detail);
+
+                Assert.True(setup.UnInstall(0), setup.Error);
+                Assert.DoesNotContain(state.Applications, a => a.Name == KonicaPullPrintSetup._APPNAME);
+            }
+            finally
+            {
+                device.Stop();
+            }
+        }
+
+        [Fact]
+        public void PullPrintBrowserSetup_RegistersItsApplicationAndRemovesIt()
+        {
+            MfpState state = new MfpState();
+            MfpDevice device = StartDevice(state);
+            try
+            {
+                PullPrintAppSettings settings = PullSettings();
+                settings.OpenSKDVersion = "3.6";
+                KonicaPullPrintBrowserSetup setup = new KonicaPullPrintBrowserSetup(settings);
+
+                Assert.True(setup.Install(), setup.Error);
+                MfpStandIn.Application application = state.Applications.Find(a => a.Name == "Abacus Print Retrieval Web");
+                Assert.Equal(new[] { "9", "3", "6" }, new[] { application.Type, application.Major, application.Minor });
+                Assert.Contains("<Url>http://127.0.0.1/AbacusAuth/XPRLite.aspx?serial=0000000001</Url>", application.Detail);
+
+                Assert.True(setup.UnInstall(0), setup.Error);
+                Assert.DoesNotContain(state.Applications, a => a.Name == "Abacus Print Retrieval Web");
+                Assert.Contains("APP", state.Settings["8"]);
             }
             finally
             {

@@ -149,7 +149,7 @@ namespace DRADEVIO.OpenAPISDK.MessagePullBrowser3_6Library.IF.AppReqExtConfirmNS
             set { m_ApplicationRegistration = value; }
         }
 		/// <summary>アプリケーションからの確認要求対象</summary>
-		[XmlText()]
+		[XmlElement("Item")]
         public String Item
         {
             get { return m_Item; }
@@ -205,7 +205,7 @@ namespace DRADEVIO.OpenAPISDK.MessagePullBrowser3_6Library.IF.AppReqExtConfirmNS
 		}
 
 		/// <summary>属性</summary>
-		[XmlText()]
+		[XmlElement("No")]
         public String No
         {
             get { return m_No; }

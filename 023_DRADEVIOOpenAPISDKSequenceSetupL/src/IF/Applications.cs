@@ -4,6 +4,9 @@ using System.Xml.Serialization;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.DetailSettingNS;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.FunctionVersionNS;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.RegistrationTypeNS;
+using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.MngWS;
+using DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.AuthNS;
+using DRADEVIO.OpenAPISDK.SequencePanelLibrary.IF.Screens;
 using PullApplicationSettingInfo = DRADEVIO.OpenAPISDK.CommonLibrary.Facade.PullApplicationSettingInfo;
 
 namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ApplicationInfoNS
@@ -52,11 +55,25 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ApplicationSettingNS
 	/// </summary>
 	public class ApplicationSetting
 	{
+		public ApplicationSetting()
+		{
+			CommonIcons = new IconRegistrationItem[10];
+			for (int i = 0; i < CommonIcons.Length; i++)
+			{
+				CommonIcons[i] = new IconRegistrationItem();
+				CommonIcons[i].IconNumber = i;
+			}
+		}
+
 		public string ID { get; set; }
 		public string Name { get; set; }
 		public string Node { get; set; }
 		public bool AutoNumbering { get; set; }
 		public IconRegistrationItem LogoIcon { get; set; }
+		/// <summary>
+		/// 共通アイコン（番号0～9）。IconFilePathを指定したものだけ登録します。
+		/// </summary>
+		public IconRegistrationItem[] CommonIcons { get; set; }
 		internal FunctionVersion FunctionVersion;
 
 		/// <summary>
@@ -181,8 +198,28 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ApplicationSettingNS
 		}
 	}
 
+	/// <summary>
+	/// 認証アプリケーションの設定（認証画面はXMLに含めず、登録時に送ります）
+	/// </summary>
 	public class AuthApplicationSetting : ApplicationSetting
 	{
+		public AuthApplicationSetting()
+		{
+			PrimaryServer = new ServerSetting();
+			SecondaryServer = new ServerSetting();
+			Function = new AuthFunctionSetting();
+		}
+
+		public ServerSetting PrimaryServer { get; set; }
+		public ServerSetting SecondaryServer { get; set; }
+		public AuthFunctionSetting Function { get; set; }
+		[XmlIgnore]
+		public AuthenticationScreen AuthenticationScreen { get; set; }
+
+		public void SetFunctionVersionType(AuthFunctionVersionType type)
+		{
+			SetFunctionVersion("5", (int)type);
+		}
 	}
 
 	public class AuthBrowserApplicationSetting : ApplicationSetting
@@ -252,11 +289,6 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ResApplicationRegistration
 {
 	public class ResApplicationRegistration
 	{
-		public ApplicationRegistration ApplicationRegistration { get; set; }
-	}
-
-	public class ApplicationRegistration
-	{
-		public string No { get; set; }
+		public ReqApplicationRegistrationNS.ApplicationRegistration ApplicationRegistration { get; set; }
 	}
 }

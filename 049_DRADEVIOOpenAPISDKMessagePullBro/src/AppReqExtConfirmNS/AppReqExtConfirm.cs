@@ -7,13 +7,11 @@ namespace DRADEVIO.OpenAPISDK.MessagePullBrowser1_0Library.IF.AppReqExtConfirmNS
         public Common.FunctionVersionNS.FunctionVersion FunctionVersion { get; set; }
         public Common.SessionNS.Session Session { get; set; }
         public ApplicationRegistration ApplicationRegistration { get; set; }
-        [XmlText]
         public string Item { get; set; }
     }
 
     public class ApplicationRegistration
     {
-        [XmlText]
         public string No { get; set; }
     }
 }

@@ -4,14 +4,11 @@ using System.Data;
 using System.Net;
 using DRADEVIO.OpenAPISDK.SequencePullLibrary.Facade;
 using DRADEVIO.OpenAPISDK.SequencePullLibrary.Facade.AppRequests;
-using DRADEVIO.OpenAPISDK.SDKServicePoint.CommonLibrary;
 using DRADEVIO.OpenAPISDK.CommonLibrary;
 using DRADEVIO.OpenAPISDK.CommonLibrary.Facade;
-using DRADEVIO.OpenAPISDK.SequencePanelLibrary.Facade;
 using AbacusSessionManager;
 using AbacusMFPCommonLib;
 using MirrorPlus.FrameWork.LogManagement;
-using SampleAppCommonLib.Configuraion;
 
 namespace Abacus.Konica
 {

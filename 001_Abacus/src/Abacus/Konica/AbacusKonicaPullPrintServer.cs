@@ -1,8 +1,6 @@
 using System;
 using MirrorPlus.FrameWork.LogManagement;
 using DRADEVIO.OpenAPISDK.SequencePullLibrary.Facade;
-using DRADEVIO.OpenAPISDK.SequencePullLibrary.FileConverter.ColorConverter;
-using DRADEVIO.OpenAPISDK.SequenceAuthLibrary.Facade;
 using DataCacheLib;
 using DRADEVIO.OpenAPISDK.CommonLibrary.Facade;
 
@@ -55,7 +53,7 @@ namespace Abacus.Konica
                 // SDK logs go to the application base directory at full detail. The setting is
                 // global to the SDK, not to this server instance.
                 SDKServicePointManager.Log.OutputDirectory = AppDomain.CurrentDomain.BaseDirectory;
-                SDKServicePointManager.Log.LogLevel = SDKLogLevel.FULL;
+                SDKServicePointManager.Log.LogLevel = SDKLogLevel.All;
 
                 m_PullPrintServer.CertificateFilePath = Abacus_Konica_Helper.GetCertificatePath();
                 // The certificate path is set alongside the Ssl flag. Whether the certificate is

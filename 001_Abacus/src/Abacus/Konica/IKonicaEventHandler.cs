@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using DRADEVIO.OpenAPISDK.SequencePullLibrary.Facade;
-using DRADEVIO.OpenAPISDK.SequenceAuthLibrary.Model;
 using AbacusSessionManager;
 using DRADEVIO.OpenAPISDK.SequenceAuthLibrary.Facade;
 
@@ -66,9 +65,9 @@ namespace Abacus.Konica
         void OnStartJobResponseEventHandler(Object sender, DRADEVIO.OpenAPISDK.SequencePullLibrary.Facade.AppRequests.StartJobResponseEventArgs e);
         void OnSendToRawResultEventHandler(object sender, SendToRawResultEventArgs e);
         void OnJobStatusNotify(object sender, JobStatusNotifyEventArgs e);       
-        void OnPanelDialogRequest(object sender, PanelDialogRequestEventArgs e);
-        void OnPanelDialogItemsRequest(object sender, PanelDialogItemsRequestEventArgs e);
-        void OnPanelDialogClose(object sender, PanelDialogCloseEventArgs e);
+        void OnPanelDialogRequest(object sender, DRADEVIO.OpenAPISDK.SequencePullLibrary.Facade.PanelDialogRequestEventArgs e);
+        void OnPanelDialogItemsRequest(object sender, DRADEVIO.OpenAPISDK.SequencePullLibrary.Facade.PanelDialogItemsRequestEventArgs e);
+        void OnPanelDialogClose(object sender, DRADEVIO.OpenAPISDK.SequencePullLibrary.Facade.PanelDialogCloseEventArgs e);
         void OnPrintSettingScreenClose(object sender, PrintSettingScreenCloseEventArgs e); 
         void OnSessionEnd(object sender, SessionEndEventArgs e);
   

@@ -84,12 +84,12 @@ namespace Abacus.Konica
             oApp.Server.Timeout = 120;
             if (_appSettings.AuthentacationMode == eAuthMode.Abacus)
             {
-                oApp.Function.AuthenticationType = ApplicationAuthenticationType.Auth;
+                oApp.Function.AuthenticationType = ApplicationAuthenticationType.Silent;
                 oApp.Function.WithRelayServerAuthentication = true;
             }
             else
             {
-                oApp.Function.AuthenticationType = ApplicationAuthenticationType.Login;
+                oApp.Function.AuthenticationType = ApplicationAuthenticationType.Custom;
             }
 
             oApp.Function.EnableJobNotify = false;

@@ -15,13 +15,11 @@ using DRADEVIO.OpenAPISDK.SequenceAuthLibrary.Facade.DevRequests;
 using DRADEVIO.OpenAPISDK.SequenceAuthLibrary.Facade.ChargeSettings;
 using DRADEVIO.OpenAPISDK.SequencePanelLibrary.IF.Controls.Input;
 using DRADEVIO.OpenAPISDK.SequencePanelLibrary.IF.Screens;
-using DRADEVIO.OpenAPISDK.SequenceJobLibrary.Facade;
-using DRADEVIO.OpenAPISDK.SequenceJobLibrary.Facade.DevRequests;
 
 using AbacusSessionManager;
 using AppCommLib;
-using AbacusMFPCommonLibKonica;
 using AbacusMFPCommonLib;
+using Belnetor.Konica;
 using DataCacheLib;
 
 namespace Abacus.Konica
@@ -195,7 +193,7 @@ namespace Abacus.Konica
                 //
                 SDKServicePointManager.Log.OutputDirectory = Abacus_Konica_Helper.GetKonicaRootDirectory();
                 SDKServicePointManager.Log.LogLevel =
-                    SDKLogLevel.Error | SDKLogLevel.Warning | SDKLogLevel.Information;
+                    SDKLogLevel.Info;
 
                 if (Directory.Exists(Abacus_Konica_Helper.GetKonicaRootDirectory() + System.IO.Path.DirectorySeparatorChar + "Authentication"))
                     m_AuthenticationServer.LoadApplicationSettingInfos(Abacus_Konica_Helper.GetKonicaRootDirectory() + System.IO.Path.DirectorySeparatorChar + "Authentication");
@@ -218,6 +216,10 @@ namespace Abacus.Konica
                 m_AuthenticationServer.MultiLevelUserAuthenticate += new MultiLevelUserAuthenticateEventHandler(OnMultiLevelUserAuthenticate);
                 m_AuthenticationServer.UserRegistrationScreenRequest += new UserRegistrationScreenRequestEventHandler(OnUserRegistrationScreenRequest);
                 m_AuthenticationServer.UserRegistrationScreenItemsRequest += new UserRegistrationScreenItemsRequestEventHandler(OnUserRegistrationScreenItemsRequest);
+                m_AuthenticationServer.PanelScreenRequest += new PanelScreenRequestEventHandler(OnPanelScreenRequest);
+                m_AuthenticationServer.InputControlValidate += new InputControlValidateEventHandler(OnInputControlValidate);
+                m_AuthenticationServer.PanelScreenValidate += new PanelScreenValidateEventHandler(OnPanelScreenValidate);
+                m_AuthenticationServer.PanelDialogItemsRequest += new PanelDialogItemsRequestEventHandler(OnPanelDialogItemsRequest);
 
                 m_AuthenticationServer.ChargeSettingRequest +=new ChargeSettingRequestEventHandler(OnChargeSettingRequest);
                 m_AuthenticationServer.CounterNotify += new CounterNotifyEventHandler(OnCounterNotify);
@@ -479,17 +481,17 @@ namespace Abacus.Konica
                 m_Permission = new DeviceOperationPermissions(0);
 
             e.Response.FunctionLimitation.AllowAddressManualInput = true;
-            e.Response.FunctionLimitation.AllowBox = ! m_Permission.IsDenied(eDeviceOperationPermissions.Fax);
-            e.Response.FunctionLimitation.AllowColorPrint = ! m_Permission.IsDenied(eDeviceOperationPermissions.Copy); ;
-            e.Response.FunctionLimitation.AllowColorSend = !m_Permission.IsDenied(eDeviceOperationPermissions.ScanToMe); ;
-            e.Response.FunctionLimitation.AllowCopy = ! m_Permission.IsDenied(eDeviceOperationPermissions.Copy); ;
-            e.Response.FunctionLimitation.AllowFax = !m_Permission.IsDenied(eDeviceOperationPermissions.FaxOut); ;
+            e.Response.FunctionLimitation.AllowBox = ! m_Permission.IsDenied(eDeviceOperationPermissions.DenyFax);
+            e.Response.FunctionLimitation.AllowColorPrint = ! m_Permission.IsDenied(eDeviceOperationPermissions.DenyCopy); ;
+            e.Response.FunctionLimitation.AllowColorSend = !m_Permission.IsDenied(eDeviceOperationPermissions.DenyScantoEmail); ;
+            e.Response.FunctionLimitation.AllowCopy = ! m_Permission.IsDenied(eDeviceOperationPermissions.DenyCopy); ;
+            e.Response.FunctionLimitation.AllowFax = !m_Permission.IsDenied(eDeviceOperationPermissions.DenyFax); ;
             e.Response.FunctionLimitation.AllowMobileReception = true;
             e.Response.FunctionLimitation.AllowMonochromePrint = true;
             e.Response.FunctionLimitation.AllowPrint = true;
             e.Response.FunctionLimitation.AllowPrintSend = true;
-            e.Response.FunctionLimitation.AllowScan = !m_Permission.IsDenied(eDeviceOperationPermissions.Scan); ;
-            e.Response.FunctionLimitation.AllowScanToUsb = !m_Permission.IsDenied(eDeviceOperationPermissions.Scan);
+            e.Response.FunctionLimitation.AllowScan = !m_Permission.IsDenied(eDeviceOperationPermissions.DenyScantoFile); ;
+            e.Response.FunctionLimitation.AllowScanToUsb = !m_Permission.IsDenied(eDeviceOperationPermissions.DenyScantoFile);
             e.Response.FunctionLimitation.AllowUsbMemoryReading = true;
             e.Response.FunctionLimitation.AllowWebBrowser = true;
 
@@ -985,40 +987,40 @@ namespace Abacus.Konica
 
                 //Add label
                 TextControl textAreaControl = new TextControl("NewCard", "Card Registration", "Ledgerline Login");
-                textAreaControl.EditType = EditType.READ_WRITE;
+                textAreaControl.EditType = EditType.Show;
                 textAreaControl.IconNo = -1;
-                textAreaControl.MeaningType = MeaningType.NONE;
+                textAreaControl.MeaningType = MeaningType.Other;
                 string n4 = "To associate the new CardID to user, please enter user credentials";
                 textAreaControl.Text = n4;
-                textAreaControl.UsageType = UsageType.OPTIONAL;
+                textAreaControl.UsageType = UsageType.All;
                 e.Response.InputControls.Add(textAreaControl);
 
                 // Add user name input section
                 StringControl stringControlUser = new StringControl("UserId", "UserId", "Enter User");
-                stringControlUser.MeaningType = MeaningType.USER_ID;
+                stringControlUser.MeaningType = MeaningType.UserName;
                 stringControlUser.MinLength = 0;
                 stringControlUser.MaxLength = 64;
-                stringControlUser.UsageType = UsageType.OPTIONAL;
-                stringControlUser.EditType = EditType.READ_WRITE;
+                stringControlUser.UsageType = UsageType.All;
+                stringControlUser.EditType = EditType.Show;
                 stringControlUser.IconNo = -1;
                 e.Response.InputControls.Add(stringControlUser);
 
                 // Add password input section
                 StringControl stringControlPassword = new StringControl("Pin", "Pin", "Enter Pin");
-                stringControlPassword.MeaningType = MeaningType.USER_ID;
+                stringControlPassword.MeaningType = MeaningType.UserName;
                 stringControlPassword.MinLength = 0;
                 stringControlPassword.MaxLength = 64;
-                stringControlPassword.UsageType = UsageType.OPTIONAL;
-                stringControlPassword.EditType = EditType.READ_WRITE;
-                stringControlPassword.AsteriskDisplayType = AsteriskDisplayType.ENABLED;
+                stringControlPassword.UsageType = UsageType.All;
+                stringControlPassword.EditType = EditType.Show;
+                stringControlPassword.AsteriskDisplayType = AsteriskDisplayType.Asterisk;
                 stringControlPassword.IconNo = -1;
                 e.Response.InputControls.Add(stringControlPassword);
 
                 // Add card input section
                 StringControl stringControlCardReg = new StringControl("RegCard", "RegCard", "Enter RegCard");
-                stringControlCardReg.MeaningType = MeaningType.USER_ID;
-                stringControlCardReg.UsageType = UsageType.OPTIONAL;
-                stringControlCardReg.EditType = EditType.READ_ONLY;
+                stringControlCardReg.MeaningType = MeaningType.UserName;
+                stringControlCardReg.UsageType = UsageType.All;
+                stringControlCardReg.EditType = EditType.Protect;
                 stringControlCardReg.Text = GetDeviceRegCard(e.MacAddress.ToString());
                 stringControlCardReg.IconNo = -1;
                 e.Response.InputControls.Add(stringControlCardReg);

@@ -422,11 +422,11 @@ namespace Abacus.Konica
                     // #6844 create card text box
                     TextControl oTextControlx = new TextControl("CardID", "Card Authentication", "Abacus Login");
 
-                    oTextControlx.EditType = EditType.Single;
+                    oTextControlx.EditType = EditType.Show;
                     oTextControlx.IconNo = -1;
-                    oTextControlx.MeaningType = MeaningType.Kind01;
+                    oTextControlx.MeaningType = MeaningType.Other;
                     oTextControlx.Text = "Please swipe your card (or) enter user/pin to login";
-                    oTextControlx.UsageType = UsageType.MustInput;
+                    oTextControlx.UsageType = UsageType.All;
                     this.m_ApplicationSetting.AuthenticationScreen.InputControls.Add(oTextControlx);
                 }
 
@@ -435,9 +435,9 @@ namespace Abacus.Konica
                 // field.
                 eAbacusItemType act = m_oDeviceSettings.GetUserMode();
 
-                if (act == eAbacusItemType.USER_ID || act == eAbacusItemType.USER_NAME)
+                if (act == eAbacusItemType.eAbacusItemType_UserPassword || act == eAbacusItemType.eAbacusItemType_UserListOnly)
                 {
-                    FieldConfiguration oUserIdFieldSetting = m_oDeviceSettings.GetFiled(eAbacusItemType.USER_ID);
+                    FieldConfiguration oUserIdFieldSetting = m_oDeviceSettings.GetFiled(eAbacusItemType.eAbacusItemType_UserPassword);
                     // An empty label from the device settings is replaced with a default, and the
                     // replacement is written back into the shared FieldConfiguration object.
                     if (oUserIdFieldSetting.DisplayText == string.Empty)
@@ -449,46 +449,46 @@ namespace Abacus.Konica
                     // Only function version "2.1" gets a non-editable search field; every other
                     // version lets the user type into it.
                     if (m_SetupCommonManager.ServiceFunctionVersion == "2.1")
-                        oSearchControls.EditType = EditType.NoEdit;     // edit type
+                        oSearchControls.EditType = EditType.Protect;     // edit type
                     else
-                        oSearchControls.EditType = EditType.Single;     // edit type
+                        oSearchControls.EditType = EditType.Show;     // edit type
 
                     oSearchControls.IconNo = -1;                        // icon number
                     // User IDs must be 1 to 64 characters long. Password and PIN fields below
                     // allow 0 to 64, so an empty secret still passes the length check.
                     oSearchControls.MinLength = 1;                      // minimum length
                     oSearchControls.MaxLength = 64;                     // maximum length
-                    oSearchControls.MeaningType = MeaningType.Kind02;   // meaning type
-                    oSearchControls.UsageType = UsageType.MustInput;    // if authentication
+                    oSearchControls.MeaningType = MeaningType.UserName;   // meaning type
+                    oSearchControls.UsageType = UsageType.All;    // if authentication
 
                     this.m_ApplicationSetting.AuthenticationScreen.InputControls.Add(oSearchControls);
 
-                    if (act == eAbacusItemType.USER_ID)
+                    if (act == eAbacusItemType.eAbacusItemType_UserPassword)
                     {
                         StringControl oStringControlx = new StringControl("Password", "Password", "");
-                        oStringControlx.MeaningType = MeaningType.Kind03;
+                        oStringControlx.MeaningType = MeaningType.UserPassword;
                         oStringControlx.MinLength = 0;
                         oStringControlx.MaxLength = 64;
-                        oStringControlx.UsageType = UsageType.MustInput;
-                        oStringControlx.EditType = EditType.Single;
-                        oStringControlx.AsteriskDisplayType = AsteriskDisplayType.Kind02;
+                        oStringControlx.UsageType = UsageType.All;
+                        oStringControlx.EditType = EditType.Show;
+                        oStringControlx.AsteriskDisplayType = AsteriskDisplayType.Asterisk;
                         oStringControlx.IconNo = -1;
                         this.m_ApplicationSetting.AuthenticationScreen.InputControls.Add(oStringControlx);
                     }
                 }
                 else
                 {
-                    FieldConfiguration oPINFieldSetting = m_oDeviceSettings.GetFiled(eAbacusItemType.PIN);
+                    FieldConfiguration oPINFieldSetting = m_oDeviceSettings.GetFiled(eAbacusItemType.eAbacusItemType_PIN);
                     if (oPINFieldSetting.DisplayText == string.Empty)
                         oPINFieldSetting.DisplayText = "Pin";
 
                     StringControl oStringControlx = new StringControl("Pin", oPINFieldSetting.DisplayText, "Enter Pin");
-                    oStringControlx.MeaningType = MeaningType.Kind03;
+                    oStringControlx.MeaningType = MeaningType.UserPassword;
                     oStringControlx.MinLength = 0;
                     oStringControlx.MaxLength = 64;
-                    oStringControlx.UsageType = UsageType.MustInput;
-                    oStringControlx.EditType = EditType.Single;
-                    oStringControlx.AsteriskDisplayType = AsteriskDisplayType.Kind02;
+                    oStringControlx.UsageType = UsageType.All;
+                    oStringControlx.EditType = EditType.Show;
+                    oStringControlx.AsteriskDisplayType = AsteriskDisplayType.Asterisk;
                     oStringControlx.IconNo = -1;
 
                     this.m_ApplicationSetting.AuthenticationScreen.InputControls.Add(oStringControlx);
@@ -499,11 +499,11 @@ namespace Abacus.Konica
                 // not needing confirmation, so it does not block login like the MustInput fields
                 // do.
                 StringControl oWindowsNameControls = new StringControl("UsrName", "WUsername", "Print driver user");
-                oWindowsNameControls.MeaningType = MeaningType.Kind02; // meaning type
-                oWindowsNameControls.UsageType = UsageType.NoConfirmation; // if authentication
-                oWindowsNameControls.EditType = EditType.Double;     // edit type
-                oWindowsNameControls.AsteriskDisplayType = AsteriskDisplayType.Kind01; // display type
-                oWindowsNameControls.KeyBoardType = KeyBoardType.Kind03;
+                oWindowsNameControls.MeaningType = MeaningType.UserName; // meaning type
+                oWindowsNameControls.UsageType = UsageType.Panal; // if authentication
+                oWindowsNameControls.EditType = EditType.Show;     // edit type
+                oWindowsNameControls.AsteriskDisplayType = AsteriskDisplayType.InputValue; // display type
+                oWindowsNameControls.KeyBoardType = KeyBoardType.AlphaNumeric;
                 oWindowsNameControls.IconNo = -1;
 
                 //#6937 
@@ -528,7 +528,7 @@ namespace Abacus.Konica
                     oStrSampleControl.ListButton = new ListButton("MultSelectID", "Select...");
 
                     //#6937 
-                    oStrSampleControl.EditType = EditType.Single;
+                    oStrSampleControl.EditType = EditType.Show;
                     oStrSampleControl.IconNo = -1;
 
                     oAnySampleInputScreen.InputControls.Add(oStrSampleControl);

@@ -19,7 +19,7 @@ namespace Abacus.Konica
 				request.AllowPublicUser = publicUserAllow;
 				request.ClientProtocol.OpenAPIAuthentication.LoginName = openAPIUserName;
 				request.ClientProtocol.OpenAPIAuthentication.Password = openAPIPassword;
-				request.ClientProtocol.FunctionVersion.ApplicationType = applicationType;
+				request.ClientProtocol.FunctionVersion.ApplicationType = (DRADEVIO.OpenAPISDK.CommonLibrary.Facade.ApplicationType)applicationType;
 				if (applicationType == ApplicationType.AuthenticationBrowser)
 				{
 					request.ClientProtocol.FunctionVersion.Major = 1;

@@ -1,0 +1,112 @@
+// What the host does for each KonicaServer call: sign-in and card registration against the Abacus database
+// (LoginProcessor), user search in the data cache (DataCacheManager's cache file), the counter and charge
+// notices taken; each call is printed.
+using System;
+using System.Collections.Generic;
+using Abacus.Konica;
+using AbacusSessionManager;
+using DataCacheLib;
+using DRADEVIO.OpenAPISDK.SequenceAuthLibrary.Facade;
+
+namespace KonicaHost
+{
+    public class SignInHandler : IKonicaEventHandler, IDataCacheEventHandler
+    {
+        readonly LoginProcessor _login;
+        DataCache _cache = new DataCache();
+
+        public SignInHandler(string connectionString, string cacheServer)
+        {
+            _login = new LoginProcessor(connectionString);
+            new DataCacheManager(cacheServer, 80, 60, this);
+        }
+
+        public void OnNewDataCache(DataCache dcNew, string strAPL)
+        {
+            _cache = dcNew;
+        }
+
+        static bool Answer(string call, LoggedonUser user, string error, ref string userName, ref int userID, ref string email, ref string errorMessage)
+        {
+            if (user == null)
+            {
+                errorMessage = error;
+                Console.WriteLine("{0}: refused ({1})", call, error);
+                return false;
+            }
+            userName = user.ID;
+            userID = Convert.ToInt32(user.DBID);
+            email = user.Email ?? string.Empty;
+            Console.WriteLine("{0}: accepted {1} (user {2})", call, userName, userID);
+            return true;
+        }
+
+        public bool ValidatePIN(string strPIN, ref string UserName, ref int UserID, ref string emailAddress, ref int devPerm, ref string ErrorMessage)
+        {
+            LoggedonUser user;
+            string error;
+            _login.ProcessUserLogin("pin", null, null, strPIN, out user, out error);
+            return Answer("ValidatePIN " + strPIN, user, error, ref UserName, ref UserID, ref emailAddress, ref ErrorMessage);
+        }
+
+        // Without a password the user was picked from the panel's list.
+        public bool ValidateUser(string UserID, string Password, ref int nId, ref string emailAddress, ref int devPerm, ref string ErrorMessage)
+        {
+            LoggedonUser user;
+            string error;
+            string name = UserID;
+            _login.ProcessUserLogin(Password == null ? "user_list" : "user_password", UserID, Password, null, out user, out error);
+            return Answer("ValidateUser " + UserID, user, error, ref name, ref nId, ref emailAddress, ref ErrorMessage);
+        }
+
+        public bool ValidateCard(string strCard, ref string UserName, ref int UserID, ref string emailAddress, ref int devPerm, ref string ErrorMessage)
+        {
+            return Answer("ValidateCard " + strCard, _login.GetUserInfoByCardID(strCard), "unknown card", ref UserName, ref UserID, ref emailAddress, ref ErrorMessage);
+        }
+
+        // KonicaServer passes the PIN typed on its registration screen as the password.
+        public bool RegisterNewCard(string UserID, string Password, string strCard, ref int nID, ref string emailAddress, ref int devPerm, ref string ErrorMessage)
+        {
+            string name = UserID;
+            LoggedonUser user = _login.UpdateUserCardID(UserID, Password, strCard) ? _login.GetUserInfoByCardID(strCard) : null;
+            return Answer("RegisterNewCard " + strCard + " for " + UserID, user, "wrong user or PIN", ref name, ref nID, ref emailAddress, ref ErrorMessage);
+        }
+
+        public bool ProcessEvent(object sender, CounterNotifyEvetArgs e, LoggedonUser oUser)
+        {
+            Console.WriteLine("ProcessEvent: counter {0} of {1}: {2} copies, {3} prints", e.Request.CounterID, oUser == null ? "no one signed in" : oUser.ID,
+                e.Request.Counter == null ? 0 : e.Request.Counter.CopyTotal, e.Request.Counter == null ? 0 : e.Request.Counter.PrintTotal);
+            e.Response.Result = true;
+            return true;
+        }
+
+        public bool ProcessPublicEvent(object sender, SpecialUserCounterNotifyEvetArgs e)
+        {
+            Console.WriteLine("ProcessPublicEvent");
+            e.Response.Result = true;
+            return true;
+        }
+
+        public bool ProcessChargeEvent(object sender, ChargeNotifyEventArgs e, LoggedonUser oUser)
+        {
+            Console.WriteLine("ProcessChargeEvent: {0}", oUser == null ? "no one signed in" : oUser.ID);
+            e.Response.Result = true;
+            return true;
+        }
+
+        public bool SearchUsers(string KeyWord, IList<User> list)
+        {
+            foreach (User user in _cache.Users.List)
+                if (user.Name.StartsWith(KeyWord, StringComparison.OrdinalIgnoreCase))
+                    list.Add(user);
+            Console.WriteLine("SearchUsers {0}: {1} found", KeyWord, list.Count);
+            return true;
+        }
+
+        public bool GetQuickSelectList(string userName, IList<BillingItem> list, int qindex)
+        {
+            Console.WriteLine("GetQuickSelectList {0}: none", userName);
+            return false;
+        }
+    }
+}

@@ -1,0 +1,30 @@
+using Xunit;
+
+namespace Backend.Tests.MessagePull
+{
+    // Pull print (function version 3-x.y): 020 picks the version's MessagePull library and converters.
+    public class MessagePullVersionsTests
+    {
+        [Theory]
+        [InlineData("1.0")]
+        [InlineData("1.1")]
+        [InlineData("2.0")]
+        [InlineData("2.1")]
+        [InlineData("2.5")]
+        [InlineData("3.5")]
+        [InlineData("3.6")]
+        [InlineData("4.0")]
+        [InlineData("4.5")]
+        [InlineData("4.6")]
+        [InlineData("4.7")]
+        [InlineData("4.8")]
+        [InlineData("4.9")]
+        [InlineData("4.10")]
+        [InlineData("4.12")]
+        [InlineData("4.13")]
+        public void Confirm_GoesToTheDeviceThroughTheVersionsLibrary_AndTheAnswerComesBackConverted(string version)
+        {
+            PullVersionsDevice.ConfirmRoundTrip("3", version);
+        }
+    }
+}

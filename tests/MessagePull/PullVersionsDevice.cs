@@ -1,0 +1,75 @@
+using System;
+using System.Net;
+using System.Net.Sockets;
+using DRADEVIO.OpenAPISDK.BaseLayer.DevRequest;
+using DRADEVIO.OpenAPISDK.SequencePullLibrary;
+using DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.Common.FunctionVersionNS;
+using DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.Common.SessionNS;
+using DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.DeviceCommunicationSettingNS;
+using DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.ReqConfirmNS;
+using DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.ResConfirmNS;
+using DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.StatusInfoNS;
+using Xunit;
+
+namespace Backend.Tests.MessagePull
+{
+    // 020's MainControlManager at one function version sends Confirm to a device played by 015's DevReqManager on 127.0.0.1.
+    static class PullVersionsDevice
+    {
+        static int FreePort()
+        {
+            TcpListener l = new TcpListener(IPAddress.Loopback, 0);
+            l.Start();
+            int port = ((IPEndPoint)l.LocalEndpoint).Port;
+            l.Stop();
+            return port;
+        }
+
+        static MainControlManager Manager(int sendPort, string applicationType, string version)
+        {
+            MainControlManager manager = new MainControlManager("127.0.0.1");
+            DeviceCommunicationSetting setting = new DeviceCommunicationSetting();
+            setting.SendSetting = new SendSetting { Port = sendPort, Timeout = 10000 };
+            setting.SendSetting.OpenAPIVersion = new OpenAPIVersion { ProtocolVersion = new ProtocolVersion { Major = "1", Minor = "0" } };
+            setting.ReceiveSetting = new ReceiveSetting { Port = FreePort() };
+            string[] v = version.Split('.');
+            setting.FunctionVersionSetting = new FunctionVersionSetting();
+            setting.FunctionVersionSetting.FunctionVersion = new FunctionVersion { ApplicationType = applicationType, Major = v[0], Minor = v[1], Special = "" };
+            manager.InitDeviceCommunicationSetting(setting);
+            return manager;
+        }
+
+        // A job-state Confirm as PullAppRequest makes it: version, session, Item and No go out; the device's Result and Item come back in 020's types.
+        public static void ConfirmRoundTrip(string applicationType, string version)
+        {
+            int port = FreePort();
+            DevReqCallbackArg seen = null;
+            using (DevReqManager device = new DevReqManager())
+            {
+                device.SetCallBackTimeout(5000);
+                device.AddDevReqCallback("AppReqExtConfirm", delegate (object sender, DevReqCallbackArg e)
+                {
+                    seen = e;
+                    DevResponse response = new DevResponse();
+                    response.OpenAPIMessageString = "<AppResExtConfirm><Result><ResultInfo>1</ResultInfo></Result><Item>done</Item></AppResExtConfirm>";
+                    return response;
+                }, port);
+                using (MainControlManager manager = Manager(port, applicationType, version))
+                {
+                    ReqConfirm request = new ReqConfirm { Session = new Session { ID = "S-1" }, Item = "4", ApplicationRegistration = new ApplicationRegistration { No = "2" } };
+                    ResConfirm confirmed = new ResConfirm();
+
+                    StatusInfo status = manager.Confirm(request, ref confirmed);
+
+                    Assert.Equal("1", status.TotalStatus);
+                    Assert.Equal(applicationType + "-" + version, seen.FunctionVersion.ApplicationType + "-" + seen.FunctionVersion.Major + "." + seen.FunctionVersion.Minor);
+                    Assert.Equal("S-1", seen.OpenAPIMessage.GetElementsByTagName("ID")[0].InnerText);
+                    Assert.Equal("4", seen.OpenAPIMessage.GetElementsByTagName("Item")[0].InnerText);
+                    Assert.Equal("2", seen.OpenAPIMessage.GetElementsByTagName("No")[0].InnerText);
+                    Assert.Equal("1", confirmed.Result.ResultInfo);
+                    Assert.Equal("done", confirmed.Item);
+                }
+            }
+        }
+    }
+}
