@@ -1,3 +1,4 @@
+using Backend.Tests.Abacus;
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -17,7 +18,7 @@ namespace Backend.Tests.Job
     // Attachment as the log file.
     class JobDevice : IDisposable
     {
-        public readonly int Port = FreePort();
+        public readonly int Port = AbacusTestEnv.FreePort();
         public readonly List<string> Actions = new List<string>();
         public readonly List<string> Bodies = new List<string>();
         public Func<string, string> Reply;
@@ -32,14 +33,6 @@ namespace Backend.Tests.Job
             new Thread(Serve) { IsBackground = true }.Start();
         }
 
-        public static int FreePort()
-        {
-            TcpListener l = new TcpListener(IPAddress.Loopback, 0);
-            l.Start();
-            int port = ((IPEndPoint)l.LocalEndpoint).Port;
-            l.Stop();
-            return port;
-        }
 
         void Serve()
         {

@@ -11,6 +11,7 @@ using DRADEVIO.OpenAPISDK.SequenceJobLibrary.IF.ReqNotifyGetLogFileNS;
 using DRADEVIO.OpenAPISDK.SequenceJobLibrary.IF.ResConfirmNS;
 using DRADEVIO.OpenAPISDK.SequenceJobLibrary.IF.ResGetLogFileNS;
 using DRADEVIO.OpenAPISDK.SequenceJobLibrary.IF.StatusInfoNS;
+using Backend.Tests.Abacus;
 using Xunit;
 
 namespace Backend.Tests.Job
@@ -115,7 +116,7 @@ namespace Backend.Tests.Job
         [Fact]
         public void JobLogStatusNotice_ReachesTheApplication()
         {
-            int receivePort = JobDevice.FreePort();
+            int receivePort = AbacusTestEnv.FreePort();
             using (JobDevice device = new JobDevice())
             using (MainControlManager manager = device.Manager(receivePort))
             {

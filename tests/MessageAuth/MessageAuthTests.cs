@@ -1,6 +1,7 @@
 using System.Net;
 using Backend.Tests.Transport;
 using DRADEVIO.OpenAPISDK.BaseLayer.DevRequest;
+using Backend.Tests.Abacus;
 using Xunit;
 using A10 = DRADEVIO.OpenAPISDK.MessageAuth1_0Library;
 using B10 = DRADEVIO.OpenAPISDK.MessageAuthBrowser1_0Library;
@@ -63,7 +64,7 @@ namespace Backend.Tests.MessageAuth
         [Fact]
         public void Answers_the_authenticate_request_of_each_version_with_the_handlers_response()
         {
-            int port = TransportTestEnv.FreePort();
+            int port = AbacusTestEnv.FreePort();
             using (A10.MainControlManager main = StartA10(port, 0))
             {
                 main.EventAuthenticate += delegate (object sender, A10.DevExtAuthenticateEventArgs e)
@@ -78,7 +79,7 @@ namespace Backend.Tests.MessageAuth
                 Assert.Contains("<ID>MFP-A-ja</ID>", reply);
             }
 
-            port = TransportTestEnv.FreePort();
+            port = AbacusTestEnv.FreePort();
             using (B10.MainControlManager main = StartB10(port))
             {
                 main.EventAuthenticate += delegate (object sender, B10.DevExtAuthenticateEventArgs e)
@@ -93,7 +94,7 @@ namespace Backend.Tests.MessageAuth
                 Assert.Contains("<ID>MFP-B</ID>", reply);
             }
 
-            port = TransportTestEnv.FreePort();
+            port = AbacusTestEnv.FreePort();
             using (B36.MainControlManager main = StartB36(port))
             {
                 // No handler for this one: the library answers the device with an application error.
@@ -107,7 +108,7 @@ namespace Backend.Tests.MessageAuth
         [Fact]
         public void Reads_the_DocumentCharge_of_a_3_6_scan_counter_notice_as_ScanDocumentCharge()
         {
-            int port = TransportTestEnv.FreePort();
+            int port = AbacusTestEnv.FreePort();
             using (B36.MainControlManager main = StartB36(port))
             {
                 string charge = null;
@@ -143,9 +144,9 @@ namespace Backend.Tests.MessageAuth
         [Fact]
         public void Login_returns_success_and_the_AuthKey_the_device_answers()
         {
-            int port = TransportTestEnv.FreePort();
+            int port = AbacusTestEnv.FreePort();
             using (Device(port, "AppReqExtLogin", "<AppResExtLogin><Result><ResultInfo>1</ResultInfo></Result><OperatorInfo><AuthKey>K-42</AuthKey></OperatorInfo></AppResExtLogin>"))
-            using (A10.MainControlManager main = StartA10(TransportTestEnv.FreePort(), port))
+            using (A10.MainControlManager main = StartA10(AbacusTestEnv.FreePort(), port))
             {
                 A10.IF.AppReqExtLoginNS.AppReqExtLogin request = new A10.IF.AppReqExtLoginNS.AppReqExtLogin();
                 request.FunctionVersion = main.DeviceCommunicationSetting.FunctionVersionSetting.FunctionVersion;
@@ -163,9 +164,9 @@ namespace Backend.Tests.MessageAuth
         [Fact]
         public void A_request_the_device_refuses_gives_a_failed_status_carrying_the_fault()
         {
-            int port = TransportTestEnv.FreePort();
+            int port = AbacusTestEnv.FreePort();
             using (Device(port, "AppReqExtConfirm", "<AppResExtConfirm />"))
-            using (A10.MainControlManager main = StartA10(TransportTestEnv.FreePort(), port))
+            using (A10.MainControlManager main = StartA10(AbacusTestEnv.FreePort(), port))
             {
                 A10.IF.AppReqExtLogoutNS.AppReqExtLogout request = new A10.IF.AppReqExtLogoutNS.AppReqExtLogout();
                 request.OperatorInfo = new A10.IF.AppReqExtLogoutNS.OperatorInfo { AuthKey = "K-42" };

@@ -9,6 +9,7 @@ using DRADEVIO.OpenAPISDK.SequenceJobLibrary.IF.ReqCreateLogFileNS;
 using DRADEVIO.OpenAPISDK.SequenceJobLibrary.IF.ReqGetLogFileNS;
 using DRADEVIO.OpenAPISDK.SequenceJobLibrary.IF.ResGetLogFileNS;
 using DRADEVIO.OpenAPISDK.SequenceJobLibrary.IF.StatusInfoNS;
+using Backend.Tests.Abacus;
 using Xunit;
 
 namespace Backend.Tests.MessageJob3x
@@ -24,7 +25,7 @@ namespace Backend.Tests.MessageJob3x
         public void JobLog_AtVersion3x_CarriesRequestsRefusalAndNotice(string minor)
         {
             string file = Path.GetTempFileName();
-            int port = JobDevice.FreePort();
+            int port = AbacusTestEnv.FreePort();
             using (JobDevice device = new JobDevice())
             using (MainControlManager manager = device.Manager(port))
             {

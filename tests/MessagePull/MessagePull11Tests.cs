@@ -16,6 +16,7 @@ using DRADEVIO.OpenAPISDK.MessagePull1_1Library.IF.DevResExtConnectNS;
 using DRADEVIO.OpenAPISDK.MessagePull1_1Library.IF.DevResExtStartJobNS;
 using DRADEVIO.OpenAPISDK.MessagePull1_1Library.IF.ResultStatusNS;
 using DRADEVIO.OpenAPISDK.MessagePull1_1Library.IF.StatusInfoNS;
+using Backend.Tests.Abacus;
 using Xunit;
 using MainControlManager = DRADEVIO.OpenAPISDK.MessagePull1_1Library.MainControlManager;
 
@@ -25,14 +26,6 @@ namespace Backend.Tests.MessagePull
     // stand-in device on 127.0.0.1, the device's requests come to its own listener, print data to a raw port.
     public class MessagePull11Tests
     {
-        static int FreePort()
-        {
-            TcpListener l = new TcpListener(IPAddress.Loopback, 0);
-            l.Start();
-            int port = ((IPEndPoint)l.LocalEndpoint).Port;
-            l.Stop();
-            return port;
-        }
 
         static MainControlManager Manager(int sendPort, int receivePort)
         {
@@ -66,7 +59,7 @@ namespace Backend.Tests.MessagePull
         [Fact]
         public void GetDeviceInfo_SendsTheRequestAtVersion11_AndKeepsTheDeviceReply()
         {
-            int port = FreePort();
+            int port = AbacusTestEnv.FreePort();
             DevReqCallbackArg request = null;
             string reply = "<AppResExtGetDeviceInfo><Result><ResultInfo>1</ResultInfo></Result>"
                 + "<DeviceInformation><ProductName>MFP-1</ProductName><DeviceID>D42</DeviceID></DeviceInformation>"
@@ -74,7 +67,7 @@ namespace Backend.Tests.MessagePull
                 + "<PrintFunctionInformation><PrintProtocol><RawPortInfoList><ArraySize>1</ArraySize><RawPortInfo><Index>1</Index><Enable>1</Enable><PortNo>9100</PortNo></RawPortInfo></RawPortInfoList></PrintProtocol></PrintFunctionInformation>"
                 + "</AppResExtGetDeviceInfo>";
             using (Device(port, "AppReqExtGetDeviceInfo", reply, e => request = e))
-            using (MainControlManager manager = Manager(port, FreePort()))
+            using (MainControlManager manager = Manager(port, AbacusTestEnv.FreePort()))
             {
                 StatusInfo status = manager.GetDeviceInfo();
 
@@ -91,9 +84,9 @@ namespace Backend.Tests.MessagePull
         [Fact]
         public void AppReqExtConfirm_RefusedWithAFault_ReturnsTheFault()
         {
-            int port = FreePort();
+            int port = AbacusTestEnv.FreePort();
             using (Device(port, "AppReqExtGetDeviceInfo", "<AppResExtGetDeviceInfo />", e => { }))
-            using (MainControlManager manager = Manager(port, FreePort()))
+            using (MainControlManager manager = Manager(port, AbacusTestEnv.FreePort()))
             {
                 AppReqExtConfirm confirm = new AppReqExtConfirm();
                 confirm.FunctionVersion = manager.DeviceCommunicationSetting.FunctionVersionSetting.FunctionVersion;
@@ -113,8 +106,8 @@ namespace Backend.Tests.MessagePull
         [Fact]
         public void Connect_FromTheDevice_IsAnsweredByTheHandler_OrRefusedWithoutOne()
         {
-            int port = FreePort();
-            using (MainControlManager manager = Manager(FreePort(), port))
+            int port = AbacusTestEnv.FreePort();
+            using (MainControlManager manager = Manager(AbacusTestEnv.FreePort(), port))
             {
                 manager.StartReceiveEventControl(true);
                 string connect = "<DevReqExtConnect><FunctionVersion><ApplicationType>3</ApplicationType><Major>1</Major><Minor>1</Minor><Special></Special></FunctionVersion>"
@@ -164,7 +157,7 @@ namespace Backend.Tests.MessagePull
                 }
             });
             reader.Start();
-            using (MainControlManager manager = Manager(FreePort(), FreePort()))
+            using (MainControlManager manager = Manager(AbacusTestEnv.FreePort(), AbacusTestEnv.FreePort()))
             {
                 manager.SendToRawDelayTime = 0;
                 MemoryStream file = new MemoryStream(Encoding.ASCII.GetBytes("%PDF-1.4 body"));
@@ -206,7 +199,7 @@ namespace Backend.Tests.MessagePull
                 }
             });
             tunnel.Start();
-            using (MainControlManager manager = Manager(FreePort(), FreePort()))
+            using (MainControlManager manager = Manager(AbacusTestEnv.FreePort(), AbacusTestEnv.FreePort()))
             {
                 manager.SendToRawDelayTime = 0;
 

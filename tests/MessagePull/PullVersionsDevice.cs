@@ -9,6 +9,7 @@ using DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.DeviceCommunicationSettingNS;
 using DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.ReqConfirmNS;
 using DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.ResConfirmNS;
 using DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.StatusInfoNS;
+using Backend.Tests.Abacus;
 using Xunit;
 
 namespace Backend.Tests.MessagePull
@@ -16,14 +17,6 @@ namespace Backend.Tests.MessagePull
     // 020's MainControlManager at one function version sends Confirm to a device played by 015's DevReqManager on 127.0.0.1.
     static class PullVersionsDevice
     {
-        static int FreePort()
-        {
-            TcpListener l = new TcpListener(IPAddress.Loopback, 0);
-            l.Start();
-            int port = ((IPEndPoint)l.LocalEndpoint).Port;
-            l.Stop();
-            return port;
-        }
 
         static MainControlManager Manager(int sendPort, string applicationType, string version)
         {
@@ -31,7 +24,7 @@ namespace Backend.Tests.MessagePull
             DeviceCommunicationSetting setting = new DeviceCommunicationSetting();
             setting.SendSetting = new SendSetting { Port = sendPort, Timeout = 10000 };
             setting.SendSetting.OpenAPIVersion = new OpenAPIVersion { ProtocolVersion = new ProtocolVersion { Major = "1", Minor = "0" } };
-            setting.ReceiveSetting = new ReceiveSetting { Port = FreePort() };
+            setting.ReceiveSetting = new ReceiveSetting { Port = AbacusTestEnv.FreePort() };
             string[] v = version.Split('.');
             setting.FunctionVersionSetting = new FunctionVersionSetting();
             setting.FunctionVersionSetting.FunctionVersion = new FunctionVersion { ApplicationType = applicationType, Major = v[0], Minor = v[1], Special = "" };
@@ -42,7 +35,7 @@ namespace Backend.Tests.MessagePull
         // A job-state Confirm as PullAppRequest makes it: version, session, Item and No go out; the device's Result and Item come back in 020's types.
         public static void ConfirmRoundTrip(string applicationType, string version)
         {
-            int port = FreePort();
+            int port = AbacusTestEnv.FreePort();
             DevReqCallbackArg seen = null;
             using (DevReqManager device = new DevReqManager())
             {

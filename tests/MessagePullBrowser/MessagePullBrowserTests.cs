@@ -6,6 +6,7 @@ using System.Reflection;
 using System.Text;
 using System.Threading;
 using DRADEVIO.OpenAPISDK.BaseLayer.DevRequest;
+using Backend.Tests.Abacus;
 using Xunit;
 
 namespace Backend.Tests.MessagePullBrowser
@@ -14,14 +15,6 @@ namespace Backend.Tests.MessagePullBrowser
     // driven as 020's Sequence, Receive and Job drive them. Both libraries have the same members, so one test body serves both (dynamic).
     public class MessagePullBrowserTests
     {
-        static int FreePort()
-        {
-            TcpListener l = new TcpListener(IPAddress.Loopback, 0);
-            l.Start();
-            int port = ((IPEndPoint)l.LocalEndpoint).Port;
-            l.Stop();
-            return port;
-        }
 
         static Type Type(string version, string name)
         {
@@ -59,7 +52,7 @@ namespace Backend.Tests.MessagePullBrowser
         [InlineData("3_6")]
         public void Confirm_RefusedByTheDevice_ReturnsItsErrorInTheStatus(string version)
         {
-            int port = FreePort();
+            int port = AbacusTestEnv.FreePort();
             using (DevReqManager device = new DevReqManager())
             {
                 device.SetCallBackTimeout(5000);
@@ -70,7 +63,7 @@ namespace Backend.Tests.MessagePullBrowser
                         + "<ErrorInfo><Code>3</Code><Description>busy</Description></ErrorInfo></Result><Item>done</Item></AppResExtConfirm>";
                     return response;
                 }, port);
-                using (dynamic manager = Manager(version, port, FreePort()))
+                using (dynamic manager = Manager(version, port, AbacusTestEnv.FreePort()))
                 {
                     dynamic confirm = New(version, "AppReqExtConfirmNS.AppReqExtConfirm");
                     confirm.FunctionVersion = manager.DeviceCommunicationSetting.FunctionVersionSetting.FunctionVersion;
@@ -96,8 +89,8 @@ namespace Backend.Tests.MessagePullBrowser
         [InlineData("3_6")]
         public void Connect_FromTheDevice_IsAnsweredByTheHandler_OrRefusedWithoutOne(string version)
         {
-            int port = FreePort();
-            using (dynamic manager = Manager(version, FreePort(), port))
+            int port = AbacusTestEnv.FreePort();
+            using (dynamic manager = Manager(version, AbacusTestEnv.FreePort(), port))
             {
                 manager.StartReceiveEventControl(true);
                 string connect = "<DevReqExtConnect><FunctionVersion><ApplicationType>9</ApplicationType><Major>3</Major><Minor>" + version.Substring(2) + "</Minor><Special></Special></FunctionVersion>"
@@ -165,7 +158,7 @@ namespace Backend.Tests.MessagePullBrowser
                 }
             });
             tunnel.Start();
-            using (dynamic manager = Manager(version, FreePort(), FreePort()))
+            using (dynamic manager = Manager(version, AbacusTestEnv.FreePort(), AbacusTestEnv.FreePort()))
             {
                 manager.SendToRawDelayTime = 0;
                 dynamic pdf = Enum.Parse(Type(version, "IF.DevResExtStartJobNS.PrintFileTypes"), "PDF");

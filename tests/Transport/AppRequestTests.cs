@@ -5,6 +5,7 @@ using System.Xml;
 using DRADEVIO.OpenAPISDK.BaseLayer.AppRequest;
 using DRADEVIO.OpenAPISDK.BaseLayer.DataModels;
 using DRADEVIO.OpenAPISDK.BaseLayer.DevRequest;
+using Backend.Tests.Abacus;
 using Xunit;
 
 namespace Backend.Tests.Transport
@@ -31,7 +32,7 @@ namespace Backend.Tests.Transport
         [Fact]
         public void Request_posts_the_message_and_returns_the_reply_message()
         {
-            int port = TransportTestEnv.FreePort();
+            int port = AbacusTestEnv.FreePort();
             DevReqCallbackArg seen = null;
             DevReqHandler handler = delegate (object sender, DevReqCallbackArg e)
             {
@@ -62,7 +63,7 @@ namespace Backend.Tests.Transport
         [Fact]
         public void Request_returns_the_soap_fault_of_a_refused_message()
         {
-            int port = TransportTestEnv.FreePort();
+            int port = AbacusTestEnv.FreePort();
             using (Device(port, "AppReqExtConfirm", delegate { return new DevResponse(); }))
             {
                 string reply = Client(port).Request("AppReqExtLogout", 0, 0, "<AppReqExtLogout />", null);
@@ -76,7 +77,7 @@ namespace Backend.Tests.Transport
         [Fact]
         public void RequestWithHugeAttach_writes_the_reply_attachment_to_the_file()
         {
-            int port = TransportTestEnv.FreePort();
+            int port = AbacusTestEnv.FreePort();
             byte[] log = Encoding.UTF8.GetBytes("job log\r\n--not a boundary\r\n\u3042");
             DevReqHandler handler = delegate (object sender, DevReqCallbackArg e)
             {
@@ -100,7 +101,7 @@ namespace Backend.Tests.Transport
         [Fact]
         public void Request_over_tls_reaches_a_listener_with_the_pkcs12_certificate()
         {
-            int port = TransportTestEnv.FreePort();
+            int port = AbacusTestEnv.FreePort();
             DevReqHandler handler = delegate (object sender, DevReqCallbackArg e)
             {
                 DevResponse response = new DevResponse();

@@ -3,6 +3,7 @@ using System.Threading;
 using DRADEVIO.OpenAPISDK.ReceiveMessageLibrary;
 using DRADEVIO.OpenAPISDK.ReceiveMessageLibrary.IF.Common.FunctionVersionNS;
 using DRADEVIO.OpenAPISDK.ReceiveMessageLibrary.IF.DeviceCommunicationSettingNS;
+using Backend.Tests.Abacus;
 using Xunit;
 
 namespace Backend.Tests.Transport
@@ -42,7 +43,7 @@ namespace Backend.Tests.Transport
         [Fact]
         public void Answers_a_device_request_with_the_handler_of_its_message_name()
         {
-            int port = TransportTestEnv.FreePort();
+            int port = AbacusTestEnv.FreePort();
             string received = null;
             DevReqMessageEventHandler handler = delegate (object sender, DevRequestEventArgs e)
             {
@@ -64,7 +65,7 @@ namespace Backend.Tests.Transport
         [Fact]
         public void Refuses_a_message_that_has_no_callback_with_a_soap_fault()
         {
-            int port = TransportTestEnv.FreePort();
+            int port = AbacusTestEnv.FreePort();
             DevReqMessageEventHandler handler = delegate (object sender, DevRequestEventArgs e) { };
             using (Register(port, "DevReqExtAuthenticate", MessageInfo.enumMessageType.DevReq, handler))
             {
@@ -80,7 +81,7 @@ namespace Backend.Tests.Transport
         [Fact]
         public void Answers_UnknownMessage_when_no_handler_has_the_request_function_version()
         {
-            int port = TransportTestEnv.FreePort();
+            int port = AbacusTestEnv.FreePort();
             bool called = false;
             DevReqMessageEventHandler handler = delegate (object sender, DevRequestEventArgs e) { called = true; };
             using (Register(port, "DevReqExtAuthenticate", MessageInfo.enumMessageType.DevReq, handler))
@@ -98,7 +99,7 @@ namespace Backend.Tests.Transport
         [Fact]
         public void Hands_a_device_report_to_its_handler()
         {
-            int port = TransportTestEnv.FreePort();
+            int port = AbacusTestEnv.FreePort();
             string report = null;
             ManualResetEvent done = new ManualResetEvent(false);
             DevRptMessageEventHandler handler = delegate (object sender, DevReportEventArgs e)

@@ -12,14 +12,6 @@ namespace Backend.Tests.Transport
     {
         public const string Ns = "http://www.dradevio.com/service/ExtOpenAPI";
 
-        public static int FreePort()
-        {
-            TcpListener l = new TcpListener(IPAddress.Loopback, 0);
-            l.Start();
-            int port = ((IPEndPoint)l.LocalEndpoint).Port;
-            l.Stop();
-            return port;
-        }
 
         // listener.p12: a self-signed test certificate for CN=127.0.0.1, no password.
         public static string DataFile(string name, [CallerFilePath] string here = "")
