@@ -30,6 +30,8 @@ namespace KonicaHost
                 return;
             }
             Console.WriteLine("KonicaServer signs in on port {0}", devices[0].Port);
+            if (!PullPrintHost.Run(args))
+                return;
             Thread.Sleep(Timeout.Infinite);
         }
     }

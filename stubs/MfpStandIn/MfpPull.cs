@@ -83,7 +83,7 @@ namespace MfpStandIn
                 if (setting != null)
                     Log.WriteLine("DevReqExtGetApplicationConfiguration: print settings{0}", Values(setting));
                 if (print > 0 && print <= documents.Count)
-                    StartJob(setting == null ? "" : setting.OuterXml, "<PrintObjectSetting><PrintObjectType>2</PrintObjectType><PrintObjectList><ArraySize>1</ArraySize><PrintObject><Priority>0</Priority>"
+                    StartJob(setting == null ? "" : setting.OuterXml, "<PrintObjectSetting><PrintObjectType>2</PrintObjectType><PrintObjectList><ArraySize>1</ArraySize><PrintObject><Priority>1</Priority>"
                         + SoapCall.Element("ID", documents[print - 1][0]) + SoapCall.Element("Name", documents[print - 1][1]) + "</PrintObject></PrintObjectList></PrintObjectSetting>");
                 if (delete > 0 && delete <= documents.Count && Ok(Send("DevReqExtDeleteObject", Header() + "<PrintObjectSetting><PrintObjectType>2</PrintObjectType><PrintObjectList><ArraySize>1</ArraySize><PrintObject>"
                     + SoapCall.Element("ID", documents[delete - 1][0]) + "</PrintObject></PrintObjectList></PrintObjectSetting>", null)))
@@ -135,7 +135,7 @@ namespace MfpStandIn
         // The screen the application shows after the event (1: start, 2: sign-in) on the screen.
         SoapCall Screen(string eventType, string screen)
         {
-            SoapCall reply = Send("DevReqExtGetScreen", Header() + "<EventInfo>" + SoapCall.Element("Type", eventType) + "<Screen>" + SoapCall.Element("ID", screen) + "</Screen></EventInfo>"
+            SoapCall reply = Send("DevReqExtGetScreen", Header() + "<EventInfo>" + SoapCall.Element("Type", eventType) + "<Screen>" + SoapCall.Element("ID", screen) + "</Screen><Source><ID></ID></Source></EventInfo>"
                 + SoapCall.Element("Langcode", Langcode), null);
             if (Ok(reply))
                 Log.WriteLine("DevReqExtGetScreen: screen {0} (type {1})", reply.Text("Screen", "ID"), reply.Text("Screen", "Type"));

@@ -123,6 +123,7 @@ namespace Abacus.Konica
                 m_PullPrintServer.PanelDialogItemsRequest +=new PanelDialogItemsRequestEventHandler(OnPanelDialogItemsRequest);
                 m_PullPrintServer.PanelDialogClose += new PanelDialogCloseEventHandler(OnPanelDialogClose);
                 m_PullPrintServer.JobStart += new JobStartWithBrowserEventHandler(OnJobStart);
+                m_PullPrintServer.JobStartConfirm += new JobStartConfirmEventHandler(OnJobStartConfirm);
                 m_PullPrintServer.JobStatusNotify += new JobStatusNotifyEventHandler(OnJobStatusNotify);
                 m_PullPrintServer.PrintSettingScreenClose +=new PrintSettingScreenCloseEventHandler(OnPrintSettingScreenClose);
 
@@ -191,9 +192,6 @@ namespace Abacus.Konica
         void OnPrintSettingScreenClose(object sender, PrintSettingScreenCloseEventArgs e)
         {
         }
-        /// <summary>
-        /// Not subscribed in InitServer, so these SDK events never reach here from this class.
-        /// </summary>
         void OnJobStartConfirm(object sender, JobStartConfirmEventArgs e)
         {
             LogManager.Trace("PullPrintSVR", TraceCategoryType.Information, "evt_OnJobStartConfirm");

@@ -28,5 +28,11 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.Facade.AppRequests
 
         /// <summary>認証パラメータ（任意パラメータリスト）</summary>
         public int[] AuthenticationParameters { get; set; }
+
+        /// <summary>印刷データを機器addressのRAWポートportへ順に送ります。結果はcallbackへ通知します。</summary>
+        public void Send(string address, int port, SendToRawResultEventHandler callback)
+        {
+            PullPrintClientManager.GetPullPrintClientWithSendToRaw(address).SendToRaw(port, this, callback);
+        }
     }
 }

@@ -19,6 +19,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.Facade.DevRequests
         {
             ResConnect target = new ResConnect();
             target.Result = ToResult();
+            target.Session = new IF.Common.SessionNS.Session();
             return target;
         }
 
