@@ -140,6 +140,46 @@ namespace MfpStandIn
             }
         }
 
+        // Posts one device request or report to the application (the attachment as multipart/related) and returns
+        // the reply's text, or null when no answer came; status is the HTTP status, or why nothing came.
+        internal static string Post(string url, string name, string message, byte[] attachment, out string status)
+        {
+            string contentType = "text/xml; charset=utf-8";
+            byte[] body = Encoding.UTF8.GetBytes(Envelope(message));
+            if (attachment != null)
+                body = Multipart(body, attachment, out contentType);
+            HttpWebRequest request = (HttpWebRequest)WebRequest.Create(url);
+            request.Method = "POST";
+            request.ContentType = contentType;
+            request.Headers.Add("SOAPAction", "\"" + name + "\"");
+            request.Proxy = null;
+            request.Timeout = 60000;
+            // The device trusts the certificate the application was registered with.
+            request.ServerCertificateValidationCallback = delegate { return true; };
+            WebResponse response;
+            try
+            {
+                using (Stream stream = request.GetRequestStream())
+                    stream.Write(body, 0, body.Length);
+                response = request.GetResponse();
+            }
+            catch (WebException ex)
+            {
+                response = ex.Response;
+                if (response == null)
+                {
+                    status = ex.Message;
+                    return null;
+                }
+            }
+            using (response)
+            using (StreamReader reader = new StreamReader(response.GetResponseStream()))
+            {
+                status = ((int)((HttpWebResponse)response).StatusCode).ToString();
+                return reader.ReadToEnd();
+            }
+        }
+
         internal static string Envelope(string message)
         {
             return "<?xml version=\"1.0\" encoding=\"utf-8\"?><SOAP-ENV:Envelope xmlns:SOAP-ENV=\"http://schemas.xmlsoap.org/soap/envelope/\"><SOAP-ENV:Body>"

@@ -112,34 +112,10 @@ namespace MfpStandIn
         {
             string message = SoapCall.Root(name, SoapCall.FunctionVersion("5", "3", "6", "") + "<ApplicationRegistration><Node>ABMFP</Node></ApplicationRegistration><DeviceInformation>"
                 + SoapCall.Element("DeviceID", DeviceID) + "</DeviceInformation>" + content);
-            HttpWebRequest request = (HttpWebRequest)WebRequest.Create(_url);
-            request.Method = "POST";
-            request.Headers.Add("SOAPAction", "\"" + name + "\"");
-            request.Proxy = null;
-            request.Timeout = 30000;
-            // The device trusts the certificate the application was registered with.
-            request.ServerCertificateValidationCallback = delegate { return true; };
-            string contentType = "text/xml; charset=utf-8";
-            byte[] body = Encoding.UTF8.GetBytes(MfpDevice.Envelope(message));
-            if (attachment != null)
-                body = MfpDevice.Multipart(body, attachment, out contentType);
-            request.ContentType = contentType;
-            using (Stream stream = request.GetRequestStream())
-                stream.Write(body, 0, body.Length);
-            string reply;
-            try
-            {
-                using (WebResponse response = request.GetResponse())
-                using (StreamReader reader = new StreamReader(response.GetResponseStream()))
-                    reply = reader.ReadToEnd();
-            }
-            catch (WebException ex)
-            {
-                if (ex.Response == null)
-                    throw;
-                using (StreamReader reader = new StreamReader(ex.Response.GetResponseStream()))
-                    reply = reader.ReadToEnd();
-            }
+            string status;
+            string reply = MfpDevice.Post(_url, name, message, attachment, out status);
+            if (reply == null)
+                throw new WebException(status);
             XmlDocument doc = new XmlDocument();
             doc.XmlResolver = null;
             doc.LoadXml(reply);

@@ -214,44 +214,16 @@ namespace MfpStandIn
         // Posts one device request or report (the attachment as multipart/related); the reply's Message is null when none came.
         SoapCall Send(string name, string content, byte[] attachment)
         {
-            string contentType = "text/xml; charset=utf-8";
-            byte[] body = Encoding.UTF8.GetBytes(MfpDevice.Envelope(SoapCall.Root(name, SoapCall.FunctionVersion(_version[0], _version[1], _version[2], "") + content)));
-            if (attachment != null)
-                body = MfpDevice.Multipart(body, attachment, out contentType);
-            HttpWebRequest request = (HttpWebRequest)WebRequest.Create(_url);
-            request.Method = "POST";
-            request.ContentType = contentType;
-            request.Headers.Add("SOAPAction", "\"" + name + "\"");
-            request.Proxy = null;
-            request.Timeout = 60000;
-            request.ServerCertificateValidationCallback = delegate { return true; };
             SoapCall reply = new SoapCall();
             reply.Name = name;
-            WebResponse response;
-            try
+            string status;
+            string text = MfpDevice.Post(_url, name, SoapCall.Root(name, SoapCall.FunctionVersion(_version[0], _version[1], _version[2], "") + content), attachment, out status);
+            if (text == null)
+                Log.WriteLine("{0} failed: {1}", name, status);
+            else if (text.Length == 0)
+                Log.WriteLine("{0} sent: {1}", name, status);
+            else
             {
-                using (Stream stream = request.GetRequestStream())
-                    stream.Write(body, 0, body.Length);
-                response = request.GetResponse();
-            }
-            catch (WebException ex)
-            {
-                response = ex.Response;
-                if (response == null)
-                {
-                    Log.WriteLine("{0} failed: {1}", name, ex.Message);
-                    return reply;
-                }
-            }
-            using (response)
-            using (StreamReader reader = new StreamReader(response.GetResponseStream()))
-            {
-                string text = reader.ReadToEnd();
-                if (text.Length == 0)
-                {
-                    Log.WriteLine("{0} sent: {1}", name, (int)((HttpWebResponse)response).StatusCode);
-                    return reply;
-                }
                 XmlDocument doc = new XmlDocument();
                 doc.XmlResolver = null;
                 doc.LoadXml(text);
