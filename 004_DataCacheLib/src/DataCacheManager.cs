@@ -143,7 +143,7 @@ namespace DataCacheLib
 			if ( datacacheversion	==	string.Empty )
 				datacacheversion	=	"0";
 
-			string	url	=	"http://"+_server+":80/AbacusWebServices/AbacusWebServicesExt.dll";
+			string	url	=	"http://"+_server+":"+_port+"/AbacusWebServices/AbacusWebServicesExt.dll";
 			url	=	url+"?GetDataCacheFile&version="+datacacheversion;
 
 

@@ -1,6 +1,6 @@
 // What the host does for each KonicaServer call: sign-in and card registration against the Abacus database
-// (LoginProcessor), user search in the data cache (DataCacheManager's cache file), the counter and charge
-// notices taken; each call is printed.
+// (LoginProcessor), user search in the data cache (DataCacheManager's cache, which Program starts following
+// the web service), the counter and charge notices taken; each call is printed.
 using System;
 using System.Collections.Generic;
 using Abacus.Konica;
@@ -14,11 +14,12 @@ namespace KonicaHost
     {
         readonly LoginProcessor _login;
         DataCache _cache = new DataCache();
+        public readonly DataCacheManager CacheManager;
 
         public SignInHandler(string connectionString, string cacheServer)
         {
             _login = new LoginProcessor(connectionString);
-            new DataCacheManager(cacheServer, 80, 60, this);
+            CacheManager = new DataCacheManager(cacheServer, 80, 60, this);
         }
 
         public void OnNewDataCache(DataCache dcNew, string strAPL)

@@ -21,5 +21,7 @@ CREATE TABLE TR_Users (
     CardID TEXT,
     FName TEXT,
     LName TEXT,
-    Email TEXT
+    Email TEXT,
+    DeviceOpControl INTEGER NOT NULL DEFAULT 0,
+    PrintReleaseControl INTEGER NOT NULL DEFAULT 0
 );
