@@ -2,6 +2,7 @@
 // (POST /AbacusWebServices/AbacusWebServicesExt.dll?AddAbacusActivity), as ActivityUploader uses it:
 // reads the posted <activities> list and answers <reply status=…><activity id=… status=…/>…</reply>.
 // An activity is taken when it has an id and a document; the reply is "success" when all are taken.
+// GetDataCacheFile and SetUser on the same port are answered by CacheAndLogon.
 using System;
 using System.IO;
 using System.Net;
@@ -15,8 +16,10 @@ namespace AbacusWebService
     public class ActivityService
     {
         const string ServicePath = "/AbacusWebServices/AbacusWebServicesExt.dll";
+        const string LogonPath = "/AbacusAuth/AJAXHandler.aspx";
         readonly HttpListener _listener = new HttpListener();
         public TextWriter Log = TextWriter.Null;
+        public readonly CacheAndLogon Calls = new CacheAndLogon();
 
         public ActivityService(string host, int port)
         {
@@ -64,11 +67,16 @@ namespace AbacusWebService
         {
             HttpListenerRequest request = ctx.Request;
             string reply = null;
-            if (request.HttpMethod == "POST" && request.Url.AbsolutePath == ServicePath && request.Url.Query.TrimStart('?').Split('&')[0] == "AddAbacusActivity")
+            string call = request.Url.Query.TrimStart('?').Split('&')[0];
+            if (request.HttpMethod == "POST" && request.Url.AbsolutePath == ServicePath && call == "AddAbacusActivity")
             {
                 using (StreamReader reader = new StreamReader(request.InputStream, Encoding.UTF8))
                     reply = AddActivities(reader.ReadToEnd());
             }
+            else if (request.HttpMethod == "POST" && request.Url.AbsolutePath == ServicePath && call == "GetDataCacheFile")
+                reply = Calls.GetDataCacheFile(request.QueryString["version"], Log);
+            else if (request.HttpMethod == "POST" && request.Url.AbsolutePath == LogonPath && call == "SetUser=true")
+                reply = Calls.SetUser(request.QueryString["KonicaDevice"] ?? string.Empty, request.QueryString["KonicaUser"] ?? string.Empty, Log);
             byte[] body = Encoding.UTF8.GetBytes(reply ?? string.Empty);
             ctx.Response.StatusCode = reply == null ? 404 : 200;
             ctx.Response.ContentType = "text/xml";
