@@ -173,6 +173,7 @@ namespace DataCacheLib
 				//Process response.
 				StreamReader	sr	=	new	StreamReader(ws.GetResponseStream());
 				string			strResponse	=	sr.ReadToEnd().Trim();
+				ws.Close();
 
 				// Now process..this		
 				switch (ProcessDataCache(strResponse))
@@ -239,6 +240,7 @@ namespace DataCacheLib
 					sw1.Close();
 
 					DataCacheParser	dcp	=	new	DataCacheParser() ;
+					_dactacache	=	new	DataCache();
 					dcp.Parse( GetDataCacheFile(), _dactacache );
 
 					return	2;

@@ -1,5 +1,7 @@
 using System;
 using System.IO;
+using System.Linq;
+using AbacusWebService;
 using DataCacheLib;
 using Xunit;
 
@@ -7,7 +9,7 @@ namespace Backend.Tests.Abacus
 {
     public class DataCacheManagerTests : IDataCacheEventHandler, IDisposable
     {
-        readonly string _server = "cache-" + Guid.NewGuid().ToString("N");
+        string _server = "cache-" + Guid.NewGuid().ToString("N");
         DataCache _cache;
 
         void IDataCacheEventHandler.OnNewDataCache(DataCache dcNew, string strAPL)
@@ -58,6 +60,38 @@ namespace Backend.Tests.Abacus
 
             Assert.Equal(bob, _cache.Users.ByName("bob").Number);
             Assert.Equal(3, _cache.Users.ByName("carol").Number);
+        }
+
+        // The cache follows the web service stand-in: a new version replaces the cache, the same one keeps it.
+        [Fact]
+        public void TakesANewVersionFromTheWebServiceAndKeepsTheSameOne()
+        {
+            _server = "127.0.0.1";
+            int port = AbacusTestEnv.FreePort();
+            ActivityService service = new ActivityService(_server, port);
+            service.Calls.CacheFile = Path.Combine(AbacusTestEnv.Root, Guid.NewGuid().ToString("N") + ".xml");
+            File.Copy(AbacusTestEnv.DataFile("datacache.xml"), service.Calls.CacheFile);
+            service.Start();
+            try
+            {
+                DataCacheManager manager = new DataCacheManager(_server, port, 60, this);
+                Assert.True(manager.ExecuteDataCacheRequest());
+                Assert.Equal("7", _cache.Version);
+
+                File.WriteAllText(service.Calls.CacheFile, "<datacache version=\"8\"><users><user name=\"carol\"/><user name=\"bob\"/></users></datacache>");
+                Assert.True(manager.ExecuteDataCacheRequest());
+                Assert.Equal("8", _cache.Version);
+                Assert.Equal(new[] { "carol", "bob" }, _cache.Users.List.Select(u => u.Name));
+
+                _cache = null;
+                Assert.True(manager.ExecuteDataCacheRequest());
+                Assert.Null(_cache);
+                Assert.Contains("version=\"8\"", File.ReadAllText(CacheFile()));
+            }
+            finally
+            {
+                service.Stop();
+            }
         }
     }
 }
