@@ -3,6 +3,7 @@ using System.IO;
 using System.Net;
 using System.Text;
 using AbacusMFPCommonLib;
+using AbacusWebService;
 using Abacus.Konica;
 using Backend.Tests.Abacus;
 using Backend.Tests.JobLog;
@@ -85,17 +86,25 @@ namespace Backend.Tests.PullPrint
             Assert.Equal(new[] { Path.Combine(_bob, "c-slides.pdf") }, Directory.GetFiles(_bob));
         }
 
+        // The authentication service (the web service stand-in) is told the device's logged-on user: none at session begin, then bob.
         [Fact]
-        public void Browser_start_prints_the_session_users_held_document()
+        public void Browser_start_prints_the_session_users_held_document_and_tells_the_logged_on_user()
         {
             File.Delete(Path.Combine(_bob, "b-report.ps"));
             File.Delete(Path.Combine(_bob, "c-slides.pdf"));
+            int port = AbacusTestEnv.FreePort();
+            new SettingsWriter(eModuleType.Konica).WriteStringValue("ServerAddress", "127.0.0.1:" + port);
+            ActivityService service = new ActivityService("127.0.0.1", port);
+            service.Log = new StringWriter();
+            service.Start();
             StringWriter log = new StringWriter();
             Pull(Abacus_Konica_Helper.GetPullPrintBrowserServerPort(), MfpPull.BrowserVersion, log).Browser("bob", "bobpw", -1);
+            service.Stop();
 
             Assert.Contains("the Start key may start the job", log.ToString());
             Assert.Contains("notes of bob", Encoding.ASCII.GetString(_state.PrintData[0]));
             Assert.True(Gone(Path.Combine(_bob, "a-notes.pcl")));
+            Assert.Equal("SetUser 127.0.0.1: no one logged on\nSetUser 127.0.0.1: bob logged on\n", service.Log.ToString().Replace("\r", ""));
         }
 
         [Fact]
