@@ -1,6 +1,7 @@
 // What the host does for each KonicaServer call: sign-in and card registration against the Abacus database
-// (LoginProcessor), user search in the data cache (DataCacheManager's cache, which Program starts following
-// the web service), the counter and charge notices taken; each call is printed.
+// (LoginProcessor), each user's device-operation permissions handed on, user search and the quick-select list
+// (each project with its default phase) in the data cache (DataCacheManager's cache, which Program starts
+// following the web service), the counter and charge notices taken with the user's billing; each call is printed.
 using System;
 using System.Collections.Generic;
 using Abacus.Konica;
@@ -27,7 +28,7 @@ namespace KonicaHost
             _cache = dcNew;
         }
 
-        static bool Answer(string call, LoggedonUser user, string error, ref string userName, ref int userID, ref string email, ref string errorMessage)
+        static bool Answer(string call, LoggedonUser user, string error, ref string userName, ref int userID, ref string email, ref int devPerm, ref string errorMessage)
         {
             if (user == null)
             {
@@ -38,6 +39,9 @@ namespace KonicaHost
             userName = user.ID;
             userID = Convert.ToInt32(user.DBID);
             email = user.Email ?? string.Empty;
+            foreach (eDeviceOperationPermissions permission in Enum.GetValues(typeof(eDeviceOperationPermissions)))
+                if (user.Permissions.DeviceOperation.IsDenied(permission))
+                    devPerm |= (int)permission;
             Console.WriteLine("{0}: accepted {1} (user {2})", call, userName, userID);
             return true;
         }
@@ -47,7 +51,7 @@ namespace KonicaHost
             LoggedonUser user;
             string error;
             _login.ProcessUserLogin("pin", null, null, strPIN, out user, out error);
-            return Answer("ValidatePIN " + strPIN, user, error, ref UserName, ref UserID, ref emailAddress, ref ErrorMessage);
+            return Answer("ValidatePIN " + strPIN, user, error, ref UserName, ref UserID, ref emailAddress, ref devPerm, ref ErrorMessage);
         }
 
         // Without a password the user was picked from the panel's list.
@@ -57,12 +61,12 @@ namespace KonicaHost
             string error;
             string name = UserID;
             _login.ProcessUserLogin(Password == null ? "user_list" : "user_password", UserID, Password, null, out user, out error);
-            return Answer("ValidateUser " + UserID, user, error, ref name, ref nId, ref emailAddress, ref ErrorMessage);
+            return Answer("ValidateUser " + UserID, user, error, ref name, ref nId, ref emailAddress, ref devPerm, ref ErrorMessage);
         }
 
         public bool ValidateCard(string strCard, ref string UserName, ref int UserID, ref string emailAddress, ref int devPerm, ref string ErrorMessage)
         {
-            return Answer("ValidateCard " + strCard, _login.GetUserInfoByCardID(strCard), "unknown card", ref UserName, ref UserID, ref emailAddress, ref ErrorMessage);
+            return Answer("ValidateCard " + strCard, _login.GetUserInfoByCardID(strCard), "unknown card", ref UserName, ref UserID, ref emailAddress, ref devPerm, ref ErrorMessage);
         }
 
         // KonicaServer passes the PIN typed on its registration screen as the password.
@@ -70,29 +74,34 @@ namespace KonicaHost
         {
             string name = UserID;
             LoggedonUser user = _login.UpdateUserCardID(UserID, Password, strCard) ? _login.GetUserInfoByCardID(strCard) : null;
-            return Answer("RegisterNewCard " + strCard + " for " + UserID, user, "wrong user or PIN", ref name, ref nID, ref emailAddress, ref ErrorMessage);
+            return Answer("RegisterNewCard " + strCard + " for " + UserID, user, "wrong user or PIN", ref name, ref nID, ref emailAddress, ref devPerm, ref ErrorMessage);
         }
 
         public bool ProcessEvent(object sender, CounterNotifyEvetArgs e, LoggedonUser oUser)
         {
-            Console.WriteLine("ProcessEvent: counter {0} of {1}: {2} copies, {3} prints", e.Request.CounterID, oUser == null ? "no one signed in" : oUser.ID,
-                e.Request.Counter == null ? 0 : e.Request.Counter.CopyTotal, e.Request.Counter == null ? 0 : e.Request.Counter.PrintTotal);
+            Console.WriteLine("ProcessEvent: counter {0} of {1}: {2} copies, {3} prints, {4}", e.Request.CounterID, oUser == null ? "no one signed in" : oUser.ID,
+                e.Request.Counter == null ? 0 : e.Request.Counter.CopyTotal, e.Request.Counter == null ? 0 : e.Request.Counter.PrintTotal, Billing(oUser));
             e.Response.Result = true;
             return true;
         }
 
         public bool ProcessPublicEvent(object sender, SpecialUserCounterNotifyEvetArgs e)
         {
-            Console.WriteLine("ProcessPublicEvent");
+            Console.WriteLine("ProcessPublicEvent: {0} copies, {1} prints", e.Request.Counter == null ? 0 : e.Request.Counter.CopyTotal, e.Request.Counter == null ? 0 : e.Request.Counter.PrintTotal);
             e.Response.Result = true;
             return true;
         }
 
         public bool ProcessChargeEvent(object sender, ChargeNotifyEventArgs e, LoggedonUser oUser)
         {
-            Console.WriteLine("ProcessChargeEvent: {0}", oUser == null ? "no one signed in" : oUser.ID);
+            Console.WriteLine("ProcessChargeEvent: charge {0} of {1}, {2}", e.Request.Charge.Total, oUser == null ? "no one signed in" : oUser.ID, Billing(oUser));
             e.Response.Result = true;
             return true;
+        }
+
+        static string Billing(LoggedonUser user)
+        {
+            return user == null || user.BillingInfo.ProjectNumber.Length == 0 ? "no billing" : "billing " + user.BillingInfo.ProjectNumber + " / " + user.BillingInfo.PhaseNumber;
         }
 
         public bool SearchUsers(string KeyWord, IList<User> list)
@@ -106,8 +115,18 @@ namespace KonicaHost
 
         public bool GetQuickSelectList(string userName, IList<BillingItem> list, int qindex)
         {
-            Console.WriteLine("GetQuickSelectList {0}: none", userName);
-            return false;
+            IList<Project> projects = _cache.Projects.List;
+            for (int i = 1; i <= projects.Count; i++)
+                if (qindex == -1 || qindex == i)
+                {
+                    BillingItem item = new BillingItem();
+                    item.Index = "Q" + i;
+                    item.ProjectNumber = projects[i - 1].Number;
+                    item.PhaseNumber = projects[i - 1].DefaultPhase;
+                    list.Add(item);
+                }
+            Console.WriteLine("GetQuickSelectList {0} {1}: {2}", userName, qindex == -1 ? "all" : "Q" + qindex, string.Join(", ", list));
+            return true;
         }
     }
 }
