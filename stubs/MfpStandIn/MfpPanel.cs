@@ -1,9 +1,13 @@
 // Stands in for the MFP's panel as the sign-in application sees it: it sends the device's MessageAuth 3.6
 // requests (DevReqExt…, function version 5/3.6) to the application's sign-in server and prints each reply:
 // connect, sign-in by card (the card reader's data as the attachment), by user and password, by PIN, the
-// registration screen of an unknown card and its answer, a user search, a credit request, a counter notice.
+// registration screen of an unknown card and its answer, a user search, a credit request, a counter notice,
+// the user's function limits, the sign-in screen of a sign-in over several screens, the quick-select list and
+// the choice of its Nth item, the charge setting (account map), a charge notice, a public user's counter
+// notice, the user's start-up settings and the logout notice.
 // MfpStandIn.exe /panel URL [/connect] [/card NUMBER] [/user NAME PASSWORD] [/pin PIN] [/register NAME PIN]
-// [/search KEYWORD] [/credit USER] [/counter USER] sends them in the order given.
+// [/search KEYWORD] [/credit USER] [/counter USER] [/limits USER] [/signin NAME PASSWORD] [/quickselect N]
+// [/accountmap USER] [/charge USER] [/public] [/startup USER] [/logout USER] sends them in the order given.
 using System;
 using System.IO;
 using System.Net;
@@ -39,6 +43,14 @@ namespace MfpStandIn
                     case "/search": panel.Search(args[++i]); break;
                     case "/credit": panel.Credit(args[++i]); break;
                     case "/counter": panel.Counter(args[++i]); break;
+                    case "/limits": panel.Limits(args[++i]); break;
+                    case "/signin": panel.SignIn(args[++i], args[++i]); break;
+                    case "/quickselect": panel.QuickSelect(Convert.ToInt32(args[++i])); break;
+                    case "/accountmap": panel.AccountMap(args[++i]); break;
+                    case "/charge": panel.Charge(args[++i]); break;
+                    case "/public": panel.Public(); break;
+                    case "/startup": panel.Startup(args[++i]); break;
+                    case "/logout": panel.Logout(args[++i]); break;
                 }
             }
         }
@@ -81,14 +93,68 @@ namespace MfpStandIn
 
         public string Credit(string user)
         {
-            return Send("DevReqExtGetCounterTicket", "<User>" + SoapCall.Element("ID", user) + "</User><RequestAccountInfo><TotalAccount AccountLimit=\"1\" /></RequestAccountInfo>", null);
+            return Send("DevReqExtGetCounterTicket", UserElement(user) + "<RequestAccountInfo><TotalAccount AccountLimit=\"1\" /></RequestAccountInfo>", null);
         }
 
         public string Counter(string user)
         {
-            return Send("DevReqExtNotifyCounter", "<User>" + SoapCall.Element("ID", user) + "</User><NotifyCounterID>1</NotifyCounterID>"
+            return Send("DevReqExtNotifyCounter", UserElement(user) + "<NotifyCounterID>1</NotifyCounterID>"
                 + "<NotifyJobInfo><Type>1</Type><JobID>1</JobID><ContinueStatus>2</ContinueStatus><ErrorStatus>1</ErrorStatus></NotifyJobInfo><Track>" + SoapCall.Element("ID", user) + "</Track>"
                 + "<Counter>" + Counters + "</Counter>", null);
+        }
+
+        public string Limits(string user)
+        {
+            return Send("DevReqExtGetFunctionLimitation", UserElement(user), null);
+        }
+
+        // A request that names its screen belongs to a sign-in over several screens; the answer names the next one.
+        public string SignIn(string name, string password)
+        {
+            return Send("DevReqExtAuthenticate", Values("CustomAuthValue", "Authentication", "UserId", name, "Password", password) + "<Screen><ID>Authentication</ID></Screen>", null);
+        }
+
+        // The quick-select screen: its list (no keyword), then the Nth item's ID as the screen's answer.
+        public string QuickSelect(int n)
+        {
+            XmlDocument list = new XmlDocument();
+            list.LoadXml(Send("DevReqExtGetControlData", "<ObtainCondition><Screen><ID>QuickSelect</ID></Screen><Control><ID>ProjSelection</ID></Control><Start>1</Start><Length>25</Length></ObtainCondition>", null));
+            XmlNodeList items = list.GetElementsByTagName("Selection", "*");
+            string id = n >= 1 && n <= items.Count ? SoapCall.Child((XmlElement)items[n - 1], "ID").InnerText : "";
+            return Send("DevReqExtAuthenticate", Values("CustomAuthValue", "QuickSelect", "ProjSelection", id) + "<Screen><ID>QuickSelect</ID></Screen>", null);
+        }
+
+        public string AccountMap(string user)
+        {
+            return Send("DevReqExtGetAccountMap", UserElement(user) + "<AccountMapType><CopyMapType>1</CopyMapType><PrintMapType>1</PrintMapType><ScanMapType>1</ScanMapType><FaxMapType>1</FaxMapType></AccountMapType>", null);
+        }
+
+        // A copy job's charge: 3 black simplex A4 copies at 10 each.
+        public string Charge(string user)
+        {
+            return Send("DevReqExtNotifyCounter", UserElement(user) + "<NotifyCounterID>2</NotifyCounterID><Account><Copy><DocumentChargeList><ArraySize>1</ArraySize><DocumentCharge>"
+                + "<Code>260</Code><ColorType>2</ColorType><PrintSide>1</PrintSide><DocumentCount>3</DocumentCount><Charge>30</Charge></DocumentCharge></DocumentChargeList></Copy></Account>", null);
+        }
+
+        // The public user's counters come without the notice ID, track and job of a signed-in user's.
+        public string Public()
+        {
+            return Send("DevReqExtNotifyCounter", UserElement("Public") + "<Counter>" + Counters + "</Counter>", null);
+        }
+
+        public string Startup(string user)
+        {
+            return Send("DevReqExtGetUserConfiguration", UserElement(user), null);
+        }
+
+        public string Logout(string user)
+        {
+            return Send("DevReqExtNotifyLogout", UserElement(user), null);
+        }
+
+        static string UserElement(string user)
+        {
+            return "<User>" + SoapCall.Element("ID", user) + "</User>";
         }
 
         // A job of 3 black copies and 2 black prints, in every counter the device reports.
@@ -125,10 +191,13 @@ namespace MfpStandIn
             return reply;
         }
 
-        // The reply's values as " Path=value", leaving out the function version.
+        // The reply's values as " Path=value" (attributes as " Path/Name=value"), leaving out the function version.
         static void Print(XmlElement element, string path, StringBuilder values)
         {
             bool leaf = true;
+            foreach (XmlAttribute attribute in element.Attributes)
+                if (attribute.Name != "xmlns")
+                    values.Append(" " + (path + "/" + attribute.LocalName).Substring(1) + "=" + attribute.Value);
             foreach (XmlNode node in element.ChildNodes)
                 if (node is XmlElement && node.LocalName != "FunctionVersion")
                 {
