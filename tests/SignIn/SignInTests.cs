@@ -1,10 +1,13 @@
 using System;
+using System.Data;
+using System.Data.SqlClient;
 using System.IO;
 using Abacus.Konica;
 using AbacusMFPCommonLib;
 using Backend.Tests.Abacus;
 using KonicaHost;
 using MfpStandIn;
+using MirrorPlus.FrameWork.DataAccess;
 using Xunit;
 
 namespace Backend.Tests.SignIn
@@ -15,6 +18,7 @@ namespace Backend.Tests.SignIn
     public class SignInTests : IDisposable
     {
         readonly string _cacheFile;
+        readonly string _connection;
         readonly KonicaServer _server;
         readonly MfpPanel _panel;
 
@@ -22,6 +26,7 @@ namespace Backend.Tests.SignIn
         {
             AbacusTestEnv.Init();
             string database = AbacusTestEnv.NewDatabase();
+            _connection = "database=" + database;
             new SettingsWriter(eModuleType.eModuleTypeAbacusRoot).WriteStringValue("DBName", database);
             string root = Path.Combine(AbacusTestEnv.Root, "Konica");
             Directory.CreateDirectory(Path.Combine(root, "AbacusKonica", "Certificates"));
@@ -34,7 +39,7 @@ namespace Backend.Tests.SignIn
 
             int port = AbacusTestEnv.FreePort();
             bool ssl = Abacus_Konica_Helper.GetUseKonicaSSL();
-            _server = new KonicaServer(port, ssl, "3.6", new SignInHandler("database=" + database, cacheServer));
+            _server = new KonicaServer(port, ssl, "3.6", new SignInHandler(_connection, cacheServer));
             Assert.True(_server.StartServer(), _server.ErrorMessage);
             _panel = new MfpPanel((ssl ? "https" : "http") + "://127.0.0.1:" + port + "/");
         }
@@ -91,6 +96,76 @@ namespace Backend.Tests.SignIn
 
             Assert.Contains("<AccountLimit>1000000</AccountLimit>", _panel.Credit("1"));
             Assert.Contains("<ResultInfo>1</ResultInfo>", _panel.Counter("1"));
+        }
+
+        // What the host prints while the panel sends its requests.
+        static string HostPrints(Action panel)
+        {
+            StringWriter output = new StringWriter();
+            TextWriter console = Console.Out;
+            Console.SetOut(TextWriter.Synchronized(output));
+            try
+            {
+                panel();
+            }
+            finally
+            {
+                Console.SetOut(console);
+            }
+            return output.ToString();
+        }
+
+        [Fact]
+        public void Function_limits_follow_the_signed_in_users_device_operation_control()
+        {
+            SqlHelper.ExecuteNonQuery(_connection, CommandType.Text, "UPDATE TR_Users SET DeviceOpControl=@control WHERE UserName=@name",
+                new SqlParameter("@control", 4), new SqlParameter("@name", "bob"));
+
+            _panel.User("alice", "secret");
+            Assert.Contains("<Copy>2</Copy>", _panel.Limits("1"));
+
+            _panel.User("bob", "bobpw");
+            string bob = _panel.Limits("2");
+            Assert.Contains("<Copy>1</Copy>", bob);
+            Assert.Contains("<Scan>2</Scan>", bob);
+        }
+
+        [Fact]
+        public void A_chosen_quick_select_bills_the_next_counter_notice()
+        {
+            string host = HostPrints(() =>
+            {
+                Assert.Contains("<ID>QuickSelect</ID>", _panel.SignIn("bob", "bobpw"));
+                Assert.Contains("<ResultInfo>1</ResultInfo>", _panel.QuickSelect(2));
+                _panel.Counter("2");
+            });
+            Assert.Contains("GetQuickSelectList bob all: Q1:-P-100 / 01, Q2:-P-200 / 02", host);
+            Assert.Contains("ProcessEvent: counter 1 of bob: 3 copies, 2 prints, billing P-200 / 02", host);
+        }
+
+        [Fact]
+        public void Charge_setting_charge_notice_and_public_users_counters_are_taken()
+        {
+            string host = HostPrints(() =>
+            {
+                _panel.Pin("1234");
+                Assert.Contains("<Simplex>1000000</Simplex>", _panel.AccountMap("1"));
+                Assert.Contains("<ResultInfo>1</ResultInfo>", _panel.Charge("1"));
+                Assert.Contains("<ResultInfo>1</ResultInfo>", _panel.Public());
+            });
+            Assert.Contains("ProcessChargeEvent: charge 30 of alice, no billing", host);
+            Assert.Contains("ProcessPublicEvent: 3 copies, 2 prints", host);
+        }
+
+        [Fact]
+        public void Start_up_settings_and_logout_of_a_signed_in_user_are_answered()
+        {
+            _panel.Pin("1234");
+            string startup = _panel.Startup("1");
+            Assert.Contains("<MyPanelInfo>", startup);
+            Assert.DoesNotContain("<DefaultApplicationRegistration>", startup);
+
+            Assert.Contains("<ResultInfo>1</ResultInfo>", _panel.Logout("1"));
         }
     }
 }
