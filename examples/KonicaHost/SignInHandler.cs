@@ -115,8 +115,9 @@ namespace KonicaHost
 
         public bool GetQuickSelectList(string userName, IList<BillingItem> list, int qindex)
         {
+            // KonicaServer reads one digit of the chosen index, so Q1 to Q9 are offered.
             IList<Project> projects = _cache.Projects.List;
-            for (int i = 1; i <= projects.Count; i++)
+            for (int i = 1; i <= projects.Count && i <= 9; i++)
                 if (qindex == -1 || qindex == i)
                 {
                     BillingItem item = new BillingItem();

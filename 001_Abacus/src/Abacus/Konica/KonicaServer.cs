@@ -590,7 +590,7 @@ namespace Abacus.Konica
 
                             List<BillingItem> lstQuickSelects = new List<BillingItem>();
 
-                            iProjectIndex = Convert.ToInt32(strProjSelection.Substring(1));
+                            iProjectIndex = Convert.ToInt32(strProjSelection.Substring(1, 1));
 
                             if (oUser != null)
                             {
