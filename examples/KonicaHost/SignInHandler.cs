@@ -8,6 +8,7 @@ using Abacus.Konica;
 using AbacusSessionManager;
 using DataCacheLib;
 using DRADEVIO.OpenAPISDK.SequenceAuthLibrary.Facade;
+using DRADEVIO.OpenAPISDK.SequenceAuthLibrary.Facade.DevRequests;
 
 namespace KonicaHost
 {
@@ -79,15 +80,15 @@ namespace KonicaHost
 
         public bool ProcessEvent(object sender, CounterNotifyEvetArgs e, LoggedonUser oUser)
         {
-            Console.WriteLine("ProcessEvent: counter {0} of {1}: {2} copies, {3} prints, {4}", e.Request.CounterID, oUser == null ? "no one signed in" : oUser.ID,
-                e.Request.Counter == null ? 0 : e.Request.Counter.CopyTotal, e.Request.Counter == null ? 0 : e.Request.Counter.PrintTotal, Billing(oUser));
+            Console.WriteLine("ProcessEvent: counter {0} of {1}: {2}, {3}", e.Request.CounterID, oUser == null ? "no one signed in" : oUser.ID,
+                Counts(e.Request.Counter), Billing(oUser));
             e.Response.Result = true;
             return true;
         }
 
         public bool ProcessPublicEvent(object sender, SpecialUserCounterNotifyEvetArgs e)
         {
-            Console.WriteLine("ProcessPublicEvent: {0} copies, {1} prints", e.Request.Counter == null ? 0 : e.Request.Counter.CopyTotal, e.Request.Counter == null ? 0 : e.Request.Counter.PrintTotal);
+            Console.WriteLine("ProcessPublicEvent: {0}", Counts(e.Request.Counter));
             e.Response.Result = true;
             return true;
         }
@@ -97,6 +98,11 @@ namespace KonicaHost
             Console.WriteLine("ProcessChargeEvent: charge {0} of {1}, {2}", e.Request.Charge.Total, oUser == null ? "no one signed in" : oUser.ID, Billing(oUser));
             e.Response.Result = true;
             return true;
+        }
+
+        static string Counts(CounterInfo counter)
+        {
+            return string.Format("{0} copies, {1} prints", counter == null ? 0 : counter.CopyTotal, counter == null ? 0 : counter.PrintTotal);
         }
 
         static string Billing(LoggedonUser user)
