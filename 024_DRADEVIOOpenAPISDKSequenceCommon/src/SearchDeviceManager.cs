@@ -155,7 +155,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceCommonLibrary
 				{
 					Thread.Sleep(100);
 				}
-				foreach (DeviceNetDescription device in m_Snmp.GetDeviceList)
+				foreach (DeviceNetDescription device in m_Snmp.GetDeviceList ?? new DeviceNetDescription[0])
 				{
 					Notify(false, device);
 				}

@@ -19,7 +19,7 @@ namespace DRADEVIO.OpenAPISDK.NetSnmp
 		public const byte ASN_OCTET_STR = 0x04;
 		public const byte ASN_NULL = 0x05;
 		public const byte ASN_OBJECT_ID = 0x06;
-		public const byte ASN_SEQUENCE = 0x10;
+		public const byte ASN_SEQUENCE = 0x30;
 		public const int SNMP_MSG_GET = 0xA0;
 		public const int SNMP_MSG_GETNEXT = 0xA1;
 		public const int SNMP_ERR_NOERROR = 0;
