@@ -1,6 +1,7 @@
 // The host's part of the panel sign-in, as the Abacus server plays it and no more: KonicaServer on the port of
 // the Konica device's record in the Abacus database (the port the device is registered to call), SSL as the
 // Konica settings say, and SignInHandler answering its calls; its data cache follows the web service at ServerAddress.
+// /snmpbroadcast and /snmpping search for devices instead (Search.cs).
 using System;
 using System.Collections.Generic;
 using System.Threading;
@@ -13,6 +14,8 @@ namespace KonicaHost
     {
         static void Main(string[] args)
         {
+            if (Search.Run(args))
+                return;
             List<CMPFDeviceSettings> devices = new List<CMPFDeviceSettings>();
             if (!new DeviceManager().LoadMFPDevices(devices))
             {
