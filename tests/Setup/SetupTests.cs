@@ -159,6 +159,34 @@ namespace Backend.Tests.Setup
             }
         }
 
+        // A search through SetupCommonManager, stopped after 3 s as a broadcast runs until it is stopped; the devices
+        // described at its end.
+        static List<SearchMFPInfo> Search(System.Action<SetupCommonManager> start)
+        {
+            // The stand-in offers setup 3.7, which the setup service 3.7 needs.
+            SetupCommonManager manager = new SetupCommonManager(ApplicationType.Setup, "3.7");
+            List<SearchMFPInfo> found = null;
+            ManualResetEvent end = new ManualResetEvent(false);
+            manager.SearchEndNotify = (sender, e) =>
+            {
+                found = e.MFPList == null ? null : new List<SearchMFPInfo>(e.MFPList);
+                end.Set();
+            };
+            start(manager);
+            Thread.Sleep(3000);
+            manager.StopSearchingMFPs();
+            Assert.True(end.WaitOne(30000));
+            return found;
+        }
+
+        static void AssertFindsTheStandIn(MfpState state, List<SearchMFPInfo> found)
+        {
+            SearchMFPInfo mfp = Assert.Single(found);
+            Assert.Equal("127.0.0.1", mfp.IPAddress);
+            Assert.Equal(state.ProductName, mfp.ProductName);
+            Assert.True(mfp.IsVersionSupported);
+        }
+
         [Fact]
         public void UpnpSearch_FindsTheStandIn()
         {
@@ -168,25 +196,42 @@ namespace Backend.Tests.Setup
             SearchDeviceManager.SearchPort = device.AnswerSearch(0);
             try
             {
-                // The stand-in offers setup 3.7, which the setup service 3.7 needs.
-                SetupCommonManager manager = new SetupCommonManager(ApplicationType.Setup, "3.7");
-                List<SearchMFPInfo> found = null;
-                ManualResetEvent end = new ManualResetEvent(false);
-                manager.SearchEndNotify = (sender, e) =>
-                {
-                    found = e.MFPList == null ? null : new List<SearchMFPInfo>(e.MFPList);
-                    end.Set();
-                };
+                AssertFindsTheStandIn(state, Search(m => m.StartUPnPSearch()));
+            }
+            finally
+            {
+                device.Stop();
+            }
+        }
 
-                manager.StartUPnPSearch();
-                Thread.Sleep(2000);
-                manager.StopSearchingMFPs();
+        // The SNMP searches ask snmpd, started from stubs/NetSnmpAdapter/snmpd.conf, on 127.0.0.1:161.
+        [Fact]
+        public void SnmpV1Broadcast_FindsTheStandInAndAWrongCommunityFindsNothing()
+        {
+            MfpState state = new MfpState();
+            MfpDevice device = JobLogTestEnv.StartDevice(state);
+            try
+            {
+                AssertFindsTheStandIn(state, Search(m => m.StartSNMPv1BroadCastSearch("127.0.0.1", 1, "public")));
+                Assert.Null(Search(m => m.StartSNMPv1BroadCastSearch("127.0.0.1", 1, "wrong")));
+                // The MAC address comes back as the hex octets of the interface's ifPhysAddress.
+                Assert.Matches("^([0-9A-F]{2}){6}$", new DRADEVIO.OpenAPISDK.BaseLayer.Discovery.Snmp(161, 0, 0, 1, 2000).PingExistDevice("127.0.0.1", "public").MacAddress);
+            }
+            finally
+            {
+                device.Stop();
+            }
+        }
 
-                Assert.True(end.WaitOne(10000));
-                SearchMFPInfo mfp = Assert.Single(found);
-                Assert.Equal("127.0.0.1", mfp.IPAddress);
-                Assert.Equal(state.ProductName, mfp.ProductName);
-                Assert.True(mfp.IsVersionSupported);
+        [Fact]
+        public void SnmpV3Broadcast_FindsTheStandInWithItsUser()
+        {
+            MfpState state = new MfpState();
+            MfpDevice device = JobLogTestEnv.StartDevice(state);
+            try
+            {
+                AssertFindsTheStandIn(state, Search(m => m.StartSNMPv3BroadCastSearch("127.0.0.1", 3, "mfpsearch", "")));
+                Assert.Null(Search(m => m.StartSNMPv3BroadCastSearch("127.0.0.1", 3, "nobody", "")));
             }
             finally
             {
