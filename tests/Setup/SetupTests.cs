@@ -159,7 +159,7 @@ namespace Backend.Tests.Setup
             }
         }
 
-        // A search through SetupCommonManager, stopped after 3 s as a broadcast runs until it is stopped; the devices
+        // A search through SetupCommonManager, stopped after 2 s as a broadcast runs until it is stopped; the devices
         // described at its end.
         static List<SearchMFPInfo> Search(System.Action<SetupCommonManager> start)
         {
@@ -173,9 +173,9 @@ namespace Backend.Tests.Setup
                 end.Set();
             };
             start(manager);
-            Thread.Sleep(3000);
+            Thread.Sleep(2000);
             manager.StopSearchingMFPs();
-            Assert.True(end.WaitOne(30000));
+            Assert.True(end.WaitOne(10000));
             return found;
         }
 
