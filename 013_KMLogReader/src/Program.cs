@@ -138,10 +138,15 @@ namespace KMLogReader
         #region IJobLogInterface
         /// <summary>
         /// Lists the parsed jobs, then optionally writes XML and uploads. With /x the log file is
-        /// deleted even if parsing gave nothing or the upload failed. Always returns true.
+        /// deleted even if parsing gave nothing or the upload failed. Returns false only for a
+        /// log that is not ready.
         /// </summary>
         public bool JobLogReady(bool bReady, string fileName)
         {
+            if (!bReady)
+            {
+                return false;
+            }
             System.Console.WriteLine("job log ready, processing " + fileName);
 
             KonicaParser kmParser = new KonicaParser();

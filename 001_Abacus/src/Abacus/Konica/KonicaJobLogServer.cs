@@ -308,7 +308,7 @@ namespace Abacus.Konica
 
         /// <summary>
         /// Saves the log and, when the device acknowledges the transfer, stops the poll timer and
-        /// reports the path. Failures only set Error, and JobLogReady is never called with false.
+        /// reports the path. Failures set Error and are reported through JobLogReady with false.
         /// </summary>
         private  void GetLogFile()
         {
@@ -366,7 +366,7 @@ namespace Abacus.Konica
                         pReqServ.ApplicationRegistration = new DRADEVIO.OpenAPISDK.SequenceJobLibrary.IF.ReqNotifyGetLogFileNS.ApplicationRegistration();
                         pReqServ.ApplicationRegistration.ID = this.m_strLogAppID;
                         pReqServ.ApplicationRegistration.No = this.m_strLogAppNum;
-                        // This tells the device the file was collected; JobLogReady is only called
+                        // This tells the device the file was collected; JobLogReady gets true only
                         // after it succeeds.
                         info = this.m_JobLogServer.NotifyGetLogFile(pReqServ);
                         if (info.TotalStatus == "1")
@@ -389,10 +389,18 @@ namespace Abacus.Konica
                     {
                         this.m_ErrorMsg = this.ToErrorString(info.ErrorInfoList.StatusErrorInfo);
                     }
+                    if (info.TotalStatus != "1" && this.m_jobLogInterface != null)
+                    {
+                        this.m_jobLogInterface.JobLogReady(false, string.Empty);
+                    }
                 }
                 catch (Exception exception)
                 {
                     this.m_ErrorMsg = exception.Message;
+                    if (this.m_jobLogInterface != null)
+                    {
+                        this.m_jobLogInterface.JobLogReady(false, string.Empty);
+                    }
                 }
             }
         }
