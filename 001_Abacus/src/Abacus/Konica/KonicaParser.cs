@@ -8,9 +8,8 @@ namespace Abacus.Konica {
 	using MirrorPlus.FrameWork.LogManagement;
 	/// <summary>
 	/// Turns one job log into an ActivityList. Parsed records are kept in konicaLogInfo, which is
-	/// created once per parser, so every Parse or ParseFile call on the same instance appends to
-	/// the records of earlier calls. The list built from them then includes the earlier records
-	/// too.
+	/// recreated for every Parse or ParseFile call on the same instance, so the list built from
+	/// them holds only the records of the log just parsed.
 	/// </summary>
 	public class KonicaParser {
 		internal const string KONICA_XML_TAG_JOB_HISTORYLIST = "JobHistoryList";
@@ -186,6 +185,7 @@ namespace Abacus.Konica {
 		private ActivityList parseKonicaLog(string inPutXml) {
 			ActivityList konicaActList = null;
 			try {
+				konicaLogInfo = new KonicaLogInfo();
 				// parse_Konica returns true even when the root or every section is missing. False
 				// only means the XML could not be loaded or walked.
 				if (parse_Konica(inPutXml) == true) {
