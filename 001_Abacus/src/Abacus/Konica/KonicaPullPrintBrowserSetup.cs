@@ -198,6 +198,14 @@ namespace Abacus.Konica
         {
             StatusInfo status = new StatusInfo();
             status.Result = false;
+            ApplicationInfoCollection apps = new ApplicationInfoCollection();
+            StatusInfo listStatus = _setupManager.GetApplicationList(_appSettings.DeviceIP, null, null, out apps);
+            if (listStatus.Result == false)
+            {
+                LogManager.Trace("KonicaPullPrintBrowserSetup.UnInstall", TraceCategoryType.Error, "--failed to read application list");
+                _errorMsg = listStatus.ErrorInfo;
+                return false;
+            }
             // The appID argument is always overwritten by the lookup by name, so the passed value
             // is never used.
             if (GetInstalledApplicationDetails("Abacus Print Retrieval Web", out appID) == false)
