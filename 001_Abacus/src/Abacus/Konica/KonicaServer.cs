@@ -142,9 +142,13 @@ namespace Abacus.Konica
                     m_AuthDeviceReceiver.ServerStart(50005);
 
                 success = this.InitSetupManager();
+                if (!success)
+                    return false;
 
                 // Start auth server
                 success = this.InitializeApplication();
+                if (!success)
+                    return false;
 
                 m_SetupCommonManager.MFPPowerStausChangedNotify += new MFPPowerChangedNotifyEventHandler(OnMFPPowerStatusChangedNotify);
                 
@@ -257,6 +261,7 @@ namespace Abacus.Konica
                 {
                     SetError(ex.Message, -200);
                     LogManager.Trace("Start", ex);
+                    return false;
                 }
                 return true;
             }
