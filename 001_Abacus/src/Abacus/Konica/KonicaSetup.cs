@@ -998,6 +998,12 @@ namespace Abacus.Konica
             // Get the setup manager.
             MainControlManagerFacade setupManager =
                 this.m_SetupCommonManager.CreateSetupManager(ipAddress, adminPassword, null, null);
+            if (null == setupManager)
+            {
+                statusInfo.Result = false;
+                statusInfo.ErrorInfo = "  Failure. " + Environment.NewLine + "    Cannot get OpenAPI Setting of the target MFP.";
+                return statusInfo;
+            }
             ResApplicationRegistration response = new ResApplicationRegistration();
             // Register the application setting to the target MFP.
             DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.StatusInfoNS.StatusInfo position =
@@ -1026,8 +1032,13 @@ namespace Abacus.Konica
                 return false;
             }
 
-            InitializeLogSettings("AbacusLogger", "MFP1", "ABS", "10.0.0.203", 50002);
-            this.RegisterApplication("10.0.0.57", "ADMIN_PASSWORD_PLACEHOLDER", m_JobApplicationSetting);
+            InitializeLogSettings("AbacusLogger", "MFP1", "ABS", m_oDeviceSettings.ServerAddress, 50002);
+            StatusInfo status = this.RegisterApplication(m_oDeviceSettings.IPAddress, m_AdminPassword, m_JobApplicationSetting);
+            if (!status.Result)
+            {
+                SetError(status.ErrorInfo, -100);
+                return false;
+            }
             return true;
         }
 
