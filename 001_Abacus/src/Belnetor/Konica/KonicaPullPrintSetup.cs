@@ -194,6 +194,14 @@ namespace Belnetor.Konica
             StatusInfo resObj = new StatusInfo();
             resObj.Result = false;
             //find application id
+            ApplicationInfoCollection appList;
+            StatusInfo listRes = _setupManager.GetApplicationList(this._appSettings.DeviceIP, null, null, out appList);
+            if (!listRes.Result)
+            {
+                _errorNo = -2;
+                _errorMsg = listRes.ErrorInfo;
+                return false;
+            }
             if (!GetInstalledApplicationDetails(_APPNAME, out appID))
                 return true;
 
