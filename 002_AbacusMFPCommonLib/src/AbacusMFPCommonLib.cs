@@ -125,7 +125,7 @@ namespace AbacusMFPCommonLib
             {
 
                 if (RegKey != null)
-                    strValue = (string)RegKey.GetValue(strKey);
+                    strValue = (string)RegKey.GetValue(strKey, Default);
             }
             catch (Exception e)
             {
