@@ -37,7 +37,7 @@ namespace AbacusSessionManager
         private bool CheckAllowNone()
         {
             int idenyall = Tovalue(eDeviceOperationPermissions.DenyAll);
-            return (_permissions == idenyall);
+            return ((_permissions & idenyall) == idenyall);
         }
         public bool HasPermission(eDeviceOperationPermissions permission)
         {
@@ -45,7 +45,7 @@ namespace AbacusSessionManager
             if (CheckAllowNone()) return false;
 
             int iPResult = Tovalue(permission);
-            return ((_permissions & iPResult) == iPResult);
+            return ((_permissions & iPResult) == 0);
         }
 
         public bool IsDenied(eDeviceOperationPermissions permission)
