@@ -33,7 +33,7 @@ namespace AbacusSessionManager
         private bool CheckAllowNone()
         {
             int idenyall = ToValue(ePrintReleasePermission.DenyAll);
-            return (_permissions == idenyall);
+            return ((_permissions & idenyall) == idenyall);
         }
         public bool HasPermission(ePrintReleasePermission permission)
         {
