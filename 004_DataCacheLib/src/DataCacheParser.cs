@@ -100,10 +100,12 @@ namespace DataCacheLib
 			LogManager.Trace("LoadDataCacheFromFile.Parse", TraceCategoryType.DetailedTrace, "Loading cache", "");
 			XmlTextReader trFile = new XmlTextReader(sr);
 			trFile.XmlResolver = null;
+			bool	bSkipRead	=	false;
 			try
 			{
-				while(trFile.Read()) 
+				while(bSkipRead || trFile.Read()) 
 				{
+					bSkipRead	=	false;
 					//
 					//  Read some more from an input source.
 					//    We're only looking for elements and attributes.
@@ -191,6 +193,7 @@ namespace DataCacheLib
 							Project	p	=	new	Project();
 
 							string	strProjectXml	=	trFile.ReadOuterXml();
+							bSkipRead	=	true;
 
 							// Parsing within a FileStream is not good...
 							ParseProject(strProjectXml, p);
@@ -293,6 +296,7 @@ namespace DataCacheLib
 						{
 							CustomField	cf = new CustomField();
 							string strCustomFieldXml = trFile.ReadOuterXml();
+							bSkipRead = true;
 							ParseCustoMField(strCustomFieldXml, cf);
 							dc.CustomFields.List.Add(cf);
 						}
