@@ -547,9 +547,9 @@ namespace DRADEVIO.OpenAPISDK.MessagePull1_1Library
                     // response; AuthenticationDeviceList is rebuilt around the same device array.
                     m_Configuration.DeviceInfo = new DeviceInfo();
                     m_Configuration.DeviceInfo.AuthenticationDeviceList = new AuthenticationDeviceList();
-                    // This throws if the response has no AuthenticationDeviceList; the error is
-                    // wrapped and rethrown below, and DeviceInfo is left partly filled.
-                    m_Configuration.DeviceInfo.AuthenticationDeviceList.AuthenticationDevice = outputData.AuthenticationDeviceList.AuthenticationDevice;
+                    // If the response has no AuthenticationDeviceList, the device array is left
+                    // null and the remaining fields are still filled in.
+                    m_Configuration.DeviceInfo.AuthenticationDeviceList.AuthenticationDevice = (outputData.AuthenticationDeviceList != null) ? outputData.AuthenticationDeviceList.AuthenticationDevice : null;
                     m_Configuration.DeviceInfo.AuthenticationInformation = outputData.AuthenticationInformation;
                     m_Configuration.DeviceInfo.Capability = outputData.Capability;
                     m_Configuration.DeviceInfo.DeviceInformation = outputData.DeviceInformation;
