@@ -109,9 +109,10 @@ namespace DRADEVIO.OpenAPISDK.MessagePull1_1Library.IF.DevResExtStartJobNS
                 if (PJL_Buff[0].Equals(PJL_AT_MARK))
                 {
                     // After a match on the single marker byte, the next 8 bytes are compared as a
-                    // block. Bytes consumed by a failed compare are not rescanned, so a match
-                    // starting inside them is missed.
+                    // block. After a failed compare the position goes back to just after the
+                    // marker byte, so a match starting inside those bytes is still found.
                     byte[] PJL_ENTE_Buff = new byte[8];
+                    long afterMark = fileStream.Position;
                     if (fileStream.Read(PJL_ENTE_Buff, 0, 8) > 0)
                     {
                         if (BytesEquals(PJL_ENTE_Buff, PJL_ENTE))
@@ -121,6 +122,7 @@ namespace DRADEVIO.OpenAPISDK.MessagePull1_1Library.IF.DevResExtStartJobNS
                             return fileStream.Position;
                         }
                     }
+                    fileStream.Position = afterMark;
                 }
             }
             // 0 is returned when the end of the stream is reached without a match. A match can
