@@ -123,7 +123,7 @@ namespace DRADEVIO.OpenAPISDK.MessagePullBrowser3_6Library.IF.DevResExtCloseScre
             set { m_Result = value; }
         }
 		/// <summary>表示エラーの有無</summary>
-		[XmlText()]
+		[XmlElement("DisplayError")]
         public String DisplayError
         {
             get { return m_DisplayError; }
