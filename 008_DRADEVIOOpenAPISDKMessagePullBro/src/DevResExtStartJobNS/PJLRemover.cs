@@ -93,9 +93,10 @@ namespace DRADEVIO.OpenAPISDK.MessagePullBrowser3_6Library.IF.DevResExtStartJobN
             {
                 if (temp[0].Equals(PJL_AT_MARK))
                 {
+                    long next = fileStream.Position;
                     byte[] chk = new byte[8];
-                    // The 8 bytes after the marker byte are consumed whether or not they match,
-                    // and the scan resumes after them.
+                    // The 8 bytes after the marker byte are read for comparison; on a mismatch
+                    // the scan resumes just after the marker byte.
                     if(fileStream.Read(chk,0,8) > 0)
                     {
                         if (BytesEquals(chk, PJL_ENTE))
@@ -103,6 +104,7 @@ namespace DRADEVIO.OpenAPISDK.MessagePullBrowser3_6Library.IF.DevResExtStartJobN
                             return fileStream.Position;
                         }
                     }
+                    fileStream.Position = next;
                 }
             }
             return 0;
