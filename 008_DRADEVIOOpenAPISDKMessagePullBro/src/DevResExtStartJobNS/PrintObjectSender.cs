@@ -291,7 +291,7 @@ namespace DRADEVIO.OpenAPISDK.MessagePullBrowser3_6Library.IF.DevResExtStartJobN
 
                     strPJL += PJL_JOBNAME + " = " + "\"" + fileName + "\"" + "\r\n";
 
-                    if ((fileType != PrintFileTypes.NoOutput) || (fileType != PrintFileTypes.XPS))
+                    if ((fileType != PrintFileTypes.NoOutput) && (fileType != PrintFileTypes.XPS))
                     {
                         // The language name is the enum member name as returned by ToString().
                         strPJL += PJL_ENTER_LANGUAGE + " = " + fileType.ToString() + "\r\n";
