@@ -11,7 +11,7 @@ namespace DRADEVIO.OpenAPISDK.MessagePullBrowser3_6Library.IF.ResultStatusNS
     public class ErrorInfo
     {
         /// <summary>
-        /// Both fields may be null; the null handling in Equals is not symmetric.
+        /// Both fields may be null; Equals treats two null values as equal.
         /// </summary>
         private string m_Code;
         private string m_Description;
@@ -53,19 +53,18 @@ namespace DRADEVIO.OpenAPISDK.MessagePullBrowser3_6Library.IF.ResultStatusNS
         {
             if (obj != null)
             {
-                // A null Code on the argument skips this check, so an argument with null fields
-                // matches any instance; a.Equals(b) can therefore differ from b.Equals(a).
-                if (obj.Code != null && !obj.Code.Equals(this.m_Code))
+                // Fields are compared by value; a null field matches only a null field.
+                if (!string.Equals(obj.Code, this.m_Code))
                 {
                     return false;
                 }
 
-                if (obj.Description != null && !obj.Description.Equals(this.m_Description))
+                if (!string.Equals(obj.Description, this.m_Description))
                 {
                     return false;
                 }
 
-                // Reached when every non-null field of the argument matched.
+                // Reached when every field of the argument matched.
                 return true;
             }
 
