@@ -81,14 +81,11 @@ namespace DRADEVIO.OpenAPISDK.SequencePanelLibrary.IF.Controls.Input
                 {
                     m_DefaultID = value;
 
-                    // Marks every matching item selected but does not clear other selections, so
-                    // an earlier selected item can still win in the getter.
+                    // Marks every matching item selected and clears the selection of all other
+                    // items.
                     foreach (Selection work in m_Selections)
                     {
-                        if (work.ID.Equals(m_DefaultID))
-                        {
-                            work.Selected = true;
-                        }
+                        work.Selected = work.ID.Equals(m_DefaultID);
                     }
                 }
                 else
