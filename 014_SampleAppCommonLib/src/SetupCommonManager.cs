@@ -3050,7 +3050,7 @@ namespace SampleAppCommonLib
                     // folder as the input.
                     decryptedFilePath = inputFilePath.Insert(beginOfFileName + 1, "DECRYPTED_"); //Filename starts with "DECRYPTED_" keyword.
 
-                    System.IO.FileStream fileOutStream = new System.IO.FileStream(decryptedFilePath, System.IO.FileMode.OpenOrCreate, System.IO.FileAccess.ReadWrite);
+                    System.IO.FileStream fileOutStream = new System.IO.FileStream(decryptedFilePath, System.IO.FileMode.Create, System.IO.FileAccess.ReadWrite);
                     try
                     {
                         // The whole decrypted result is buffered in memory and copied with a
