@@ -106,10 +106,12 @@ namespace DRADEVIO.OpenAPISDK.BaseLayer.Discovery
                     // response is empty, body stays null and LoadXml throws, which reaches the
                     // SdkException wrapper below.
                     byte[] buff = new byte[512];
+                    Decoder decoder = Encoding.UTF8.GetDecoder();
+                    char[] chars = new char[Encoding.UTF8.GetMaxCharCount(512)];
                     int size = stream.Read(buff, 0, 512);
                     while (size > 0)
                     {
-                        body += System.Text.Encoding.UTF8.GetString(buff, 0, size);
+                        body += new string(chars, 0, decoder.GetChars(buff, 0, size, chars, 0));
                         size = stream.Read(buff, 0, 512);
                     }
                     stream.Close();
