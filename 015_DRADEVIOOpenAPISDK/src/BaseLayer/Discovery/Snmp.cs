@@ -596,6 +596,20 @@ namespace DRADEVIO.OpenAPISDK.BaseLayer.Discovery
         /// Discovery.Broadcast(…) により、探索処理が実行中か確認します。</remarks>
         public bool IsBroadcastRunning() { return m_ThreadFlg; }
 
+        // Ends the run when no worker is counted, and releases the run's timeout object.
+        private void ClearBroadcastRunning() {
+            lock(m_ThreadFlgLock) {
+                if(m_ThreadCount == 0) {
+                    m_ThreadFlg = false;
+                    m_MREvent.Reset();
+                    if(m_ToEvent != null) {
+                        m_ToEvent.Dispose();
+                        m_ToEvent = null;
+                    }
+                }
+            }
+        }
+
         //=============================================================================
         /// 
         /// <summary>探索した機器リストを初期化</summary>
@@ -722,6 +736,7 @@ namespace DRADEVIO.OpenAPISDK.BaseLayer.Discovery
                     }
                     m_ThreadFlg = true;
                 }
+                int workerNum = 0;
                 try {
                     // m_MutexBroadcast only serialises the part of this method that starts the
                     // threads. It is released before the workers finish.
@@ -759,6 +774,7 @@ namespace DRADEVIO.OpenAPISDK.BaseLayer.Discovery
                         SearchWorkerClass worker = new SearchWorkerClass(this, state);
                         Thread thread = new Thread(new ThreadStart(worker.Broadcastv1Thread));
                         thread.Start();
+                        workerNum++;
                     }
                     return true;
                 }
@@ -772,6 +788,9 @@ namespace DRADEVIO.OpenAPISDK.BaseLayer.Discovery
                     throw new SdkException("Snmp.Broadcast() catch Exception", ex);
                 }
                 finally {
+                    if(workerNum == 0) {
+                        ClearBroadcastRunning();
+                    }
                     m_MutexBroadcast.ReleaseMutex();
                 }
             }
@@ -859,6 +878,7 @@ namespace DRADEVIO.OpenAPISDK.BaseLayer.Discovery
                     }
                     m_ThreadFlg = true;
                 }
+                int workerNum = 0;
                 try {
                     m_MutexBroadcast.WaitOne();
                     m_CancelFlg = false;
@@ -885,6 +905,7 @@ namespace DRADEVIO.OpenAPISDK.BaseLayer.Discovery
                         sendState.m_BroadCastAddress = target;
                         SearchWorkerClass searchWorker = new SearchWorkerClass(this, sendState);
                         new Thread(new ThreadStart(searchWorker.Broadcastv3Thread)).Start();
+                        workerNum++;
                     }
                     started = true;
                 }
@@ -898,6 +919,9 @@ namespace DRADEVIO.OpenAPISDK.BaseLayer.Discovery
                     throw new SdkException("Snmp.Broadcast() catch Exception", ex);
                 }
                 finally {
+                    if(workerNum == 0) {
+                        ClearBroadcastRunning();
+                    }
                     m_MutexBroadcast.ReleaseMutex();
                 }
             }
@@ -950,6 +974,7 @@ namespace DRADEVIO.OpenAPISDK.BaseLayer.Discovery
                 try {
                     //-----スレッド開始前にキャンセルされている場合-----
                     if(calledOutside.m_CancelFlg) {
+                        calledOutside.ClearBroadcastRunning();
                         return;
                     }
                     //-----ブロードキャストパケットを送信-----
@@ -1012,6 +1037,10 @@ namespace DRADEVIO.OpenAPISDK.BaseLayer.Discovery
                                 // for this receive's callback and does not pass straight through
                                 // on an earlier signal.
                                 calledOutside.m_MREvent.Reset();
+                                if(calledOutside.m_CancelFlg || calledOutside.m_ToEvent.m_IsTimeout) {
+                                    calledOutside.m_MREvent.Set();
+                                    break;
+                                }
                                 sendSocket.BeginReceiveFrom(receiveState.Buffer, 0, receiveState.BufferSize, SocketFlags.None, ref receiveEP, new AsyncCallback(calledOutside.CreateSearchInfoCallback), receiveState);
                                 // WaitOne has no timeout. The loop depends on the callback, the
                                 // timeout object or BroadcastCancel setting the event.
@@ -1024,11 +1053,6 @@ namespace DRADEVIO.OpenAPISDK.BaseLayer.Discovery
                                     }
                                 }
                             }
-                        }
-                        //-----TimeOutのイベント解放-----
-                        if(calledOutside.m_ToEvent != null) {
-                            calledOutside.m_ToEvent.Dispose();
-                            calledOutside.m_ToEvent = null;
                         }
                         //-----ソケットを解放-----
                         if(sendSocket != null) {
@@ -1059,6 +1083,11 @@ namespace DRADEVIO.OpenAPISDK.BaseLayer.Discovery
                                 // The shared event is reset when the run ends, so the next run
                                 // starts from an unsignalled event.
                                 calledOutside.m_MREvent.Reset();
+                                //-----TimeOutのイベント解放-----
+                                if(calledOutside.m_ToEvent != null) {
+                                    calledOutside.m_ToEvent.Dispose();
+                                    calledOutside.m_ToEvent = null;
+                                }
                             }
                         }
                     }
@@ -1088,6 +1117,7 @@ namespace DRADEVIO.OpenAPISDK.BaseLayer.Discovery
                 try {
                     //-----スレッド開始前にキャンセルされている場合-----
                     if(calledOutside.m_CancelFlg) {
+                        calledOutside.ClearBroadcastRunning();
                         return;
                     }
                     //-----ブロードキャストパケットを送信-----
@@ -1141,6 +1171,10 @@ namespace DRADEVIO.OpenAPISDK.BaseLayer.Discovery
                             while(true) {
                                 Array.Clear(receiveState.Buffer, 0, receiveState.BufferSize);
                                 calledOutside.m_MREvent.Reset();
+                                if(calledOutside.m_CancelFlg || calledOutside.m_ToEvent.m_IsTimeout) {
+                                    calledOutside.m_MREvent.Set();
+                                    break;
+                                }
                                 sendSocket.BeginReceiveFrom(receiveState.Buffer, 0, receiveState.BufferSize, SocketFlags.None, ref receiveEP, new AsyncCallback(calledOutside.CreateSearchInfoCallback), receiveState);
                                 if(calledOutside.m_MREvent.WaitOne()) {
                                     Thread.Sleep(10);
@@ -1149,11 +1183,6 @@ namespace DRADEVIO.OpenAPISDK.BaseLayer.Discovery
                                     }
                                 }
                             }
-                        }
-                        //-----TimeOutのイベント解放-----
-                        if(calledOutside.m_ToEvent != null) {
-                            calledOutside.m_ToEvent.Dispose();
-                            calledOutside.m_ToEvent = null;
                         }
                         //-----ソケットを解放-----
                         if(sendSocket != null) {
@@ -1175,6 +1204,10 @@ namespace DRADEVIO.OpenAPISDK.BaseLayer.Discovery
                             if(calledOutside.m_ThreadCount == 0) {
                                 calledOutside.m_ThreadFlg = false;
                                 calledOutside.m_MREvent.Reset();
+                                if(calledOutside.m_ToEvent != null) {
+                                    calledOutside.m_ToEvent.Dispose();
+                                    calledOutside.m_ToEvent = null;
+                                }
                             }
                         }
                     }
@@ -1209,6 +1242,7 @@ namespace DRADEVIO.OpenAPISDK.BaseLayer.Discovery
             }
             ReceiveStateObject receiveState = (ReceiveStateObject)ar.AsyncState;
             IntPtr ptr = IntPtr.Zero;
+            bool mutexHeld = false;
             try {
                 // The short sleep runs before the cancel check. A cancel issued while the receive
                 // was pending is therefore seen here, and no session is opened.
@@ -1231,9 +1265,10 @@ namespace DRADEVIO.OpenAPISDK.BaseLayer.Discovery
                             currentDevice.IPAddress = ((IPEndPoint)receiveState.m_tempRemoteEP).Address.ToString();
 
                             // The mutex is held across the session's whole life and is released in
-                            // finally, after the session closes. The release there happens only
-                            // when a session pointer was obtained.
+                            // finally, after the session closes. The release there happens whenever
+                            // this wait has returned, even if no session was opened.
                             m_MutexSnmp.WaitOne();
+                            mutexHeld = true;
 
                             if(!receiveState.IsVerison3) {      // version1 or version2
                                 // The session is opened to the replying device itself, not to the
@@ -1320,6 +1355,8 @@ namespace DRADEVIO.OpenAPISDK.BaseLayer.Discovery
             finally {
                 if(ptr != IntPtr.Zero) {
                     NetSnmpWrapper.SnmpSessionClose(ptr);
+                }
+                if(mutexHeld) {
                     m_MutexSnmp.ReleaseMutex();
                 }
                 // The event is set even after a failure, because otherwise the worker would block
