@@ -116,9 +116,9 @@ namespace DRADEVIO.OpenAPISDK.NetSnmp
         }
 
         /// <summary>
-        /// Encodes a dotted OID into BER content bytes. A leading 1.3 collapses into the single
-        /// byte 43 (1*40+3). Subidentifiers of 128 or more are written as two bytes, for example
-        /// 200 becomes 0x81 0x48, so only values up to 16383 fit.
+        /// Encodes a dotted OID into BER content bytes. The first two parts collapse into one
+        /// subidentifier, for example 1.3 into 43 (1*40+3). Subidentifiers of 128 or more are
+        /// written as two bytes, for example 200 becomes 0x81 0x48, so only values up to 16383 fit.
         /// </summary>
         public byte[] CreateOidbytes(string oid)
         {
@@ -129,27 +129,15 @@ namespace DRADEVIO.OpenAPISDK.NetSnmp
             uint[] intoid = NetSnmpWrapper.ParseOid(oid);
             theoidlength = (uint)intoid.Length;
 
-            if (theoidlength > 2)
+            if (theoidlength >= 2)
             {
-                if (intoid[0] == 1 && intoid[1] == 3)
-                {
-                    n = 2;
-                    theoidlength -= 1;
-                    oidbytes = new byte[theoidlength];
-                    oidbytes[0] = (byte)43;    // for head of 1.3
-                    j = 1;
-                }
-                else
-                {
-                    oidbytes = new byte[theoidlength];
-                }
+                intoid[1] += intoid[0] * 40;
+                n = 1;
+                theoidlength -= 1;
             }
-            else
-            {
-                oidbytes = new byte[theoidlength];
-            }
+            oidbytes = new byte[theoidlength];
 
-            for (int i = n; i <= theoidlength; ++i)
+            for (int i = n; i < intoid.Length; ++i)
             {
                 if (intoid[i] < 128)
                 {
@@ -158,7 +146,7 @@ namespace DRADEVIO.OpenAPISDK.NetSnmp
                 }
                 else
                 {
-                    oidbytes = new byte[theoidlength + 1];
+                    Array.Resize(ref oidbytes, oidbytes.Length + 1);
 
                     int pow = (int)(intoid[i] / 128);
                     pow = 128 | pow;
@@ -575,7 +563,7 @@ namespace DRADEVIO.OpenAPISDK.NetSnmp
 
                 m_Message[HeaderLength + 1] = (byte)(namelen + 2 + (valuelen + 2));
                 // Adds the PDU header and varbind sizes to the scoped PDU length.
-                m_Message[Header2Length] += (byte)(m_Message[HeaderLength + 1] + msglen + 1);
+                m_Message[Header2Length] += (byte)(msglen + 14);
                 HeaderLength = HeaderLength + (int)namelen + 2 + (int)valuelen + 2 + 2;
                 // The outer length excludes its own 2-byte tag and length.
                 m_Message[1] = (byte)(HeaderLength - 2);
