@@ -74,6 +74,18 @@ namespace DRADEVIO.OpenAPISDK.NetSnmp
 				m_Data[15] = 0x01;//flags length
 				m_Data[16] = 0x03;
 				//--flags end--
+
+				// An ID of 0x8000 and above takes a leading zero, as the max size does, so that it
+				// stays positive; for example, 0x8000 is stored as 0x00, 0x80, 0x00.
+				if (MessageID > 0x7fff)
+				{
+					byte[] data = new byte[18];
+					Array.Copy(m_Data, 0, data, 0, 4);
+					Array.Copy(m_Data, 4, data, 5, 13);
+					data[1] = 0x10;
+					data[3] = 0x03;
+					m_Data = data;
+				}
 			}
 			catch (System.Exception)
 			{
