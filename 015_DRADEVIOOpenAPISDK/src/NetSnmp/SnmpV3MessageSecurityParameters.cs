@@ -77,18 +77,23 @@ namespace DRADEVIO.OpenAPISDK.NetSnmp
 				engineId[1] = (byte)length;
 				Array.Copy(Encoding.UTF8.GetBytes(AuthoritativeEngineID), 0, engineId, 2, length);
 
-				// SEQUENCEヘッダ + Boots(3) + Time(3)
+				// SEQUENCEヘッダ + Boots(3か4) + Time(3か4)
 				int fieldsLength = engineId.Length + user.Length + authentication.Length + privacy.Length;
-				// The 2 counts the SEQUENCE header, and each 3 counts tag, length and one value
-				// byte for Boots and Time.
-				int totalLength = fieldsLength + 2 + 3 + 3;
+				// The 2 counts the SEQUENCE header, and Boots and Time each take a tag, a length
+				// and one value byte, plus a leading zero byte when the value is above 127.
+				int bootsLength = AuthoritativeEngineBoots > 127 ? 2 : 1;
+				int timeLength = AuthoritativeEngineTime > 127 ? 2 : 1;
+				int totalLength = fieldsLength + 2 + 2 + bootsLength + 2 + timeLength;
+				if (totalLength > 127)
+				{
+					return false;
+				}
 
 				// The 2 extra bytes are the outer OCTET STRING tag and length; e.g. fields of 20
 				// bytes give totalLength 28 and a 30 byte array.
 				m_Data = new byte[totalLength + 2];
 				m_Data[0] = 0x04;				// OCTET STRING
-				// A totalLength above 255 is cut down by this cast, since nothing limits the sum
-				// of the four fields.
+				// totalLength is at most 127 here, so it fits a short-form length byte.
 				m_Data[1] = (byte)totalLength;
 				m_Data[2] = 0x30;				// SEQUENCE
 				m_Data[3] = (byte)(totalLength - 2);
@@ -99,17 +104,17 @@ namespace DRADEVIO.OpenAPISDK.NetSnmp
 
 				// msgAuthoritativeEngineBoots (INTEGER)
 				m_Data[offset] = 0x02;
-				// Boots and Time are always encoded as a one byte INTEGER, so only values 0 to 255
-				// can be sent.
-				m_Data[offset + 1] = 1;
-				m_Data[offset + 2] = AuthoritativeEngineBoots;
-				offset += 3;
+				// Boots and Time are encoded as a non-negative INTEGER of one byte, or two bytes
+				// with a leading zero when the value is above 127.
+				m_Data[offset + 1] = (byte)bootsLength;
+				m_Data[offset + 1 + bootsLength] = AuthoritativeEngineBoots;
+				offset += 2 + bootsLength;
 
 				// msgAuthoritativeEngineTime (INTEGER)
 				m_Data[offset] = 0x02;
-				m_Data[offset + 1] = 1;
-				m_Data[offset + 2] = AuthoritativeEngineTime;
-				offset += 3;
+				m_Data[offset + 1] = (byte)timeLength;
+				m_Data[offset + 1 + timeLength] = AuthoritativeEngineTime;
+				offset += 2 + timeLength;
 
 				// The fields go in the order engine ID, boots, time, user, authentication,
 				// privacy, and the parser depends on that order.
