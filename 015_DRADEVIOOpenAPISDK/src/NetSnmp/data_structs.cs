@@ -1,20 +1,24 @@
 using System;
+using System.Runtime.InteropServices;
 
 namespace DRADEVIO.OpenAPISDK.NetSnmp
 {
     /// <summary>
     /// array of 64 bits, represented as high and low 32 bit unions
     /// </summary>
+    [StructLayout(LayoutKind.Explicit)]
     public struct ULarge_Integer
     {
         /// <summary>
         /// union part of the structure
         /// </summary>
+        [FieldOffset(0)]
         public U u;
 
         /// <summary>
         /// Large integer
         /// </summary>
+        [FieldOffset(0)]
         public long QuadPart;
 
 
