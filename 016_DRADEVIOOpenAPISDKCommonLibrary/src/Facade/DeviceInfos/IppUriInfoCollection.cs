@@ -33,6 +33,15 @@ namespace DRADEVIO.OpenAPISDK.CommonLibrary.Facade.DeviceInfos
 		}
 
 		/// <summary>
+		/// 指定したIppUri情報を削除する
+		/// </summary>
+		/// <param name="info"></param>
+		public void Remove(IppUriInfo info)
+		{
+			List.Remove(info);
+		}
+
+		/// <summary>
 		/// 指定したindexを取得する
 		/// </summary>
 		public IppUriInfo this[int index]
