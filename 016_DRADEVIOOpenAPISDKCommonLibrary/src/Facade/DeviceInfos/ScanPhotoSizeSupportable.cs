@@ -15,14 +15,14 @@ namespace DRADEVIO.OpenAPISDK.CommonLibrary.Facade.DeviceInfos
         private bool m_PhotoSize;
 
         /// <summary>
-        /// All photo-size options default to supported, which is the opposite of the protocol
+        /// All photo-size options default to unsupported, matching the protocol
         /// defaults.
         /// </summary>
         public ScanPhotoSizeSupportable()
         {
-            m_Auto = true;
-            m_StandardSize = true;
-            m_PhotoSize = true;
+            m_Auto = false;
+            m_StandardSize = false;
+            m_PhotoSize = false;
         }
 
         /// <summary>
