@@ -74,7 +74,7 @@ namespace DRADEVIO.OpenAPISDK.CommonLibrary.Facade
         {
             // A missing file is not an error. The defaults from the parameterless constructor
             // stay, nothing is logged, and IsLoadConfigFile stays false.
-            if (File.Exists(path))
+            if (File.Exists(Path.IsPathRooted(path) ? path : AppDomain.CurrentDomain.BaseDirectory + path))
             {
                 Load(path);
             }
@@ -96,7 +96,7 @@ namespace DRADEVIO.OpenAPISDK.CommonLibrary.Facade
                 // DTDs are prohibited and no resolver is set, so a file containing a DTD fails to
                 // load and is logged by the catch below. If the file disappeared after the Exists
                 // check, FileMode.Open throws and is handled the same way.
-                using (FileStream stream = new FileStream(_path, FileMode.Open))
+                using (FileStream stream = new FileStream(_path, FileMode.Open, FileAccess.Read, FileShare.Read))
                 using (XmlReader reader = XmlReader.Create(stream, new XmlReaderSettings { DtdProcessing = DtdProcessing.Prohibit, XmlResolver = null }))
                 {
                     // The serializer builds a fresh SDKLogSetting through the public constructor.
@@ -116,6 +116,15 @@ namespace DRADEVIO.OpenAPISDK.CommonLibrary.Facade
                     // folder set next is the output directory plus "OpenAPISDKError"; for example,
                     // "C:\logs" gives "C:\logs\OpenAPISDKError\".
                     this.m_LogLevel = serializedXmlObject.LogLevel;
+                    stream.Position = 0;
+                    XmlDocument doc = new XmlDocument();
+                    doc.XmlResolver = null;
+                    doc.Load(XmlReader.Create(stream, new XmlReaderSettings { DtdProcessing = DtdProcessing.Prohibit, XmlResolver = null }));
+                    XmlElement levelNode = doc.DocumentElement["level"];
+                    if (levelNode != null)
+                    {
+                        this.LogLevelInt = XmlConvert.ToInt32(levelNode.InnerText);
+                    }
                     this.m_MaxFileSize = serializedXmlObject.MaxFileSize;
 
                     //OpenAPIエラーのパスを設定
