@@ -131,10 +131,10 @@ namespace DRADEVIO.OpenAPISDK.CommonLibrary.IF
             }
 
             // xmlns宣言削除
-            regex = new Regex("<([^\\s>]*) xmlns[^>]*>");
+            regex = new Regex("(?<=<[^<>]*)\\s+xmlns(:[^\\s=>/]*)?\\s*=\\s*(\"[^\"]*\"|'[^']*')");
             if (regex.IsMatch(s1))
             {
-                s1 = regex.Replace(s1, "<$1>");
+                s1 = regex.Replace(s1, "");
             }
 
             // <DEF-ns:AbortJob> <DEF-ns:DatailFaultCode> などのprefix削除
