@@ -220,7 +220,7 @@ namespace DRADEVIO.OpenAPISDK.CommonLibrary.Logging
 			catch(Exception e)
 			{
 				ErrorWriter.WriteLine(e);
-				Error(ipaddr,"Cannot write log.",e);
+				ErrorWriter.WriteLine(ipaddr,"Cannot write log.",e);
 				return;
 			}
 		}
