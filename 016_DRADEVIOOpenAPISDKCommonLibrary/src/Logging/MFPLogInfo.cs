@@ -113,7 +113,7 @@ namespace DRADEVIO.OpenAPISDK.CommonLibrary.Logging
                             System.Reflection.AssemblyDescriptionAttribute description = (System.Reflection.AssemblyDescriptionAttribute)
                             Attribute.GetCustomAttribute(myAssembly, typeof(System.Reflection.AssemblyDescriptionAttribute));
 
-                            m_Logger.Operational(address, "AssemblyVersion=" + myAssemblyName.Version.ToString() + ",AssemblyTitle=" + title.Title + ",AssemblyDescription=" + description.Description);
+                            m_Logger.Operational(address, "AssemblyVersion=" + myAssemblyName.Version.ToString() + ",AssemblyTitle=" + (title != null ? title.Title : null) + ",AssemblyDescription=" + (description != null ? description.Description : null));
                             break;
                         default:
                             break;
