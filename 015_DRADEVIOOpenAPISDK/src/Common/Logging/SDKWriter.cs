@@ -51,9 +51,9 @@ namespace DRADEVIO.OpenAPISDK.CommonLibrary.Logging
 				Console.WriteLine("SDKWriter Error: It failed in making the SDK log file." + e.Message);
 			}
 
-			// One background thread is shared by all SDKWriter instances. It is started only by
-			// the first instance and uses that instance's folder and size.
-			if( m_LogWriteThread == null )
+			// One background thread is shared by all SDKWriter instances. It is started by the first
+			// instance, or by a later one once it has ended, and uses that instance's folder and size.
+			if( m_LogWriteThread == null || !m_LogWriteThread.IsAlive )
 			{
 				m_LogWriteThread = new Thread(new ThreadStart(LogWriteThread));
 				m_LogWriteThread.Name = "OpenAPISDK LogWrite";
@@ -181,7 +181,8 @@ namespace DRADEVIO.OpenAPISDK.CommonLibrary.Logging
 		{
 			while(!m_Stop)
 			{
-				while( m_JobQueue.Count > 0 && !m_Stop)
+				bool failed = false;
+				while( m_JobQueue.Count > 0 && !m_Stop && !failed)
 				{
 					// Peek first and dequeue only after a successful write, so a message that
 					// fails is retried.
@@ -207,9 +208,10 @@ namespace DRADEVIO.OpenAPISDK.CommonLibrary.Logging
 					}
 					catch( Exception e )
 					{
-						// Other errors leave the message queued, and it is retried on the next
-						// pass.
+						// Other errors leave the message queued, and it is retried after the next
+						// WriteLine pulse.
 						System.Diagnostics.Trace.WriteLine("File Write Error:"+ e.Message);
+						failed = true;
 					}
 				}
 
@@ -218,7 +220,8 @@ namespace DRADEVIO.OpenAPISDK.CommonLibrary.Logging
 					lock(syncObject)
 					{
 						// Sleeps until WriteLine or Dispose pulses.
-						Monitor.Wait(syncObject);
+						if( !m_Stop && ( failed || m_JobQueue.Count == 0 ) )
+							Monitor.Wait(syncObject);
 					}
 				}
 			}
