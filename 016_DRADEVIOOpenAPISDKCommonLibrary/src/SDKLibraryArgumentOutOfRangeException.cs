@@ -48,9 +48,14 @@ namespace DRADEVIO.OpenAPISDK.CommonLibrary
 		protected SDKLibraryArgumentOutOfRangeException(SerializationInfo info, StreamingContext context) 
 			: base(info, context)
 		{
-			// Reads the "ActualValue" entry on deserialization; this class has no GetObjectData
-			// override that writes it.
+			// Reads the "ActualValue" entry on deserialization; GetObjectData below writes it.
 			m_ActualValue = info.GetValue("ActualValue", typeof(object));
+		}
+		[SecurityPermission(SecurityAction.Demand, SerializationFormatter = true)]
+		public override void GetObjectData(SerializationInfo info, StreamingContext context)
+		{
+			base.GetObjectData(info, context);
+			info.AddValue("ActualValue", m_ActualValue, typeof(object));
 		}
 		public virtual object ActualValue
 		{
