@@ -157,27 +157,30 @@ namespace DRADEVIO.OpenAPISDK.ReceiveMessageLibrary
         /// </returns>
         public bool EventExist(ReceiveEventInfo info)
         {
-            // Checking creates an empty list for an unknown port as a side effect.
-            if (!m_List.ContainsKey(info.ListenPort))
+            lock (m_List)
             {
-                m_List.Add(info.ListenPort, ArrayList.Synchronized(new ArrayList()));
-            }
-
-            ArrayList list = m_List[info.ListenPort];
-
-            foreach (ReceiveEventInfo eventInfo in list)
-            {
-                // Matches on port, name and address only; function version is not compared here,
-                // unlike SetEvent and GetEvent.
-                if (eventInfo.ListenPort == info.ListenPort &&
-                    eventInfo.MessageName == info.MessageName &&
-                    eventInfo.Address == info.Address)
+                // Checking creates an empty list for an unknown port as a side effect.
+                if (!m_List.ContainsKey(info.ListenPort))
                 {
-                    return true;
+                    m_List.Add(info.ListenPort, ArrayList.Synchronized(new ArrayList()));
                 }
-            }
 
-            return false;
+                ArrayList list = m_List[info.ListenPort];
+
+                foreach (ReceiveEventInfo eventInfo in list)
+                {
+                    // Matches on port, name and address only; function version is not compared here,
+                    // unlike SetEvent and GetEvent.
+                    if (eventInfo.ListenPort == info.ListenPort &&
+                        eventInfo.MessageName == info.MessageName &&
+                        eventInfo.Address == info.Address)
+                    {
+                        return true;
+                    }
+                }
+
+                return false;
+            }
         }
 
         /// <summary>
@@ -191,31 +194,33 @@ namespace DRADEVIO.OpenAPISDK.ReceiveMessageLibrary
         /// </returns>
         public bool SetEvent(ReceiveEventInfo info)
         {
-
-            if (!m_List.ContainsKey(info.ListenPort))
+            lock (m_List)
             {
-                m_List.Add(info.ListenPort, ArrayList.Synchronized(new ArrayList()));
-            }
-
-            ArrayList list = m_List[info.ListenPort];
-
-            lock (list.SyncRoot)
-            {
-                foreach (ReceiveEventInfo eventInfo in list)
+                if (!m_List.ContainsKey(info.ListenPort))
                 {
-                    // A duplicate means same address, name and function version; the duplicate is
-                    // rejected and false returned.
-                    if (eventInfo.Address == info.Address
-                        && eventInfo.MessageName == info.MessageName
-                        && eventInfo.FunctionVersion.Equals(info.FunctionVersion))
-                    {
-                        return false;
-                    }
+                    m_List.Add(info.ListenPort, ArrayList.Synchronized(new ArrayList()));
                 }
 
-                list.Add(info);
+                ArrayList list = m_List[info.ListenPort];
+
+                lock (list.SyncRoot)
+                {
+                    foreach (ReceiveEventInfo eventInfo in list)
+                    {
+                        // A duplicate means same address, name and function version; the duplicate is
+                        // rejected and false returned.
+                        if (eventInfo.Address == info.Address
+                            && eventInfo.MessageName == info.MessageName
+                            && eventInfo.FunctionVersion.Equals(info.FunctionVersion))
+                        {
+                            return false;
+                        }
+                    }
+
+                    list.Add(info);
+                }
+                return true;
             }
-            return true;
         }
 
         /// <summary>
@@ -226,37 +231,43 @@ namespace DRADEVIO.OpenAPISDK.ReceiveMessageLibrary
         /// <returns>EventHandler. if ReceiveEventInfo didn't exist, null.</returns>
         public object GetEvent(ReceiveEventInfo info)
         {
-            if (!m_List.ContainsKey(info.ListenPort))
+            lock (m_List)
             {
+                if (!m_List.ContainsKey(info.ListenPort))
+                {
+                    return null;
+                }
+
+                ArrayList list = m_List[info.ListenPort];
+
+                lock (list.SyncRoot)
+                {
+                    // The exact address is tried first; the ANY_DEVICE pass below runs only when that
+                    // fails.
+                    foreach (ReceiveEventInfo eventInfo in list)
+                    {
+                        if (eventInfo.Address == info.Address
+                            && eventInfo.MessageName == info.MessageName
+                            && eventInfo.FunctionVersion.Equals(info.FunctionVersion))
+                        {
+                            return eventInfo.Event;
+                        }
+                    }
+
+                    foreach (ReceiveEventInfo eventInfo in list)
+                    {
+                        if (eventInfo.Address == DevReqManager.ANY_DEVICE
+                            && eventInfo.MessageName == info.MessageName
+                            && eventInfo.FunctionVersion.Equals(info.FunctionVersion))
+                        {
+                            return eventInfo.Event;
+                        }
+                    }
+                }
+
+
                 return null;
             }
-
-            ArrayList list = m_List[info.ListenPort];
-
-            // The exact address is tried first; the ANY_DEVICE pass below runs only when that
-            // fails.
-            foreach (ReceiveEventInfo eventInfo in list)
-            {
-                if (eventInfo.Address == info.Address
-                    && eventInfo.MessageName == info.MessageName
-                    && eventInfo.FunctionVersion.Equals(info.FunctionVersion))
-                {
-                    return eventInfo.Event;
-                }
-            }
-
-            foreach (ReceiveEventInfo eventInfo in list)
-            {
-                if (eventInfo.Address == DevReqManager.ANY_DEVICE
-                    && eventInfo.MessageName == info.MessageName
-                    && eventInfo.FunctionVersion.Equals(info.FunctionVersion))
-                {
-                    return eventInfo.Event;
-                }
-            }
-
-
-            return null;
         }
 
         /// <summary>
@@ -266,32 +277,35 @@ namespace DRADEVIO.OpenAPISDK.ReceiveMessageLibrary
         /// <param name="info">ReceiveEventInfo</param>
         public void RemoveEvent(ReceiveEventInfo info)
         {
-            if (!m_List.ContainsKey(info.ListenPort))
+            lock (m_List)
             {
-                return;
-            }
-
-            ArrayList list = m_List[info.ListenPort];
-
-            lock (list.SyncRoot)
-            {
-                foreach (ReceiveEventInfo eventInfo in list)
+                if (!m_List.ContainsKey(info.ListenPort))
                 {
-                    if (eventInfo.Address == info.Address
-                        && eventInfo.MessageName == info.MessageName
-                        && eventInfo.FunctionVersion.Equals(info.FunctionVersion))
-                    {
-                        // Only the first match is removed; the break also leaves the loop before
-                        // the changed list is enumerated again.
-                        list.Remove(eventInfo);
-                        break;
-                    }
+                    return;
                 }
 
-                // An emptied port is dropped entirely, so EventExist later recreates it.
-                if (list.Count == 0)
+                ArrayList list = m_List[info.ListenPort];
+
+                lock (list.SyncRoot)
                 {
-                    m_List.Remove(info.ListenPort);
+                    foreach (ReceiveEventInfo eventInfo in list)
+                    {
+                        if (eventInfo.Address == info.Address
+                            && eventInfo.MessageName == info.MessageName
+                            && eventInfo.FunctionVersion.Equals(info.FunctionVersion))
+                        {
+                            // Only the first match is removed; the break also leaves the loop before
+                            // the changed list is enumerated again.
+                            list.Remove(eventInfo);
+                            break;
+                        }
+                    }
+
+                    // An emptied port is dropped entirely, so EventExist later recreates it.
+                    if (list.Count == 0)
+                    {
+                        m_List.Remove(info.ListenPort);
+                    }
                 }
             }
         }
