@@ -357,6 +357,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceAuthLibrary
             {
                 // The value is pushed to every current member and also kept in the field that Add
                 // and Insert hand to later members; the property has no getter.
+                m_MFPLogInfo = value;
                 foreach( DevReqManager index in this.List )
                     index.MFPLogInfo = value;
             }
