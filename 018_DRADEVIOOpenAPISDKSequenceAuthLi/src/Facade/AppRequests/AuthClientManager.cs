@@ -30,17 +30,20 @@ namespace DRADEVIO.OpenAPISDK.SequenceAuthLibrary.Facade.AppRequests
             {
                 throw new ArgumentNullException("ipAddress");
             }
-            // The lookup is an exact string match, so two spellings of the same device address get
-            // separate clients.
-            if (s_Clients.ContainsKey(ipAddress))
+            lock (s_Clients)
             {
-                return s_Clients[ipAddress];
+                // The lookup is an exact string match, so two spellings of the same device address get
+                // separate clients.
+                if (s_Clients.ContainsKey(ipAddress))
+                {
+                    return s_Clients[ipAddress];
+                }
+                AuthClient client = CreateAuthClient(ipAddress);
+                // The client is stored under its own IPAddress value, which is the address it was
+                // created with.
+                Add(client);
+                return client;
             }
-            AuthClient client = CreateAuthClient(ipAddress);
-            // The client is stored under its own IPAddress value, which is the address it was
-            // created with.
-            Add(client);
-            return client;
         }
 
         /// <summary>
@@ -55,7 +58,10 @@ namespace DRADEVIO.OpenAPISDK.SequenceAuthLibrary.Facade.AppRequests
             }
             // Dictionary.Add throws ArgumentException if a client with the same IPAddress is
             // already stored.
-            s_Clients.Add(client.IPAddress, client);
+            lock (s_Clients)
+            {
+                s_Clients.Add(client.IPAddress, client);
+            }
         }
 
         /// <summary>
