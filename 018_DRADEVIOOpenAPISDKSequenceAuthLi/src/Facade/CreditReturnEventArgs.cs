@@ -20,9 +20,9 @@ namespace DRADEVIO.OpenAPISDK.SequenceAuthLibrary.Facade
       : base(ipAddress, macAddress, functionVersion, applicationSettingInfo)
     {
       m_Request = new CreditReturnRequest(request);
-      // The response is keyed by the requesting user's ID. This throws if request or request.User
-      // is null.
-      m_Response = new CreditReturnResponse(request.User.ID);
+      // The response is keyed by the requesting user's ID. This throws if request is null; a missing
+      // user gives a null ID.
+      m_Response = new CreditReturnResponse(request.User != null ? request.User.ID : null);
     }
     #endregion [Constructor]
 
