@@ -33,11 +33,14 @@ namespace DRADEVIO.OpenAPISDK.SequenceAuthLibrary.Facade.DevRequests
 			ReqNotifyCounter ret = base.ToReqNotifyCounter();
 			// The unit is sent as its numeric enum value.
 			ret.UnitSize = ((int)m_PaperSizeUnit).ToString();
-			// Charge must be set, otherwise this throws.
-			ret.Account = this.m_Charge.ToAccount();
-			if (this.m_Charge.Print != null)
+			// The account is omitted when no charge is set.
+			if (this.m_Charge != null)
 			{
-				ret.FileName = this.m_Charge.Print.FileName;
+				ret.Account = this.m_Charge.ToAccount();
+				if (this.m_Charge.Print != null)
+				{
+					ret.FileName = this.m_Charge.Print.FileName;
+				}
 			}
 			return ret;
 		}
@@ -54,9 +57,9 @@ namespace DRADEVIO.OpenAPISDK.SequenceAuthLibrary.Facade.DevRequests
 			{
 				m_Charge = new ChargeInfo(source.Account);
 			}
-			if (source.FileName != null)
+			if (source.FileName != null && m_Charge != null)
 			{
-				// A FileName without an Account leaves m_Charge null and this throws.
+				// A FileName without an Account has no charge to hold it and is not kept.
 				m_Charge.Print.SetFileName(source.FileName);
 			}
 		}
