@@ -136,7 +136,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceAuthLibrary.Facade.DevRequests {
             control.Icon.No = source.IconNo.ToString();
             control.CustomScreenUpdateSetting = new Common.ControlNS.CustomScreenUpdateSetting();
             // UpdateScreenAfterInput is carried in CustomScreenUpdateSetting.Enable. The reverse
-            // conversion reads the same field into CausesValidation.
+            // conversion reads the same field back into UpdateScreenAfterInput.
             control.CustomScreenUpdateSetting.Enable = CommonNS.OAPConvert.OFFON(source.UpdateScreenAfterInput);
             return control;
         }
@@ -157,7 +157,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceAuthLibrary.Facade.DevRequests {
                     control = new InputControlNS.DateAndTimeControl(source.ID, source.Name, source.Message);
                     break;
                 case InputControlNS.InputControlType.DynamicSelection: // 動的ﾘｽﾄ
-                    control = new InputControlNS.DateAndTimeControl(source.ID, source.Name, source.Message);
+                    control = new InputControlNS.DynamicSelectionControl(source.ID, source.Name, source.Message);
                     break;
                 case InputControlNS.InputControlType.Numeric: // 数値入力
                     control = new InputControlNS.NumericControl(source.ID, source.Name, source.Message);
@@ -192,9 +192,9 @@ namespace DRADEVIO.OpenAPISDK.SequenceAuthLibrary.Facade.DevRequests {
             if (source.Icon != null) {
                 control.IconNo = ToIconNo(source.Icon);
             }
-            // When no update setting is sent, CausesValidation keeps its constructor value.
+            // When no update setting is sent, UpdateScreenAfterInput keeps its constructor value.
             if (source.CustomScreenUpdateSetting != null) {
-                control.CausesValidation = CommonNS.OAPConvert.OFFON(source.CustomScreenUpdateSetting.Enable);
+                control.UpdateScreenAfterInput = CommonNS.OAPConvert.OFFON(source.CustomScreenUpdateSetting.Enable);
             }
             return control;
         }
