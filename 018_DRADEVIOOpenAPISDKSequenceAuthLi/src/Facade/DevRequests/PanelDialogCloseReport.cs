@@ -35,10 +35,13 @@ namespace DRADEVIO.OpenAPISDK.SequenceAuthLibrary.Facade.DevRequests
 			ret.CloseInfo.EventInfo = new DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.RptNotifyCloseScreenNS.EventInfo();
 			ret.CloseInfo.EventInfo.Screen = new DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.RptNotifyCloseScreenNS.Screen();
 			// m_EventSource is set only when the screen and source were both present in the parsed
-			// report, so a report without them throws here.
-			ret.CloseInfo.EventInfo.Screen.ID = m_EventSource.ScreenID;
-			ret.CloseInfo.EventInfo.Source = new DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.RptNotifyCloseScreenNS.Source();
-			ret.CloseInfo.EventInfo.Source.ID = m_EventSource.ControlID;
+			// report, so the IDs are filled in only when it exists.
+			if (m_EventSource != null)
+			{
+				ret.CloseInfo.EventInfo.Screen.ID = m_EventSource.ScreenID;
+				ret.CloseInfo.EventInfo.Source = new DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.RptNotifyCloseScreenNS.Source();
+				ret.CloseInfo.EventInfo.Source.ID = m_EventSource.ControlID;
+			}
 			return ret;
 		}
 
