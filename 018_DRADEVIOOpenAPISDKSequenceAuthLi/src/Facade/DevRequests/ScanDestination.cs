@@ -32,8 +32,8 @@ namespace DRADEVIO.OpenAPISDK.SequenceAuthLibrary.Facade.DevRequests
         public Destination ToDestination()
         {
             Destination destination = new Destination();
-            // After Parse with a null Address this call throws, because m_Address is then null.
-            destination.Address = m_Address.ToString();
+            // After Parse with a null Address, m_Address is null and is passed through as is.
+            destination.Address = m_Address;
             return destination;
         }
 
