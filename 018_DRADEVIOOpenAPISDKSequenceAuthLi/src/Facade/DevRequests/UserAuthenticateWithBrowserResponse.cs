@@ -158,7 +158,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceAuthLibrary.Facade.DevRequests
       }
       if (source.UserInformation != null)
       {
-        if (source.UserInformation.Email != null)
+        if (source.UserInformation.Email != null && !string.IsNullOrEmpty(source.UserInformation.Email.Address))
         {
           // The MailAddress constructor throws on a null, empty or badly formatted address.
           this.m_User.EmailAddress = new MailAddress(source.UserInformation.Email.Address);
