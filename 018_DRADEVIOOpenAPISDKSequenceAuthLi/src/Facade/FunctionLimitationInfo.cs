@@ -50,8 +50,8 @@ namespace DRADEVIO.OpenAPISDK.SequenceAuthLibrary.Facade
         {
             // 全て制限可能で初期化
             m_AllowBox = true;
-            // AllowAddressManualInput and AllowColorSend are not set here and so start as false,
-            // unlike the other permissions.
+            m_AllowAddressManualInput = true;
+            m_AllowColorSend = true;
             m_AllowColorPrint = true;
             m_AllowCopy = true;
             m_AllowFax = true;
@@ -174,12 +174,15 @@ namespace DRADEVIO.OpenAPISDK.SequenceAuthLibrary.Facade
             // 宛先手入力
             m_AllowAddressManualInput = OAPConvert.OFFON(source.AddressManualInput);
             // "3" is the encoding written by ToFunctionLimitation. It is decoded back to allowed
-            // with FaxOnly set. Any other value leaves FaxOnly as it was, so a FaxOnly flag from
-            // an earlier parse is not cleared here.
+            // with FaxOnly set. Any other value clears FaxOnly.
             if (source.AddressManualInput == "3")
             {
                 m_AllowAddressManualInput = true;
                 m_AddressManualInput.FaxOnly = true;
+            }
+            else
+            {
+                m_AddressManualInput.FaxOnly = false;
             }
             
             // 出力ページ数制限
