@@ -211,6 +211,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.Common.AuthenticationInform
         /// XMLシリアライズ関係で使用するプロパティ
         /// </para>
         /// </summary>
+        [XmlAttribute("ArraySize")]
         public string ArraySize
         {
             get
