@@ -544,12 +544,10 @@ namespace DRADEVIO.OpenAPISDK.SequenceAuthLibrary.MessageAuth.V2_5.Sequence
         {
             //***** Copies the status information of MessageStatusInfo to TotalStatus. *****
             if (messageStatusInfo != null
-                && messageStatusInfo.TotalStatus != "1"
-                && messageStatusInfo.ErrorInfoList != null
-                && messageStatusInfo.ErrorInfoList.StatusErrorInfo != null)
+                && messageStatusInfo.TotalStatus != "1")
             {
-                // The status is overwritten only when the device reports a non-"1" status together
-                // with an error list; a failure without an error list leaves the status at "1".
+                // The status is overwritten whenever the device reports a non-"1" status, with or
+                // without an error list.
                 sequenceStatusInfo.TotalStatus = messageStatusInfo.TotalStatus;
 
                 // The list is created lazily so errors from several calls, such as login, request
@@ -560,6 +558,8 @@ namespace DRADEVIO.OpenAPISDK.SequenceAuthLibrary.MessageAuth.V2_5.Sequence
                 }
             
                 //***** Add StatusErrorInfo from all values of MessageStatusInfo to SequenceStatusInfo. *****
+                if (messageStatusInfo.ErrorInfoList != null
+                    && messageStatusInfo.ErrorInfoList.StatusErrorInfo != null)
                 foreach(DRADEVIO.OpenAPISDK.MessageAuth2_5Library.IF.StatusInfoNS.StatusErrorInfo errorInfo
                         in messageStatusInfo.ErrorInfoList.StatusErrorInfo)
                 {
