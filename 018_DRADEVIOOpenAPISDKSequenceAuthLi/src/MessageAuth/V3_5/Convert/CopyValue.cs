@@ -898,16 +898,16 @@ namespace DRADEVIO.OpenAPISDK.SequenceAuthLibrary.MessageAuth.V3_5.Convert
         /// <returns> 値のセットの成否 </returns> 
         private bool SetValue(object obj, string[] str, object Value)
         {
-            // Only the last path segment is assigned. Every object in between must already be
-            // non-null, because the next GetProperty call is made on the value read here.
+            // Only the last path segment is assigned. A null object in between ends the walk
+            // with false.
             ArrayList objList = new ArrayList();
             objList.Add(obj);
             PropertyInfo targetPi = null;
             for (int i = 1; i < str.Length; i++)
             {
                 targetPi = objList[i - 1].GetType().GetProperty(str[i]);
-                // Gives false only when a property name is missing. In that case nothing at all
-                // has been assigned.
+                // Gives false when a property name is missing or an object on the path is null.
+                // In that case nothing at all has been assigned.
                 if (targetPi == null)
                 {
                     return false;
@@ -922,6 +922,10 @@ namespace DRADEVIO.OpenAPISDK.SequenceAuthLibrary.MessageAuth.V3_5.Convert
                 else
                 {
                     object targetObj = targetPi.GetValue(objList[i - 1], null);
+                    if (targetObj == null)
+                    {
+                        return false;
+                    }
                     objList.Add(targetObj);
                 }
             }
