@@ -139,9 +139,9 @@ namespace DRADEVIO.OpenAPISDK.SequenceAuthLibrary.MessageAuthBrowser.V1_0.Sequen
                     input = Convert.ChangeAuthenticationSettingParameter.ToReqMessage(reqChangeAuthenticationSetting);
                     input.FunctionVersion = m_Main.DeviceCommunicationSetting.FunctionVersionSetting.FunctionVersion;
                     input.OperatorInfo = new AppReqExtChangeAuthenticationSettingNS.OperatorInfo();
-                    // Without a session from the public Login, authKey is still null here, so the
-                    // request is sent with a null key.
-                    input.OperatorInfo.AuthKey = authKey;
+                    // A session from the public Login is reused; otherwise the key from the
+                    // temporary login is sent.
+                    input.OperatorInfo.AuthKey = IsLogin ? m_Authkey : authKey;
 
                     // コマンドテーブルからのレスポンスデータ
                     AppResExtChangeAuthenticationSettingNS.AppResExtChangeAuthenticationSetting output = new AppResExtChangeAuthenticationSettingNS.AppResExtChangeAuthenticationSetting();
@@ -189,7 +189,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceAuthLibrary.MessageAuthBrowser.V1_0.Sequen
                     input = Convert.ClearUserPropertiesParameter.ToReqMessage(reqClearUserProperties);
                     input.FunctionVersion = m_Main.DeviceCommunicationSetting.FunctionVersionSetting.FunctionVersion;
                     input.OperatorInfo = new AppReqExtClearUserPropertiesNS.OperatorInfo();
-                    input.OperatorInfo.AuthKey = authKey;
+                    input.OperatorInfo.AuthKey = IsLogin ? m_Authkey : authKey;
 
                     // コマンドテーブルからのレスポンスデータ
                     AppResExtClearUserPropertiesNS.AppResExtClearUserProperties output = new AppResExtClearUserPropertiesNS.AppResExtClearUserProperties();
