@@ -916,6 +916,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceAuthLibrary.MessageAuthBrowser.V1_1.Conver
                     //ターゲットのプロパティの取得
                     //xは下位層なので、x-1はその上位層になり、その上位層のプロパティを取得
                     object o = pInfo.GetValue( output[x - 1], null );
+                    if (o == null)
+                    {
+                        //参照の途中でnullになった時点でfalseで返却
+                        return (false);
+                    }
                     output.Add( o );
                 }
             }//end for
