@@ -337,9 +337,9 @@ namespace DRADEVIO.OpenAPISDK.SequenceAuthLibrary.MessageAuthBrowser.V1_1.Sequen
         {
             StatusInfo status = new StatusInfo();
             status.TotalStatus = "1";
-            // authKey starts as null and is filled only by the temporary login below. When already
-            // logged in, it stays null and the request goes out with a null AuthKey.
-            string authKey = null;
+            // authKey takes the session key when already logged in; otherwise it starts as null and
+            // is filled only by the temporary login below.
+            string authKey = IsLogin ? m_Authkey : null;
 
             try
             {
@@ -392,9 +392,9 @@ namespace DRADEVIO.OpenAPISDK.SequenceAuthLibrary.MessageAuthBrowser.V1_1.Sequen
         {
             StatusInfo status = new StatusInfo();
             status.TotalStatus = "1";
-            // Same temporary-session pattern as ChangeAuthenticationSetting: the local key is used
-            // instead of m_Authkey.
-            string authKey = null;
+            // Same temporary-session pattern as ChangeAuthenticationSetting: the local key holds
+            // m_Authkey when logged in, or the temporary session key otherwise.
+            string authKey = IsLogin ? m_Authkey : null;
 
             try
             {
