@@ -157,9 +157,9 @@ namespace DRADEVIO.OpenAPISDK.SequenceAuthLibrary.MessageAuthBrowser.V1_5.Sequen
                     appReq.FunctionVersion = m_Main.DeviceCommunicationSetting.FunctionVersionSetting.FunctionVersion;
 
                     appReq.OperatorInfo = new DRADEVIO.OpenAPISDK.MessageAuthBrowser1_5Library.IF.AppReqExtChangeAuthenticationSettingNS.OperatorInfo();
-                    // The key sent here comes from the temporary login. When a standing session
-                    // exists, authKey is still null at this point.
-                    appReq.OperatorInfo.AuthKey = authKey;
+                    // The key sent here comes from the standing session when one exists, or else
+                    // from the temporary login.
+                    appReq.OperatorInfo.AuthKey = IsLogin ? m_Authkey : authKey;
 
                     DRADEVIO.OpenAPISDK.MessageAuthBrowser1_5Library.IF.AppResExtChangeAuthenticationSettingNS.AppResExtChangeAuthenticationSetting appRes = new DRADEVIO.OpenAPISDK.MessageAuthBrowser1_5Library.IF.AppResExtChangeAuthenticationSettingNS.AppResExtChangeAuthenticationSetting();
                     AddErrorInfo(m_Main.AppReqExtChangeAuthenticationSetting(appReq, ref appRes), ref statusInfo);
@@ -211,7 +211,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceAuthLibrary.MessageAuthBrowser.V1_5.Sequen
                     appReq.FunctionVersion = m_Main.DeviceCommunicationSetting.FunctionVersionSetting.FunctionVersion;
 
                     appReq.OperatorInfo = new DRADEVIO.OpenAPISDK.MessageAuthBrowser1_5Library.IF.AppReqExtClearUserPropertiesNS.OperatorInfo();
-                    appReq.OperatorInfo.AuthKey = authKey;
+                    appReq.OperatorInfo.AuthKey = IsLogin ? m_Authkey : authKey;
 
                     DRADEVIO.OpenAPISDK.MessageAuthBrowser1_5Library.IF.AppResExtClearUserPropertiesNS.AppResExtClearUserProperties appRes = new DRADEVIO.OpenAPISDK.MessageAuthBrowser1_5Library.IF.AppResExtClearUserPropertiesNS.AppResExtClearUserProperties();
                     AddErrorInfo(m_Main.AppReqExtClearUserProperties(appReq, ref appRes), ref statusInfo);
