@@ -226,8 +226,8 @@ namespace DRADEVIO.OpenAPISDK.SequenceAuthLibrary.MessageAuthBrowser.V3_5.Sequen
                     // User???
                     // ?p?????[?^
                     reqMessage.OperatorInfo = new MessageAuthBrowser3_5Library.IF.AppReqExtChangeAuthenticationSettingNS.OperatorInfo();
-                    // The temporary key, or null when a session already exists.
-                    reqMessage.OperatorInfo.AuthKey = authKey;
+                    // The temporary key, or the session key when a session already exists.
+                    reqMessage.OperatorInfo.AuthKey = IsLogin ? this.m_Authkey : authKey;
 
                    //?????? ???X?|???X???^
                     AppResExtChangeAuthenticationSetting resMessage = new AppResExtChangeAuthenticationSetting();
@@ -291,7 +291,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceAuthLibrary.MessageAuthBrowser.V3_5.Sequen
                     // User???
                     // ?p?????[?^
                     reqMessage.OperatorInfo = new MessageAuthBrowser3_5Library.IF.AppReqExtClearUserPropertiesNS.OperatorInfo();
-                    reqMessage.OperatorInfo.AuthKey = authKey;
+                    reqMessage.OperatorInfo.AuthKey = IsLogin ? this.m_Authkey : authKey;
                 
                     //?????? ???X?|???X???^
                     AppResExtClearUserProperties resMessage = new AppResExtClearUserProperties();
