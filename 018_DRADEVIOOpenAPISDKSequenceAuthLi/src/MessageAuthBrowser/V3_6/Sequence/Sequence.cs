@@ -191,7 +191,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceAuthLibrary.MessageAuthBrowser.V3_6.Sequen
             retStatusInfo.TotalStatus = "1";
             
             // authKey stays null unless a temporary login succeeds; while already logged in, the
-            // request is sent with a null AuthKey rather than the stored m_Authkey.
+            // request is sent with the stored m_Authkey.
             string authKey = null;
             try
             {
@@ -212,9 +212,8 @@ namespace DRADEVIO.OpenAPISDK.SequenceAuthLibrary.MessageAuthBrowser.V3_6.Sequen
                     reqMessage = ChangeAuthenticationSettingParameter.ToReqMessage(reqChangeAuthenticationSetting);
                     reqMessage.FunctionVersion = m_Main.DeviceCommunicationSetting.FunctionVersionSetting.FunctionVersion;
                     reqMessage.OperatorInfo = new DRADEVIO.OpenAPISDK.MessageAuthBrowser3_6Library.IF.AppReqExtChangeAuthenticationSettingNS.OperatorInfo();
-                    // The key from the temporary login authorises this change; it is the only
-                    // place the key is used besides the logout in finally.
-                    reqMessage.OperatorInfo.AuthKey = authKey;
+                    // The session key, or the key from the temporary login, authorises this change.
+                    reqMessage.OperatorInfo.AuthKey = IsLogin ? m_Authkey : authKey;
 
                     // Request initialization response message parameters
                     DRADEVIO.OpenAPISDK.MessageAuthBrowser3_6Library.IF.AppResExtChangeAuthenticationSettingNS.AppResExtChangeAuthenticationSetting resMessage = new DRADEVIO.OpenAPISDK.MessageAuthBrowser3_6Library.IF.AppResExtChangeAuthenticationSettingNS.AppResExtChangeAuthenticationSetting();
@@ -274,7 +273,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceAuthLibrary.MessageAuthBrowser.V3_6.Sequen
                     reqMessage.FunctionVersion = m_Main.DeviceCommunicationSetting.FunctionVersionSetting.FunctionVersion;
                     reqMessage.OperatorInfo = new DRADEVIO.OpenAPISDK.MessageAuthBrowser3_6Library.IF.AppReqExtClearUserPropertiesNS.OperatorInfo();
                     // Set the authentication key
-                    reqMessage.OperatorInfo.AuthKey = authKey;
+                    reqMessage.OperatorInfo.AuthKey = IsLogin ? m_Authkey : authKey;
 
                     // Request initialization response message parameters
                     DRADEVIO.OpenAPISDK.MessageAuthBrowser3_6Library.IF.AppResExtClearUserPropertiesNS.AppResExtClearUserProperties resMessage = new DRADEVIO.OpenAPISDK.MessageAuthBrowser3_6Library.IF.AppResExtClearUserPropertiesNS.AppResExtClearUserProperties();
