@@ -72,7 +72,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceJobLibrary
         protected void OnEventNotifyJobLogStatus(Object sender , NotifyJobLogStatusEventArgs e)
         {
             //Call NatifyJobLogStatus
-            EventNotifyJobLogStatus(sender, e);
+            NotifyJobLogStatusEventHandler handler = EventNotifyJobLogStatus;
+            if (handler != null)
+            {
+                handler(sender, e);
+            }
         }
 
         /// <summary>
