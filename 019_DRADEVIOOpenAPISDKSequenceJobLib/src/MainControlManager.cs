@@ -457,6 +457,9 @@ namespace DRADEVIO.OpenAPISDK.SequenceJobLibrary
 					throw eo4;
 			}
 
+			seqj_common.FunctionVersionNS.FunctionVersion primaryFv =
+				cloneDCSetting.FunctionVersionSetting.FunctionVersion;
+
 			// With Single, receiving covers either the caller's list or, when that is null, only
 			// the primary function version. Any other type registers receivers for all three
 			// versions.
@@ -576,6 +579,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceJobLibrary
 			// Both values are stored only after every library and receiver has been created. If
 			// any step throws, nothing is recorded, and the calling Init clears whatever was
 			// partly built.
+			cloneDCSetting.FunctionVersionSetting.FunctionVersion = primaryFv;
 			m_Configuration.DeviceCommunicationSetting = cloneDCSetting;
 			m_Configuration.ReceiveFunctionVersionList = cloneRcvFVList;
 		}
@@ -1650,7 +1654,8 @@ namespace DRADEVIO.OpenAPISDK.SequenceJobLibrary
 				// The contents manager uses the same enabled proxy as the send setting. The
 				// DeviceCommunicationSetting property returns a clone, so each access here copies
 				// it again.
-				if (this.DeviceCommunicationSetting.SendSetting.ProxySetting != null
+				if (this.DeviceCommunicationSetting.SendSetting != null
+					&& this.DeviceCommunicationSetting.SendSetting.ProxySetting != null
 					&& this.DeviceCommunicationSetting.SendSetting.ProxySetting.Enable)
 				{
 					m_ContentsManager = new contents.DeviceContentsManager(
