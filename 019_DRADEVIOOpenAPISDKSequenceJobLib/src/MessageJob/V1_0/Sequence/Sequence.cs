@@ -77,8 +77,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceJobLibrary.MessageJob.V1_0.Sequence
 
       // 戻り値
       StatusInfo status = new StatusInfo();
-      // "1" is success; AddErrorInfo overwrites it only when the device reports a non-"1" status
-      // with an error list.
+      // "1" is success; AddErrorInfo overwrites it only when the device reports a non-"1" status.
       status.TotalStatus = "1";
 
       // GetDeviceInfo
@@ -163,8 +162,8 @@ namespace DRADEVIO.OpenAPISDK.SequenceJobLibrary.MessageJob.V1_0.Sequence
 
           // 認証情報
           reqMessage.OperatorInfo = new MessageJob1_0Library.IF.AppReqExtCreateLogFileNS.OperatorInfo();
-          // With an open session loginAuthkey is null, so the request carries no AuthKey.
-          reqMessage.OperatorInfo.AuthKey = loginAuthkey;
+          // With an open session loginAuthkey is null, so the session key is sent instead.
+          reqMessage.OperatorInfo.AuthKey = IsLogin ? m_Authkey : loginAuthkey;
 
           // MessageJob実行 ログファイル作成要求
           MessageJob1_0Library.IF.AppResExtCreateLogFileNS.AppResExtCreateLogFile resMessage = new MessageJob1_0Library.IF.AppResExtCreateLogFileNS.AppResExtCreateLogFile();
@@ -428,13 +427,13 @@ namespace DRADEVIO.OpenAPISDK.SequenceJobLibrary.MessageJob.V1_0.Sequence
     /// <param name="sequenceStatusInfo">メッセージクラスのエラー情報句クラス</param>
     private void AddErrorInfo(MessageJob1_0Library.IF.StatusInfoNS.StatusInfo messageStatusInfo, ref StatusInfo sequenceStatusInfo)
     {
-      // A null status or status "1" changes nothing, and a failure status without an error list
-      // leaves TotalStatus unchanged too.
+      // A null status or status "1" changes nothing; a failure status without an error list
+      // still updates TotalStatus.
       if (messageStatusInfo != null && messageStatusInfo.TotalStatus != "1")
       {
+        sequenceStatusInfo.TotalStatus = messageStatusInfo.TotalStatus;
         if (messageStatusInfo.ErrorInfoList != null && messageStatusInfo.ErrorInfoList.StatusErrorInfo != null)
         {
-          sequenceStatusInfo.TotalStatus = messageStatusInfo.TotalStatus;
           if (sequenceStatusInfo.ErrorInfoList == null)
           {
             sequenceStatusInfo.ErrorInfoList = new IF.StatusInfoNS.ErrorInfoList();
