@@ -113,8 +113,8 @@ namespace DRADEVIO.OpenAPISDK.SequenceJobLibrary.MessageJob.V3_5.Sequence
 
             try
             {
-                // While a public session is open, authKey stays null and the request carries a
-                // null AuthKey instead of m_Authkey.
+                // While a public session is open, authKey stays null and the request carries
+                // m_Authkey instead.
                 if (!this.IsLogin)
                 {
                     AddErrorInfo(Login(ref authKey), ref sequenceStatusInfo);
@@ -125,7 +125,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceJobLibrary.MessageJob.V3_5.Sequence
                     MessageJob3_5Library.IF.AppReqExtCreateLogFileNS.AppReqExtCreateLogFile trgReqMessage = Convert.CreateLogFileParameter.ToReqMessage(reqCreateLogFile);
                     trgReqMessage.FunctionVersion = m_Main.DeviceCommunicationSetting.FunctionVersionSetting.FunctionVersion;
                     trgReqMessage.OperatorInfo = new MessageJob3_5Library.IF.AppReqExtCreateLogFileNS.OperatorInfo();
-                    trgReqMessage.OperatorInfo.AuthKey = authKey;
+                    trgReqMessage.OperatorInfo.AuthKey = this.IsLogin ? m_Authkey : authKey;
 
                     MessageJob3_5Library.IF.AppResExtCreateLogFileNS.AppResExtCreateLogFile trgResMessage = new MessageJob3_5Library.IF.AppResExtCreateLogFileNS.AppResExtCreateLogFile();
                     AddErrorInfo(m_Main.AppReqExtCreateLogFile(trgReqMessage, ref trgResMessage), ref sequenceStatusInfo);
@@ -172,7 +172,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceJobLibrary.MessageJob.V3_5.Sequence
                     MessageJob3_5Library.IF.AppReqExtGetLogFileNS.AppReqExtGetLogFile trgReqMessage = Convert.GetLogFileParameter.ToReqMessage(reqGetLogFile);
                     trgReqMessage.FunctionVersion = m_Main.DeviceCommunicationSetting.FunctionVersionSetting.FunctionVersion;
                     trgReqMessage.OperatorInfo = new MessageJob3_5Library.IF.AppReqExtGetLogFileNS.OperatorInfo();
-                    trgReqMessage.OperatorInfo.AuthKey = authKey;
+                    trgReqMessage.OperatorInfo.AuthKey = this.IsLogin ? m_Authkey : authKey;
 
                     MessageJob3_5Library.IF.AppResExtGetLogFileNS.AppResExtGetLogFile trgResMessage = new MessageJob3_5Library.IF.AppResExtGetLogFileNS.AppResExtGetLogFile();
                     AddErrorInfo(m_Main.AppReqExtGetLogFile(trgReqMessage, ref trgResMessage), ref sequenceStatusInfo);
@@ -221,7 +221,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceJobLibrary.MessageJob.V3_5.Sequence
                     MessageJob3_5Library.IF.AppReqExtNotifyGetLogFileNS.AppReqExtNotifyGetLogFile trgReqMessage = Convert.NotifyGetLogFileParameter.ToReqMessage(reqNotifyGetLogFile);
                     trgReqMessage.FunctionVersion = m_Main.DeviceCommunicationSetting.FunctionVersionSetting.FunctionVersion;
                     trgReqMessage.OperatorInfo = new MessageJob3_5Library.IF.AppReqExtNotifyGetLogFileNS.OperatorInfo();
-                    trgReqMessage.OperatorInfo.AuthKey = authKey;
+                    trgReqMessage.OperatorInfo.AuthKey = this.IsLogin ? m_Authkey : authKey;
 
                     MessageJob3_5Library.IF.AppResExtNotifyGetLogFileNS.AppResExtNotifyGetLogFile trgResMessage = new MessageJob3_5Library.IF.AppResExtNotifyGetLogFileNS.AppResExtNotifyGetLogFile();
                     AddErrorInfo(m_Main.AppReqExtNotifyGetLogFile(trgReqMessage, ref trgResMessage), ref sequenceStatusInfo);
@@ -368,9 +368,8 @@ namespace DRADEVIO.OpenAPISDK.SequenceJobLibrary.MessageJob.V3_5.Sequence
         private void AddErrorInfo(MessageJob3_5Library.IF.StatusInfoNS.StatusInfo messageStatusInfo, ref DRADEVIO.OpenAPISDK.SequenceJobLibrary.IF.StatusInfoNS.StatusInfo sequenceStatusInfo)
         {
             // Errors are copied only when the status is not success and an error list is present.
-            // A non-success status that has no list is dropped and leaves the sequence status at
-            // "1".
-            if (messageStatusInfo != null && messageStatusInfo.TotalStatus != "1" && messageStatusInfo.ErrorInfoList != null && messageStatusInfo.ErrorInfoList.StatusErrorInfo != null)
+            // A non-success status that has no list still sets the sequence status.
+            if (messageStatusInfo != null && messageStatusInfo.TotalStatus != "1")
             {
                 // The message status replaces the sequence status, so with several merges the last
                 // failing call decides the final TotalStatus. The error lists build up across
@@ -379,6 +378,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceJobLibrary.MessageJob.V3_5.Sequence
                 if (sequenceStatusInfo.ErrorInfoList == null)
                 {
                     sequenceStatusInfo.ErrorInfoList = new IF.StatusInfoNS.ErrorInfoList();
+                }
+
+                if (messageStatusInfo.ErrorInfoList == null || messageStatusInfo.ErrorInfoList.StatusErrorInfo == null)
+                {
+                    return;
                 }
 
                 foreach (MessageJob3_5Library.IF.StatusInfoNS.StatusErrorInfo errorInfo in messageStatusInfo.ErrorInfoList.StatusErrorInfo)
