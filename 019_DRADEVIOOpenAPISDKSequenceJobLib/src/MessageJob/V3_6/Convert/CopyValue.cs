@@ -118,6 +118,9 @@ namespace DRADEVIO.OpenAPISDK.SequenceJobLibrary.MessageJob.V3_6.Convert {
 						break;
 					}
 				}
+				if(null == c){
+					return null;
+				}
 				switch(c.GetType().FullName){
 					case "System.String":			
 						string[] str = new string[ar.Count];
@@ -304,8 +307,8 @@ namespace DRADEVIO.OpenAPISDK.SequenceJobLibrary.MessageJob.V3_6.Convert {
 		
 		/// <summary>
 		/// Writes Value at the end of the path in str, skipping segment 0 as GetTargetObject does.
-		/// Intermediate objects are read, not created. Returns false only when a property name is
-		/// missing.
+		/// Intermediate objects are read, not created. Returns false when a property name is
+		/// missing or an intermediate object is null.
 		/// </summary>
 		private bool SetValue(Object obj,String[] str,Object Value){
 			ArrayList list = new ArrayList(); 
@@ -322,6 +325,9 @@ namespace DRADEVIO.OpenAPISDK.SequenceJobLibrary.MessageJob.V3_6.Convert {
 					pi_work.SetValue(list[list.Count-1],Value,null);
 				}else{
 					Object obj_temp = pi_work.GetValue(list[i-1],null);
+					if(null == obj_temp){
+						return false;
+					}
 					list.Add(obj_temp);
 				}
 			}
