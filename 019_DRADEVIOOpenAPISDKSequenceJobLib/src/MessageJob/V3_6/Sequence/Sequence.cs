@@ -178,7 +178,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceJobLibrary.MessageJob.V3_6.Sequence
 
                     // ユーザー認証情報
                     appReqExtCreateLogFile.OperatorInfo = new MessageJob3_6Library.IF.AppReqExtCreateLogFileNS.OperatorInfo();
-                    appReqExtCreateLogFile.OperatorInfo.AuthKey = authKey;
+                    appReqExtCreateLogFile.OperatorInfo.AuthKey = IsLogin ? m_Authkey : authKey;
 
                     AppResExtCreateLogFile appResExtCreateLogFile = new AppResExtCreateLogFile();
 
@@ -233,7 +233,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceJobLibrary.MessageJob.V3_6.Sequence
 
                     // ユーザー認証情報
                     appReqExtGetLogFile.OperatorInfo = new MessageJob3_6Library.IF.AppReqExtGetLogFileNS.OperatorInfo();
-                    appReqExtGetLogFile.OperatorInfo.AuthKey = authKey;
+                    appReqExtGetLogFile.OperatorInfo.AuthKey = IsLogin ? m_Authkey : authKey;
 
                     AppResExtGetLogFile appResExtGetLogFile = new AppResExtGetLogFile();
 
@@ -288,7 +288,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceJobLibrary.MessageJob.V3_6.Sequence
 
                     // ユーザー認証情報
                     appReqExtNotifyGetLogFile.OperatorInfo = new MessageJob3_6Library.IF.AppReqExtNotifyGetLogFileNS.OperatorInfo();
-                    appReqExtNotifyGetLogFile.OperatorInfo.AuthKey = authKey;
+                    appReqExtNotifyGetLogFile.OperatorInfo.AuthKey = IsLogin ? m_Authkey : authKey;
 
                     AppResExtNotifyGetLogFile appResExtNotifyGetLogFile = new AppResExtNotifyGetLogFile();
 
