@@ -417,11 +417,11 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.Facade.AppRequests
             {
                 this.m_ScreenID = source.Screen.ID;
             }
-            if (null != source.OptionalMessageInfo)
+            if (null != source.OptionalMessageInfo && "1" != source.OptionalMessageInfo.Type)
             {
                 // ApplicationID is taken from the optional info, after base.Parse set it from the
-                // registration. When the message was built with a login ID, this stores that login
-                // ID as ApplicationID.
+                // registration. When the message was built with a login ID, the registration value
+                // is kept.
                 this.ApplicationID = source.OptionalMessageInfo.ID;
             }
         }
