@@ -46,7 +46,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.Facade.AppRequests
             }
             // Only reached if the callback returns normally; an exception thrown by the callback
             // skips this removal.
-            m_Timers.Remove((Timer)args[3]);
+            lock (m_Timers) { m_Timers.Remove((Timer)args[3]); }
         }
 
         /// <summary>Start the print job on the device</summary>
@@ -86,7 +86,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.Facade.AppRequests
             args[3] = new Timer(BackGroundThread, args, dueTime, -1);
             // Added after construction, so a timer with dueTime 0 may fire and try to remove
             // itself before it is in the list.
-            m_Timers.AddLast((Timer)args[3]);
+            lock (m_Timers) { m_Timers.AddLast((Timer)args[3]); }
         }
 
         /// <summary>The client of the device calls this API when pulling out the original, or the operation is finished.</summary>
