@@ -180,11 +180,19 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.Facade.AppRequests
         {
             while (true)
             {
-                while (m_PrintJobs.Count > 0)
+                while (true)
                 {
                     // Each dequeued job produces exactly one callback, whether it succeeds, fails
                     // with a device error or throws.
-                    PrintJob printJob = m_PrintJobs.Dequeue();
+                    PrintJob printJob;
+                    lock (m_PrintJobs)
+                    {
+                        if (m_PrintJobs.Count == 0)
+                        {
+                            break;
+                        }
+                        printJob = m_PrintJobs.Dequeue();
+                    }
                     SendToRawResultEventArgs args = new SendToRawResultEventArgs(printJob.Setting);
                     try
                     {
@@ -200,8 +208,9 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.Facade.AppRequests
                             // same file while the job is sent.
                             stream = new System.IO.FileStream(printJob.Setting.FilePath, System.IO.FileMode.Open, System.IO.FileAccess.Read, System.IO.FileShare.Read);
                         }
-                        // The PJL stream is disposed when this block ends, whether the send
-                        // succeeds or throws.
+                        // The PJL stream, and a file opened here, are disposed when this block ends,
+                        // whether the send succeeds or throws.
+                        using (System.IO.Stream ownedStream = (printJob.FileStream == null) ? stream : null)
                         using (System.IO.Stream pjlStream = printJob.Setting.PjlCommands.GetPjlStream())
                         {
                             ResultStatus result = null;
@@ -260,12 +269,15 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.Facade.AppRequests
                         printJob.CallBack(this, args);
                     }
                 }
-                // Waits only after the queue is empty. A pulse that arrives while jobs are being
-                // processed is not remembered, but those jobs were already enqueued and are
-                // drained by the inner loop before the wait.
+                // Waits only while the queue is empty. The queue is checked again under
+                // m_LockObject, so a job enqueued before the wait is drained instead of waiting
+                // for a pulse that was already issued.
                 lock (m_LockObject)
                 {
-                    System.Threading.Monitor.Wait(m_LockObject);
+                    if (m_PrintJobs.Count == 0)
+                    {
+                        System.Threading.Monitor.Wait(m_LockObject);
+                    }
                 }
             }
         }
