@@ -28,17 +28,19 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.Facade.AppRequests
             // Checked before the lookup because a null dictionary key would throw.
             if (ipAddress == null) { throw new ArgumentNullException("ipAddress"); }
 
+            lock (((System.Collections.ICollection)s_Clients).SyncRoot)
+            {
             if (s_Clients.ContainsKey(ipAddress))
             {
                 return s_Clients[ipAddress];
             }
             else
             {
-                // No lock is taken here, unlike the SendToRaw variant, so concurrent first calls
-                // can collide on Add.
+                // Locked like the SendToRaw variant, so concurrent first calls create one client.
                 PullPrintClient newClient = new PullPrintClient(ipAddress);
                 s_Clients.Add(newClient.IPAddress, newClient);
                 return newClient;
+            }
             }
         }
 
