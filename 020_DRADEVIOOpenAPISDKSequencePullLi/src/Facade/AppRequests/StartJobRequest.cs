@@ -440,13 +440,9 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.Facade.AppRequests
             {
                 ret.PrintSetting.Jimon.JimonPattern.JimonPatternValueList.Add(((int)val).ToString());
             }
-            ret.PrintSetting.Jimon.JimonPatternIndex = new JimonPatternIndex();
-            ret.PrintSetting.Jimon.JimonPatternIndex.JimonPatternIndexValueList = new JimonPatternIndexValueList();
-            // The preset stamp goes out here as the numeric value of its enum, and
-            // UserRegisteredStampIndex is not written at all. Only
-            // ToSelectedPrintCopyProtectPresetStampSetting reads user indexes, and it does so when
-            // parsing.
-            ret.PrintSetting.Jimon.JimonPatternIndex.JimonPatternIndexValueList.Add(((int)m_PrintSetting.CopyProtect.Pattern.PresetStamp.Value).ToString());
+            // The preset stamp goes out as its protocol code "1" to "8", followed by any
+            // user-registered stamp indexes. See ToJimonPatternIndex for how the list is built.
+            ret.PrintSetting.Jimon.JimonPatternIndex = ToJimonPatternIndex(m_PrintSetting.CopyProtect.Pattern.PresetStamp);
             ret.PrintSetting.Jimon.JimonDateKind = new JimonDateKind();
             ret.PrintSetting.Jimon.JimonDateKind.Value = ((int)m_PrintSetting.CopyProtect.Pattern.DateFormat).ToString();
             ret.PrintSetting.Jimon.JimonTimeKind = new JimonTimeKind();
