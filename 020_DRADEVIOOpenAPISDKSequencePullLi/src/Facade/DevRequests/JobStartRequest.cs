@@ -129,8 +129,8 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.Facade.DevRequests
 			R.PrintObject retval = new R.PrintObject();
 			retval.ID = source.ID;
 			retval.Name = source.Name;
-			// Priority is written as the zero-based position of the item in
-			// m_SelectedPrintObjects, so the first selected object is sent as "0".
+			// Priority is written as the one-based position of the item in
+			// m_SelectedPrintObjects, so the first selected object is sent as "1".
 			retval.Priority = index.ToString();
 			return retval;
 		}
@@ -159,8 +159,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.Facade.DevRequests
 				}
 			}
 
-			// Returning null is the result for a priority that no entry holds. The caller adds it
-			// without checking.
+			// Returning null is the result for a priority that no entry holds. The caller skips it.
 			return null;
 		}
 		#endregion ユーティリティメソッド
@@ -197,9 +196,9 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.Facade.DevRequests
 			if (!m_IsSelectAll)
 			{
 				retval.PrintObjectSetting.PrintObjectList = new R.PrintObjectList();
-				// The index starts at zero and goes up by one for each object, so the written
+				// The index starts at one and goes up by one for each object, so the written
 				// priorities follow the collection order.
-				Int32 index = 0;
+				Int32 index = 1;
 				foreach (C.SelectedPrintObject item in m_SelectedPrintObjects)
 				{
 					retval.PrintObjectSetting.PrintObjectList.Add(ToPrintObject(item, index));
@@ -392,8 +391,12 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.Facade.DevRequests
 					for (Int32 i = 1; i < count; ++i)
 					{
 						// When no entry carries the requested priority, GetPrintObjectByPriority
-						// returns null and that null is added to the collection as it is.
-						m_SelectedPrintObjects.Add(GetPrintObjectByPriority(source.PrintObjectSetting.PrintObjectList, i));
+						// returns null and nothing is added for that priority.
+						C.SelectedPrintObject selected = GetPrintObjectByPriority(source.PrintObjectSetting.PrintObjectList, i);
+						if (selected != null)
+						{
+							m_SelectedPrintObjects.Add(selected);
+						}
 					}
 				}
 			}
