@@ -149,7 +149,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.Facade.DevRequests
 
             // 綴じ
             reqStartJob.PrintSetting.Bind = new Bind();
-            reqStartJob.PrintSetting.Bind.Value = m_PrintSetting.Bind.ToString();
+            reqStartJob.PrintSetting.Bind.Value = ((int)m_PrintSetting.Bind.Value).ToString();
 
             // 給紙カセット
             reqStartJob.PrintSetting.MediaSource = new MediaSource();
