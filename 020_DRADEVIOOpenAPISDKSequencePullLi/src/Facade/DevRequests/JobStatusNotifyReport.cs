@@ -28,11 +28,11 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.Facade.DevRequests
             m_MessageName = "DevRptExtJobStatus";
             m_JobID = string.Empty;
             m_DriverJobID = string.Empty;
-            // -1 marks "not received" for Status and PullPrintEvent; ToRptJobStatus then writes
-            // "-1" if the message did not carry them.
+            // -1 marks "not received" for Status, PullPrintEvent and ResultInformation;
+            // ToRptJobStatus then writes "-1" if the message did not carry them.
             m_Status = (CommonLibrary.Facade.JobStatusType)(-1);
             m_PullPrintEvent = (CommonLibrary.Facade.PullPrintEventType)(-1);
-            m_ResultInformation = CommonLibrary.Facade.JobResultInformation.JobOkTrayEmpty;
+            m_ResultInformation = (CommonLibrary.Facade.JobResultInformation)(-1);
             m_NoOfSets = string.Empty;
             m_NoOfOriginals = string.Empty;
             Parse(report);
