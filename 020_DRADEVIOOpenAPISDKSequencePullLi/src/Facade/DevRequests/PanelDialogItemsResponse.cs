@@ -25,7 +25,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.Facade.DevRequests
             : base(PanelScreenDataType.PanelDialog)
         {
             // This is the default dialog text when neither the handler nor Parse sets one.
-            m_Text = "1";
+            m_Text = string.Empty;
             m_Buttons = new PanelDialogButtonCollection();
         }
 
