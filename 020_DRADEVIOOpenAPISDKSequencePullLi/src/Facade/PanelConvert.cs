@@ -95,9 +95,9 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.Facade
                 // numbering.
                 target.Type = ((int)source.Type).ToString();
 
-                // This runs for every type, Message included, so a message with visible text is
-                // always carried over whatever the type.
-                if (source.Message != null && source.Message.Trim() != string.Empty)
+                // This runs for every type except Message, so a message with visible text is
+                // carried over for the other types.
+                if (source.Type != PanelScreenType.Message && source.Message != null && source.Message.Trim() != string.Empty)
                 {
                     target.Message = source.Message;
                 }
@@ -142,6 +142,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.Facade
                     {
                         enableCustomButtonInPrintObjectScreen = OAPConvert.OFFON(source.FileList.CustomSetting.Type);
                     }
+                    target = ToPrintObjectScreen(source);
                     break;
             }
             return target;
