@@ -56,6 +56,8 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.ResAuthenticateNS
             {
                 copy.User = m_User.Clone();
             }
+            copy.RequestInfo = m_RequestInfo;
+            copy.GUID = m_GUID;
             return copy;
         }
 
