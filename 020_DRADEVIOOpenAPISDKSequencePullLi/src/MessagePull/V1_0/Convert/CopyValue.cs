@@ -293,6 +293,10 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.V1_0.Convert
 
                     // Only the first non-null element decides the array type. Every other element
                     // is cast to that type. Null entries stay null in the typed array.
+                    if (obj == null)
+                    {
+                        return null;
+                    }
                     switch (obj.GetType().FullName)
                     {
                         // Each case below names a type from one of the two interface sets.
