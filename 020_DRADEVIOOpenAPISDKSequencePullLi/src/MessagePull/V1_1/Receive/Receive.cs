@@ -306,8 +306,8 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.V1_1.Receive
 				// Optional sub-objects are copied only when the device sent them, so the
 				// application sees null for any part that was absent.
 				base.OnEventConnect(this, args);
-				// If the handler leaves Response null, e.Response is not assigned here and the
-				// result check is skipped.
+				// If the handler leaves Response null, an application-error reply is sent instead
+				// and the result check is skipped.
 				if (args.Response != null)
 				{
 					// A new reply object is built so the device-side message never shares
@@ -332,6 +332,11 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.V1_1.Receive
 					// Runs after the copy so a reply the application marked with "2" still leaves
 					// with error code "1".
 					e.Response.Result = CheckNackResultByApplication(e.Response.Result);
+				}
+				else
+				{
+					e.Response = new DevResExtConnect();
+					e.Response.Result = GetNackResultByApplicationError("Internal exception." + "\\" + ":Connect Event");
 				}
 			}
 			catch (Exception ex)
@@ -547,6 +552,11 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.V1_1.Receive
 						}
 					}
 					e.Response.Result = CheckNackResultByApplication(e.Response.Result);
+				}
+				else
+				{
+					e.Response = new DevResExtStartJob();
+					e.Response.Result = GetNackResultByApplicationError("Internal exception." + "\\" + ":StartJob Event");
 				}
 			}
 			catch (Exception ex)
