@@ -37,6 +37,8 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.V2_0.Convert
 			AddAppReqNameSpaceKey("SetAccountMapConfiguration");
 			AddAppReqNameSpaceKey("GetAccountMapConfiguration");
 			AddAppReqNameSpaceKey("SetAccountMap");
+			// The app only sends this response to answer the device's GetAccountMap request.
+			m_NameSpaceKeyList.Add(new KeyPair("ResGetAccountMapNS", "DevResExtGetAccountMapNS"));
 			AddAppReqNameSpaceKey("GetAccountMap");
 			AddAppReqNameSpaceKey("ChangeScreen");
 			AddAppReqNameSpaceKey("CloseApplication");
