@@ -33,14 +33,18 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.V2_0.Sequence
         private void AddErrorInfo(MessagePull2_0Library.IF.StatusInfoNS.StatusInfo messageStatusInfo, ref SequencePullLibrary.IF.StatusInfoNS.StatusInfo sequenceStatusInfo)
         {
             SDKTrace.Trace("Call " + this.GetType().Name + "." + MethodBase.GetCurrentMethod().Name + " Method", m_MFPLogInfo);
-            // Error details are merged only when a reply status exists, is not "1" and carries an
-            // error list. A null status, a "1" status or a missing list leaves the caller's status
-            // untouched, so it stays at the "1" its caller preset.
-            if (messageStatusInfo != null && messageStatusInfo.TotalStatus != "1" && messageStatusInfo.ErrorInfoList != null && messageStatusInfo.ErrorInfoList.StatusErrorInfo != null)
+            // The caller's status changes only when a reply status exists and is not "1". A null
+            // status or a "1" status leaves it at the "1" its caller preset. Error details are
+            // merged only when the failing reply also carries an error list.
+            if (messageStatusInfo != null && messageStatusInfo.TotalStatus != "1")
             {
                 // The failing reply's total status replaces the caller's value, and callers test
                 // this field to decide whether to map the reply body.
                 sequenceStatusInfo.TotalStatus = messageStatusInfo.TotalStatus;
+                if (messageStatusInfo.ErrorInfoList == null || messageStatusInfo.ErrorInfoList.StatusErrorInfo == null)
+                {
+                    return;
+                }
                 // The list is created only when absent, so entries already present are kept and
                 // new ones are appended.
                 if (sequenceStatusInfo.ErrorInfoList == null)
