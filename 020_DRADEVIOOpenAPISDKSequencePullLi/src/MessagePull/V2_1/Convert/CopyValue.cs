@@ -665,6 +665,10 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.V2_1.Convert
                 else
                 {
                     object obj2 = pi.GetValue(al[i - 1], null);
+                    if (obj2 == null)
+                    {
+                        return false;
+                    }
                     al.Add(obj2);
                     
                 }
