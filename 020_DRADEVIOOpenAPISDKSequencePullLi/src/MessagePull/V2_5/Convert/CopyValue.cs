@@ -186,6 +186,10 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.V2_5.Convert
                         break;
                     }
                 }
+                if (obj == null)
+                {
+                    return null;
+                }
                 // Dispatches on the full type name because the element type of the array must be
                 // the concrete class, not object. A type with no case here returns null, and AToB
                 // then reports failure. Any new array element type in either model needs its own
