@@ -309,8 +309,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.V2_5.Receive
 
                 base.OnEventConnect(this, s);
 
-                // If the application leaves Response null, e.Response is never assigned here, and
-                // the finally block then depends on whatever e.Response already held.
+                // If the application leaves Response null, the standard Nack is sent instead.
                 if (s.Response != null)
                 {
                     e.Response = new DRADEVIO.OpenAPISDK.MessagePull2_5Library.IF.DevResExtConnectNS.DevResExtConnect();
@@ -338,6 +337,11 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.V2_5.Receive
                     // Runs after the copy, so the normalised error code applies to the copied
                     // Result and not to the application's object.
                     e.Response.Result = CheckNackResultByApplication(e.Response.Result);
+                }
+                else
+                {
+                    e.Response = new DRADEVIO.OpenAPISDK.MessagePull2_5Library.IF.DevResExtConnectNS.DevResExtConnect();
+                    e.Response.Result = this.GetNackResultByApplicationError("Internal exception.\\:" + "Connect Event");
                 }
             }
             catch (Exception exception)
@@ -577,8 +581,8 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.V2_5.Receive
                 // イベント処理
                 base.OnEventStartJob(this, s);
 
-                // Only the message text and the result are copied back; a null Response leaves
-                // e.Response unassigned for the finally block.
+                // Only the message text and the result are copied back; a null Response gets the
+                // standard Nack.
                 if (s.Response != null)
                 {
                     e.Response = new DRADEVIO.OpenAPISDK.MessagePull2_5Library.IF.DevResExtStartJobNS.DevResExtStartJob();
@@ -603,6 +607,11 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.V2_5.Receive
                         }
                     }
                     e.Response.Result = CheckNackResultByApplication(e.Response.Result);
+                }
+                else
+                {
+                    e.Response = new DRADEVIO.OpenAPISDK.MessagePull2_5Library.IF.DevResExtStartJobNS.DevResExtStartJob();
+                    e.Response.Result = this.GetNackResultByApplicationError("Internal exception.\\:" + "StartJob Event");
                 }
             }
             catch (Exception exception)
@@ -657,6 +666,11 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.V2_5.Receive
                         }
                     }
                     e.Response.Result = CheckNackResultByApplication(e.Response.Result);
+                }
+                else
+                {
+                    e.Response = new DRADEVIO.OpenAPISDK.MessagePull2_5Library.IF.DevResExtNotifyCustomDataNS.DevResExtNotifyCustomData();
+                    e.Response.Result = this.GetNackResultByApplicationError("Internal exception.\\:" + "NotifyCustomData Event");
                 }
             }
             catch (Exception exception)
@@ -749,6 +763,11 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.V2_5.Receive
                     }
 
                     e.Response.Result = CheckNackResultByApplication(e.Response.Result);
+                }
+                else
+                {
+                    e.Response = new DRADEVIO.OpenAPISDK.MessagePull2_5Library.IF.DevResExtNotifyScreenDataNS.DevResExtNotifyScreenData();
+                    e.Response.Result = this.GetNackResultByApplicationError("Internal exception.\\:" + "NotifyScreenData Event");
                 }
             }
             catch (Exception exception)
