@@ -393,6 +393,11 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.V3_5.Receive
                     // Check ResultInfo and replace if necessary
                     e.Response.Result = this.CheckNackResultByApplication(e.Response.Result);
                 }
+                else
+                {
+                    e.Response = new DRADEVIO.OpenAPISDK.MessagePull3_5Library.IF.DevResExtConnectNS.DevResExtConnect();
+                    e.Response.Result = this.GetNackResultByApplicationError("No response.\\:Connect Event");
+                }
             }
             catch (Exception ex)
             {
@@ -720,6 +725,11 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.V3_5.Receive
 
                     // Check ResultInfo and replace if necessary
                     e.Response.Result = this.CheckNackResultByApplication(e.Response.Result);
+                }
+                else
+                {
+                    e.Response = new DRADEVIO.OpenAPISDK.MessagePull3_5Library.IF.DevResExtStartJobNS.DevResExtStartJob();
+                    e.Response.Result = this.GetNackResultByApplicationError("No response.\\:StartJob Event");
                 }
             }
             catch (Exception ex)
