@@ -208,6 +208,8 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.V3_6.Convert
 				// a T[] property will not accept object[] or ArrayList. A type with no case here
 				// returns null, so a new array element type must be added in both its message and
 				// sequence forms.
+				if ( obj == null ) return null;
+
 				switch ( obj.GetType().FullName )
 				{
 					//Including System.String
@@ -597,8 +599,8 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.V3_6.Convert
 				prop = objectArray[i - 1].GetType().GetProperty( str[i] );
 				if ( prop == null )
 				{
-					// Returns false only when a property name is absent. With a one-segment path
-					// nothing is set and the result is true.
+					// Returns false when a property name is absent or an intermediate step is
+					// null. With a one-segment path nothing is set and the result is true.
 					return false;
 				}
 
@@ -611,6 +613,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.V3_6.Convert
 				{
 					//Steps that you should pass on
 					object tmp = prop.GetValue( objectArray[i - 1], null );
+					if ( tmp == null ) return false;
 					objectArray.Add( tmp );
 				}
 			}
@@ -690,8 +693,8 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.V3_6.Convert
 					}
 					//Create new objB
 					objB = ToArrayObject( objBArray );
-					// Null here means the list was empty or its element type is unknown to
-					// ToArrayObject.
+					// Null here means the list was empty, held no copied element, or its element
+					// type is unknown to ToArrayObject.
 					if ( objB == null ) return false;//Return false if miss copied
 
 					return true;//Normally return "True" in TRUE
