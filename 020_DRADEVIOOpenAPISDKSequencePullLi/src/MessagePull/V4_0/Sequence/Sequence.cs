@@ -46,13 +46,16 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.V4_0.Sequence
             // error list; a null status or a "1" status leaves the caller's status untouched, so
             // it stays "1".
             if (messageStatusInfo != null &&
-                messageStatusInfo.TotalStatus != "1" &&
-                messageStatusInfo.ErrorInfoList != null &&
-                messageStatusInfo.ErrorInfoList.StatusErrorInfo != null)
+                messageStatusInfo.TotalStatus != "1")
             {
                 // The message's TotalStatus replaces the caller's value, which is what callers
                 // test afterwards to decide whether to convert the reply.
                 sequenceStatusInfo.TotalStatus = messageStatusInfo.TotalStatus;
+                if (messageStatusInfo.ErrorInfoList == null ||
+                    messageStatusInfo.ErrorInfoList.StatusErrorInfo == null)
+                {
+                    return;
+                }
                 // The list is created lazily, so a status that never receives errors keeps
                 // whatever list it had, possibly null.
                 if (sequenceStatusInfo.ErrorInfoList == null)
