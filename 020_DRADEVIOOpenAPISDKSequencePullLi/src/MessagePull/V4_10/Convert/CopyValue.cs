@@ -679,6 +679,10 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.V4_10.Convert
                 else
                 {
                     System.Object child = pro.GetValue(ar[i - 1], null);
+                    if (child == null)
+                    {
+                        return false;
+                    }
                     ar.Add(child);
                 }
             }
