@@ -500,13 +500,17 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.V4_12.Convert
 				}
 				if (i + 1 == str.Length)
 				{
-					// If an object in the middle of the path is null, the next GetType call
-					// throws; false is returned only when a property name is not found.
+					// If an object in the middle of the path is null, nothing is set and false is
+					// returned, as when a property name is not found.
 					pi.SetValue(list[list.Count - 1], Value, null);
 				}
 				else
 				{
 					object target = pi.GetValue(list[i - 1], null);
+					if (target == null)
+					{
+						return false;
+					}
 					list.Add(target);
 				}
 			}
