@@ -54,16 +54,14 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.V4_12.Sequence
                 // before calling here.
                 if (messageStatusInfo.TotalStatus != "1")
                 {
+                    sequenceStatusInfo.TotalStatus = messageStatusInfo.TotalStatus;
+
                     if (messageStatusInfo.ErrorInfoList != null)
                     {
-                        // A failing status with no error list is not copied, so TotalStatus stays
-                        // "1" and the caller converts the response as if it had succeeded.
+                        // A failing status with no error list still sets TotalStatus, but no
+                        // error entries are copied.
                         if (messageStatusInfo.ErrorInfoList.StatusErrorInfo != null)
                         {
-                            // TotalStatus is overwritten only once an error list exists, which
-                            // keeps it and the error entries consistent.
-                            sequenceStatusInfo.TotalStatus = messageStatusInfo.TotalStatus;
-
                             // Entries are appended to any list already present, so repeated calls
                             // accumulate errors rather than replace them.
                             if (sequenceStatusInfo.ErrorInfoList == null)
