@@ -641,6 +641,11 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.V4_5.Convert
                 {
                     object o = pi.GetValue(obarr[i - 1], null);
 
+                    if (o == null)
+                    {
+                        return false;
+                    }
+
                     obarr.Add(o);
                 }
             }
