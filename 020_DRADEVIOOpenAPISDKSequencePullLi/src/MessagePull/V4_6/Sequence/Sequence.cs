@@ -50,6 +50,12 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.V4_6.Sequence
             // トレース開始
             SDKTrace.Trace("Call " + this.GetType().Name + "." + System.Reflection.MethodBase.GetCurrentMethod().Name + " Method", m_MFPLogInfo);
 
+            // メッセージ用ステータス情報オブジェクトがNULLでなく、ステータスが正常でない場合はTotalStatusをコピー
+            if ((messageStatusInfo != null) && (messageStatusInfo.TotalStatus != "1"))
+            {
+                sequenceStatusInfo.TotalStatus = messageStatusInfo.TotalStatus;
+            }
+
             // メッセージ用ステータス情報オブジェクトがNULLでなく、ステータスが正常でなく、かつメッセージ用ステータス情報オブジェクトのErrorInfoListがNULLでない場合下記を実行
             if ((messageStatusInfo != null) && (messageStatusInfo.TotalStatus != "1") && (messageStatusInfo.ErrorInfoList != null) && (messageStatusInfo.ErrorInfoList.StatusErrorInfo != null))
             {
@@ -112,7 +118,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.V4_6.Sequence
             //　全体ステータスの初期化
             sequenceStatusInfo.TotalStatus = "1";
             // The device result goes straight into AddErrorInfo. When it is null, or its
-            // TotalStatus is "1", or it has no error list, the status keeps the "1" set above.
+            // TotalStatus is "1", the status keeps the "1" set above.
             AddErrorInfo(m_Main.AppReqExtGetDeviceInfo(appReqExtGetDeviceInfo, ref appResExtGetDeviceInfo), ref sequenceStatusInfo);
 
             // The device information is converted only on success. On failure the caller's
@@ -194,8 +200,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.V4_6.Sequence
             // its status and errors.
             AddErrorInfo(m_Main.AppReqExtChangeScreen(appReqExtChangeScreen, ref appResExtChangeScreen), ref sequenceStatusInfo);
 
-            // The result is "1" unless the device reported a non-"1" status together with an error
-            // list.
+            // The result is "1" unless the device reported a non-"1" status.
             return sequenceStatusInfo;
         }
 
