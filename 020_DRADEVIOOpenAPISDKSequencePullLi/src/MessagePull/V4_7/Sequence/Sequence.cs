@@ -23,21 +23,25 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.V4_7.Sequence
 		}
 
         /// <summary>
-        /// Copies the device's error entries into the sequence status, but only when the device
-        /// reports a total status other than "1" and an error list is present; otherwise the
-        /// sequence status is left as it was.
+        /// Copies the device's total status into the sequence status when the device reports a
+        /// total status other than "1", and its error entries when an error list is present;
+        /// otherwise the sequence status is left as it was.
         /// </summary>
         private void AddErrorInfo(DRADEVIO.OpenAPISDK.MessagePull4_7Library.IF.StatusInfoNS.StatusInfo messageStatusInfo, ref DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.StatusInfoNS.StatusInfo sequenceStatusInfo)
         {
             SDKTrace.Trace("Call " + GetType().Name + "." + MethodBase.GetCurrentMethod().Name + " Method", m_MFPLogInfo);
             if (messageStatusInfo != null &&
-                messageStatusInfo.TotalStatus != "1" &&
-                messageStatusInfo.ErrorInfoList != null &&
-                messageStatusInfo.ErrorInfoList.StatusErrorInfo != null)
+                messageStatusInfo.TotalStatus != "1")
             {
                 // The device's total status replaces the caller's "1", so callers can tell failure
                 // from success by checking for "1" after this returns.
                 sequenceStatusInfo.TotalStatus = messageStatusInfo.TotalStatus;
+            }
+            if (messageStatusInfo != null &&
+                messageStatusInfo.TotalStatus != "1" &&
+                messageStatusInfo.ErrorInfoList != null &&
+                messageStatusInfo.ErrorInfoList.StatusErrorInfo != null)
+            {
                 if (sequenceStatusInfo.ErrorInfoList == null)
                 {
                     // The list is created lazily so repeated calls append to one list instead of
