@@ -425,6 +425,9 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.V4_8.Convert {
                 }
                 else {
                     object size = pi.GetValue(ar[i - 1], null);
+                    if (size == null) {
+                        return false;
+                    }
                     ar.Add(size);
                 }
             }
