@@ -43,13 +43,15 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.V4_8.Sequence
 
             // In case there are error information, it adds error infomation from device.
             if (messageStatusInfo != null &&
-                messageStatusInfo.TotalStatus != SequencePullBaseConst.CONST_STATUS_1 &&
-                messageStatusInfo.ErrorInfoList != null &&
-                messageStatusInfo.ErrorInfoList.StatusErrorInfo != null)
+                messageStatusInfo.TotalStatus != SequencePullBaseConst.CONST_STATUS_1)
             {
                 // Status 1 is treated as success; any other status from the device replaces the
                 // sequence status, and callers then skip mapping the response.
                 sequenceStatusInfo.TotalStatus = messageStatusInfo.TotalStatus;
+                if (messageStatusInfo.ErrorInfoList == null || messageStatusInfo.ErrorInfoList.StatusErrorInfo == null)
+                {
+                    return;
+                }
                 // The status object is passed by ref and may already carry an error list; existing
                 // entries are kept and the device errors are appended after them.
                 if (sequenceStatusInfo.ErrorInfoList == null)
