@@ -507,6 +507,11 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePullBrowser.V1_0.Conver
 				else
 				{
 					object o = pi.GetValue(ar[i-1],null);
+					if(o==null)
+					{
+						// target内のプロパティが無いため取得失敗
+						return false;
+					}
 					ar.Add(o);
 				}
 			}
