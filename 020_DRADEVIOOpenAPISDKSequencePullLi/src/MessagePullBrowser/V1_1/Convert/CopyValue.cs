@@ -577,6 +577,10 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePullBrowser.V1_1.Conver
                else
                {
                    System.Object objAdd = pInfo.GetValue(ar[i - 1], null);
+                   if (objAdd == null)
+                   {
+                       return false;
+                   }
                    ar.Add(objAdd);
                }
            }
