@@ -603,6 +603,10 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePullBrowser.V1_5.Conver
 					else
 					{
 						object o = p_info.GetValue(objlist[i-1], null);
+						if( o == null )
+						{
+							return false;
+						}
 						objlist.Add( o );
 					}
 				}
