@@ -261,8 +261,8 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePullBrowser.V1_5.Receiv
                 }
                 args.Request.Langcode = e.Request.Langcode;
 
-                // The application is expected to fill args.Response. If it leaves it null, no
-                // response object is built here.
+                // The application is expected to fill args.Response. If it leaves it null, an
+                // error response object is built here.
                 base.OnEventConnect(this, args);
 
                 // Convert for device communication
@@ -291,6 +291,11 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePullBrowser.V1_5.Receiv
                     }
 
                     e.Response.Result = CheckNackResultByApplication(e.Response.Result);
+                }
+                else
+                {
+                    e.Response = new MessagePullBrowser1_5Library.IF.DevResExtConnectNS.DevResExtConnect();
+                    e.Response.Result = GetNackResultByApplicationError("No response.\\:Connect Event");
                 }
             }
             catch (Exception ex)
@@ -477,6 +482,11 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePullBrowser.V1_5.Receiv
                     }
 
                     e.Response.Result = CheckNackResultByApplication(e.Response.Result);
+                }
+                else
+                {
+                    e.Response = new MessagePullBrowser1_5Library.IF.DevResExtStartJobNS.DevResExtStartJob();
+                    e.Response.Result = GetNackResultByApplicationError("No response.\\:StartJob Event");
                 }
             }
             catch (Exception ex)
