@@ -43,13 +43,11 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePullBrowser.V1_5.Sequen
  
         private void AddErrorInfo(AppResErr.StatusInfo messageStatusInfo, ref ResErr.StatusInfo sequenceStatusInfo)
         {
-            // Only a non-null status whose TotalStatus is not "1" and that carries a non-null
-            // error list is merged. A "1" status, a null status or a missing list leaves
+            // Only a non-null status whose TotalStatus is not "1" is merged. Its error entries are
+            // copied when it carries a non-null error list. A "1" status or a null status leaves
             // sequenceStatusInfo unchanged, so the caller's "1" stands as success.
             if (messageStatusInfo != null && 
-                messageStatusInfo.TotalStatus != "1" && 
-                messageStatusInfo.ErrorInfoList != null && 
-                messageStatusInfo.ErrorInfoList.StatusErrorInfo != null)
+                messageStatusInfo.TotalStatus != "1")
             { 
                 // The message layer's TotalStatus overwrites the caller's. Any value other than
                 // "1" then makes the callers skip converting the response.
@@ -63,6 +61,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePullBrowser.V1_5.Sequen
                     sequenceStatusInfo.ErrorInfoList = new ResError.ErrorInfoList();
                 }
 
+                if (messageStatusInfo.ErrorInfoList != null && messageStatusInfo.ErrorInfoList.StatusErrorInfo != null)
                 foreach (AppResErr.StatusErrorInfo errorInfo in messageStatusInfo.ErrorInfoList.StatusErrorInfo)
                 {
                     object errorInfoTemp = errorInfo;
