@@ -151,6 +151,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePullBrowser.V3_5.Conver
                         break;
                     }
                 }
+                if (null == o) { return null; }
 
                 // Only the first non-null element picks the array type, so every element must
                 // share that runtime type or the cast in the matching case throws. The names
@@ -462,6 +463,10 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePullBrowser.V3_5.Conver
                 else
                 {
                     object ret = pi.GetValue(path[i - 1], null);
+                    if (null == ret)
+                    {
+                        return false;
+                    }
                     path.Add(ret);
                 }
             }
