@@ -49,10 +49,9 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePullBrowser.V3_5.Sequen
         /// <param name="sequenceStatusInfo"></param>
         private void AddErrorInfo(DRADEVIO.OpenAPISDK.MessagePullBrowser3_5Library.IF.StatusInfoNS.StatusInfo messageStatusInfo, ref DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.StatusInfoNS.StatusInfo sequenceStatusInfo)
         {
-            // Errors are copied only when the device reports a status other than "1" and actually
-            // supplies an error list; a non-"1" status with no list leaves the caller's status
-            // untouched.
-            if (messageStatusInfo != null && messageStatusInfo.TotalStatus != "1" && null != messageStatusInfo.ErrorInfoList && null != messageStatusInfo.ErrorInfoList.StatusErrorInfo)
+            // The status is taken whenever the device reports a status other than "1"; errors are
+            // copied only when the device actually supplies an error list.
+            if (messageStatusInfo != null && messageStatusInfo.TotalStatus != "1")
             {
                 // The device's status overwrites the caller's, so after a failure the caller's
                 // later check for "1" skips converting the response.
@@ -64,6 +63,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePullBrowser.V3_5.Sequen
                     sequenceStatusInfo.ErrorInfoList = new DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.StatusInfoNS.ErrorInfoList();
                 }
 
+                if (null != messageStatusInfo.ErrorInfoList && null != messageStatusInfo.ErrorInfoList.StatusErrorInfo)
                 foreach (DRADEVIO.OpenAPISDK.MessagePullBrowser3_5Library.IF.StatusInfoNS.StatusErrorInfo info in messageStatusInfo.ErrorInfoList.StatusErrorInfo)
                 {
                     object source = info;
