@@ -832,6 +832,10 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePullBrowser.V3_6.Conver
 
                 //値を取得
                 object res = pro.GetValue(aa[i - 1], null);
+                if (res == null)
+                {
+                    return false;
+                }
                 aa.Add(res);
             }
 
