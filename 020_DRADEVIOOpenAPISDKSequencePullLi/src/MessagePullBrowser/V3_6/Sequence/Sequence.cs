@@ -61,7 +61,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePullBrowser.V3_6.Sequen
             // Errors are copied only when the message status exists, is not "1" and carries an
             // error list. A null status, or one equal to "1", leaves the sequence status at its
             // preset value.
-            if (messageStatusInfo != null && messageStatusInfo.TotalStatus != "1" && messageStatusInfo.ErrorInfoList != null && messageStatusInfo.ErrorInfoList.StatusErrorInfo != null)
+            if (messageStatusInfo != null && messageStatusInfo.TotalStatus != "1")
             {
                 // The message's overall status replaces the preset "1". The callers read a value
                 // other than "1" as failure.
@@ -74,6 +74,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePullBrowser.V3_6.Sequen
                     sequenceStatusInfo.ErrorInfoList = new DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.StatusInfoNS.ErrorInfoList();
                 }
 
+                if (messageStatusInfo.ErrorInfoList != null && messageStatusInfo.ErrorInfoList.StatusErrorInfo != null)
                 foreach (DRADEVIO.OpenAPISDK.MessagePullBrowser3_6Library.IF.StatusInfoNS.StatusErrorInfo error in messageStatusInfo.ErrorInfoList.StatusErrorInfo)
                 {
                     Object source = error;
