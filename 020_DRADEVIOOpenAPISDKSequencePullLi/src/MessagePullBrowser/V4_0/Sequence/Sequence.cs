@@ -36,17 +36,20 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePullBrowser.V4_0.Sequen
         /// <param name="sequenceStatusInfo">エラーの値を格納する先のSequenceRuleのStatusInfo。</param>
         void AddErrorInfo(MessagePullBrowser4_0Library.IF.StatusInfoNS.StatusInfo messageStatusInfo, ref SequencePullLibrary.IF.StatusInfoNS.StatusInfo sequenceStatusInfo)
         {
-            // Errors are merged only when the device reports a status other than "1" and actually
-            // supplies an error list; a null status, a success status or a missing list leaves the
-            // sequence status untouched.
+            // The overall status is taken whenever the device reports a status other than "1";
+            // errors are merged only when it also supplies an error list. A null status or a
+            // success status leaves the sequence status untouched.
             if (messageStatusInfo != null &&
-                messageStatusInfo.TotalStatus != CompleteSuccessStatus &&
-                messageStatusInfo.ErrorInfoList != null && 
-                messageStatusInfo.ErrorInfoList.StatusErrorInfo != null)
+                messageStatusInfo.TotalStatus != CompleteSuccessStatus)
             {
                 // The device's overall status replaces the default success value, and callers test
                 // this value to decide whether to read the response.
                 sequenceStatusInfo.TotalStatus = messageStatusInfo.TotalStatus;
+                if (messageStatusInfo.ErrorInfoList == null ||
+                    messageStatusInfo.ErrorInfoList.StatusErrorInfo == null)
+                {
+                    return;
+                }
                 // The list is created lazily so a status that never receives errors keeps a null
                 // error list.
                 if(sequenceStatusInfo.ErrorInfoList == null)
