@@ -217,6 +217,11 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePullBrowser.V4_1.Conver
                         }
                     }
 
+                    if (obj == null)
+                    {
+                        return null;
+                    }
+
                     // The typed array is chosen by the exact full name of that first element. A
                     // type not listed falls through and yields null, which AToB reports as a
                     // failed copy.
