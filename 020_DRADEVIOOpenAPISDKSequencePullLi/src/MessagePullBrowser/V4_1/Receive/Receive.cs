@@ -266,6 +266,11 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePullBrowser.V4_1.Receiv
 					// and the catch below answers with a Nack.
 					e.Response.Result = CheckNackResultByApplication(e.Response.Result);
 				}
+				else
+				{
+					e.Response = new DevIF.DevResExtConnectNS.DevResExtConnect();
+					e.Response.Result = GetNackResultByApplicationError("Internal exception.\\:Connect Event");
+				}
 			}
 			catch (Exception ex)
 			{
@@ -417,7 +422,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePullBrowser.V4_1.Receiv
 				eventArgs.Request.FileStream = e.Request.FileStream;
 				base.OnEventStartJob(this, eventArgs);
 
-				// When the application leaves Response null, no reply object is created here.
+				// When the application leaves Response null, a Nack reply is created instead.
 				if (eventArgs.Response != null)
 				{
 					e.Response = new DevIF.DevResExtStartJobNS.DevResExtStartJob();
@@ -433,6 +438,11 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePullBrowser.V4_1.Receiv
 						}
 					}
 					e.Response.Result = CheckNackResultByApplication(e.Response.Result);
+				}
+				else
+				{
+					e.Response = new DevIF.DevResExtStartJobNS.DevResExtStartJob();
+					e.Response.Result = GetNackResultByApplicationError("Internal exception.\\:StartJob Event");
 				}
 			}
 			catch (Exception ex)
