@@ -91,9 +91,9 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePullBrowser.V4_10.Job
                     throw notsupportedEx;
             }
             // A null list is accepted and passed through as is. A non-null list may hold at most
-            // three entries (indexes 0 to 2). For example, a list of length 4 throws before any
+            // five entries (indexes 0 to 4). For example, a list of length 6 throws before any
             // communication takes place.
-            if (anyParameterList != null && anyParameterList.Length > 3)
+            if (anyParameterList != null && anyParameterList.Length > 5)
             {
                 SDKLibraryArgumentOutOfRangeException argEx = new SDKLibraryArgumentOutOfRangeException("anyParameterList");
                 SDKTrace.Fatal(argEx.Message, this.m_MFPLogInfo);
@@ -239,9 +239,9 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePullBrowser.V4_10.Job
                     SDKTrace.Fatal(notsupportedEx.Message, this.m_MFPLogInfo);
                     throw notsupportedEx;
             }
-            // Null is allowed. A non-null list is limited to three entries, checked before
+            // Null is allowed. A non-null list is limited to five entries, checked before
             // sending.
-            if (anyParameterList != null && anyParameterList.Length > 3)
+            if (anyParameterList != null && anyParameterList.Length > 5)
             {
                 SDKLibraryArgumentOutOfRangeException argEx = new SDKLibraryArgumentOutOfRangeException("anyParameterList");
                 SDKTrace.Fatal(argEx.Message, this.m_MFPLogInfo);
