@@ -36,16 +36,19 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePullBrowser.V4_10.Seque
         private void AddErrorInfo(DRADEVIO.OpenAPISDK.MessagePullBrowser4_10Library.IF.StatusInfoNS.StatusInfo messageStatusInfo, ref StatusInfo sequenceStatusInfo)
         {
             // Error entries are only copied when the message status is not "1" and both the list
-            // and its entries exist; a null status or null list leaves the sequence status
+            // and its entries exist; a null status leaves the sequence status
             // unchanged at "1".
             if ((messageStatusInfo != null)
-             && (messageStatusInfo.TotalStatus != "1")
-             && (messageStatusInfo.ErrorInfoList != null)
-             && (messageStatusInfo.ErrorInfoList.StatusErrorInfo != null))
+             && (messageStatusInfo.TotalStatus != "1"))
             {
                 // A failing message status replaces the "1" seeded by the caller, so callers test
                 // TotalStatus to decide whether the response is usable.
                 sequenceStatusInfo.TotalStatus = messageStatusInfo.TotalStatus;
+                if ((messageStatusInfo.ErrorInfoList == null)
+                 || (messageStatusInfo.ErrorInfoList.StatusErrorInfo == null))
+                {
+                    return;
+                }
                 // The sequence list is created lazily so a successful call returns with
                 // ErrorInfoList still null.
                 if (sequenceStatusInfo.ErrorInfoList == null)
