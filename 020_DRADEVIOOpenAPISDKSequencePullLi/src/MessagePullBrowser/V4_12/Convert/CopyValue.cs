@@ -520,7 +520,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePullBrowser.V4_12.Conve
 
         /// <summary>
         /// Writes Value into the property at the end of the dotted path. Segment 0 names the class
-        /// of obj and is skipped. Returns false when a property along the path is missing. Values
+        /// of obj and is skipped. Returns false when a property along the path is missing or null. Values
         /// before the last segment are read but never created, so those objects must already exist.
         /// </summary>
         private bool SetValue(object obj, string[] str, object Value)
@@ -546,6 +546,10 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePullBrowser.V4_12.Conve
                 else
                 {
                     object objectBuffer = pi.GetValue(ar[i - 1], null);
+                    if (objectBuffer == null)
+                    {
+                        return false;
+                    }
                     ar.Add(objectBuffer);
                 }
             }
