@@ -448,6 +448,10 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePullBrowser.V4_13.Conve
                 else
                 {
                     Object o = setpi.GetValue(al[i - 1], null);
+                    if (o == null)
+                    {
+                        return false;
+                    }
                     al.Add(o);
                 }
             }
