@@ -20,17 +20,21 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePullBrowser.V4_13.Seque
 
         /// <summary>
         /// Copies the errors from a device status into the sequence status. It does nothing when
-        /// the device status is null, its TotalStatus is "1", or it has no error list, so the
-        /// caller's "1" survives only when no errors arrived.
+        /// the device status is null or its TotalStatus is "1"; otherwise it copies the TotalStatus
+        /// and any errors, so the caller's "1" survives only when the device reported success.
         /// </summary>
         void AddErrorInfo(MessagePullBrowser4_13Library.IF.StatusInfoNS.StatusInfo messageStatusInfo,
             ref IF.StatusInfoNS.StatusInfo sequenceStatusInfo)
         {
-            if (((object)messageStatusInfo != null) && (messageStatusInfo.TotalStatus != "1") && ((object)messageStatusInfo.ErrorInfoList != null) && (messageStatusInfo.ErrorInfoList.StatusErrorInfo != null))
+            if (((object)messageStatusInfo != null) && (messageStatusInfo.TotalStatus != "1"))
             {
                 // The device's TotalStatus replaces the sequence value, which callers test to
                 // decide whether to convert the response.
                 sequenceStatusInfo.TotalStatus = messageStatusInfo.TotalStatus;
+                if (((object)messageStatusInfo.ErrorInfoList == null) || (messageStatusInfo.ErrorInfoList.StatusErrorInfo == null))
+                {
+                    return;
+                }
                 if (sequenceStatusInfo.ErrorInfoList == null)
                 {
                     sequenceStatusInfo.ErrorInfoList = new IF.StatusInfoNS.ErrorInfoList();
