@@ -54,17 +54,19 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePullBrowser.V4_5.Sequen
 		{
 			// コピー元がnull、TotalStatusが"1"、エラー情報なしの場合は終了
 			if (messageStatusInfo == null 
-			    || messageStatusInfo.TotalStatus == "1" 
-			    || messageStatusInfo.ErrorInfoList == null
-			    || messageStatusInfo.ErrorInfoList.StatusErrorInfo == null) {
-				// A "1" status or an absent error array leaves the caller's status untouched, so
+			    || messageStatusInfo.TotalStatus == "1") {
+				// A "1" status leaves the caller's status untouched, so
 				// the pre-set "1" stands as success.
 				return;
 			}
 
-			// Only reached when the message status is not "1" and carries an error list, so the
+			// Only reached when the message status is not "1", so the
 			// result is marked failed with the device's own status value.
 			sequenceStatusInfo.TotalStatus = messageStatusInfo.TotalStatus;
+			if (messageStatusInfo.ErrorInfoList == null
+			    || messageStatusInfo.ErrorInfoList.StatusErrorInfo == null) {
+				return;
+			}
 			// The list is created lazily so a result with no errors keeps a null ErrorInfoList.
 			if (sequenceStatusInfo.ErrorInfoList == null) {
 				sequenceStatusInfo.ErrorInfoList = new ErrorInfoList();
