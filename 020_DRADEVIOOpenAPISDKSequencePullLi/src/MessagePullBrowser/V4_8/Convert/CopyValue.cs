@@ -230,6 +230,10 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePullBrowser.V4_8.Conver
 						break;
 					}
 				}
+				if (tempObj == null)
+				{
+					return null;
+				}
 				#region Arrayの項目を取得する
 				// The element's full type name selects the concrete array type.
 				switch (tempObj.GetType().FullName)
