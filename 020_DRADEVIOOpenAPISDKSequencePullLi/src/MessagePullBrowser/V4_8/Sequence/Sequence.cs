@@ -19,13 +19,10 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePullBrowser.V4_8.Sequen
         /// <param name="sequenceStatusInfo"></param>
         private void AddErrorInfo(MessagePullBrowser4_8Library.IF.StatusInfoNS.StatusInfo messageStatusInfo, ref SequencePullLibrary.IF.StatusInfoNS.StatusInfo sequenceStatusInfo)
         {
-            // The device status is copied only when it is not "1" and carries an error list, so a
-            // null status, a success status or an error status without a list leaves the caller's
-            // "1" untouched.
+            // The device status is copied whenever it is not "1", so only a null status or a
+            // success status leaves the caller's "1" untouched; errors are copied when a list is present.
             if (messageStatusInfo != null &&
-                messageStatusInfo.TotalStatus != "1" &&
-                messageStatusInfo.ErrorInfoList != null &&
-                messageStatusInfo.ErrorInfoList.StatusErrorInfo != null)
+                messageStatusInfo.TotalStatus != "1")
             {
                 // The device's total status overwrites the caller's, so any non-"1" code from the
                 // device becomes the result of the whole call.
@@ -38,6 +35,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePullBrowser.V4_8.Sequen
                     sequenceStatusInfo.ErrorInfoList = new DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.StatusInfoNS.ErrorInfoList();
                 }
 
+                if (messageStatusInfo.ErrorInfoList != null && messageStatusInfo.ErrorInfoList.StatusErrorInfo != null)
                 foreach (MessagePullBrowser4_8Library.IF.StatusInfoNS.StatusErrorInfo statusErrorInfo in messageStatusInfo.ErrorInfoList.StatusErrorInfo)
                 {
                     object data = statusErrorInfo;
