@@ -200,6 +200,8 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePullBrowser.V4_9.Conver
                     }
                 }
 
+                if (obj == null) return null;
+
                 // A typed array must be built because the destination property expects a concrete
                 // array type; an element type missing from this switch makes the whole array copy
                 // return null.
