@@ -30,6 +30,45 @@ namespace Backend.Tests.JobLog
             }
         }
 
+        class Ready : IJobLogInterface
+        {
+            public readonly List<string> Calls = new List<string>();
+
+            public bool JobLogReady(bool bReady, string filepath)
+            {
+                Calls.Add(bReady + " " + filepath);
+                return true;
+            }
+        }
+
+        // The log is created but fetching it fails: the caller hears of it instead of waiting for ever.
+        [Fact]
+        public void FetchFault_IsReportedToTheCaller()
+        {
+            MfpState state = new MfpState();
+            state.AdminPassword = "secret";
+            state.LogFile = JobLogTestEnv.SampleLog;
+            state.JobLogState = MfpState.LogCreated;
+            MfpDevice device = JobLogTestEnv.StartDevice(state);
+            Dictionary<string, MessageHandler> handlers = (Dictionary<string, MessageHandler>)typeof(MfpDevice).GetField("_handlers", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(device);
+            handlers["AppReqExtGetLogFile"] = call => call.Fault("Server", "Internal error");
+            try
+            {
+                KonicaJobLogServer server = new KonicaJobLogServer("127.0.0.1", "secret", "1.0");
+                Ready ready = new Ready();
+
+                Assert.True(server.InitiateDeviceLog(false, 0));
+                server.Poke(Path.Combine(AbacusTestEnv.Root, "fault.xml"), ready);
+
+                Assert.Equal(new[] { "False " }, ready.Calls);
+                Assert.Contains("MFP returned Fault Response in AppReqExtGetLogFile. Server:Internal error", server.Error);
+            }
+            finally
+            {
+                device.Stop();
+            }
+        }
+
         [Fact]
         public void DeviceFault_IsReportedInError()
         {

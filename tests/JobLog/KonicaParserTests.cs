@@ -45,6 +45,16 @@ namespace Backend.Tests.JobLog
             Assert.Equal("WS-BOB", all[1].document.Machinename);
         }
 
+        // One parser for several logs: each result holds only the records of its own log.
+        [Fact]
+        public void SameParser_SecondLog_HoldsOnlyItsOwnRecords()
+        {
+            KonicaParser parser = new KonicaParser();
+            parser.ParseFile(JobLogTestEnv.SampleLog);
+
+            Assert.Equal(new[] { "9" }, parser.Parse("<Log><LogRec><LogInf><ID>9</ID><LogTyp>1</LogTyp></LogInf><JobInf><No>5</No><Typ>3</Typ></JobInf></LogRec></Log>")._activityList.Select(a => a.ID));
+        }
+
         [Fact]
         public void Scan_WithoutFileName_IsNamedAfterTheRecord()
         {
