@@ -62,6 +62,15 @@ namespace Backend.Tests.Abacus
             Assert.Equal(3, _cache.Users.ByName("carol").Number);
         }
 
+        [Fact]
+        public void ReadsProjectsWrittenWithoutWhitespaceBetweenThem()
+        {
+            File.WriteAllText(CacheFile(), "<datacache version=\"8\"><projects><project number=\"P-1\" name=\"A\"/><project number=\"P-2\" name=\"B\"/></projects></datacache>");
+            new DataCacheManager(_server, 80, 60, this);
+
+            Assert.Equal(new[] { "A", "B" }, new[] { _cache.Projects.ByNumber("p-1").Name, _cache.Projects.ByNumber("p-2").Name });
+        }
+
         // The cache follows the web service stand-in: a new version replaces the cache, the same one keeps it.
         [Fact]
         public void TakesANewVersionFromTheWebServiceAndKeepsTheSameOne()

@@ -21,6 +21,15 @@ namespace Backend.Tests.Abacus
         }
 
         [Fact]
+        public void SettingsReader_MissingStringGivesTheDefault()
+        {
+            AbacusTestEnv.Init();
+            Assert.True(new SettingsWriter(eModuleType.eModuleTypeAbacusRoot).WriteStringValue("DBName", "Abacus"));
+
+            Assert.Equal("none", new SettingsReader(eModuleType.eModuleTypeAbacusRoot).QueryStringvalue("Missing", "none"));
+        }
+
+        [Fact]
         public void KonicaAndAbacusKonica_ShareTheirSubkey()
         {
             AbacusTestEnv.Init();
