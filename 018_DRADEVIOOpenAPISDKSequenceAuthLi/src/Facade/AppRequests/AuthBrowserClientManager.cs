@@ -36,19 +36,22 @@ namespace DRADEVIO.OpenAPISDK.SequenceAuthLibrary.Facade.AppRequests
                 throw new ArgumentNullException("ipAddress");
             }
 
-            // Keys are compared as exact strings, so two spellings of the same device address get
-            // separate clients.
-            if (s_Clients.ContainsKey(ipAddress))
+            lock (s_Clients)
             {
-                return s_Clients[ipAddress];
-            }
-            else
-            {
-                // Clients are created lazily on first request and kept for the life of the
-                // process; nothing here removes them.
-                AuthBrowserClient authBrowserClient = CreateAuthBrowserClient(ipAddress);
-                Add(authBrowserClient);
-                return authBrowserClient;
+                // Keys are compared as exact strings, so two spellings of the same device address get
+                // separate clients.
+                if (s_Clients.ContainsKey(ipAddress))
+                {
+                    return s_Clients[ipAddress];
+                }
+                else
+                {
+                    // Clients are created lazily on first request and kept for the life of the
+                    // process; nothing here removes them.
+                    AuthBrowserClient authBrowserClient = CreateAuthBrowserClient(ipAddress);
+                    Add(authBrowserClient);
+                    return authBrowserClient;
+                }
             }
         }
 
@@ -65,7 +68,10 @@ namespace DRADEVIO.OpenAPISDK.SequenceAuthLibrary.Facade.AppRequests
 
             // Dictionary.Add throws ArgumentException if a client for this address is already
             // registered.
-            s_Clients.Add(client.IPAddress, client);
+            lock (s_Clients)
+            {
+                s_Clients.Add(client.IPAddress, client);
+            }
         }
 
         /// <summary>
