@@ -124,10 +124,10 @@ namespace DRADEVIO.OpenAPISDK.SequenceAuthLibrary.Facade.DevRequests
 
             if (null != source.UserInformation)
             {
-                if (null != source.UserInformation.Email)
+                if (null != source.UserInformation.Email && !string.IsNullOrEmpty(source.UserInformation.Email.Address))
                 {
-                    // MailAddress throws on a null, empty or badly formed address, so an Email
-                    // element without a valid address fails the whole parse.
+                    // MailAddress throws on a badly formed address, so such an Email element fails
+                    // the whole parse; one without an address is skipped.
                     m_User.EmailAddress = new MailAddress(source.UserInformation.Email.Address);
                 }
                 if (null != source.UserInformation.HomeDirectories)
