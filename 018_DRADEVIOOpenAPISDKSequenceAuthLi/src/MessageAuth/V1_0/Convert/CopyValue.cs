@@ -913,6 +913,10 @@ namespace DRADEVIO.OpenAPISDK.SequenceAuthLibrary.MessageAuth.V1_0.Convert
                 else
                 {
                     object ob = pi.GetValue(ar[i - 1], null);
+                    if (ob == null)
+                    {
+                        return false;
+                    }
                     ar.Add(ob);
                 }
             }
