@@ -756,8 +756,8 @@ namespace DRADEVIO.OpenAPISDK.SequenceAuthLibrary.MessageAuth.V1_1.Convert
         {
             // Sets the value at the end of the property path, using the same path format as
             // GetTargetObject, where segment 0 is the root and is skipped. The result is false
-            // only if a named property is missing. A path with a single segment sets nothing and
-            // still returns true.
+            // if a named property is missing or a link is null. A path with a single segment sets
+            // nothing and still returns true.
             ArrayList ls = new ArrayList();
             ls.Add(obj);
             for (int j = 1; j < str.Length; j++)
@@ -775,10 +775,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceAuthLibrary.MessageAuth.V1_1.Convert
                 }
                 else
                 {
-                    // If an intermediate property is null, the next GetType call throws
-                    // NullReferenceException. Unlike GetTargetObject, this method does not stop at
-                    // a null link.
+                    // As in GetTargetObject, a null link ends the walk.
                     object o = pi.GetValue(ls[j - 1], null);
+                    if (o == null)
+                    {
+                        return false;
+                    }
                     ls.Add(o);
                 }
             }
