@@ -663,6 +663,10 @@ namespace DRADEVIO.OpenAPISDK.SequenceAuthLibrary.MessageAuth.V2_0.Convert
 				else 
 				{
 					object o = pi.GetValue(al[i-1], null);
+					if (o == null)
+					{
+						return false;
+					}
 					al.Add(o);
 				}
 			}
