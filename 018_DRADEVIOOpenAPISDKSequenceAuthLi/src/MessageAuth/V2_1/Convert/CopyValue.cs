@@ -857,6 +857,10 @@ namespace DRADEVIO.OpenAPISDK.SequenceAuthLibrary.MessageAuth.V2_1.Convert
                 else
                 {
                     object ob = prop.GetValue(clist[i - 1], null);
+                    if (ob == null)
+                    {
+                        return false;
+                    }
                     clist.Add(ob);
                 }
             }
