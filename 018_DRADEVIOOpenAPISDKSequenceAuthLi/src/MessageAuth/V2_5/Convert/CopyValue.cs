@@ -819,6 +819,10 @@ namespace DRADEVIO.OpenAPISDK.SequenceAuthLibrary.MessageAuth.V2_5.Convert
 				else
 				{
 					Object target_obj = prop_info.GetValue( ar[n-1], null );
+					if(target_obj == null)
+					{
+						return false;
+					}
 					ar.Add(target_obj);
 				}
 			}
