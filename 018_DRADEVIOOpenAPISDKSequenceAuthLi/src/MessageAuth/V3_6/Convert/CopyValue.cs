@@ -905,9 +905,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceAuthLibrary.MessageAuth.V3_6.Convert
                 }
                 else
                 {
-                    // If an intermediate value is null, the next GetType call throws
-                    // NullReferenceException, because this method does not check for null.
+                    // A null intermediate value ends the walk with false.
                     object o = p.GetValue(arObj[cnt - 1], null);     
+                    if (o == null)
+                    {
+                        return false;
+                    }
                     arObj.Add(o);
                 }
             }
