@@ -764,8 +764,8 @@ namespace DRADEVIO.OpenAPISDK.SequenceAuthLibrary.MessageAuthBrowser.V1_0.Conver
             arList.Add(obj);
             PropertyInfo pi = null;
             // As in GetTargetObject, str[0] names the top class and is skipped. The value is
-            // assigned only at the last segment, and the segments before it are only read, so
-            // intermediate objects must already exist.
+            // assigned only at the last segment, and the segments before it are only read; a
+            // missing intermediate object gives false.
             for (int i = 1; i < str.Length; i++)
             {
                 pi = arList[i - 1].GetType().GetProperty(str[i]);
@@ -781,9 +781,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceAuthLibrary.MessageAuthBrowser.V1_0.Conver
                     }
                     else
                     {
-                        // If an intermediate value is null, the next GetType call throws
-                        // NullReferenceException, not a false return.
                         Object objTmp = pi.GetValue(arList[i - 1], null);
+                        if (objTmp == null)
+                        {
+                            return false;
+                        }
                         arList.Add(objTmp);
                     }
                 }
