@@ -833,14 +833,16 @@ namespace DRADEVIO.OpenAPISDK.SequenceAuthLibrary.MessageAuthBrowser.V1_5.Conver
                 }
                 if ((i + 1) == str.Length)
                 {
-                    // The last object in listObj is the owner of the final property. Every
-                    // intermediate value must be non-null, otherwise the next GetType call throws
-                    // NullReferenceException.
+                    // The last object in listObj is the owner of the final property.
                     pi.SetValue(listObj[listObj.Count - 1], Value, null);
                 }
                 else
                 {
                     object getObj = pi.GetValue(listObj[i - 1], null);
+                    if (null == getObj)
+                    {
+                        return false;
+                    }
                     listObj.Add(getObj);
                 }
             }
