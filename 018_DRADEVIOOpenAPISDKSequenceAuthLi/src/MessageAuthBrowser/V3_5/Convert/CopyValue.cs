@@ -729,8 +729,8 @@ namespace DRADEVIO.OpenAPISDK.SequenceAuthLibrary.MessageAuthBrowser.V3_5.Conver
             // returned.
             for (int i = 1; i < str.Length; i++)
             {
-                // The method returns false only when a named property does not exist. Earlier
-                // properties on the path stay as they were.
+                // The method returns false when a named property does not exist or an object on
+                // the path is null. Earlier properties on the path stay as they were.
                 info = ar[i - 1].GetType().GetProperty(str[i]);
                 if (info == null)
                 {
@@ -744,9 +744,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceAuthLibrary.MessageAuthBrowser.V3_5.Conver
                 }
                 else
                 {
-                    // Intermediate objects are read, not created. They must already exist on the
-                    // output object for the last step to find a target.
+                    // Intermediate objects are read, not created. A missing one gives false.
                     Object obj2 = info.GetValue(ar[i - 1], null);
+                    if (obj2 == null)
+                    {
+                        return false;
+                    }
                     ar.Add(obj2);
                 }
             }
