@@ -788,8 +788,8 @@ namespace DRADEVIO.OpenAPISDK.SequenceAuthLibrary.MessageAuthBrowser.V3_6.Conver
             array.Add(obj);
             PropertyInfo propertyInfo = null;
 
-            // Intermediate segments are read on the way down. Each intermediate value must be
-            // non-null, or the next GetType call throws NullReferenceException.
+            // Intermediate segments are read on the way down. A null intermediate value ends the
+            // walk with false.
             for (int i = 1; i < str.Length; i++)
             {
                 propertyInfo = array[i - 1].GetType().GetProperty(str[i]);
@@ -811,6 +811,10 @@ namespace DRADEVIO.OpenAPISDK.SequenceAuthLibrary.MessageAuthBrowser.V3_6.Conver
                 else
                 {
                     object tmp = propertyInfo.GetValue(array[i - 1], null);
+                    if (null == tmp)
+                    {
+                        return false;
+                    }
                     array.Add(tmp);
                 }
 
