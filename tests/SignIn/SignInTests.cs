@@ -2,6 +2,7 @@ using System;
 using System.Data;
 using System.Data.SqlClient;
 using System.IO;
+using System.Reflection;
 using Abacus.Konica;
 using AbacusMFPCommonLib;
 using Backend.Tests.Abacus;
@@ -96,6 +97,16 @@ namespace Backend.Tests.SignIn
 
             Assert.Contains("<AccountLimit>1000000</AccountLimit>", _panel.Credit("1"));
             Assert.Contains("<ResultInfo>1</ResultInfo>", _panel.Counter("1"));
+        }
+
+        [Fact]
+        public void A_credit_return_without_a_user_element_is_answered()
+        {
+            _panel.Pin("1234");
+            // The panel stand-in has no refund request of its own; its Send builds the device's envelope.
+            string reply = (string)typeof(MfpPanel).GetMethod("Send", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(_panel,
+                new object[] { "DevReqExtReturnCounterTicket", "<CounterTicket><Rental><AccountLimitation><Entry>1</Entry><AccountLimit>30</AccountLimit></AccountLimitation></Rental></CounterTicket>", null });
+            Assert.Contains("<ResultInfo>1</ResultInfo>", reply);
         }
 
         // What the host prints while the panel sends its requests.
