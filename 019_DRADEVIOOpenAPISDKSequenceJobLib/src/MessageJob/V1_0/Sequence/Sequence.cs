@@ -213,7 +213,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceJobLibrary.MessageJob.V1_0.Sequence
 
           // 認証情報
           reqMessage.OperatorInfo = new MessageJob1_0Library.IF.AppReqExtGetLogFileNS.OperatorInfo();
-          reqMessage.OperatorInfo.AuthKey = loginAuthkey;
+          reqMessage.OperatorInfo.AuthKey = IsLogin ? m_Authkey : loginAuthkey;
 
           // MessageJob実行 ログファイル取得要求
           MessageJob1_0Library.IF.AppResExtGetLogFileNS.AppResExtGetLogFile resMessage = new MessageJob1_0Library.IF.AppResExtGetLogFileNS.AppResExtGetLogFile();
@@ -267,7 +267,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceJobLibrary.MessageJob.V1_0.Sequence
 
           // 認証情報
           reqMessage.OperatorInfo = new MessageJob1_0Library.IF.AppReqExtNotifyGetLogFileNS.OperatorInfo();
-          reqMessage.OperatorInfo.AuthKey = loginAuthkey;
+          reqMessage.OperatorInfo.AuthKey = IsLogin ? m_Authkey : loginAuthkey;
 
           // MessageJob実行 ログファイル取得連絡
           MessageJob1_0Library.IF.AppResExtNotifyGetLogFileNS.AppResExtNotifyGetLogFile resMessage = new MessageJob1_0Library.IF.AppResExtNotifyGetLogFileNS.AppResExtNotifyGetLogFile();
