@@ -461,12 +461,15 @@ namespace DRADEVIO.OpenAPISDK.SequenceJobLibrary.MessageJob.V3_6.Sequence
         /// <param name="sequenceStatusInfo">ステータス情報Sequenceインスタンス</param>
         private void AddErrorInfo(MessageJob3_6Library.IF.StatusInfoNS.StatusInfo messageStatusInfo, ref StatusInfoNS.StatusInfo sequenceStatusInfo)
         {
-            // Only failed statuses that carry an error list change the result, so a failure
-            // without a list leaves TotalStatus at "1".
-            if (messageStatusInfo != null && messageStatusInfo.TotalStatus != "1" && messageStatusInfo.ErrorInfoList != null && messageStatusInfo.ErrorInfoList.StatusErrorInfo != null)
+            // A failed status always changes the result; its error list is copied when present.
+            if (messageStatusInfo != null && messageStatusInfo.TotalStatus != "1")
             {
                 //ステータス情報を上書きする
                 sequenceStatusInfo.TotalStatus = messageStatusInfo.TotalStatus;
+                if (messageStatusInfo.ErrorInfoList == null || messageStatusInfo.ErrorInfoList.StatusErrorInfo == null)
+                {
+                    return;
+                }
                 if (sequenceStatusInfo.ErrorInfoList == null)
                 {
                     sequenceStatusInfo.ErrorInfoList = new StatusInfoNS.ErrorInfoList();
