@@ -383,8 +383,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceJobLibrary.MessageJob.V1_0.Convert
 	//***********************
 	private Boolean SetValue(Object obj, String[] str , Object Value)
 	{
-		// Every step but the last is read with GetValue, so a null intermediate makes the next
-		// GetType throw NullReferenceException rather than return false.
+		// Every step but the last is read with GetValue; a null intermediate returns false.
 		ArrayList ar = new ArrayList();
 		ar.Add(obj);
 
@@ -404,6 +403,9 @@ namespace DRADEVIO.OpenAPISDK.SequenceJobLibrary.MessageJob.V1_0.Convert
 			}
 			else{
 				Object oTemp = p.GetValue(ar[i-1],null);		//Targetオブジェクトがnull
+				if( oTemp == null ){
+					return false;
+				}
 				ar.Add(oTemp);
 			}
 		}
