@@ -392,8 +392,8 @@ namespace DRADEVIO.OpenAPISDK.SequenceJobLibrary.MessageJob.V3_5.Convert {
 
 			PropertyInfo	pi = null;
 			// Only the last segment is assigned. Earlier segments are read to reach the owning
-			// object. If any property name is missing, the method returns false before anything is
-			// set.
+			// object. If any property name is missing or an intermediate object is null, the method
+			// returns false.
 			for ( int i = 1; i < str.Length; i++ ) { 
 				pi = objList[ i - 1 ].GetType().GetProperty( str[ i ] );
 				if ( pi == null ) {
@@ -403,6 +403,9 @@ namespace DRADEVIO.OpenAPISDK.SequenceJobLibrary.MessageJob.V3_5.Convert {
 					pi.SetValue( objList[ objList.Count - 1 ], Value, null );
 				} else {
 					object			tmp = pi.GetValue( objList[ i - 1 ], null);
+					if ( tmp == null ) {
+						return false;
+					}
 					objList.Add( tmp );
 				}
 			}
