@@ -23,17 +23,19 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.Facade.AppRequests
 
             // Returns the cached client for this address, so every caller with the same address
             // shares one instance.
+            lock (((System.Collections.ICollection)s_Clients).SyncRoot)
+            {
             if (s_Clients.ContainsKey(ipAddress))
             {
                 return s_Clients[ipAddress];
             }
             else
             {
-                // No lock is taken; two simultaneous first calls for one address can both get
-                // here, and the second Add throws on the duplicate key.
+                // Locked, so simultaneous first calls for one address create one client.
                 PullPrintBrowserClient newClient = CreatePullPrintBrowserClient(ipAddress);
                 Add(newClient);
                 return newClient;
+            }
             }
         }
         /// <summary> Add client </summary>
