@@ -61,8 +61,8 @@ namespace Backend.Tests.Job
             }
         }
 
-        // The job-log application's session as KonicaJobLogServer builds it: LogAdmin, function version 4-1.0.
-        public MainControlManager Manager(int receivePort)
+        // The job-log application's session as KonicaJobLogServer builds it: LogAdmin, function version 4-1.0 unless given.
+        public MainControlManager Manager(int receivePort, string major = "1", string minor = "0")
         {
             MainControlManager manager = new MainControlManager("127.0.0.1");
             DeviceCommunicationSetting setting = new DeviceCommunicationSetting();
@@ -79,8 +79,8 @@ namespace Backend.Tests.Job
             setting.FunctionVersionSetting = new FunctionVersionSetting();
             setting.FunctionVersionSetting.FunctionVersion = new FunctionVersion();
             setting.FunctionVersionSetting.FunctionVersion.ApplicationType = "4";
-            setting.FunctionVersionSetting.FunctionVersion.Major = "1";
-            setting.FunctionVersionSetting.FunctionVersion.Minor = "0";
+            setting.FunctionVersionSetting.FunctionVersion.Major = major;
+            setting.FunctionVersionSetting.FunctionVersion.Minor = minor;
             setting.FunctionVersionSetting.FunctionVersion.Special = "";
             setting.DeviceLoginSetting = new DeviceLoginSetting();
             setting.DeviceLoginSetting.OperatorInfo = new OperatorInfo();

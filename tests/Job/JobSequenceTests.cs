@@ -72,6 +72,40 @@ namespace Backend.Tests.Job
             }
         }
 
+        // After Login, each log-file request carries that session's key and opens no session of its own.
+        [Theory]
+        [InlineData("1", "0")]
+        [InlineData("3", "5")]
+        [InlineData("3", "6")]
+        public void LogFileRequests_InAnOpenSession_CarryItsKey(string major, string minor)
+        {
+            string file = Path.Combine(Path.GetTempPath(), "jobseq" + Guid.NewGuid().ToString("N") + ".xml");
+            try
+            {
+                using (JobDevice device = new JobDevice())
+                using (MainControlManager manager = device.Manager(0, major, minor))
+                {
+                    Assert.Equal("1", manager.Login().TotalStatus);
+                    Assert.Equal("1", manager.CreateLogFile(new ReqCreateLogFile()).TotalStatus);
+                    ReqGetLogFile get = new ReqGetLogFile();
+                    get.OutputFilePath = file;
+                    ResGetLogFile got = new ResGetLogFile();
+                    Assert.Equal("1", manager.GetLogFile(get, ref got).TotalStatus);
+                    Assert.Equal("1", manager.NotifyGetLogFile(new ReqNotifyGetLogFile()).TotalStatus);
+
+                    Assert.Equal(new[] { "AppReqExtLogin", "AppReqExtCreateLogFile", "AppReqExtGetLogFile", "AppReqExtNotifyGetLogFile" }, device.Actions);
+                    for (int i = 1; i < 4; i++)
+                    {
+                        Assert.Contains("<AuthKey>K1</AuthKey>", device.Bodies[i]);
+                    }
+                }
+            }
+            finally
+            {
+                File.Delete(file);
+            }
+        }
+
         // Code 21: the device kept no log data; KonicaJobLogServer reads it from the NACK's ErrorInfo.
         [Fact]
         public void CreateLogFile_Refused_ReportsTheDevicesCode_AndStillLogsOut()
