@@ -448,7 +448,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePullBrowser.V4_0.Conver
 				// プロパティの情報を取得
 				pi = (list[i - 1].GetType()).GetProperty(str[i]);
 				if (pi == null) {
-					// False is returned only when a property on the path does not exist.
+					// False is returned when a property on the path does not exist or is null.
 					return false;
 				}
 
@@ -458,6 +458,9 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePullBrowser.V4_0.Conver
 					pi.SetValue(list[list.Count - 1], Value, null);
 				} else {
 					object buffer = pi.GetValue(list[i - 1], null);
+					if (buffer == null) {
+						return false;
+					}
 					list.Add(buffer);
 				}
 			}
