@@ -543,7 +543,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePullBrowser.V4_1.Conver
         {
             // The path has the same form as in GetTargetObject: segment 0 is the root and is not
             // navigated. Only the last named property is assigned. Intermediate objects are read,
-            // not created, so each one must already be non-null.
+            // not created; a null one gives false.
             ArrayList ar = new ArrayList();
             ar.Add(obj);
             PropertyInfo objInfo = null;
@@ -565,6 +565,10 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePullBrowser.V4_1.Conver
                 else
                 {
                     object nextObj = objInfo.GetValue(ar[i - 1], null);
+                    if (nextObj == null)
+                    {
+                        return false;
+                    }
                     ar.Add(nextObj);
                 }
             }
