@@ -612,11 +612,14 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePullBrowser.V4_8.Conver
 				else
 				{
 					object temp = info.GetValue(listObj[i - 1], null);
+					if (temp == null)
+					{
+						return false;
+					}
 					listObj.Add(temp);
 				}
 			}
-			// False is returned only when a property name is missing. A null intermediate value is
-			// not checked here.
+			// False is returned when a property name is missing or an intermediate value is null.
 			return true;
 		}
 
