@@ -590,10 +590,12 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePullBrowser.V4_9.Conver
                     }
                     else
                     {
-                        // This reads an intermediate object on the path; a null here makes the
-                        // next GetType call throw, so intermediate objects must already exist on
-                        // output.
+                        // This reads an intermediate object on the path; a null here gives false.
                         object objWk = pi.GetValue(ar[i - 1], null);
+                        if (objWk == null)
+                        {
+                            return false;
+                        }
                         ar.Add(objWk);
                     }
                 }
