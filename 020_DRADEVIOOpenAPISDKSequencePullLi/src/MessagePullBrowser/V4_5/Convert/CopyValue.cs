@@ -183,9 +183,9 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePullBrowser.V4_5.Conver
         #endregion
         /// <summary>
         /// Packs a list of converted items into a typed array, choosing the element type from the
-        /// first non-null item. If every item is null, obj stays null and GetType throws. If the
-        /// type is not listed, or the list is empty, the result is null and AToB then reports
-        /// failure. Every non-null item must share the first item's type, or the cast throws.
+        /// first non-null item. If every item is null, the type is not listed, or the list is
+        /// empty, the result is null and AToB then reports failure. Every non-null item must
+        /// share the first item's type, or the cast throws.
         /// </summary>
         private object ToArrayObject(System.Collections.ArrayList ar)
         {
@@ -203,6 +203,10 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePullBrowser.V4_5.Conver
                         obj = ar[i];
                         break;
                     }
+                }
+                if (obj == null)
+                {
+                    return null;
                 }
                 // Each case must name a concrete element type that can come out of a conversion. A
                 // new array element type needs its own case here, or arrays of it are never
@@ -553,8 +557,8 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePullBrowser.V4_5.Conver
         }
         /// <summary>
         /// Assigns Value at the end of the dotted path str, with str[0] standing for obj itself.
-        /// The result is false only if a property along the path does not exist. A null
-        /// intermediate object makes the next GetType call throw.
+        /// The result is false if a property along the path does not exist or an intermediate
+        /// object is null.
         /// </summary>
         private bool SetValue(object obj, string[] str, object Value)
         {
@@ -581,6 +585,10 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePullBrowser.V4_5.Conver
                 {
                     //Objectを取得
                     object obje = prop.GetValue(parentObjs[i - 1], null);
+                    if (obje == null)
+                    {
+                        return false;
+                    }
                     parentObjs.Add(obje);
                 }
             }
