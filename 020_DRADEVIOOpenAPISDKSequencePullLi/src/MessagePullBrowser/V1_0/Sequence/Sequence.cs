@@ -43,14 +43,11 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePullBrowser.V1_0.Sequen
             // status also leaves the result unchanged.
             if (messageStatusInfo != null && messageStatusInfo.TotalStatus != "1")
             {
-                // With no error list, TotalStatus is not copied either, so the caller still sees
-                // "1" even if the device returned another value.
+                // 結果統括をセットする
+                sequenceStatusInfo.TotalStatus = messageStatusInfo.TotalStatus;
                 if (messageStatusInfo.ErrorInfoList != null &&
                     messageStatusInfo.ErrorInfoList.StatusErrorInfo != null)
                 {
-                    // 結果統括をセットする
-                    sequenceStatusInfo.TotalStatus = messageStatusInfo.TotalStatus;
-
                     // エラー情報リストがnullの場合はインスタンスを生成する
                     if (sequenceStatusInfo.ErrorInfoList == null)
                     {
