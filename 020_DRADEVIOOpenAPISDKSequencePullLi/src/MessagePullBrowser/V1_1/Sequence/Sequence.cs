@@ -44,14 +44,11 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePullBrowser.V1_1.Sequen
             // so the caller keeps the "1" it set before the call.
             if (messageStatusInfo != null && messageStatusInfo.TotalStatus != "1")
             {
+                sequenceStatusInfo.TotalStatus = messageStatusInfo.TotalStatus;
                 if (messageStatusInfo.ErrorInfoList != null)
                 {
-                    // The total status is copied only when there is an error list to go with it; a
-                    // non-"1" status with no error entries is dropped and the sequence still
-                    // reports "1".
                     if (messageStatusInfo.ErrorInfoList.StatusErrorInfo != null)
                     {
-                        sequenceStatusInfo.TotalStatus = messageStatusInfo.TotalStatus;
                         // The list is created lazily so that a successful call returns a status
                         // with no error list at all.
                         if (sequenceStatusInfo.ErrorInfoList == null)
