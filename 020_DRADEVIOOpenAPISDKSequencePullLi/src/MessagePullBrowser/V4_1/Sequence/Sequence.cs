@@ -32,12 +32,16 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePullBrowser.V4_1.Sequen
         private void AddErrorInfo(MessagePullBrowser4_1Library.IF.StatusInfoNS.StatusInfo messageStatusInfo, ref DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.StatusInfoNS.StatusInfo sequenceStatusInfo)
         {
             // Error details are merged only when the message layer reports a status other than "1"
-            // and supplies an error list; otherwise the caller's status stays as it was.
-            if (messageStatusInfo != null && messageStatusInfo.TotalStatus != "1" && messageStatusInfo.ErrorInfoList != null && messageStatusInfo.ErrorInfoList.StatusErrorInfo != null)
+            // and supplies an error list; a null or "1" status leaves the caller's status as it was.
+            if (messageStatusInfo != null && messageStatusInfo.TotalStatus != "1")
             {
                 // The message layer's total status overwrites the sequence status, so a later
                 // check against "1" sees the failure.
                 sequenceStatusInfo.TotalStatus = messageStatusInfo.TotalStatus;
+                if (messageStatusInfo.ErrorInfoList == null || messageStatusInfo.ErrorInfoList.StatusErrorInfo == null)
+                {
+                    return;
+                }
                 // The list is created lazily so repeated calls append to one list instead of
                 // replacing earlier entries.
                 if (sequenceStatusInfo.ErrorInfoList == null)
