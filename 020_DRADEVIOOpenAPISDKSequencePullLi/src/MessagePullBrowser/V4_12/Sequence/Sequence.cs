@@ -50,17 +50,19 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePullBrowser.V4_12.Seque
         /// <param name="sequenceStatusInfo">Sequence Layer Status Info</param>
         private void AddErrorInfo(MessagePullBrowser4_12Library.IF.StatusInfoNS.StatusInfo messageStatusInfo, ref SequencePullLibrary.IF.StatusInfoNS.StatusInfo sequenceStatusInfo)
         {
-            // Merges only failures: a null status, a TotalStatus of "1", or a missing error list
-            // leaves the sequence status untouched, so it stays "1" and callers treat the call as
-            // a success.
+            // Merges only failures: a null status or a TotalStatus of "1" leaves the sequence
+            // status untouched, so it stays "1" and callers treat the call as a success.
             if(messageStatusInfo != null && 
-               messageStatusInfo.TotalStatus != "1" &&
-               messageStatusInfo.ErrorInfoList != null &&
-               messageStatusInfo.ErrorInfoList.StatusErrorInfo != null)
+               messageStatusInfo.TotalStatus != "1")
             {
                 // The message-layer status overwrites the sequence status, so a caller that checks
                 // for "1" after this call sees the failure.
                 sequenceStatusInfo.TotalStatus = messageStatusInfo.TotalStatus;
+                if(messageStatusInfo.ErrorInfoList == null ||
+                   messageStatusInfo.ErrorInfoList.StatusErrorInfo == null)
+                {
+                    return;
+                }
                 // Created lazily so a successful call returns a StatusInfo whose ErrorInfoList may
                 // still be null.
                 if(sequenceStatusInfo.ErrorInfoList == null)
