@@ -62,17 +62,20 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePullBrowser.V4_9.Sequen
         /// <param name="sequenceStatusInfo">Successful process of message.</param>
         void AddErrorInfo(MessagePullBrowser4_9Library.IF.StatusInfoNS.StatusInfo messageStatusInfo, ref StatusInfo sequenceStatusInfo)
         {
-            // Only a failing message status changes the sequence status; a null status, a
-            // TotalStatus of "1" or a missing error list leaves the caller's status as it was, so
-            // a "1" set beforehand stays "1".
+            // Only a failing message status changes the sequence status; a null status or a
+            // TotalStatus of "1" leaves the caller's status as it was, so a "1" set beforehand
+            // stays "1".
             if ((messageStatusInfo != null) &&
-                (messageStatusInfo.TotalStatus != "1") &&
-                (messageStatusInfo.ErrorInfoList != null) &&
-                (messageStatusInfo.ErrorInfoList.StatusErrorInfo != null))
+                (messageStatusInfo.TotalStatus != "1"))
             {
                 // The device's TotalStatus replaces the sequence's, so once any non-"1" status is
                 // merged the caller's check for "1" fails and the response is not converted.
                 sequenceStatusInfo.TotalStatus = messageStatusInfo.TotalStatus;
+                if ((messageStatusInfo.ErrorInfoList == null) ||
+                    (messageStatusInfo.ErrorInfoList.StatusErrorInfo == null))
+                {
+                    return;
+                }
 
                 // The list is created only when absent, so error entries already gathered from
                 // earlier calls are kept and new ones are appended after them.
