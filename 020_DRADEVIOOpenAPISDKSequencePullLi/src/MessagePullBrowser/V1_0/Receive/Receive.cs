@@ -251,8 +251,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePullBrowser.V1_0.Receiv
                 }
                 sdkEvent.Request.Langcode = e.Request.Langcode;
                 base.OnEventConnect(this, sdkEvent);
-                // If the application leaves Response null, no reply object is built here, so
-                // e.Response keeps whatever it held before the handler ran.
+                // If the application leaves Response null, a Nack reply is built instead.
                 if (sdkEvent.Response != null)
                 {
                     e.Response = new BIProRecCo.DevResExtConnect();
@@ -276,6 +275,11 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePullBrowser.V1_0.Receiv
                     }
                     // This runs even when the application gave no Result.
                     e.Response.Result = this.CheckNackResultByApplication(e.Response.Result);
+                }
+                else
+                {
+                    e.Response = new BIProRecCo.DevResExtConnect();
+                    e.Response.Result = this.GetNackResultByApplicationError("Internal exception.\\:Connect Event");
                 }
             }
             catch (Exception ex)
@@ -425,7 +429,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePullBrowser.V1_0.Receiv
                 sdkEvent.Request.FileStream = e.Request.FileStream;
                 base.OnEventStartJob(this, sdkEvent);
                 // As with Connect, the StartJob response is copied by hand, and a null application
-                // response leaves e.Response as it was.
+                // response gets a Nack reply.
                 if (sdkEvent.Response != null)
                 {
                     e.Response = new BIProRecSt.DevResExtStartJob();
@@ -441,6 +445,11 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePullBrowser.V1_0.Receiv
                         }
                     }
                     e.Response.Result = this.CheckNackResultByApplication(e.Response.Result);
+                }
+                else
+                {
+                    e.Response = new BIProRecSt.DevResExtStartJob();
+                    e.Response.Result = this.GetNackResultByApplicationError("Internal exception.\\:StartJob Event");
                 }
             }
             catch (Exception ex)
