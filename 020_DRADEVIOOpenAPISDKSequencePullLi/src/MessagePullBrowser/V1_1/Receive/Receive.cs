@@ -253,7 +253,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePullBrowser.V1_1.Receiv
 
                 base.OnEventConnect(this, args);
 
-                // When the application leaves Response null, no reply object is built here.
+                // When the application leaves Response null, a Nack reply is built instead.
                 if (args.Response != null)
                 {
                     e.Response = new DevResExtConnect();
@@ -282,6 +282,11 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePullBrowser.V1_1.Receiv
                     // covers the Connect reply.
                     e.Response.Result = CheckNackResultByApplication(e.Response.Result);   
 
+                }
+                else
+                {
+                    e.Response = new DevResExtConnect();
+                    e.Response.Result = GetNackResultByApplicationError("Internal exception.\\:Connect Event");
                 }
             }
             catch (Exception ex)
@@ -432,8 +437,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePullBrowser.V1_1.Receiv
 
                 base.OnEventStartJob(this, args);
 
-                // When the application leaves Response null, e.Response stays as the device event
-                // set it before the finally block runs.
+                // When the application leaves Response null, a Nack reply is built instead.
                 if (args.Response != null)
                 {
                     e.Response = new DevResExtStartJob();
@@ -452,6 +456,11 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePullBrowser.V1_1.Receiv
 
                     // Same NACK code rule as the other replies: ResultInfo "2" forces code "1".
                     e.Response.Result = CheckNackResultByApplication(e.Response.Result);
+                }
+                else
+                {
+                    e.Response = new DevResExtStartJob();
+                    e.Response.Result = GetNackResultByApplicationError("Internal exception.\\:StartJob Event");
                 }
 
             }
