@@ -310,6 +310,11 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePullBrowser.V3_5.Receiv
                     // also ends up with code "1".
                     e.Response.Result = CheckNackResultByApplication(e.Response.Result);
                 }
+                else
+                {
+                    e.Response = new MsgMFPNS.DevResExtConnectNS.DevResExtConnect();
+                    e.Response.Result = GetNackResultByApplicationError("Internal exception.\\:Connect Event");
+                }
             }
             catch (Exception ex)
             {
@@ -507,6 +512,11 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePullBrowser.V3_5.Receiv
                         }
                     }
                     e.Response.Result = CheckNackResultByApplication(e.Response.Result);
+                }
+                else
+                {
+                    e.Response = new MsgMFPNS.DevResExtStartJobNS.DevResExtStartJob();
+                    e.Response.Result = GetNackResultByApplicationError("Internal exception.\\:StartJob Event");
                 }
             }
             catch (Exception ex)
