@@ -277,8 +277,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePullBrowser.V3_6.Receiv
                 //イベント受信
                 base.OnEventConnect(this, eventArgs);
 
-                // When the application leaves Response null, no reply object is built here and
-                // e.Response keeps whatever the device layer put there.
+                // When the application leaves Response null, a Nack reply is built instead.
                 if (null != eventArgs.Response)
                 {
                     e.Response = new DevResExtConnect();
@@ -303,6 +302,11 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePullBrowser.V3_6.Receiv
                     // Runs after the copy, so it rewrites the new device Result, not the
                     // application's object.
                     e.Response.Result = CheckNackResultByApplication(e.Response.Result);
+                }
+                else
+                {
+                    e.Response = new DevResExtConnect();
+                    e.Response.Result = GetNackResultByApplicationError("Internal exception.\\:Connect Event");
                 }
             }
             catch (Exception exception)
@@ -478,8 +482,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePullBrowser.V3_6.Receiv
                 //イベント受信
                 base.OnEventStartJob(this, args);
 
-                // As in connect, a null application Response leaves e.Response as the device layer
-                // gave it.
+                // As in connect, a null application Response gets a Nack reply.
                 if (null != args.Response)
                 {
                     e.Response = new DevResExtStartJob();
@@ -495,6 +498,11 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePullBrowser.V3_6.Receiv
                         }
                     }
                     e.Response.Result = CheckNackResultByApplication(e.Response.Result);
+                }
+                else
+                {
+                    e.Response = new DevResExtStartJob();
+                    e.Response.Result = GetNackResultByApplicationError("Internal exception.\\:StartJob Event");
                 }
             }
             catch (Exception exception)
