@@ -285,6 +285,11 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePullBrowser.V4_0.Receiv
                     // copied.
                     e.Response.Result = this.CheckNackResultByApplication(e.Response.Result);
 				}
+                else
+                {
+                    e.Response = new MessagePullBrowser4_0Library.IF.DevResExtConnectNS.DevResExtConnect();
+                    e.Response.Result = this.GetNackResultByApplicationError("Internal exception.\\:Connect Event");
+                }
             }
 			catch (Exception ex)
 			{
@@ -471,6 +476,11 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePullBrowser.V4_0.Receiv
 					// field.
 					e.Response.Result = this.CheckNackResultByApplication(e.Response.Result);
 				}
+                else
+                {
+                    e.Response = new MessagePullBrowser4_0Library.IF.DevResExtStartJobNS.DevResExtStartJob();
+                    e.Response.Result = this.GetNackResultByApplicationError("Internal exception.\\:StartJob Event");
+                }
 			}
 			catch (Exception ex)
 			{
