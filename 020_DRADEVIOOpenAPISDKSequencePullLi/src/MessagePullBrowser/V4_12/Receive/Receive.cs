@@ -267,9 +267,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePullBrowser.V4_12.Recei
 
                 OnEventConnect(this, eventArgs);
 
-                // If the host leaves Response null, e.Response is never assigned here, and the
-                // finally block then reaches it with nothing set, so the host is expected to
-                // always answer a Connect request.
+                // If the host leaves Response null, a Nack reply is built instead.
                 if (eventArgs.Response != null)
                 {
                     e.Response = new MessagePullBrowser4_12Library.IF.DevResExtConnectNS.DevResExtConnect();
@@ -290,6 +288,11 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePullBrowser.V4_12.Recei
                         e.Response.Session = new MessagePullBrowser4_12Library.IF.Common.SessionNS.Session();
                         e.Response.Session.ID = eventArgs.Response.Session.ID;
                     }
+                }
+                else
+                {
+                    e.Response = new MessagePullBrowser4_12Library.IF.DevResExtConnectNS.DevResExtConnect();
+                    e.Response.Result = GetNackResultByApplicationError("Internal exception.\\:Connect Event", "129");
                 }
             }
             catch (Exception ex)
@@ -464,8 +467,8 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePullBrowser.V4_12.Recei
 
                 OnEventStartJob(this, eventArgs);
 
-                // As in Connect, a null Response from the host leaves e.Response unset before the
-                // finally block writes the version into it. Only Result is copied back to the
+                // As in Connect, a null Response from the host gets a Nack reply. Only Result is
+                // copied back to the
                 // device; other fields of the host's StartJob response are not passed on.
                 if (eventArgs.Response != null)
                 {
@@ -482,6 +485,11 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePullBrowser.V4_12.Recei
                             e.Response.Result.ErrorInfo.Description = eventArgs.Response.Result.ErrorInfo.Description;
                         }
                     }
+                }
+                else
+                {
+                    e.Response = new MessagePullBrowser4_12Library.IF.DevResExtStartJobNS.DevResExtStartJob();
+                    e.Response.Result = GetNackResultByApplicationError("Internal exception.\\:StartJob Event", "129");
                 }
             }
             catch (Exception ex)
