@@ -322,8 +322,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePullBrowser.V4_13.Recei
                 ee.Request.FileStream = e.Request.FileStream;
                 base.OnEventStartJob(this, ee);
                 // The reply is built field by field instead of through a converter. If the handler
-                // leaves Response null, e.Response keeps whatever the event args already held, and
-                // the finally block then dereferences it.
+                // leaves Response null, a Nack reply is built instead.
                 if (ee.Response != null)
                 {
                     // Only ResultInfo and ErrorInfo are copied into the start-job reply.
@@ -341,6 +340,11 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePullBrowser.V4_13.Recei
                             e.Response.Result.ErrorInfo.Description = ee.Response.Result.ErrorInfo.Description;
                         }
                     }
+                }
+                else
+                {
+                    e.Response = new SDKMessagePullBrowser4_13.IF.DevResExtStartJobNS.DevResExtStartJob();
+                    e.Response.Result = GetNackResultByApplicationError("Internal exception.\\:StartJob Event", "129");
                 }
             }
             catch (Exception wsEx)
@@ -415,6 +419,11 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePullBrowser.V4_13.Recei
                         e.Response.Session = new SDKMessagePullBrowser4_13.IF.Common.SessionNS.Session();
                         e.Response.Session.ID = ee.Response.Session.ID;
                     }
+                }
+                else
+                {
+                    e.Response = new SDKMessagePullBrowser4_13.IF.DevResExtConnectNS.DevResExtConnect();
+                    e.Response.Result = GetNackResultByApplicationError("Internal exception.\\:Connect Event", "129");
                 }
             }
             catch (Exception wsEx)
