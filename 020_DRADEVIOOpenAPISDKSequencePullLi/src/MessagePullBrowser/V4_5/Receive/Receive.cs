@@ -248,8 +248,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePullBrowser.V4_5.Receiv
                 args.Request.Langcode = e.Request.Langcode;
 
                 OnEventConnect(this, args);
-                // When the application leaves Response null, no answer object is built here and
-                // the finally block runs against whatever e.Response already holds.
+                // When the application leaves Response null, a Nack answer is built instead.
                 if (args.Response != null)
                 {
                     e.Response = new low.IF.DevResExtConnectNS.DevResExtConnect();
@@ -274,6 +273,11 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePullBrowser.V4_5.Receiv
                     // The NACK check runs after the copy, so it acts on the device-side result
                     // object, not on the application's.
                     e.Response.Result = CheckNackResultByApplication(e.Response.Result);
+                }
+                else
+                {
+                    e.Response = new low.IF.DevResExtConnectNS.DevResExtConnect();
+                    e.Response.Result = GetNackResultByApplicationError("Internal exception.\\:" + "Connect Event");
                 }
             }
             catch (Exception exception)
@@ -438,6 +442,11 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePullBrowser.V4_5.Receiv
                         }
                     }
                     e.Response.Result = CheckNackResultByApplication(e.Response.Result);
+                }
+                else
+                {
+                    e.Response = new low.IF.DevResExtStartJobNS.DevResExtStartJob();
+                    e.Response.Result = GetNackResultByApplicationError("Internal exception.\\:" + "StartJob Event");
                 }
             }
             catch (Exception exception)
