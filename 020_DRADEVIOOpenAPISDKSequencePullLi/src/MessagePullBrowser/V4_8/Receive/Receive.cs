@@ -256,7 +256,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePullBrowser.V4_8.Receiv
 
                 base.OnEventConnect(this, newEvent);
 
-                // When the application leaves Response null, no reply object is built here.
+                // When the application leaves Response null, a Nack reply is built instead.
                 if (null != newEvent.Response)
                 {
                     // The reply is rebuilt field by field, mirroring the request copy. ErrorInfo
@@ -283,6 +283,11 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePullBrowser.V4_8.Receiv
 
                     //通信機器拡張用プロトコルとして成功した場合
                     e.Response.Result = CheckNackResultByApplication(e.Response.Result);
+                }
+                else
+                {
+                    e.Response = new DevResExtConnect();
+                    e.Response.Result = GetNackResultByApplicationError("Internal exception.\\:Connect Event");
                 }
             }
             catch (System.Exception ex)
@@ -450,7 +455,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePullBrowser.V4_8.Receiv
 
                 base.OnEventStartJob(this, newEvent);
 
-                // As with Connect, no reply is built when the application leaves Response null.
+                // As with Connect, a Nack reply is built when the application leaves Response null.
                 // Only Result is copied back to the device.
                 if (null != newEvent.Response)
                 {
@@ -469,6 +474,11 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePullBrowser.V4_8.Receiv
 
                     //通信機器拡張用プロトコルとして成功した場合
                     e.Response.Result = CheckNackResultByApplication(e.Response.Result);
+                }
+                else
+                {
+                    e.Response = new DevResExtStartJob();
+                    e.Response.Result = GetNackResultByApplicationError("Internal exception.\\:StartJob Event");
                 }
             }
             catch (System.Exception ex)
