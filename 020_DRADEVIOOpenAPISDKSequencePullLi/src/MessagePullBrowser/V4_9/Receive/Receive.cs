@@ -276,8 +276,8 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePullBrowser.V4_9.Receiv
                 args.Request.Langcode = e.Request.Langcode;
 
                 base.OnEventConnect(this, args);
-                // Unlike the converter-based handlers, this one converts by hand and leaves
-                // e.Response untouched when the application returns no response. Each nested part
+                // Unlike the converter-based handlers, this one converts by hand and answers with
+                // a Nack when the application returns no response. Each nested part
                 // (Result, ErrorInfo, Session) is copied only when it is present, so absent parts
                 // stay null on the device reply.
                 if(args.Response != null)
@@ -302,6 +302,11 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePullBrowser.V4_9.Receiv
 
                     // The NACK code rule applies only when the application returned a response.
                     e.Response.Result = this.CheckNackResultByApplication(e.Response.Result);
+                }
+                else
+                {
+                    e.Response = new MessagePullBrowser4_9Library.IF.DevResExtConnectNS.DevResExtConnect();
+                    e.Response.Result = this.GetNackResultByApplicationError("Internal exception.\\:Connect Event");
                 }
             }
             catch (Exception ex)
@@ -484,6 +489,11 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePullBrowser.V4_9.Receiv
                         }
                     }
                     e.Response.Result = this.CheckNackResultByApplication(e.Response.Result);
+                }
+                else
+                {
+                    e.Response = new MessagePullBrowser4_9Library.IF.DevResExtStartJobNS.DevResExtStartJob();
+                    e.Response.Result = this.GetNackResultByApplicationError("Internal exception.\\:StartJob Event");
                 }
             }
             catch (Exception ex)
