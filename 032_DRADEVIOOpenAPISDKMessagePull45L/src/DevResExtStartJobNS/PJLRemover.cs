@@ -41,6 +41,7 @@ namespace DRADEVIO.OpenAPISDK.MessagePull4_5Library.IF.DevResExtStartJobNS
 
         private static bool Read(Stream fileStream, byte[] expected)
         {
+            long start = fileStream.Position;
             byte[] buffer = new byte[expected.Length];
             if (fileStream.Read(buffer, 0, buffer.Length) < buffer.Length)
             {
@@ -50,6 +51,7 @@ namespace DRADEVIO.OpenAPISDK.MessagePull4_5Library.IF.DevResExtStartJobNS
             {
                 if (buffer[i] != expected[i])
                 {
+                    fileStream.Position = start;
                     return false;
                 }
             }
