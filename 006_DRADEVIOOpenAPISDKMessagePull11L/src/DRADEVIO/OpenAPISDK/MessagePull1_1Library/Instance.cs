@@ -59,9 +59,8 @@ namespace DRADEVIO.OpenAPISDK.MessagePull1_1Library
             if (!obj.GetType().IsArray)
             { return (null); }
 
-            // Works only for arrays of reference types; a value-type array such as int[] fails
-            // this cast and throws.
-            return ((object[])obj);
+            // A value-type array such as int[] is copied element by element.
+            return (obj as object[] ?? System.Linq.Enumerable.ToArray(System.Linq.Enumerable.Cast<object>((Array)obj)));
         }
         #endregion
     }
