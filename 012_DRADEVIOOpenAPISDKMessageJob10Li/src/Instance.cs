@@ -30,7 +30,7 @@ namespace DRADEVIO.OpenAPISDK.MessageJob1_0Library
             {
                 return (null);
             }
-            return ((object[])obj);
+            return (obj as object[] ?? System.Linq.Enumerable.ToArray(System.Linq.Enumerable.Cast<object>((Array)obj)));
         }
     }
 }
