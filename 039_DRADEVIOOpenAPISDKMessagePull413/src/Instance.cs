@@ -32,7 +32,7 @@ namespace DRADEVIO.OpenAPISDK.MessagePull4_13Library
             {
                 return null;
             }
-            return (object[])obj;
+            return obj as object[] ?? System.Linq.Enumerable.ToArray(System.Linq.Enumerable.Cast<object>((Array)obj));
         }
     }
 }
