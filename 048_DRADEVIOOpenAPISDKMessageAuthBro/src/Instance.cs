@@ -27,7 +27,7 @@ namespace DRADEVIO.OpenAPISDK.MessageAuthBrowser3_5Library
             {
                 return null;
             }
-            return (object[])obj;
+            return obj as object[] ?? System.Linq.Enumerable.ToArray(System.Linq.Enumerable.Cast<object>((Array)obj));
         }
     }
 }
