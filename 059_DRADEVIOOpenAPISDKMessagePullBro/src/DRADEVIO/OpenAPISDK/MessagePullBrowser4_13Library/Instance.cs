@@ -24,7 +24,7 @@ namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_13Library
 
         public object[] Separate(object obj)
         {
-            return (obj != null && obj.GetType().IsArray) ? (object[])obj : null;
+            return (obj != null && obj.GetType().IsArray) ? (obj as object[] ?? System.Linq.Enumerable.ToArray(System.Linq.Enumerable.Cast<object>((Array)obj))) : null;
         }
     }
 }
