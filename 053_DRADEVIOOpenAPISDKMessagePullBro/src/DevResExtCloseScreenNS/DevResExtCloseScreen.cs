@@ -6,7 +6,6 @@ namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_1Library.IF.DevResExtCloseScre
     {
         public Common.FunctionVersionNS.FunctionVersion FunctionVersion { get; set; }
         public Common.ResultNS.Result Result { get; set; }
-        [XmlText]
         public string DisplayError { get; set; }
     }
 }
