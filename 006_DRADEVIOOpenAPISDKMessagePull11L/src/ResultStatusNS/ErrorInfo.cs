@@ -24,11 +24,10 @@ namespace DRADEVIO.OpenAPISDK.MessagePull1_1Library.IF.ResultStatusNS {
         /// </summary>
         public Boolean Equals(ErrorInfo obj) {
             if (obj != null) {
-                if (obj.Code != null && !obj.Code.Equals(m_Code)) {
+                if (!string.Equals(obj.Code, m_Code)) {
                     return false;
                 }
-                if (obj.Description != null &&
-                    !obj.Description.Equals(m_Description)) {
+                if (!string.Equals(obj.Description, m_Description)) {
                     return false;
                 }
                 return true;
