@@ -150,13 +150,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePanelLibrary.IF.Controls.Input
                     //キーと一致したオブジェクトのみを選択にする。他は未選択にする。
                     foreach (Selection select in m_Selections)
                     {
-                        if (select.ID.Equals(m_DefaultID))
-                        {
-                            // Only the match is set to true here; the other items are cleared by
-                            // the collection's SelectionChange handler, if they were added through
-                            // SelectionCollection.Add.
-                            select.Selected = true;
-                        }
+                        select.Selected = select.ID.Equals(m_DefaultID);
                     }
                 }
                 else
