@@ -522,7 +522,7 @@ namespace DRADEVIO.OpenAPISDK.MessagePullBrowser3_6Library
                     // A new list wrapper is created, but the AuthenticationDevice array from the
                     // response is assigned, not copied. The other members are assigned by
                     // reference as well.
-                    m_Configuration.DeviceInfo.AuthenticationDeviceList.AuthenticationDevice = response.AuthenticationDeviceList.AuthenticationDevice;
+                    m_Configuration.DeviceInfo.AuthenticationDeviceList.AuthenticationDevice = (response.AuthenticationDeviceList != null) ? response.AuthenticationDeviceList.AuthenticationDevice : null;
 
                     m_Configuration.DeviceInfo.AuthenticationInformation = response.AuthenticationInformation;
                     m_Configuration.DeviceInfo.Capability = response.Capability;
