@@ -86,6 +86,7 @@ namespace DRADEVIO.OpenAPISDK.MessagePull2_5Library.IF.DevResExtStartJobNS
             int b;
             while ((b = fileStream.ReadByte()) >= 0)
             {
+                long next = fileStream.Position;
                 byte[] ente = new byte[PJL_ENTE.Length];
                 if (b == '@' && fileStream.Read(ente, 0, ente.Length) == ente.Length && Encoding.ASCII.GetString(ente) == Encoding.ASCII.GetString(PJL_ENTE))
                 {
@@ -97,6 +98,7 @@ namespace DRADEVIO.OpenAPISDK.MessagePull2_5Library.IF.DevResExtStartJobNS
                         }
                     }
                 }
+                fileStream.Position = next;
             }
             return 0;
         }
