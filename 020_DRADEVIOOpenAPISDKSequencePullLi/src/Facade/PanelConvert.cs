@@ -369,7 +369,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.Facade
             // パネス画面更新の設定
             target.CustomScreenUpdateSetting = new IF.Common.ControlNS.CustomScreenUpdateSetting();
             // The panel's UpdateScreenAfterInput flag becomes the Enable flag of the screen-update
-            // setting. ToInputControl maps that same Enable flag back onto CausesValidation.
+            // setting. ToInputControl maps that same Enable flag back onto UpdateScreenAfterInput.
             target.CustomScreenUpdateSetting.Enable = OAPConvert.OFFON(source.UpdateScreenAfterInput);
             return target;
         }
@@ -465,9 +465,8 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.Facade
 
             if (source.CustomScreenUpdateSetting != null)
             {
-                // The server's screen-update Enable flag maps onto CausesValidation here, which
-                // pairs with UpdateScreenAfterInput in ToControl.
-                target.CausesValidation = OAPConvert.OFFON(source.CustomScreenUpdateSetting.Enable);
+                // The server's screen-update Enable flag maps back onto UpdateScreenAfterInput, as in ToControl.
+                target.UpdateScreenAfterInput = OAPConvert.OFFON(source.CustomScreenUpdateSetting.Enable);
             }
             return target;
         }
