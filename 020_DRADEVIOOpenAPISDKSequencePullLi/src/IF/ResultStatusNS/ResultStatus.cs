@@ -54,9 +54,9 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.ResultStatusNS
 		{
 			if( obj != null )
 			{
-				if( obj.Code != null && !obj.Code.Equals( this.m_Code ) ) { return false; }
+				if( !string.Equals( obj.Code, this.m_Code ) ) { return false; }
 
-				if( obj.Description != null && !obj.Description.Equals( this.m_Description ) ) { return false; }
+				if( !string.Equals( obj.Description, this.m_Description ) ) { return false; }
 
 				return true;
 			} else {
