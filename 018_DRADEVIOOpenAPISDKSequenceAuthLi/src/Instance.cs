@@ -44,9 +44,9 @@ namespace DRADEVIO.OpenAPISDK.SequenceAuthLibrary
                 return null;
             }
 
-            // The cast works for arrays of reference types through array covariance. An array of
-            // value types such as int[] fails this cast.
-            object[] o = (object[])obj;
+            // Arrays of reference types are cast through array covariance; value-type and
+            // multi-dimensional arrays are copied element by element.
+            object[] o = obj as object[] ?? System.Linq.Enumerable.ToArray(System.Linq.Enumerable.Cast<object>((Array)obj));
 
             return o;
         }
