@@ -62,10 +62,9 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary
             // than a one-element array.
             if (!obj.GetType().IsArray)
                 return null;
-            // The cast succeeds for arrays of reference types through array covariance, but a
-            // value-type array such as int[] throws InvalidCastException here, since this method
-            // has no catch.
-            object[] O = (object[])obj;
+            // Arrays of reference types are cast through array covariance; value-type and
+            // multi-dimensional arrays are copied element by element.
+            object[] O = obj as object[] ?? System.Linq.Enumerable.ToArray(System.Linq.Enumerable.Cast<object>((Array)obj));
             return O;
         }
     }
