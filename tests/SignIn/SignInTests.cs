@@ -2,6 +2,8 @@ using System;
 using System.Data;
 using System.Data.SqlClient;
 using System.IO;
+using System.Net;
+using System.Net.Sockets;
 using System.Reflection;
 using Abacus.Konica;
 using AbacusMFPCommonLib;
@@ -21,6 +23,8 @@ namespace Backend.Tests.SignIn
         readonly string _cacheFile;
         readonly string _connection;
         readonly KonicaServer _server;
+        readonly int _port;
+        readonly string _cacheServer;
         readonly MfpPanel _panel;
 
         public SignInTests()
@@ -38,9 +42,9 @@ namespace Backend.Tests.SignIn
             _cacheFile = AppDomain.CurrentDomain.BaseDirectory.TrimEnd('\\') + "\\" + cacheServer + "_datacachefile.xml";
             File.Copy(AbacusTestEnv.DataFile("../Abacus/datacache.xml"), _cacheFile);
 
-            int port = AbacusTestEnv.FreePort();
+            int port = _port = AbacusTestEnv.FreePort();
             bool ssl = Abacus_Konica_Helper.GetUseKonicaSSL();
-            _server = new KonicaServer(port, ssl, "3.6", new SignInHandler(_connection, cacheServer));
+            _server = new KonicaServer(port, ssl, "3.6", new SignInHandler(_connection, _cacheServer = cacheServer));
             Assert.True(_server.StartServer(), _server.ErrorMessage);
             _panel = new MfpPanel((ssl ? "https" : "http") + "://127.0.0.1:" + port + "/");
         }
@@ -80,6 +84,22 @@ namespace Backend.Tests.SignIn
             string card = _panel.Card(4660);
             Assert.Contains("<Name>bob</Name>", card);
             Assert.DoesNotContain("<RegistrationScreen>", card);
+        }
+
+        [Fact]
+        public void A_server_on_a_port_in_use_reports_that_it_did_not_start()
+        {
+            TcpListener other = new TcpListener(IPAddress.Any, AbacusTestEnv.FreePort());
+            other.Start();
+            try
+            {
+                KonicaServer server = new KonicaServer(((IPEndPoint)other.LocalEndpoint).Port, false, "3.6", new SignInHandler(_connection, _cacheServer));
+                Assert.False(server.StartServer());
+            }
+            finally
+            {
+                other.Stop();
+            }
         }
 
         [Fact]
@@ -139,6 +159,14 @@ namespace Backend.Tests.SignIn
             string bob = _panel.Limits("2");
             Assert.Contains("<Copy>1</Copy>", bob);
             Assert.Contains("<Scan>2</Scan>", bob);
+
+            // Deny-all (1) with deny-copy (4) still denies everything.
+            SqlHelper.ExecuteNonQuery(_connection, CommandType.Text, "UPDATE TR_Users SET DeviceOpControl=@control WHERE UserName=@name",
+                new SqlParameter("@control", 5), new SqlParameter("@name", "alice"));
+            _panel.User("alice", "secret");
+            string alice = _panel.Limits("1");
+            Assert.Contains("<Scan>1</Scan>", alice);
+            Assert.Contains("<Fax>1</Fax>", alice);
         }
 
         [Fact]
