@@ -501,7 +501,7 @@ namespace DRADEVIO.OpenAPISDK.NetSnmp
             msg2tmp[len + 2] = NetSnmpWrapper.ASN_INTEGER;
             msg2tmp[len + 3] = 2;
             // The request-id is two big-endian bytes, for example 0x1234 is written as 12 34.
-            // m_RequestIdIndex points at the high byte.
+            // m_RequestIdIndex points at the high byte. A leading zero is added at the end.
             msg2tmp[len + 4] = (byte)((inRequestID >> 8) & 0xff);
             msg2tmp[len + 5] = (byte)(inRequestID & 0xff);
             m_RequestIdIndex = len + (4);
@@ -567,6 +567,22 @@ namespace DRADEVIO.OpenAPISDK.NetSnmp
                 HeaderLength = HeaderLength + (int)namelen + 2 + (int)valuelen + 2 + 2;
                 // The outer length excludes its own 2-byte tag and length.
                 m_Message[1] = (byte)(HeaderLength - 2);
+            }
+
+            // A request-id of 0x8000 and above takes a leading zero so that it stays positive,
+            // which adds one byte to the PDU, the scoped PDU and the message.
+            if (inRequestID > 0x7fff)
+            {
+                byte[] message = new byte[m_Message.Length + 1];
+                Array.Copy(m_Message, 0, message, 0, len + 4);
+                Array.Copy(m_Message, len + 4, message, len + 5, m_Message.Length - len - 4);
+                message[len + 3] = 3;
+                message[len + 1]++;
+                message[Header2Length]++;
+                message[1]++;
+                m_Message = message;
+                m_MessageLength = (uint)message.Length;
+                m_RequestIdIndex++;
             }
 
             return true;
