@@ -243,9 +243,15 @@ namespace DRADEVIO.OpenAPISDK.CommonLibrary
         protected SDKLibraryArgumentException(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context)
             : base(info, context)
         {
-            // This reads a "ParamName" entry from the serialized data; if that entry is missing,
-            // GetString throws and the exception cannot be deserialized.
+            // This reads the "ParamName" entry that GetObjectData writes.
             m_ParamName = info.GetString("ParamName");
+        }
+
+        [System.Security.Permissions.SecurityPermission(System.Security.Permissions.SecurityAction.Demand, SerializationFormatter = true)]
+        public override void GetObjectData(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context)
+        {
+            base.GetObjectData(info, context);
+            info.AddValue("ParamName", m_ParamName);
         }
 
         /// <summary>
