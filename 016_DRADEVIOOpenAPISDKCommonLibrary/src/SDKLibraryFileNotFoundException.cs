@@ -54,6 +54,14 @@ namespace DRADEVIO.OpenAPISDK.CommonLibrary
 			}
 		}
 
+		[SecurityPermission(SecurityAction.Demand, SerializationFormatter = true)]
+		public override void GetObjectData(SerializationInfo info, StreamingContext context)
+		{
+			base.GetObjectData(info, context);
+			info.AddValue("FileNotFound_FileName", m_FileName, typeof(string));
+			info.AddValue("FileNotFound_FusionLog", m_FusionLog, typeof(string));
+		}
+
 		/// <summary>
 		/// Builds type name and message, the file name on its own line, the inner exception after "
 		/// ---&gt; ", then the stack trace, and the fusion log after a blank line if there is one.
