@@ -223,6 +223,13 @@ namespace Backend.Tests.Setup
             }
         }
 
+        // A broadcast list with no address starts no worker, and the search still ends.
+        [Fact]
+        public void SnmpV1Broadcast_WithoutAnAddressEnds()
+        {
+            Assert.Null(Search(m => m.StartSNMPv1BroadCastSearch("", 1, "public")));
+        }
+
         [Fact]
         public void SnmpV3Broadcast_FindsTheStandInWithItsUser()
         {
