@@ -1,6 +1,7 @@
 using System;
 using System.IO;
 using System.Net;
+using System.Runtime.Serialization.Formatters.Binary;
 using DRADEVIO.OpenAPISDK.Common.SdkException;
 using DRADEVIO.OpenAPISDK.CommonLibrary;
 using DRADEVIO.OpenAPISDK.CommonLibrary.Facade;
@@ -34,6 +35,18 @@ namespace Backend.Tests.CommonLibrary
 		{
 			SDKLibraryIOException io = new SDKLibraryIOException("io");
 			Assert.Same(io, Assert.Throws<SDKLibraryIOException>(() => SDKLibraryExceptionHelper.GetSDKLibraryException(io)));
+		}
+
+		[Fact]
+		public void An_argument_exception_keeps_its_name_and_value_through_serialization()
+		{
+			BinaryFormatter formatter = new BinaryFormatter();
+			MemoryStream stream = new MemoryStream();
+			formatter.Serialize(stream, new SDKLibraryArgumentOutOfRangeException("count", 7, "too many"));
+			stream.Position = 0;
+			SDKLibraryArgumentOutOfRangeException e = Assert.IsType<SDKLibraryArgumentOutOfRangeException>(formatter.Deserialize(stream));
+			Assert.Equal("count", e.ParamName);
+			Assert.Equal(7, e.ActualValue);
 		}
 
 		[Fact]
