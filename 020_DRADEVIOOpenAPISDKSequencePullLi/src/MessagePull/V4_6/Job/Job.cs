@@ -69,9 +69,8 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.V4_6.Job
 					targetfileType = DRADEVIO.OpenAPISDK.MessagePull4_6Library.IF.DevResExtStartJobNS.PrintFileTypes.JPEG;
 					break;
 				case DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.ResStartJobNS.PrintFileTypes.XPS:
-					// XPS has no direct counterpart on the raw-send path, so it is passed down as
-					// Unknown; CreatePJLStream, by contrast, maps XPS to XPS.
-					targetfileType = DRADEVIO.OpenAPISDK.MessagePull4_6Library.IF.DevResExtStartJobNS.PrintFileTypes.Unknown;
+					// XPS is passed down as XPS, as in CreatePJLStream.
+					targetfileType = DRADEVIO.OpenAPISDK.MessagePull4_6Library.IF.DevResExtStartJobNS.PrintFileTypes.XPS;
 					break;
 				// Any file type not listed here is rejected before anything reaches the device
 				// layer, so nothing is sent for it.
@@ -170,9 +169,9 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.V4_6.Job
 				case DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.ResStartJobNS.PrintFileTypes.JPEG:
 					targetfileType = DRADEVIO.OpenAPISDK.MessagePull4_6Library.IF.DevResExtStartJobNS.PrintFileTypes.JPEG;
 					break;
-				// As in the non-proxy overload, XPS goes down as Unknown.
+				// As in the non-proxy overload, XPS goes down as XPS.
 				case DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.ResStartJobNS.PrintFileTypes.XPS:
-					targetfileType = DRADEVIO.OpenAPISDK.MessagePull4_6Library.IF.DevResExtStartJobNS.PrintFileTypes.Unknown;
+					targetfileType = DRADEVIO.OpenAPISDK.MessagePull4_6Library.IF.DevResExtStartJobNS.PrintFileTypes.XPS;
 					break;
 				default:
 					DRADEVIO.OpenAPISDK.CommonLibrary.SDKLibraryNotSupportedException ex = new DRADEVIO.OpenAPISDK.CommonLibrary.SDKLibraryNotSupportedException(NOT_SUPPORTED_FILETYPE);
@@ -376,7 +375,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.V4_6.Job
 					targetfileType = DRADEVIO.OpenAPISDK.MessagePull4_6Library.IF.DevResExtStartJobNS.PrintFileTypes.JPEG;
 					break;
 				case DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.ResStartJobNS.PrintFileTypes.XPS:
-					// Unlike the SendToRaw overloads, XPS keeps its own type when building a PJL
+					// As in the SendToRaw overloads, XPS keeps its own type when building a PJL
 					// header.
 					targetfileType = DRADEVIO.OpenAPISDK.MessagePull4_6Library.IF.DevResExtStartJobNS.PrintFileTypes.XPS;
 					break;
