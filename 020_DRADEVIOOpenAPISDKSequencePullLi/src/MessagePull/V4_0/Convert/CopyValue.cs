@@ -210,6 +210,9 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.V4_0.Convert
                         break;
                     }
                 }
+				if ( typeName == null ) {
+					return null;
+				}
 				// The switch is needed because the converted elements arrive in an untyped
 				// ArrayList. The target properties expect a concretely typed array, such as
 				// Selection[], not object[]. An element type with no case here returns null, so
