@@ -194,6 +194,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.V4_13.Convert
 						break;
 					}
 				}
+				if( o == null ) return null;
 				// Only the element types listed here can become typed arrays. Any other type
 				// returns null, and the caller then treats the array copy as failed. A new array
 				// element type must be added here for both libraries.
