@@ -686,8 +686,8 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.V1_0.Convert
         /// <summary>
         /// Assigns Value to the property at the end of the dotted path str, again skipping segment
         /// 0. The intermediate objects are read, not created, so they must already exist on obj. It
-        /// returns false only when a property name is not found. Properties set before that point
-        /// stay set.
+        /// returns false when a property name is not found or an object on the way is null.
+        /// Properties set before that point stay set.
         /// </summary>
         private bool SetValue(Object obj, String[] str, Object Value)
         {
@@ -713,6 +713,10 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.V1_0.Convert
                 else
                 {
                     Object retObj = info.GetValue(arObj[i - 1], null);
+                    if (retObj == null)
+                    {
+                        return false;
+                    }
                     arObj.Add(retObj);
                 }
             }
