@@ -946,6 +946,10 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.V1_1.Convert
                 {
                     // 最後以外は下にたどる
                     Object r = ppp.GetValue(objs[i - 1], null);
+                    if (r == null)
+                    {
+                        return false;
+                    }
                     objs.Add(r);
                 }
             }
