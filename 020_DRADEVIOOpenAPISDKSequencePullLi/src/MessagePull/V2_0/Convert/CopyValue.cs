@@ -599,7 +599,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.V2_0.Convert
 
 			PropertyInfo pi = null;
 			// Intermediate objects on the path are read and kept, and only the last segment is
-			// assigned. A null intermediate makes the next GetType call throw.
+			// assigned. A null intermediate returns false.
 			for(int i=1;i<str.Length;i++)
 			{
 				//strの中にパラメータがなかった場合は、falseを返す。
@@ -615,6 +615,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.V2_0.Convert
 				else
 				{
 					object child = pi.GetValue(parent[i-1],null);
+					if(child == null) return false;
 					parent.Add(child);
 				}
 			}
