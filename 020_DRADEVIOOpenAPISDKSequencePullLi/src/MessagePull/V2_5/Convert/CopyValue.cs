@@ -630,6 +630,10 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.V2_5.Convert
                 else
                 {
                     object child = pi.GetValue(al[i - 1], null);
+                    if (child == null)
+                    {
+                        return false;
+                    }
 
                     al.Add(child);
                 }
