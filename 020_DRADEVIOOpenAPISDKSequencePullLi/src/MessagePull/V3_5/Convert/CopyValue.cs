@@ -597,9 +597,9 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.V3_5.Convert
                 }
                 else
                 {
-                    // A null intermediate value makes the next GetType call throw
-                    // NullReferenceException.
+                    // A null intermediate value ends the walk with false.
                     Object o1 = pp.GetValue(ar[j - 1], null);
+                    if (o1 == null) return false;
 
                     ar.Add(o1);
                 }
