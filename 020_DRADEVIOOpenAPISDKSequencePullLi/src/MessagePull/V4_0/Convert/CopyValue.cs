@@ -749,6 +749,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.V4_0.Convert
 					// An intermediate value is read and not created. The objects between the root
 					// and the final property must already exist in the output.
 					Object o = pi.GetValue( arrayList[i-1], null );
+					if ( o == null ) return false;
 					arrayList.Add( o );
 				}
 			}
