@@ -494,6 +494,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.V4_13.Convert
 				else
 				{
 					object temp = pi.GetValue( objArrayList[i-1], null );
+					if( temp == null ) return false;
 					objArrayList.Add( temp );
 				}
 			}
