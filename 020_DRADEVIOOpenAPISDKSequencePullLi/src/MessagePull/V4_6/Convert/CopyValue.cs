@@ -675,6 +675,10 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.V4_6.Convert
 				{
 					//次の処理
 					object obj2  = PropInfo.GetValue(tArray[index-1],null);
+					if (obj2 == null)
+					{
+						return false;
+					}
 					// Intermediate values are read from the output itself, so changing one changes
 					// the output object.
 					tArray.Add(obj2);
