@@ -684,6 +684,10 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.V4_7.Convert
                 else
                 {
                     Object value = pi.GetValue(array[i - 1], null);
+                    if (value == null)
+                    {
+                        return false;
+                    }
 
                     //配列の場合はオブジェクトが生成できないため
                     //ここでオブジェクトの生成は行わないが、次回以降はオブジェクトを作成済みのため問題なし
