@@ -744,6 +744,10 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.V4_9.Convert
 				{
 					//オブジェクトから目的のtargetを検索する．
 					object value = pInfo.GetValue(ar[i - 1], null);
+					if (value == null)
+					{
+						return false;
+					}
 					ar.Add(value);
 				}
 			}
