@@ -30,17 +30,19 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.V1_0.Sequence
         {
             // 共通ログ
             SDKTrace.Trace("Call " + this.GetType().Name + "." + System.Reflection.MethodBase.GetCurrentMethod().Name + " Method", m_MFPLogInfo);
-            // A null result, a TotalStatus of "1" or a missing error list leaves statusInfo
-            // untouched, so callers keep their initial "1" (success) status.
+            // A null result or a TotalStatus of "1" leaves statusInfo untouched, so callers keep
+            // their initial "1" (success) status.
             if (null != errorInfo 
                 && "1" != errorInfo.TotalStatus
-                && null != errorInfo.ErrorInfoList
-                && null != errorInfo.ErrorInfoList.StatusErrorInfo
                 )
             {
                 // Copying the device's status overrides the caller's "1", and the callers then
                 // skip converting the response.
                 statusInfo.TotalStatus = errorInfo.TotalStatus;
+                if (null == errorInfo.ErrorInfoList || null == errorInfo.ErrorInfoList.StatusErrorInfo)
+                {
+                    return;
+                }
                 // Created only on first use, so errors from several calls could accumulate in one
                 // list rather than replacing it.
                 if (null == statusInfo.ErrorInfoList)
