@@ -29,12 +29,9 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.V1_1.Sequence
             // untouched.
             if ((errorInfo != null) && (errorInfo.TotalStatus != "1"))
             {
+                statusInfo.TotalStatus = errorInfo.TotalStatus;
                 if ((errorInfo.ErrorInfoList != null) && (errorInfo.ErrorInfoList.StatusErrorInfo != null))
                 {
-                    // TotalStatus is overwritten only when an error list is present; a failing
-                    // status with no list leaves the caller's "1" in place and the reply is still
-                    // converted.
-                    statusInfo.TotalStatus = errorInfo.TotalStatus;
                     if (statusInfo.ErrorInfoList == null)
                     {
                         // Errors are appended, so repeated calls gather every reported error into
