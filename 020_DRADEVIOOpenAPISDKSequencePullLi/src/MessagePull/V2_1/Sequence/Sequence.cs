@@ -22,8 +22,8 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.V2_1.Sequence {
 
         #region Private Method
         /// <summary>
-        /// Copies device errors into the kit status only when the device status is present, is not
-        /// "1" and carries an error list; otherwise the kit status keeps its "1" and stays
+        /// Copies a device status that is present and not "1" into the kit status, with its errors
+        /// when it carries an error list; otherwise the kit status keeps its "1" and stays
         /// unchanged.
         /// </summary>
         private void AddErrorInfo(
@@ -37,10 +37,13 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.V2_1.Sequence {
 
             // Every condition here guards a null dereference or skips a success status; dropping
             // one would either throw or copy errors from a successful reply.
-            if(messageStatusInfo != null && messageStatusInfo.TotalStatus != "1" && messageStatusInfo.ErrorInfoList != null && messageStatusInfo.ErrorInfoList.StatusErrorInfo != null) {
+            if(messageStatusInfo != null && messageStatusInfo.TotalStatus != "1") {
                 // Overwriting TotalStatus is what makes the callers' later check for "1" fail, so
-                // the converted response is skipped whenever errors were added.
+                // the converted response is skipped.
                 sequenceStatusInfo.TotalStatus = messageStatusInfo.TotalStatus;
+                if(messageStatusInfo.ErrorInfoList == null || messageStatusInfo.ErrorInfoList.StatusErrorInfo == null) {
+                    return;
+                }
                 // The list is created lazily so repeated calls append to one list rather than
                 // replacing earlier errors.
                 if(sequenceStatusInfo.ErrorInfoList == null) {
