@@ -44,11 +44,10 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.V2_5.Sequence {
       // A null status from the device call adds nothing, so the caller's status stays as it was,
       // normally "1".
       if (messageStatusInfo != null) {
-        // "1" is treated as success; any other total status is copied over only when error entries
-        // exist, so a non-"1" status with no error list leaves the result at "1".
+        // "1" is treated as success; any other total status is copied over.
         if (messageStatusInfo.TotalStatus != "1") {
+          sequenceStatusInfo.TotalStatus = messageStatusInfo.TotalStatus;
           if (messageStatusInfo.ErrorInfoList != null && messageStatusInfo.ErrorInfoList.StatusErrorInfo != null) {
-            sequenceStatusInfo.TotalStatus = messageStatusInfo.TotalStatus;
             if (sequenceStatusInfo.ErrorInfoList == null) {
               // Errors are appended to an existing list rather than replacing it, so one result
               // can gather errors from several messages.
