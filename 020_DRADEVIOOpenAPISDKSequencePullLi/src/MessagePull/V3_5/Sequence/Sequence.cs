@@ -32,17 +32,16 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.V3_5.Sequence {
 
         /// <summary>
         /// Merges a reply status into the kit status. A null reply or TotalStatus "1" changes
-        /// nothing. So does a failed reply with no error list, which leaves the status at "1" and
-        /// lets callers treat it as success.
+        /// nothing.
         /// </summary>
         private void AddErrorInfo(DRADEVIO.OpenAPISDK.MessagePull3_5Library.IF.StatusInfoNS.StatusInfo messageStatusInfo, ref DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.StatusInfoNS.StatusInfo sequenceStatusInfo) {
             SDKTrace.Trace("Call " + this.GetType().Name + "." + MethodBase.GetCurrentMethod().Name + " Method", m_MFPLogInfo);
 
             if (messageStatusInfo != null) {
                 if (messageStatusInfo.TotalStatus != "1") {
+                    sequenceStatusInfo.TotalStatus = messageStatusInfo.TotalStatus;
                     if (messageStatusInfo.ErrorInfoList != null && messageStatusInfo.ErrorInfoList.StatusErrorInfo != null) {
                         // AddErrorInfo→エラー情報リストにエラー情報追加
-                        sequenceStatusInfo.TotalStatus = messageStatusInfo.TotalStatus;
 
                         // The list is created only when the first failing reply arrives, so a
                         // status that never failed keeps a null ErrorInfoList.
