@@ -38,11 +38,9 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.V3_6.Sequence
       // leaves the sequence status untouched.
       if (messageStatusInfo != null && messageStatusInfo.TotalStatus != "1")
       {
-        // The overall status is only overwritten when an error list is present, so a failing
-        // status without error entries still reports "1" to the caller.
+        sequenceStatusInfo.TotalStatus = messageStatusInfo.TotalStatus;
         if (messageStatusInfo.ErrorInfoList != null && messageStatusInfo.ErrorInfoList.StatusErrorInfo != null)
         {
-          sequenceStatusInfo.TotalStatus = messageStatusInfo.TotalStatus;
           if (sequenceStatusInfo.ErrorInfoList == null)
           {
             // Created lazily so a successful call returns a status with no error list at all.
