@@ -36,15 +36,18 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.V4_5.Sequence
             SDKTrace.Trace("Call " + this.GetType().Name + "." +
                 System.Reflection.MethodBase.GetCurrentMethod().Name + " Method", m_MFPLogInfo);
 
-            // Errors are merged only when the device reports a total status other than "1" and
-            // actually supplies an error list; a null status, a "1" status or a missing list
+            // The status is merged only when the device reports a total status other than "1",
+            // and errors only when it supplies an error list; a null status or a "1" status
             // leaves the caller's status untouched.
-            if (messageStatusInfo != null && messageStatusInfo.TotalStatus != "1"
-                && messageStatusInfo.ErrorInfoList != null && messageStatusInfo.ErrorInfoList.StatusErrorInfo != null)
+            if (messageStatusInfo != null && messageStatusInfo.TotalStatus != "1")
             {
                 // Overwriting the total status here is what makes the caller's check against
                 // normal termination fail, so the response is then not converted.
                 sequenceStatusInfo.TotalStatus = messageStatusInfo.TotalStatus;
+                if (messageStatusInfo.ErrorInfoList == null || messageStatusInfo.ErrorInfoList.StatusErrorInfo == null)
+                {
+                    return;
+                }
                 // ErrorInfoList
                 if (sequenceStatusInfo.ErrorInfoList == null)
                 {
