@@ -39,12 +39,10 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.V4_9.Sequence
             // "1" survives and output is produced; a null status is also ignored.
             if (messageStatusInfo != null && messageStatusInfo.TotalStatus != "1")
             {
-                // TotalStatus is only overwritten when an error list is present, so a failing
-                // status without error entries still leaves the result at "1".
+                // 全体ステータスを保存する
+                sequenceStatusInfo.TotalStatus = messageStatusInfo.TotalStatus;
                 if (messageStatusInfo.ErrorInfoList != null && messageStatusInfo.ErrorInfoList.StatusErrorInfo != null)
                 {
-                    // 全体ステータスを保存する
-                    sequenceStatusInfo.TotalStatus = messageStatusInfo.TotalStatus;
                     // エラー情報を保存する
                     if (sequenceStatusInfo.ErrorInfoList == null)
                     {
