@@ -44,12 +44,9 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.V4_10.Sequence
             // stands and the call counts as success.
             if ((messageStatusInfo != null) && (messageStatusInfo.TotalStatus != "1"))
             {
-                // TotalStatus is copied only when an error list exists, so a non-"1" status with
-                // no error list still leaves the result at "1".
+                sequenceStatusInfo.TotalStatus = messageStatusInfo.TotalStatus;
                 if ((messageStatusInfo.ErrorInfoList != null) && (messageStatusInfo.ErrorInfoList.StatusErrorInfo != null))
                 {
-                    sequenceStatusInfo.TotalStatus = messageStatusInfo.TotalStatus;
-
                     // The error list is created on first use, so successful calls return a
                     // StatusInfo whose ErrorInfoList is still null.
                     if (sequenceStatusInfo.ErrorInfoList == null)
