@@ -69,14 +69,11 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.V4_13.Sequence
             // call counts as successful.
             if (messageStatusInfo != null && messageStatusInfo.TotalStatus != "1")
             {
-                // A non-"1" status that carries no error list is also ignored, so TotalStatus
-                // stays "1" and the caller goes on to map the response as if it had succeeded.
+                //処理結果の設定（念のため）
+                sequenceStatusInfo.TotalStatus = messageStatusInfo.TotalStatus;
                 if (messageStatusInfo.ErrorInfoList != null
                 && messageStatusInfo.ErrorInfoList.StatusErrorInfo != null)
                 {
-                    //処理結果の設定（念のため）
-                    sequenceStatusInfo.TotalStatus = messageStatusInfo.TotalStatus;
-
                     // The error list is created only on the first failure, so repeated calls with
                     // the same statusInfo append to one list instead of replacing earlier entries.
                     if (sequenceStatusInfo.ErrorInfoList == null)
@@ -144,7 +141,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.V4_13.Sequence
             // 戻り値の領域確保と初期値設定
             DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.StatusInfoNS.StatusInfo statusInfo = new SequencePullLibrary.IF.StatusInfoNS.StatusInfo();
             // The status starts as "1", and AddErrorInfo overwrites it only when the device
-            // reports another status along with an error list.
+            // reports another status.
             statusInfo.TotalStatus = "1";
 
             //API実行
@@ -233,7 +230,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.V4_13.Sequence
 
             // 戻り値の領域確保と初期値設定
             DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.StatusInfoNS.StatusInfo statusInfo = new SequencePullLibrary.IF.StatusInfoNS.StatusInfo();
-            // Success is assumed until the device reports an error status with an error list.
+            // Success is assumed until the device reports an error status.
             statusInfo.TotalStatus = "1";
 
             //API実行
