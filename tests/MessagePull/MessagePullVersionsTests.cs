@@ -26,5 +26,11 @@ namespace Backend.Tests.MessagePull
         {
             PullVersionsDevice.ConfirmRoundTrip("3", version);
         }
+
+        [Fact]
+        public void SendToRaw_Xps_At46_GoesToTheRawPortAsXps()
+        {
+            PullVersionsDevice.XpsToRawPort("3", "4.6");
+        }
     }
 }

@@ -1,6 +1,9 @@
 using System;
+using System.IO;
 using System.Net;
 using System.Net.Sockets;
+using System.Text;
+using System.Threading;
 using DRADEVIO.OpenAPISDK.BaseLayer.DevRequest;
 using DRADEVIO.OpenAPISDK.SequencePullLibrary;
 using DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.Common.FunctionVersionNS;
@@ -8,6 +11,8 @@ using DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.Common.SessionNS;
 using DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.DeviceCommunicationSettingNS;
 using DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.ReqConfirmNS;
 using DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.ResConfirmNS;
+using DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.ResStartJobNS;
+using DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.ResultStatusNS;
 using DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.StatusInfoNS;
 using Backend.Tests.Abacus;
 using Xunit;
@@ -62,6 +67,49 @@ namespace Backend.Tests.MessagePull
                     Assert.Equal("1", confirmed.Result.ResultInfo);
                     Assert.Equal("done", confirmed.Item);
                 }
+            }
+        }
+
+        // An XPS file sent by SendToRaw reaches a raw port on 127.0.0.1 after the PJL header.
+        public static void XpsToRawPort(string applicationType, string version)
+        {
+            TcpListener printer = new TcpListener(IPAddress.Loopback, 0);
+            printer.Start();
+            string received = null;
+            Thread reader = new Thread(() =>
+            {
+                try
+                {
+                    using (TcpClient c = printer.AcceptTcpClient())
+                    {
+                        MemoryStream all = new MemoryStream();
+                        c.GetStream().CopyTo(all);
+                        received = Encoding.ASCII.GetString(all.ToArray());
+                    }
+                }
+                catch (SocketException)
+                {
+                }
+            });
+            reader.Start();
+            try
+            {
+                using (MainControlManager manager = Manager(AbacusTestEnv.FreePort(), applicationType, version))
+                {
+                    manager.SendToRawDelayTime = 0;
+
+                    ResultStatus status = manager.SendToRaw("doc.xps", PrintFileTypes.XPS, new MemoryStream(Encoding.ASCII.GetBytes("PK xps body")),
+                        new MemoryStream(Encoding.ASCII.GetBytes("@PJL JOB\r\n")), "2000A", ((IPEndPoint)printer.LocalEndpoint).Port);
+
+                    Assert.True(reader.Join(5000));
+                    Assert.Equal("1", status.ResultStatusInfo);
+                    Assert.StartsWith("@PJL JOB\r\n@PJL SET DRIVERJOBID = \"" + status.DriverJobID + "\"", received);
+                    Assert.Contains("@PJL SET JOBNAME = \"doc.xps\"\r\nPK xps body", received);
+                }
+            }
+            finally
+            {
+                printer.Stop();
             }
         }
     }
