@@ -108,9 +108,8 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePullBrowser.V3_6.Job
                     printFileType = V3_6Library.IF.DevResExtStartJobNS.PrintFileTypes.JPEG;
                     break;
                 case PrintFileTypes.XPS:
-                    // XPS has no direct V3.6 raw-send type here and is sent as Unknown;
-                    // CreatePJLStream, by contrast, maps XPS to the XPS value.
-                    printFileType = V3_6Library.IF.DevResExtStartJobNS.PrintFileTypes.Unknown;
+                    // XPS is sent as the XPS value, as in CreatePJLStream.
+                    printFileType = V3_6Library.IF.DevResExtStartJobNS.PrintFileTypes.XPS;
                     break;
                 default:
                     //Raise a NotSupportedException if the file is not supported.
@@ -228,7 +227,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePullBrowser.V3_6.Job
                     printFileType = V3_6Library.IF.DevResExtStartJobNS.PrintFileTypes.JPEG;
                     break;
                 case PrintFileTypes.XPS:
-                    printFileType = V3_6Library.IF.DevResExtStartJobNS.PrintFileTypes.Unknown;
+                    printFileType = V3_6Library.IF.DevResExtStartJobNS.PrintFileTypes.XPS;
                     break;
                 default:
                     //Raise a NotSupportedException if the file is not supported.
@@ -434,7 +433,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePullBrowser.V3_6.Job
             string AppNode,
             int[] anyParameterList)
         {
-            // Unlike the other methods, XPS maps to the V3.6 XPS type here, and JPEG is also
+            // As in the other methods, XPS maps to the V3.6 XPS type here, and JPEG is also
             // accepted, while NoOutput is rejected.
             V3_6Library.IF.DevResExtStartJobNS.PrintFileTypes printFileType = V3_6Library.IF.DevResExtStartJobNS.PrintFileTypes.NoOutput;
 
