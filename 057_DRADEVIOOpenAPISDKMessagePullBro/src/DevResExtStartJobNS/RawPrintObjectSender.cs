@@ -215,7 +215,7 @@ namespace DRADEVIO.OpenAPISDK.MessagePullBrowser4_10Library.IF.DevResExtStartJob
             {
                 Fail(new SDKLibraryArgumentOutOfRangeException("fileType"));
             }
-            if (anyParameterList != null && anyParameterList.Length > 3)
+            if (anyParameterList != null && anyParameterList.Length > 5)
             {
                 Fail(new SDKLibraryArgumentOutOfRangeException("anyParameterList"));
             }
