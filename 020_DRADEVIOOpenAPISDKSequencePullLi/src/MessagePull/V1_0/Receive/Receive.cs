@@ -294,8 +294,8 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.V1_0.Receive
                 }
                 evtArgs.Request.Langcode = e.Request.Langcode;
                 base.OnEventConnect(this, evtArgs);
-                // The device response is built only when the application set a response. Otherwise
-                // e.Response keeps whatever the library gave it.
+                // The device response is built from the application's response; if it set none,
+                // the standard error result is sent.
                 if (evtArgs.Response != null)
                 {
                     e.Response = new MessagePull1_0Library.IF.DevResExtConnectNS.DevResExtConnect();
@@ -320,6 +320,11 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.V1_0.Receive
                     // This runs after the copy, so the result code rule applies to the device
                     // message.
                     e.Response.Result = CheckNackResultByApplication(e.Response.Result);
+                }
+                else
+                {
+                    e.Response = new MessagePull1_0Library.IF.DevResExtConnectNS.DevResExtConnect();
+                    e.Response.Result = GetNackResultByApplicationError("Internal exception.\\:Connect Event");
                 }
             }
             catch (Exception ex)
@@ -556,8 +561,8 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.V1_0.Receive
                 evtArgs.Request.FileStream = e.Request.FileStream;
 
                 base.OnEventStartJob(this, evtArgs);
-                // As with Connect, the device response is built only when the application set a
-                // response. Only the message value and the result are copied back.
+                // As with Connect, a null application response gets the standard error result.
+                // Only the message value and the result are copied back.
                 if (evtArgs.Response != null)
                 {
                     e.Response = new MessagePull1_0Library.IF.DevResExtStartJobNS.DevResExtStartJob();
@@ -579,6 +584,11 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.V1_0.Receive
                     }
                     // The result code rule is applied to the copied result before it is returned.
                     e.Response.Result = CheckNackResultByApplication(e.Response.Result);
+                }
+                else
+                {
+                    e.Response = new MessagePull1_0Library.IF.DevResExtStartJobNS.DevResExtStartJob();
+                    e.Response.Result = GetNackResultByApplicationError("Internal exception.\\:StartJob Event");
                 }
             }
             catch (Exception ex)
