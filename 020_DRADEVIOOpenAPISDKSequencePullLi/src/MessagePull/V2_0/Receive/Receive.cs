@@ -303,9 +303,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.V2_0.Receive
 
 
 				base.OnEventConnect(this, args);
-				// If the application leaves Response null, e.Response keeps whatever value it
-				// already had, and the finally block writes onto that object. If it was null, the
-				// finally throws.
+				// If the application leaves Response null, the internal-error NACK is sent.
 				if (args.Response != null)
 				{
 					e.Response = new DevResExtConnect();
@@ -332,6 +330,11 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.V2_0.Receive
 					// The session, if any, is copied before this check. A NACK caught here still
 					// carries the session ID.
 					e.Response.Result = CheckNackResultByApplication(e.Response.Result);
+				}
+				else
+				{
+					e.Response = new DevResExtConnect();
+					e.Response.Result = GetNackResultByApplicationError("Internal exception.\\:Connect Event");
 				}
 
 			}
@@ -561,7 +564,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.V2_0.Receive
 				// or disposing it is left to the code that reads it.
 				args.Request.FileStream = e.Request.FileStream;
 				base.OnEventStartJob(this, args);
-				// As with Connect, a null application response leaves e.Response unchanged before
+				// As with Connect, a null application response gets the internal-error NACK before
 				// the finally block stamps the version.
 				if (args.Response != null)
 				{
@@ -586,6 +589,11 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.V2_0.Receive
 					}
 
 					e.Response.Result = CheckNackResultByApplication(e.Response.Result);
+				}
+				else
+				{
+					e.Response = new DevResExtStartJob();
+					e.Response.Result = GetNackResultByApplicationError("Internal exception.\\:StartJob Event");
 				}
 			}
 			catch (Exception ex)
@@ -637,6 +645,11 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.V2_0.Receive
 					}
 
 					e.Response.Result = CheckNackResultByApplication(e.Response.Result);
+				}
+				else
+				{
+					e.Response = new DevResExtNotifyCustomData();
+					e.Response.Result = GetNackResultByApplicationError("Internal exception.\\:NotifyCustomData Event");
 				}
 			}
 			catch (Exception ex)
