@@ -432,6 +432,11 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.V3_6.Receive
                     // NotifyConnect応答結果チェック＆変換
                     e.Response.Result = CheckNackResultByApplication(e.Response.Result);
                 }
+                else
+                {
+                    e.Response = new CMN_MP_RESEXTCONNECT.DevResExtConnect();
+                    e.Response.Result = GetNackResultByApplicationError("Internal exception.\\:Connect Event");
+                }
             }
             catch (System.Exception exception)
             {
@@ -789,6 +794,11 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.V3_6.Receive
                     // NotifyStartJob応答結果チェック＆変換
                     e.Response.Result = CheckNackResultByApplication(e.Response.Result);
                 }
+                else
+                {
+                    e.Response = new CMN_MP_RESEXTSTARTJOB.DevResExtStartJob();
+                    e.Response.Result = GetNackResultByApplicationError("Internal exception.\\:StartJob Event");
+                }
             }
             catch (System.Exception exception)
             {
@@ -857,6 +867,11 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.V3_6.Receive
 
                     // NotifyCustomData応答結果チェック＆変換
                     e.Response.Result = CheckNackResultByApplication(e.Response.Result);
+                }
+                else
+                {
+                    e.Response = new CMN_MP_RESEXTNOTIFYCUSTOMDATA.DevResExtNotifyCustomData();
+                    e.Response.Result = GetNackResultByApplicationError("Internal exception.\\:NotifyCustomData Event");
                 }
             }
             catch (System.Exception exception)
@@ -977,6 +992,11 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.V3_6.Receive
 
                     // NotifyScreenData応答結果チェック＆変換
                     e.Response.Result = CheckNackResultByApplication(e.Response.Result);
+                }
+                else
+                {
+                    e.Response = new CMN_MP_RESEXTNOTIFYSCREENDATA.DevResExtNotifyScreenData();
+                    e.Response.Result = GetNackResultByApplicationError("Internal exception.\\:NotifyScreenData Event");
                 }
             }
             catch (System.Exception exception)
