@@ -455,9 +455,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.V4_0.Receive
                 // デバイスから受け取った開始要求をアプリケーションに詰め替えて通知する
                 base.OnEventConnect(this, eventArgs_Authenticate);
 
-                // When the application leaves Response null, no device response is created in this
-                // method. Whatever e.Response already held is what the finally block stamps with
-                // the version.
+                // When the application leaves Response null, the generic error response is sent.
                 if (eventArgs_Authenticate.Response != null)
                 {
                     // 応答情報作成
@@ -496,6 +494,11 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.V4_0.Receive
                     // is null when passed in. Any exception from that call is answered with the
                     // error result.
                     e.Response.Result = CheckNackResultByApplication(e.Response.Result);
+                }
+                else
+                {
+                    e.Response = new MessagePull4_0Library.IF.DevResExtConnectNS.DevResExtConnect();
+                    e.Response.Result = GetNackResultByApplicationError("Internal exception.\\:Connect Event");
                 }
             }
             catch (Exception ex)
@@ -895,6 +898,11 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.V4_0.Receive
                     // passed in.
                     e.Response.Result = CheckNackResultByApplication(e.Response.Result);
                 }
+                else
+                {
+                    e.Response = new MessagePull4_0Library.IF.DevResExtStartJobNS.DevResExtStartJob();
+                    e.Response.Result = GetNackResultByApplicationError("Internal exception.\\:StartJob Event");
+                }
             }
             catch (Exception ex)
             {
@@ -954,8 +962,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.V4_0.Receive
                 // 応答情報作成
                 if (eventArgs_Authenticate.Response != null)
                 {
-                    // A response is built only when the application returned one, copying just the
-                    // result fields.
+                    // The application's response is copied, just the result fields.
                     e.Response = new MessagePull4_0Library.IF.DevResExtNotifyCustomDataNS.DevResExtNotifyCustomData();
 
                     if (eventArgs_Authenticate.Response.Result != null)
@@ -973,6 +980,11 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.V4_0.Receive
 
                     // Runs even when no Result was copied, in which case null is passed in.
                     e.Response.Result = CheckNackResultByApplication(e.Response.Result);
+                }
+                else
+                {
+                    e.Response = new MessagePull4_0Library.IF.DevResExtNotifyCustomDataNS.DevResExtNotifyCustomData();
+                    e.Response.Result = GetNackResultByApplicationError("Internal exception.\\:NotifyCustomData Event");
                 }
             }
             catch (Exception ex)
@@ -1078,8 +1090,8 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.V4_0.Receive
                 // デバイスから受け取った画面データ通知をアプリケーションに詰め替えて通知する
                 base.OnEventNotifyScreenData(this, eventArgs_Authenticate);
 
-                // As with Connect and StartJob, a null application response leaves e.Response as
-                // it was before this handler ran.
+                // As with Connect and StartJob, a null application response gets the generic error
+                // response.
                 if (eventArgs_Authenticate.Response != null)
                 {
                     // 応答情報作成
@@ -1102,6 +1114,11 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.V4_0.Receive
 
                     // Runs even when no Result was copied, in which case null is passed in.
                     e.Response.Result = CheckNackResultByApplication(e.Response.Result);
+                }
+                else
+                {
+                    e.Response = new MessagePull4_0Library.IF.DevResExtNotifyScreenDataNS.DevResExtNotifyScreenData();
+                    e.Response.Result = GetNackResultByApplicationError("Internal exception.\\:NotifyScreenData Event");
                 }
             }
             catch (Exception ex)
