@@ -391,6 +391,12 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.V4_5.Receive
                     // its session and its description but always gets error code "1".
                     e.Response.Result = this.CheckNackResultByApplication(e.Response.Result);
                 }
+                else
+                {
+                    e.Response = new DevResExtConnect();
+                    e.Response.Result = this.GetNackResultByApplicationError(
+                                                    "Internal exception." + @"\" + ":Connect Event");
+                }
             }
             catch (Exception exc)
             {
@@ -676,6 +682,12 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.V4_5.Receive
                     // null check on args.Response.
                     e.Response.Result = this.CheckNackResultByApplication(e.Response.Result);
                 }
+                else
+                {
+                    e.Response = new DevResExtStartJob();
+                    e.Response.Result = this.GetNackResultByApplicationError(
+                                                    "Internal exception." + @"\" + ":StartJob Event");
+                }
             }
             catch (Exception exc)
             {
@@ -734,6 +746,12 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.V4_5.Receive
                         }
                     }
                     e.Response.Result = this.CheckNackResultByApplication(e.Response.Result);
+                }
+                else
+                {
+                    e.Response = new DevResExtNotifyCustomData();
+                    e.Response.Result = this.GetNackResultByApplicationError(
+                                                    "Internal exception." + @"\" + ":NotifyCustomData Event");
                 }
             }
             catch (Exception exc)
@@ -826,6 +844,12 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.V4_5.Receive
                     // As in the other hand-built answers, a Result the application left null
                     // reaches this check and ends in the catch block.
                     e.Response.Result = this.CheckNackResultByApplication(e.Response.Result);
+                }
+                else
+                {
+                    e.Response = new DevResExtNotifyScreenData();
+                    e.Response.Result = this.GetNackResultByApplicationError(
+                                                    "Internal exception." + @"\" + ":NotifyScreenData Event");
                 }
             }
             catch (Exception exc)
