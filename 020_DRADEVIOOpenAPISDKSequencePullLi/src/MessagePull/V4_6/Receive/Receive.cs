@@ -558,7 +558,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.V4_6.Receive
                 args.Request.FileStream = e.Request.FileStream;
                 base.OnEventStartJob(this, args);
 
-                // When the application leaves Response null, no reply object is created here, and
+                // When the application leaves Response null, the standard error result is sent, and
                 // the Result check below is skipped.
                 if (args.Response != null)
                 {
@@ -586,6 +586,11 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.V4_6.Receive
 
                     //Result Convert Process For Application
                     e.Response.Result = CheckNackResultByApplication(e.Response.Result);
+                }
+                else
+                {
+                    e.Response = new MessageIF.DevResExtStartJobNS.DevResExtStartJob();
+                    e.Response.Result = GetNackResultByApplicationError("Internal exception.\\:StartJob Event");
                 }
             }
             catch (Exception ex)
@@ -640,6 +645,11 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.V4_6.Receive
                     }
                     //Result Convert Process For Application
                     e.Response.Result = CheckNackResultByApplication(e.Response.Result);
+                }
+                else
+                {
+                    e.Response = new MessageIF.DevResExtNotifyCustomDataNS.DevResExtNotifyCustomData();
+                    e.Response.Result = GetNackResultByApplicationError("Internal exception.\\:NotifyCustomData Event");
                 }
             }
             catch (Exception ex)
@@ -726,6 +736,11 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.V4_6.Receive
                     }
                     //Result Convert Process For Application
                     e.Response.Result = CheckNackResultByApplication(e.Response.Result);
+                }
+                else
+                {
+                    e.Response = new MessageIF.DevResExtNotifyScreenDataNS.DevResExtNotifyScreenData();
+                    e.Response.Result = GetNackResultByApplicationError("Internal exception.\\:NotifyScreenData Event");
                 }
             }
             catch (Exception ex)
