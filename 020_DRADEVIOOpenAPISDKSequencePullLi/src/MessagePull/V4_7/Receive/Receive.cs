@@ -648,8 +648,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.V4_7.Receive
                 //=== set response data form customer to SDK
                 if (args.Response != null)
                 {
-                    // The reply is built only when the application returned one. Message and
-                    // Result are each copied only when they are present.
+                    // Message and Result are each copied only when they are present.
                     e.Response = new DevResNS.DevResExtStartJobNS.DevResExtStartJob();
                     if (args.Response.Message != null)
                     {
@@ -671,6 +670,11 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.V4_7.Receive
 
                     //=== check error message
                     e.Response.Result = CheckNackResultByApplication(e.Response.Result);
+                }
+                else
+                {
+                    e.Response = new DevResNS.DevResExtStartJobNS.DevResExtStartJob();
+                    e.Response.Result = GetNackResultByApplicationError("Internal exception.\\:StartJob Event");
                 }
             }
             catch (Exception exc)
@@ -734,6 +738,11 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.V4_7.Receive
 
                     //=== check error message
                     e.Response.Result = CheckNackResultByApplication(e.Response.Result);
+                }
+                else
+                {
+                    e.Response = new DevResNS.DevResExtNotifyCustomDataNS.DevResExtNotifyCustomData();
+                    e.Response.Result = GetNackResultByApplicationError("Internal exception.\\:NotifyCustomData Event");
                 }
             }
             catch (Exception exc)
@@ -833,6 +842,11 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.V4_7.Receive
 
                     //=== check error message
                     e.Response.Result = CheckNackResultByApplication(e.Response.Result);
+                }
+                else
+                {
+                    e.Response = new DevResNS.DevResExtNotifyScreenDataNS.DevResExtNotifyScreenData();
+                    e.Response.Result = GetNackResultByApplicationError("Internal exception.\\:NotifyScreenData Event");
                 }
              }
             catch (Exception exc)
