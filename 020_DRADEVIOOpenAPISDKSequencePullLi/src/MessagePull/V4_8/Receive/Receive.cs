@@ -608,6 +608,11 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.V4_8.Receive
 
                     e.Response.Result = this.CheckNackResultByApplication(e.Response.Result);
                 }
+                else
+                {
+                    e.Response = new MessagePull4_8Library.IF.DevResExtStartJobNS.DevResExtStartJob();
+                    e.Response.Result = this.GetNackResultByApplicationError("Internal exception.\\:StartJob Event");
+                }
 
             }
             catch (System.Exception ex)
@@ -660,6 +665,11 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.V4_8.Receive
                     }
 
                     e.Response.Result = this.CheckNackResultByApplication(e.Response.Result);
+                }
+                else
+                {
+                    e.Response = new MessagePull4_8Library.IF.DevResExtNotifyCustomDataNS.DevResExtNotifyCustomData();
+                    e.Response.Result = this.GetNackResultByApplicationError("Internal exception.\\:NotifyCustomData Event");
                 }
             }
             catch (System.Exception ex)
@@ -747,6 +757,11 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.V4_8.Receive
                     }
 
                     e.Response.Result = this.CheckNackResultByApplication(e.Response.Result);
+                }
+                else
+                {
+                    e.Response = new MessagePull4_8Library.IF.DevResExtNotifyScreenDataNS.DevResExtNotifyScreenData();
+                    e.Response.Result = this.GetNackResultByApplicationError("Internal exception.\\:NotifyScreenData Event");
                 }
             }
             catch (System.Exception ex)
