@@ -830,9 +830,8 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.V4_9.Receive
                         e.Response.Message.ShowText = args.Response.Message.ShowText;
                     }
 
-                    // When args.Response is null, this whole block is skipped and e.Response keeps
-                    // whatever the device args held before; the finally block then writes
-                    // FunctionVersion to it, which throws outside the try if it is null.
+                    // When args.Response is null, this whole block is skipped and the else below
+                    // sends the generic error reply.
                     if (args.Response.Result != null)
                     {
                         // Set the result information in the return value.
@@ -850,6 +849,11 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.V4_9.Receive
 
                     // Check the result and if stunned an error, replace the internal sending response.
                     e.Response.Result = CheckNackResultByApplication(e.Response.Result);
+                }
+                else
+                {
+                    e.Response = new DRADEVIO.OpenAPISDK.MessagePull4_9Library.IF.DevResExtStartJobNS.DevResExtStartJob();
+                    e.Response.Result = GetNackResultByApplicationError("Internal exception.\\:StartJob Event");
                 }
             }
             catch (Exception exc)
@@ -923,6 +927,11 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.V4_9.Receive
 
                     // Check the result and if stunned an error, replace the internal sending response.
                     e.Response.Result = CheckNackResultByApplication(e.Response.Result);
+                }
+                else
+                {
+                    e.Response = new DRADEVIO.OpenAPISDK.MessagePull4_9Library.IF.DevResExtNotifyCustomDataNS.DevResExtNotifyCustomData();
+                    e.Response.Result = GetNackResultByApplicationError("Internal exception.\\:NotifyCustomData Event");
                 }
             }
             catch (Exception exc)
@@ -1036,6 +1045,11 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.V4_9.Receive
 
                     // Check the result and if stunned an error, replace the internal sending response.
                     e.Response.Result = CheckNackResultByApplication(e.Response.Result);
+                }
+                else
+                {
+                    e.Response = new DRADEVIO.OpenAPISDK.MessagePull4_9Library.IF.DevResExtNotifyScreenDataNS.DevResExtNotifyScreenData();
+                    e.Response.Result = GetNackResultByApplicationError("Internal exception.\\:NotifyScreenData Event");
                 }
             }
             catch (Exception exc)
