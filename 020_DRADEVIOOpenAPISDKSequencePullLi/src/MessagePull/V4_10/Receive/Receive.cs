@@ -279,8 +279,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.V4_10.Receive
 
                 base.OnEventConnect(this, args);
 
-                // When the application leaves Response null, e.Response is never assigned here,
-                // and the finally block then depends on whatever e.Response already held.
+                // When the application leaves Response null, the standard Nack is sent instead.
                 if (args.Response != null)
                 {
                     e.Response = new VERSION.IF.DevResExtConnectNS.DevResExtConnect();
@@ -303,6 +302,11 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.V4_10.Receive
                     // This check reads ResultInfo, so it expects the application to have set
                     // Result; a null Result throws and ends up in the catch-path error reply.
                     e.Response.Result = CheckNackResultByApplication(e.Response.Result);
+                }
+                else
+                {
+                    e.Response = new VERSION.IF.DevResExtConnectNS.DevResExtConnect();
+                    e.Response.Result = GetNackResultByApplicationError("Internal exception.\\:Connect Event");
                 }
             }
             catch (Exception x)
@@ -528,6 +532,11 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.V4_10.Receive
                     // reply.
                     e.Response.Result = CheckNackResultByApplication(e.Response.Result);
                 }
+                else
+                {
+                    e.Response = new VERSION.IF.DevResExtStartJobNS.DevResExtStartJob();
+                    e.Response.Result = GetNackResultByApplicationError("Internal exception.\\:StartJob Event");
+                }
             }
             catch (Exception x)
             {
@@ -574,6 +583,11 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.V4_10.Receive
                         }
                     }
                     e.Response.Result = CheckNackResultByApplication(e.Response.Result);
+                }
+                else
+                {
+                    e.Response = new VERSION.IF.DevResExtNotifyCustomDataNS.DevResExtNotifyCustomData();
+                    e.Response.Result = GetNackResultByApplicationError("Internal exception.\\:NotifyCustomData Event");
                 }
             }
             catch (Exception x)
@@ -646,6 +660,11 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.V4_10.Receive
                         }
                     }
                     e.Response.Result = CheckNackResultByApplication(e.Response.Result);
+                }
+                else
+                {
+                    e.Response = new VERSION.IF.DevResExtNotifyScreenDataNS.DevResExtNotifyScreenData();
+                    e.Response.Result = GetNackResultByApplicationError("Internal exception.\\:NotifyScreenData Event");
                 }
             }
             catch (Exception x)
