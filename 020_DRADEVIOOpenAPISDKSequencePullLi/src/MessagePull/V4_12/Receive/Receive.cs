@@ -385,7 +385,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.V4_12.Receive
                 // Convert the parameter.
                 if (args.Response != null)
                 {
-                    // A new reply object is built only when the handler supplied a response.
+                    // A new reply object is built from the handler's response.
                     e.Response = new DevReqIF.DevResExtConnectNS.DevResExtConnect();
 
                     // The result and the error detail are copied only if present. A result without
@@ -416,6 +416,11 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.V4_12.Receive
                         // Only the ID is copied.
                         e.Response.Session.ID = args.Response.Session.ID;
                     }
+                }
+                else
+                {
+                    e.Response = new DevReqIF.DevResExtConnectNS.DevResExtConnect();
+                    e.Response.Result = GetNackResultByApplicationError("Internal exception.\\:Connect Event", "129");
                 }
             }
             catch (Exception ex)
@@ -701,7 +706,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.V4_12.Receive
                 // Call the processing of each application.
                 OnEventStartJob(this, args);
 
-                // A reply is built only when the handler set Response. Message and Result are each
+                // Without a handler Response a NACK reply is built. Message and Result are each
                 // copied only if present.
                 if (args.Response != null)
                 {
@@ -736,6 +741,11 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.V4_12.Receive
                             e.Response.Result.ErrorInfo.Description = args.Response.Result.ErrorInfo.Description;
                         }
                     }
+                }
+                else
+                {
+                    e.Response = new DevReqIF.DevResExtStartJobNS.DevResExtStartJob();
+                    e.Response.Result = GetNackResultByApplicationError("Internal exception.\\:StartJob Event", "129");
                 }
             }
             catch (Exception ex)
@@ -786,7 +796,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.V4_12.Receive
                 // Convert the parameter.
                 if (args.Response != null)
                 {
-                    // A reply object is created only when the handler returned a response.
+                    // A reply object is created from the handler's response.
                     e.Response = new DevReqIF.DevResExtNotifyCustomDataNS.DevResExtNotifyCustomData();
 
                     // The Result is copied only when present.
@@ -807,6 +817,11 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.V4_12.Receive
                             e.Response.Result.ErrorInfo.Description = args.Response.Result.ErrorInfo.Description;
                         }
                     }
+                }
+                else
+                {
+                    e.Response = new DevReqIF.DevResExtNotifyCustomDataNS.DevResExtNotifyCustomData();
+                    e.Response.Result = GetNackResultByApplicationError("Internal exception.\\:NotifyCustomData Event", "129");
                 }
             }
             catch (Exception ex)
@@ -893,7 +908,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.V4_12.Receive
                 // Convert the parameter.
                 if (args.Response != null)
                 {
-                    // A reply is created only when the handler set Response.
+                    // A reply is created from the handler's Response.
                     e.Response = new DevReqIF.DevResExtNotifyScreenDataNS.DevResExtNotifyScreenData();
 
                     // The Result is copied only when present.
@@ -914,6 +929,11 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.V4_12.Receive
                             e.Response.Result.ErrorInfo.Description = args.Response.Result.ErrorInfo.Description;
                         }
                     }
+                }
+                else
+                {
+                    e.Response = new DevReqIF.DevResExtNotifyScreenDataNS.DevResExtNotifyScreenData();
+                    e.Response.Result = GetNackResultByApplicationError("Internal exception.\\:NotifyScreenData Event", "129");
                 }
             }
             catch (Exception ex)
