@@ -349,6 +349,11 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.V4_13.Receive
                         e.Response.Session.ID = eventArgs.Response.Session.ID;
                     }
                 }
+                else
+                {
+                    e.Response = new DRADEVIO.OpenAPISDK.MessagePull4_13Library.IF.DevResExtConnectNS.DevResExtConnect();
+                    e.Response.Result = GetNackResultByApplicationError("Internal exception.\\:Connect Event", "129");
+                }
             }
             catch (Exception ex)
             {
@@ -613,6 +618,11 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.V4_13.Receive
                         }
                     }
                 }
+                else
+                {
+                    e.Response = new DRADEVIO.OpenAPISDK.MessagePull4_13Library.IF.DevResExtStartJobNS.DevResExtStartJob();
+                    e.Response.Result = GetNackResultByApplicationError("Internal exception.\\:StartJob Event", "129");
+                }
             }
             catch (Exception ex)
             {
@@ -664,6 +674,11 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.V4_13.Receive
                             e.Response.Result.ErrorInfo.Description = eventArgs.Response.Result.ErrorInfo.Description;
                         }
                     }
+                }
+                else
+                {
+                    e.Response = new DRADEVIO.OpenAPISDK.MessagePull4_13Library.IF.DevResExtNotifyCustomDataNS.DevResExtNotifyCustomData();
+                    e.Response.Result = GetNackResultByApplicationError("Internal exception.\\:NotifyCustomData Event", "129");
                 }
             }
             catch (Exception ex)
@@ -752,6 +767,11 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.V4_13.Receive
                             e.Response.Result.ErrorInfo.Description = eventArgs.Response.Result.ErrorInfo.Description;
                         }
                     }
+                }
+                else
+                {
+                    e.Response = new DRADEVIO.OpenAPISDK.MessagePull4_13Library.IF.DevResExtNotifyScreenDataNS.DevResExtNotifyScreenData();
+                    e.Response.Result = GetNackResultByApplicationError("Internal exception.\\:NotifyScreenData Event", "129");
                 }
             }
             catch (Exception ex)
