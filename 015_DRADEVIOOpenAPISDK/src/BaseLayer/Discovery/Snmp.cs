@@ -1076,20 +1076,9 @@ namespace DRADEVIO.OpenAPISDK.BaseLayer.Discovery
                             calledOutside.m_ThreadCount--;
                         }
                         // Only the last worker to finish clears the running flag. Broadcast,
-                        // IsBroadcastRunning and ClearDeviceList wait on that.
-                        lock(calledOutside.m_ThreadFlgLock) {
-                            if(calledOutside.m_ThreadCount == 0) {
-                                calledOutside.m_ThreadFlg = false;
-                                // The shared event is reset when the run ends, so the next run
-                                // starts from an unsignalled event.
-                                calledOutside.m_MREvent.Reset();
-                                //-----TimeOutのイベント解放-----
-                                if(calledOutside.m_ToEvent != null) {
-                                    calledOutside.m_ToEvent.Dispose();
-                                    calledOutside.m_ToEvent = null;
-                                }
-                            }
-                        }
+                        // IsBroadcastRunning and ClearDeviceList wait on that. The shared event is
+                        // reset when the run ends, so the next run starts from an unsignalled event.
+                        calledOutside.ClearBroadcastRunning();
                     }
                 }
                 catch(Exception ex) {
@@ -1200,16 +1189,7 @@ namespace DRADEVIO.OpenAPISDK.BaseLayer.Discovery
                         lock(calledOutside.m_ThreadCountLock) {
                             calledOutside.m_ThreadCount--;
                         }
-                        lock(calledOutside.m_ThreadFlgLock) {
-                            if(calledOutside.m_ThreadCount == 0) {
-                                calledOutside.m_ThreadFlg = false;
-                                calledOutside.m_MREvent.Reset();
-                                if(calledOutside.m_ToEvent != null) {
-                                    calledOutside.m_ToEvent.Dispose();
-                                    calledOutside.m_ToEvent = null;
-                                }
-                            }
-                        }
+                        calledOutside.ClearBroadcastRunning();
                     }
                 }
                 catch(Exception ex) {
