@@ -43,18 +43,7 @@ namespace DRADEVIO.OpenAPISDK.MessagePullBrowser3_6Library
 				return (null);
 			}
 			// Value-type arrays such as int[] and multi-dimensional arrays are copied element by element.
-			object[] items = obj as object[];
-			if (null == items)
-			{
-				Array array = (Array) obj;
-				items = new object[array.Length];
-				int index = 0;
-				foreach (object item in array)
-				{
-					items[index++] = item;
-				}
-			}
-			return (items);
+			return (obj as object[] ?? System.Linq.Enumerable.ToArray(System.Linq.Enumerable.Cast<object>((Array) obj)));
 		}
 	}
 
