@@ -30,6 +30,13 @@ namespace Backend.Tests.JobLog
             }
         }
 
+        // The stand-in answers its own errors with a SOAP Fault; here the given request is one.
+        static void AnswerWithFault(MfpDevice device, string action)
+        {
+            ((Dictionary<string, MessageHandler>)typeof(MfpDevice).GetField("_handlers", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(device))[action] =
+                call => call.Fault("Server", "Internal error");
+        }
+
         class Ready : IJobLogInterface
         {
             public readonly List<string> Calls = new List<string>();
@@ -50,8 +57,7 @@ namespace Backend.Tests.JobLog
             state.LogFile = JobLogTestEnv.SampleLog;
             state.JobLogState = MfpState.LogCreated;
             MfpDevice device = JobLogTestEnv.StartDevice(state);
-            Dictionary<string, MessageHandler> handlers = (Dictionary<string, MessageHandler>)typeof(MfpDevice).GetField("_handlers", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(device);
-            handlers["AppReqExtGetLogFile"] = call => call.Fault("Server", "Internal error");
+            AnswerWithFault(device, "AppReqExtGetLogFile");
             try
             {
                 KonicaJobLogServer server = new KonicaJobLogServer("127.0.0.1", "secret", "1.0");
@@ -76,9 +82,7 @@ namespace Backend.Tests.JobLog
             state.AdminPassword = "secret";
             state.LogFile = JobLogTestEnv.SampleLog;
             MfpDevice device = JobLogTestEnv.StartDevice(state);
-            // The stand-in answers its own errors with a SOAP Fault; here creating the log is one.
-            Dictionary<string, MessageHandler> handlers = (Dictionary<string, MessageHandler>)typeof(MfpDevice).GetField("_handlers", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(device);
-            handlers["AppReqExtCreateLogFile"] = call => call.Fault("Server", "Internal error");
+            AnswerWithFault(device, "AppReqExtCreateLogFile");
             try
             {
                 KonicaJobLogServer server = new KonicaJobLogServer("127.0.0.1", "secret", "1.0");

@@ -23,7 +23,6 @@ namespace Backend.Tests.SignIn
         readonly string _cacheFile;
         readonly string _connection;
         readonly KonicaServer _server;
-        readonly int _port;
         readonly string _cacheServer;
         readonly MfpPanel _panel;
 
@@ -42,7 +41,7 @@ namespace Backend.Tests.SignIn
             _cacheFile = AppDomain.CurrentDomain.BaseDirectory.TrimEnd('\\') + "\\" + cacheServer + "_datacachefile.xml";
             File.Copy(AbacusTestEnv.DataFile("../Abacus/datacache.xml"), _cacheFile);
 
-            int port = _port = AbacusTestEnv.FreePort();
+            int port = AbacusTestEnv.FreePort();
             bool ssl = Abacus_Konica_Helper.GetUseKonicaSSL();
             _server = new KonicaServer(port, ssl, "3.6", new SignInHandler(_connection, _cacheServer = cacheServer));
             Assert.True(_server.StartServer(), _server.ErrorMessage);
