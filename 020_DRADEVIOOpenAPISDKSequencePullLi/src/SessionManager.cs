@@ -185,16 +185,19 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary
             {
                 throw new SDKLibraryException(SESSIONID_IS_INVALID);
             }
-            if (Exists(sessionID))
+            lock (((System.Collections.ICollection)m_SessionDataDictionary).SyncRoot)
             {
-                throw new SDKLibraryException(SESSIONID_IS_ALREADY_REGIST);
-            }
-            m_SessionDataDictionary.Add(sessionID, new SessionData(sessionID, applicationNo, sessionInfoData));
-            // Only the change from zero to one session starts the timer; later adds leave the
-            // running schedule alone.
-            if (m_SessionDataDictionary.Count == 1)
-            {
-                StartSessionTimer();
+                if (Exists(sessionID))
+                {
+                    throw new SDKLibraryException(SESSIONID_IS_ALREADY_REGIST);
+                }
+                m_SessionDataDictionary.Add(sessionID, new SessionData(sessionID, applicationNo, sessionInfoData));
+                // Only the change from zero to one session starts the timer; later adds leave the
+                // running schedule alone.
+                if (m_SessionDataDictionary.Count == 1)
+                {
+                    StartSessionTimer();
+                }
             }
         }
 
@@ -371,6 +374,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary
                     }
 
                 }
+                break;
             }
         }
 
