@@ -28,6 +28,12 @@ namespace Backend.Tests.MessagePull
         }
 
         [Fact]
+        public void IdleSession_IsConfirmedWithTheDeviceOnceEachInterval()
+        {
+            PullVersionsDevice.IdleSessionConfirms("3", "4.13");
+        }
+
+        [Fact]
         public void SendToRaw_Xps_At46_GoesToTheRawPortAsXps()
         {
             PullVersionsDevice.XpsToRawPort("3", "4.6");
