@@ -132,7 +132,7 @@ namespace Backend.Tests.MessagePull
             }
         }
 
-        static string Post(int port, string name, string message)
+        internal static string Post(int port, string name, string message)
         {
             WebClient client = new WebClient();
             client.Headers["Content-Type"] = "text/xml; charset=utf-8";

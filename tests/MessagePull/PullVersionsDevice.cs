@@ -25,14 +25,14 @@ namespace Backend.Tests.MessagePull
     static class PullVersionsDevice
     {
 
-        static MainControlManager Manager(int sendPort, string applicationType, string version, int receivePort = 0, SessionSetting session = null)
+        static MainControlManager Manager(int sendPort, string applicationType, string version, SessionSetting session = null)
         {
             MainControlManager manager = new MainControlManager("127.0.0.1");
             DeviceCommunicationSetting setting = new DeviceCommunicationSetting();
             setting.SessionSetting = session;
             setting.SendSetting = new SendSetting { Port = sendPort, Timeout = 10000 };
             setting.SendSetting.OpenAPIVersion = new OpenAPIVersion { ProtocolVersion = new ProtocolVersion { Major = "1", Minor = "0" } };
-            setting.ReceiveSetting = new ReceiveSetting { Port = receivePort == 0 ? AbacusTestEnv.FreePort() : receivePort };
+            setting.ReceiveSetting = new ReceiveSetting { Port = AbacusTestEnv.FreePort() };
             string[] v = version.Split('.');
             setting.FunctionVersionSetting = new FunctionVersionSetting();
             setting.FunctionVersionSetting.FunctionVersion = new FunctionVersion { ApplicationType = applicationType, Major = v[0], Minor = v[1], Special = "" };
@@ -76,7 +76,7 @@ namespace Backend.Tests.MessagePull
         // A device connects; with idle checking at one second, the session is confirmed with the device once each interval.
         public static void IdleSessionConfirms(string applicationType, string version)
         {
-            int port = AbacusTestEnv.FreePort(), receivePort = AbacusTestEnv.FreePort(), confirms = 0;
+            int port = AbacusTestEnv.FreePort(), confirms = 0;
             using (DevReqManager device = new DevReqManager())
             {
                 device.SetCallBackTimeout(5000);
@@ -85,20 +85,17 @@ namespace Backend.Tests.MessagePull
                     Interlocked.Increment(ref confirms);
                     return new DevResponse { OpenAPIMessageString = "<AppResExtConfirm><Result><ResultInfo>1</ResultInfo></Result><Item>2</Item></AppResExtConfirm>" };
                 }, port);
-                using (MainControlManager manager = Manager(port, applicationType, version, receivePort, new SessionSetting { AutoNumberSetting = true, ConfirmSessionTimer = 1000 }))
+                using (MainControlManager manager = Manager(port, applicationType, version, new SessionSetting { AutoNumberSetting = true, ConfirmSessionTimer = 1000 }))
                 {
                     manager.EventConnect += delegate (object sender, ConnectEventArgs e)
                     {
                         e.Response = new ResConnect { Result = new Result { ResultInfo = "1" }, Session = new Session() };
                     };
                     manager.StartReceiveEventControl(true);
-                    WebClient client = new WebClient();
-                    client.Headers["Content-Type"] = "text/xml; charset=utf-8";
-                    client.Headers["SOAPAction"] = "\"DevReqExtConnect\"";
                     string[] v = version.Split('.');
-                    string answer = client.UploadString("http://127.0.0.1:" + receivePort + "/", "<SOAP-ENV:Envelope xmlns:SOAP-ENV=\"http://schemas.xmlsoap.org/soap/envelope/\"><SOAP-ENV:Body><DevReqExtConnect><FunctionVersion><ApplicationType>"
-                        + applicationType + "</ApplicationType><Major>" + v[0] + "</Major><Minor>" + v[1] + "</Minor><Special></Special></FunctionVersion><ApplicationRegistration><Name>Pull</Name><No>1</No><Node>2000A</Node></ApplicationRegistration>"
-                        + "<DeviceInformation><DeviceID>D42</DeviceID></DeviceInformation><Langcode>2</Langcode></DevReqExtConnect></SOAP-ENV:Body></SOAP-ENV:Envelope>");
+                    string answer = MessagePull11Tests.Post(manager.DeviceCommunicationSetting.ReceiveSetting.Port, "DevReqExtConnect", "<DevReqExtConnect><FunctionVersion><ApplicationType>" + applicationType
+                        + "</ApplicationType><Major>" + v[0] + "</Major><Minor>" + v[1] + "</Minor><Special></Special></FunctionVersion><ApplicationRegistration><Name>Pull</Name><No>1</No><Node>2000A</Node></ApplicationRegistration>"
+                        + "<DeviceInformation><DeviceID>D42</DeviceID></DeviceInformation><Langcode>2</Langcode></DevReqExtConnect>");
                     Assert.Contains("<ResultInfo>1</ResultInfo>", answer);
 
                     Thread.Sleep(2500);
