@@ -1,5 +1,5 @@
 // Stands in for the outside AppCommLib's ExtAuthCommunication, the external-authentication receiver that
-// KonicaServer (001) can start beside the sign-in server: ServerStart(port) listens on 127.0.0.1:port,
+// Abacus.Konica's KonicaServer can start beside the sign-in server: ServerStart(port) listens on 127.0.0.1:port,
 // hands each line it reads to ExtAuthEvent and writes back the handler's answer; ServerStop() ends it.
 using System;
 using System.IO;

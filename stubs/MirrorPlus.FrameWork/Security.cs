@@ -1,4 +1,4 @@
-// Stands in for the maker's MirrorPlus.Security namespace: KonicaServer (001) imports it but calls
+// Stands in for the maker's MirrorPlus.Security namespace: Abacus.Konica's KonicaServer imports it but calls
 // nothing in it, so this only declares the namespace.
 namespace MirrorPlus.Security
 {

@@ -5,7 +5,7 @@ using Xunit;
 
 namespace Backend.Tests.CommonLibrary
 {
-	// Panel values as the sign-in and pull-print servers read them (009).
+	// Panel values as the sign-in and pull-print servers read them (SequencePanelLibrary).
 	public class PanelTests
 	{
 		[Fact]

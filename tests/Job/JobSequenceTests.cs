@@ -16,7 +16,7 @@ using Xunit;
 
 namespace Backend.Tests.Job
 {
-    // The job-log requests of SequenceJobLibrary (019) through MessageJob1_0Library (012) and the
+    // The job-log requests of SequenceJobLibrary through MessageJob1_0Library and the
     // transport, against JobDevice.
     public class JobSequenceTests
     {

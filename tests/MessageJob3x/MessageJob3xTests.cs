@@ -15,7 +15,7 @@ using Xunit;
 namespace Backend.Tests.MessageJob3x
 {
     // Function versions 4-3.5 and 4-3.6 take the job-log requests and the device's notice through
-    // MessageJob3_5Library (021) and MessageJob3_6Library (022), whose types SequenceJobLibrary
+    // MessageJob3_5Library and MessageJob3_6Library, whose types SequenceJobLibrary
     // fills and reads by name.
     public class MessageJob3xTests
     {

@@ -22,7 +22,7 @@ using MainControlManager = DRADEVIO.OpenAPISDK.MessagePull1_1Library.MainControl
 
 namespace Backend.Tests.MessagePull
 {
-    // Pull print at function version 3-1.1 through MessagePull1_1Library (006): its requests go to a
+    // Pull print at function version 3-1.1 through MessagePull1_1Library: its requests go to a
     // stand-in device on 127.0.0.1, the device's requests come to its own listener, print data to a raw port.
     public class MessagePull11Tests
     {

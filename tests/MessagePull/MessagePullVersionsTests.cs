@@ -2,7 +2,7 @@ using Xunit;
 
 namespace Backend.Tests.MessagePull
 {
-    // Pull print (function version 3-x.y): 020 picks the version's MessagePull library and converters.
+    // Pull print (function version 3-x.y): SequencePullLibrary picks the version's MessagePull library and converters.
     public class MessagePullVersionsTests
     {
         [Theory]

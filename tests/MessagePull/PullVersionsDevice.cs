@@ -21,7 +21,7 @@ using Xunit;
 
 namespace Backend.Tests.MessagePull
 {
-    // 020's MainControlManager at one function version sends Confirm to a device played by 015's DevReqManager on 127.0.0.1.
+    // SequencePullLibrary's MainControlManager at one function version sends Confirm to a device played by DRADEVIO.OpenAPISDK's DevReqManager on 127.0.0.1.
     static class PullVersionsDevice
     {
 
@@ -40,7 +40,7 @@ namespace Backend.Tests.MessagePull
             return manager;
         }
 
-        // A job-state Confirm as PullAppRequest makes it: version, session, Item and No go out; the device's Result and Item come back in 020's types.
+        // A job-state Confirm as PullAppRequest makes it: version, session, Item and No go out; the device's Result and Item come back in SequencePullLibrary's types.
         public static void ConfirmRoundTrip(string applicationType, string version)
         {
             int port = AbacusTestEnv.FreePort();

@@ -11,8 +11,8 @@ using Xunit;
 
 namespace Backend.Tests.MessagePullBrowser
 {
-    // Browser pull print at function version 9-3.5 (MessagePullBrowser3_5Library, 011) and 9-3.6 (MessagePullBrowser3_6Library, 008),
-    // driven as 020's Sequence, Receive and Job drive them. Both libraries have the same members, so one test body serves both (dynamic).
+    // Browser pull print at function version 9-3.5 (MessagePullBrowser3_5Library) and 9-3.6 (MessagePullBrowser3_6Library),
+    // driven as SequencePullLibrary's Sequence, Receive and Job drive them. Both libraries have the same members, so one test body serves both (dynamic).
     public class MessagePullBrowserTests
     {
 
@@ -46,7 +46,7 @@ namespace Backend.Tests.MessagePullBrowser
             return manager;
         }
 
-        // The answered Confirm goes through 020 in MessagePullBrowserVersionsTests; here the device refuses it.
+        // The answered Confirm goes through SequencePullLibrary in MessagePullBrowserVersionsTests; here the device refuses it.
         [Theory]
         [InlineData("3_5")]
         [InlineData("3_6")]
@@ -101,7 +101,7 @@ namespace Backend.Tests.MessagePullBrowser
                 Assert.Contains("The event handler is not registered", refused);
 
                 string node = null;
-                // As 020's Receive.OnEventConnect: the answer carries a Result and the session.
+                // As SequencePullLibrary's Receive.OnEventConnect: the answer carries a Result and the session.
                 Action<object, EventArgs> onConnect = delegate (object sender, EventArgs args)
                 {
                     dynamic e = args;
@@ -163,7 +163,7 @@ namespace Backend.Tests.MessagePullBrowser
                 manager.SendToRawDelayTime = 0;
                 dynamic pdf = Enum.Parse(Type(version, "IF.DevResExtStartJobNS.PrintFileTypes"), "PDF");
 
-                // As 020's Job.SendToRaw with proxy settings.
+                // As SequencePullLibrary's Job.SendToRaw with proxy settings.
                 dynamic status = manager.SendToRaw("doc.pdf", pdf, new MemoryStream(Encoding.ASCII.GetBytes("%PDF-1.4 body")),
                     new MemoryStream(Encoding.ASCII.GetBytes("@PJL JOB\r\n")), "2000A", 9100, new int[] { 5, 7 }, "127.0.0.1", ((IPEndPoint)proxy.LocalEndpoint).Port, "", "");
 

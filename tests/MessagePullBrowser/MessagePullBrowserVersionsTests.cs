@@ -3,7 +3,7 @@ using Xunit;
 
 namespace Backend.Tests.MessagePullBrowser
 {
-    // Browser pull print (function version 9-x.y): 020 picks the version's MessagePullBrowser library and converters.
+    // Browser pull print (function version 9-x.y): SequencePullLibrary picks the version's MessagePullBrowser library and converters.
     public class MessagePullBrowserVersionsTests
     {
         [Theory]
