@@ -73,9 +73,9 @@ namespace DRADEVIO.OpenAPISDK.MessagePull4_6Library.IF.DevResExtStartJobNS
             Check(fileName, "fileName");
             Check(PJL, "PJL");
             Check(AppNode, "AppNode");
-            if ((int)fileType == 0 || (anyParameterList != null && anyParameterList.Length > 3))
+            if (fileType == PrintFileTypes.Unknown || (anyParameterList != null && anyParameterList.Length > 3))
             {
-                throw new SDKLibraryArgumentOutOfRangeException((int)fileType == 0 ? "fileType" : "anyParameterList");
+                throw new SDKLibraryArgumentOutOfRangeException(fileType == PrintFileTypes.Unknown ? "fileType" : "anyParameterList");
             }
             PJLData pjlData = new PJLData();
             MemoryStream retPJLStream = new MemoryStream();
