@@ -177,12 +177,12 @@ namespace DRADEVIO.OpenAPISDK.MessagePull1_1Library
             try
             {
                 // The log source name is this library's assembly name, not the host application's.
-                Assembly sampleAssemlbli1 = Assembly.GetExecutingAssembly();
-                AssemblyName AssemblyName1 = sampleAssemlbli1.GetName();
+                Assembly executingAssembly = Assembly.GetExecutingAssembly();
+                AssemblyName assemblyName = executingAssembly.GetName();
                 // Create the log information for logger
                 m_MFPLogInfo = new MFPLogInfo(
                     this,
-                    AssemblyName1.Name,
+                    assemblyName.Name,
                     m_Configuration.AddressInfo.IPAddress,
                     commonLibrarySetting.LogInfo.OutputType,
                     commonLibrarySetting.LogInfo.OutputFolder,
