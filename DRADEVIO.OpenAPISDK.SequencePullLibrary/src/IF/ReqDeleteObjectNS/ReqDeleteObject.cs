@@ -1,270 +1,564 @@
 using System;
-
-using System.Xml;
-using System.Xml.Serialization;
-using DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.Common.SessionNS;
-
+using DRADEVIO.OpenAPISDK.CommonLibrary.IF;
 
 namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.ReqDeleteObjectNS
 {
-    /// <summary>要求_DeleteObject</summary>
-    public partial class ReqDeleteObject : CommonLibrary.IF.DataModelsBase
+    /// <summary>
+    /// Request:オブジェクトデータ削除
+    /// </summary>
+    /// <remarks></remarks>
+    public partial class ReqDeleteObject : DataModelsBase
     {
-        #region instance member variable
 
+        #region Field
 
-        /// <summary>PrintObjectList</summary>
-        private PrintObjectList m_PrintObjectList;
+        /// <summary>
+        /// 該当のアプリケーションの登録IDと認証済みのパスワードを指定します。
+        /// </summary>
+        /// <remarks></remarks>
+        private ApplicationRegistration m_ApplicationRegistration;
 
+        /// <summary>
+        /// 機械IDを取得して設定します。
+        /// </summary>
+        /// <remarks></remarks>
+        private DeviceInformation m_DeviceInformation;
 
-        #endregion instance member variable
+        /// <summary>
+        /// セッションIDを取得して指定します。
+        /// </summary>
+        /// <remarks></remarks>
+        private Session m_Session;
 
+        /// <summary>
+        /// ログイン認証時に認証を受けたユーザIDを設定します。
+        /// </summary>
+        /// <remarks></remarks>
+        private User m_User;
 
-        #region static member variable
+        /// <summary>
+        /// 要求先のディレクトリノードをフルパスもしくは相対パスで指定します。
+        /// </summary>
+        /// <remarks></remarks>
+        private string m_DirectoryNode;
 
-        // none
+        /// <summary>
+        /// 印刷対象オブジェクトの指定
+        /// </summary>
+        /// <remarks></remarks>
+        private PrintObjectSetting m_PrintObjectSetting;
 
-        #endregion static member variable
+        #endregion
 
+        #region Constructor
 
-        #region properties
-
-
-        #region PrintObjectList
-        /// <summary>PrintObjectList</summary>
-        public PrintObjectList PrintObjectList
+        /// <summary>
+        /// コンストラクタ。このクラスのインスタンスを初期化する。クラスのフィールドのオブジェクトを初期化する
+        /// </summary>
+        /// <remarks></remarks>
+        public ReqDeleteObject()
         {
-            get { return this.m_PrintObjectList; }
-            set
+            // A new request starts with every member null, and m_DirectoryNode is null by default
+            // too. Clone and Equals both read null as "not set", so two fresh instances compare
+            // equal.
+            m_ApplicationRegistration = null;
+            m_DeviceInformation = null;
+            m_Session = null;
+            m_User = null;
+            m_PrintObjectSetting = null;
+        }
+
+        #endregion
+
+        #region Method
+
+        /// <summary>
+        /// このインスタンスの内容をシリアライズする。
+        /// </summary>
+        /// <returns>シリアライズした文字列</returns>
+        /// <remarks></remarks>
+        public String XmlSerialize()
+        {
+            // Only forwards to DataModelsBase, so the XML is the same whether this is called on
+            // this type or through the base.
+            return base.XmlSerialize();
+        }
+
+        /// <summary>
+        /// 引数のオブジェクトを逆シリアライズする
+        /// </summary>
+        /// <param name="s">逆シリアライズするオブジェクト</param>
+        /// <returns>引数のオブジェクトを逆シリアライズした結果</returns>
+        /// <remarks></remarks>
+        public ReqDeleteObject XmlDeserialize(System.String s)
+        {
+            // The base result is cast to this type. A null result stays null, and an object of any
+            // other type throws InvalidCastException. Use the returned object as the deserialized
+            // request.
+            return (ReqDeleteObject)base.XmlDeserialize(s);
+        }
+
+        /// <summary>
+        /// このインスタンスの複製
+        /// </summary>
+        /// <returns>複製されたインスタンス</returns>
+        /// <remarks></remarks>
+        public ReqDeleteObject Clone()
+        {
+            // Each member that is set gets its own Clone result in the copy. A member that is null
+            // here stays null there, as the constructor left it.
+            var cloneObject = new ReqDeleteObject();
+
+            //フィールドの複製
+            if (this.m_ApplicationRegistration != null)
             {
-                this.m_PrintObjectList = value;
+                cloneObject.ApplicationRegistration = m_ApplicationRegistration.Clone();
             }
+
+            if (this.m_DeviceInformation != null)
+            {
+                cloneObject.DeviceInformation = m_DeviceInformation.Clone();
+            }
+
+            if (this.m_Session != null)
+            {
+                cloneObject.Session = m_Session.Clone();
+            }
+
+            if (this.m_User != null)
+            {
+                cloneObject.User = m_User.Clone();
+            }
+
+            // Strings are immutable, so sharing the reference is enough and no null check is
+            // needed; a null DirectoryNode copies as null.
+            cloneObject.DirectoryNode = this.m_DirectoryNode;
+
+            if (this.m_PrintObjectSetting != null)
+            {
+                // PrintObjectSetting.Clone in turn copies its PrintObjectList through that list's
+                // Clone, so the two settings objects are separate instances.
+                cloneObject.PrintObjectSetting = m_PrintObjectSetting.Clone();
+            }
+
+            return cloneObject;
         }
-        #endregion PrintObjectList
 
-
-        #endregion properties
-    }
-
-    #region クラス
-    /// <summary>ApplicationRegistration</summary>
-    public class ApplicationRegistration
-    {
-        #region インスタンス変数
-
-        /// <summary>本体装置のNodeName</summary>
-        private string m_Node;
-
-        #endregion インスタンス変数
-
-        #region コンストラクタ
-        /// <summary>デフォルトコンストラクタ</summary>
-        public ApplicationRegistration()
+        /// <summary>
+        /// 指定したオブジェクトがこのインスタンスのフィールドと等しいかを判定する。
+        /// </summary>
+        /// <param name="obj">判定対象のオブジェクト</param>
+        /// <returns>
+        /// 等しい場合は true、それ以外は false
+        /// </returns>
+        /// <remarks></remarks>
+        public bool Equals(ReqDeleteObject obj)
         {
-            // Object初期化 
-        }
-        #endregion コンストラクタ
-
-        #region クローン
-        /// <summary>クローン</summary>
-        /// <returns>クローンの新しいobject</returns>
-        public ApplicationRegistration Clone()
-        {
-            //class
-            ApplicationRegistration ret = new ApplicationRegistration();
-
-            ret.Node = this.m_Node;
-
-            return ret;
-        }
-        #endregion クローン
-
-
-        #region 比較
-        /// <summary>比較処理</summary>
-        /// <param name="obj">比較対象のApplicationRegistrationオブジェクト</param>
-        /// <returns>判定値true/false</returns>
-        public bool Equals(ApplicationRegistration obj)
-        {
-            // パラメータ Nullチェック
+            // A null argument is never equal, even when every member here is null. Members are
+            // compared in declaration order, and the first difference returns false.
             if (obj == null)
             {
                 return false;
             }
 
-            //Node
-            if (this.m_Node == null && obj.Node != null ||
-                this.m_Node != null && obj.Node == null)
+            //フィールドの判定
+            if (this.m_ApplicationRegistration == null && obj.ApplicationRegistration != null || this.m_ApplicationRegistration != null && obj.ApplicationRegistration == null)
             {
+                // Exactly one side null means not equal. Both null counts as equal and moves on to
+                // the next member.
                 return false;
             }
-            if (this.m_Node != null && obj.Node != null)
+            else if (this.m_ApplicationRegistration != null && obj.ApplicationRegistration != null)
             {
-                if (!obj.Node.Equals(this.m_Node))
+                if (!obj.ApplicationRegistration.Equals(this.m_ApplicationRegistration))
                 {
                     return false;
                 }
             }
 
-
-            return true;
-        }
-        #endregion 比較
-
-
-        #region プロパティ
-
-        #region Node
-        /// <summary>Node</summary>
-        public string Node
-        {
-            get { return this.m_Node; }
-            set
-            {
-                this.m_Node = value;
-            }
-        }
-        #endregion Node
-
-
-        #endregion プロパティ
-
-    }
-    /// <summary>DeviceInformation</summary>
-    public class DeviceInformation
-    {
-        #region インスタンス変数
-
-        /// <summary>デバイスID</summary>
-        private string m_DeviceID;
-
-        #endregion インスタンス変数
-
-        #region コンストラクタ
-        /// <summary>デフォルトコンストラクタ</summary>
-        public DeviceInformation()
-        {
-            // Object初期化 
-        }
-        #endregion コンストラクタ
-
-        #region クローン
-        /// <summary>クローン</summary>
-        /// <returns>クローンの新しいobject</returns>
-        public DeviceInformation Clone()
-        {
-            //class
-            DeviceInformation ret = new DeviceInformation();
-
-            ret.DeviceID = this.m_DeviceID;
-
-            return ret;
-        }
-        #endregion クローン
-
-
-        #region 比較
-        /// <summary>比較処理</summary>
-        /// <param name="obj">比較対象のDeviceInformationオブジェクト</param>
-        /// <returns>判定値true/false</returns>
-        public bool Equals(DeviceInformation obj)
-        {
-            // パラメータ Nullチェック
-            if (obj == null)
+            if (this.m_DeviceInformation == null && obj.DeviceInformation != null || this.m_DeviceInformation != null && obj.DeviceInformation == null)
             {
                 return false;
             }
-
-            //DeviceID
-            if (this.m_DeviceID == null && obj.DeviceID != null ||
-                this.m_DeviceID != null && obj.DeviceID == null)
+            else if (this.m_DeviceInformation != null && obj.DeviceInformation != null)
             {
-                return false;
-            }
-            if (this.m_DeviceID != null && obj.DeviceID != null)
-            {
-                if (!obj.DeviceID.Equals(this.m_DeviceID))
+                if (!obj.DeviceInformation.Equals(this.m_DeviceInformation))
                 {
                     return false;
                 }
             }
 
+            if (this.m_Session == null && obj.Session != null || this.m_Session != null && obj.Session == null)
+            {
+                return false;
+            }
+            else if (this.m_Session != null && obj.Session != null)
+            {
+                // Resolves to Session.Equals(Session) below, which compares only the ID.
+                if (!obj.Session.Equals(this.m_Session))
+                {
+                    return false;
+                }
+            }
 
+            if (this.m_User == null && obj.User != null || this.m_User != null && obj.User == null)
+            {
+                return false;
+            }
+            else if (this.m_User != null && obj.User != null)
+            {
+                // Resolves to User.Equals(User) below, which needs both ID and Name to match.
+                if (!obj.User.Equals(this.m_User))
+                {
+                    return false;
+                }
+            }
+
+            if (this.m_DirectoryNode == null && obj.DirectoryNode != null || this.m_DirectoryNode != null && obj.DirectoryNode == null)
+            {
+                return false;
+            }
+            else if (this.m_DirectoryNode != null && obj.DirectoryNode != null)
+            {
+                // String.Equals is ordinal and case-sensitive, so "/Docs" and "/docs" differ. A
+                // full path and a relative path naming the same node also differ.
+                if (!obj.DirectoryNode.Equals(this.m_DirectoryNode))
+                {
+                    return false;
+                }
+            }
+
+            if (this.m_PrintObjectSetting == null && obj.PrintObjectSetting != null || this.m_PrintObjectSetting != null && obj.PrintObjectSetting == null)
+            {
+                return false;
+            }
+            else if (this.m_PrintObjectSetting != null && obj.PrintObjectSetting != null)
+            {
+                // Compares PrintObjectType as text first, then PrintObjectList through that list's
+                // own Equals.
+                if (!obj.PrintObjectSetting.Equals(this.m_PrintObjectSetting))
+                {
+                    return false;
+                }
+            }
+
+            // Reached only when all six members matched or were null on both sides.
             return true;
         }
-        #endregion 比較
 
+        #endregion
 
-        #region プロパティ
+        #region Property
 
-        #region DeviceID
-        /// <summary>DeviceID</summary>
-        public string DeviceID
+        /// <summary>
+        /// 該当のアプリケーションの登録IDと認証済みのパスワードを指定します。
+        /// </summary>
+        /// <value></value>
+        /// <returns></returns>
+        /// <remarks></remarks>
+        public ApplicationRegistration ApplicationRegistration
         {
-            get { return this.m_DeviceID; }
+            get
+            {
+                return this.m_ApplicationRegistration;
+            }
             set
             {
-                this.m_DeviceID = value;
+                // Stores the caller's object itself, not a copy, so later changes to it show in
+                // this request. Clone gives an independent request.
+                this.m_ApplicationRegistration = value;
             }
         }
-        #endregion DeviceID
 
+        /// <summary>
+        /// 機械IDを取得して設定します。
+        /// </summary>
+        /// <value></value>
+        /// <returns></returns>
+        /// <remarks></remarks>
+        public DeviceInformation DeviceInformation
+        {
+            get
+            {
+                return this.m_DeviceInformation;
+            }
+            set
+            {
+                this.m_DeviceInformation = value;
+            }
+        }
 
-        #endregion プロパティ
+        /// <summary>
+        /// セッションIDを取得する設定をします。
+        /// </summary>
+        /// <value></value>
+        /// <returns></returns>
+        /// <remarks></remarks>
+        public Session Session
+        {
+            get
+            {
+                return this.m_Session;
+            }
+            set
+            {
+                this.m_Session = value;
+            }
+        }
 
+        /// <summary>
+        /// ログイン認証時に認証を受けたユーザIDを設定します。
+        /// </summary>
+        /// <value></value>
+        /// <returns></returns>
+        /// <remarks></remarks>
+        public User User
+        {
+            get
+            {
+                return this.m_User;
+            }
+            set
+            {
+                this.m_User = value;
+            }
+        }
+
+        /// <summary>
+        /// 要求先のディレクトリノードをフルパスもしくは相対パスで指定します。
+        /// </summary>
+        /// <value></value>
+        /// <returns></returns>
+        /// <remarks></remarks>
+        public string DirectoryNode
+        {
+            set
+            {
+                // Taken as given: nothing checks that the path is full or relative, and null or an
+                // empty string is accepted. An empty string is not null, so it is unequal to an
+                // unset node in Equals.
+                this.m_DirectoryNode = value;
+            }
+            get
+            {
+                return this.m_DirectoryNode;
+            }
+        }
+
+        /// <summary>
+        /// 印刷対象オブジェクトの指定を取得または設定します。
+        /// </summary>
+        /// <value></value>
+        /// <returns></returns>
+        /// <remarks></remarks>
+        public PrintObjectSetting PrintObjectSetting
+        {
+            get
+            {
+                return this.m_PrintObjectSetting;
+            }
+            set
+            {
+                // Stores the reference as passed; clone it first if the caller keeps changing the
+                // same setting object.
+                this.m_PrintObjectSetting = value;
+            }
+        }
+
+        #endregion
     }
-    /// <summary>PrintObject</summary>
-    public class PrintObject
+
+    #region Session
+
+    /// <summary>
+    /// セッションID
+    /// </summary>
+    /// <remarks></remarks>
+    public class Session
     {
-        #region インスタンス変数
 
-        /// <summary>PrintObjectのID</summary>
-        private string m_ID;
+        #region Field
 
-        #endregion インスタンス変数
+        /// <summary>
+        /// セッションＩＤ
+        /// </summary>
+        /// <remarks></remarks>
+        private String m_ID;
 
-        #region コンストラクタ
-        /// <summary>デフォルトコンストラクタ</summary>
-        public PrintObject()
+        #endregion
+
+        #region Constructor
+
+        /// <summary>
+        /// セッションIDの初期化
+        /// </summary>
+        /// <remarks></remarks>
+        public Session()
         {
-            // Object初期化 
         }
-        #endregion コンストラクタ
 
-        #region クローン
-        /// <summary>クローン</summary>
-        /// <returns>クローンの新しいobject</returns>
-        public PrintObject Clone()
+        #endregion
+
+        #region Method
+
+        /// <summary>
+        /// セッションIDの複製
+        /// </summary>
+        /// <returns></returns>
+        /// <remarks></remarks>
+        public Session Clone()
         {
-            //class
-            PrintObject ret = new PrintObject();
+            // This Session is declared in ReqDeleteObjectNS and is a separate type from the
+            // same-named classes in the other request namespaces. An instance cannot be assigned
+            // across requests; copy the ID instead.
+            var cloneObject = new Session();
 
-            ret.ID = this.m_ID;
+            //フィールド複製
+            cloneObject.ID = m_ID;
 
-            return ret;
+            return cloneObject;
         }
-        #endregion クローン
 
 
-        #region 比較
-        /// <summary>比較処理</summary>
-        /// <param name="obj">比較対象のPrintObjectオブジェクト</param>
-        /// <returns>判定値true/false</returns>
-        public bool Equals(PrintObject obj)
+        /// <summary>
+        /// 指定したオブジェクトがこのインスタンスのフィールドと等しいかを判定する。
+        /// </summary>
+        /// <param name="obj">判定対象のオブジェクト</param>
+        /// <returns>
+        /// 等しい場合は true、それ以外は false
+        /// </returns>
+        /// <remarks></remarks>
+        public bool Equals(Session obj)
         {
-            // パラメータ Nullチェック
+            // Session overrides neither Object.Equals nor GetHashCode, so == and hash-based
+            // collections still compare by reference; only this overload compares IDs.
             if (obj == null)
             {
                 return false;
             }
 
-            //ID
-            if (this.m_ID == null && obj.ID != null ||
-                this.m_ID != null && obj.ID == null)
+            //フィールド判定
+            if (this.m_ID == null && obj.ID != null || this.m_ID != null && obj.ID == null)
             {
                 return false;
             }
-            if (this.m_ID != null && obj.ID != null)
+            else if (this.m_ID != null && obj.ID != null)
+            {
+                // Ordinal compare: "ABC" and "abc" are different sessions.
+                if (!obj.ID.Equals(this.m_ID))
+                {
+                    return false;
+                }
+            }
+
+            return true;
+        }
+
+        #endregion
+
+        #region Property
+
+        /// <summary>
+        /// セッションＩＤ
+        /// </summary>
+        /// <returns></returns>
+        /// <remarks></remarks>
+        public string ID
+        {
+            get
+            {
+                return this.m_ID;
+            }
+            set
+            {
+                this.m_ID = value;
+            }
+        }
+
+        #endregion
+    }
+
+    #endregion
+
+    #region User
+
+    /// <summary>
+    /// ユーザーID
+    /// </summary>
+    /// <remarks></remarks>
+    public class User
+    {
+
+        #region Field
+
+        /// <summary>
+        /// ユーザID
+        /// </summary>
+        /// <remarks></remarks>
+        private String m_ID;
+
+        /// <summary>
+        /// ユーザ名
+        /// </summary>
+        /// <remarks></remarks>
+        private String m_Name;
+
+        #endregion
+
+        #region Constructor
+
+        /// <summary>
+        /// ユーザIDの初期化
+        /// </summary>
+        /// <remarks></remarks>
+        public User()
+        {
+        }
+
+        #endregion
+
+        #region Method
+
+        /// <summary>
+        /// ユーザIDの複製
+        /// </summary>
+        /// <returns></returns>
+        /// <remarks></remarks>
+        public User Clone()
+        {
+            // Both strings are shared; strings cannot change, so the copy stays independent.
+            var cloneObject = new User();
+
+            //フィールドの複製
+            cloneObject.ID = m_ID;
+            cloneObject.Name = m_Name;
+
+            return cloneObject;
+        }
+
+        /// <summary>
+        /// 指定したオブジェクトがこのインスタンスのフィールドと等しいかを判定する。
+        /// </summary>
+        /// <param name="obj">判定対象のオブジェクト</param>
+        /// <returns>
+        /// 等しい場合は true、それ以外は false
+        /// </returns>
+        /// <remarks></remarks>
+        public bool Equals(User obj)
+        {
+            // Both ID and Name must match. The same ID with a different Name, or a Name set on one
+            // side only, is unequal.
+            if (obj == null)
+            {
+                return false;
+            }
+
+            //フィールド判定
+            if (this.m_ID == null && obj.ID != null || this.m_ID != null && obj.ID == null)
+            {
+                return false;
+            }
+            else if (this.m_ID != null && obj.ID != null)
             {
                 if (!obj.ID.Equals(this.m_ID))
                 {
@@ -272,254 +566,216 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.ReqDeleteObjectNS
                 }
             }
 
+            if (this.m_Name == null && obj.Name != null || this.m_Name != null && obj.Name == null)
+            {
+                return false;
+            }
+            else if (this.m_Name != null && obj.Name != null)
+            {
+                if (!obj.Name.Equals(this.m_Name))
+                {
+                    return false;
+                }
+            }
 
             return true;
         }
-        #endregion 比較
 
+        #endregion
 
-        #region プロパティ
+        #region Property
 
-        #region ID
-        /// <summary>ID</summary>
+        /// <summary>
+        /// ユーザID
+        /// </summary>
+        /// <returns></returns>
+        /// <remarks></remarks>
         public string ID
         {
-            get { return this.m_ID; }
+            get
+            {
+                return this.m_ID;
+            }
             set
             {
                 this.m_ID = value;
             }
         }
-        #endregion ID
 
-
-        #endregion プロパティ
-
-    }
-    /// <summary>PrintObjectList</summary>
-    public class PrintObjectList
-    {
-        #region インスタンス変数
-
-        /// <summary>PrintObjectの配列</summary>
-        private PrintObject[] m_PrintObject;
-
-        #endregion インスタンス変数
-
-        #region コンストラクタ
-        /// <summary>デフォルトコンストラクタ</summary>
-        public PrintObjectList()
+        /// <summary>
+        /// ユーザ名
+        /// </summary>
+        /// <returns></returns>
+        /// <remarks></remarks>
+        public string Name
         {
-            // Object初期化
-            m_PrintObject = null;
-        }
-        #endregion コンストラクタ
-
-        #region クローン
-        /// <summary>クローン</summary>
-        /// <returns>クローンの新しいobject</returns>
-        public PrintObjectList Clone()
-        {
-            //class
-            PrintObjectList ret = new PrintObjectList();
-
-            //PrintObject
-            if (this.m_PrintObject != null)
+            get
             {
-                // The new array has the same length as the source. Null slots stay null, so
-                // positions are kept exactly.
-                ret.PrintObject = new PrintObject[this.m_PrintObject.Length];
-                for (int i = 0; i < this.m_PrintObject.Length; i++)
-                {
-                    if (this.m_PrintObject[i] != null)
-                    {
-                        ret.PrintObject[i] = this.m_PrintObject[i].Clone();
-                    }
-                }
+                return this.m_Name;
+            }
+            set
+            {
+                this.m_Name = value;
+            }
+        }
+
+        #endregion
+    }
+
+    #endregion
+
+    #region PrintObjectSetting
+
+    /// <summary>
+    /// 印刷対象オブジェクトの指定
+    /// </summary>
+    /// <remarks></remarks>
+    public class PrintObjectSetting
+    {
+
+        #region Field
+
+        /// <summary>
+        /// 印刷対象オブジェクトの指定タイプ
+        /// </summary>
+        /// <remarks></remarks>
+        private String m_PrintObjectType;
+
+        /// <summary>
+        /// 印刷対象オブジェクトリスト
+        /// </summary>
+        /// <remarks></remarks>
+        private PrintObjectList m_PrintObjectList;
+
+        #endregion
+
+        #region Constructor
+
+        /// <summary>
+        /// オブジェクトリストの初期化
+        /// </summary>
+        /// <remarks></remarks>
+        public PrintObjectSetting()
+        {
+            // PrintObjectType is left null by default as well, so a fresh setting has neither a
+            // type nor a list.
+            m_PrintObjectList = null;
+        }
+
+        #endregion
+
+        #region Method
+
+        /// <summary>
+        /// オブジェクトリストの複製
+        /// </summary>
+        /// <returns></returns>
+        /// <remarks></remarks>
+        public PrintObjectSetting Clone()
+        {
+            var cloneObject = new PrintObjectSetting();
+
+            //フィールドの複製
+            cloneObject.PrintObjectType = m_PrintObjectType;
+            // A null list stays null in the copy, so the copy still compares equal to this
+            // instance.
+            if (m_PrintObjectList != null)
+            {
+                cloneObject.PrintObjectList = m_PrintObjectList.Clone();
             }
 
-            return ret;
+            return cloneObject;
         }
-        #endregion クローン
 
-
-        #region 比較
-        /// <summary>比較処理</summary>
-        /// <param name="obj">比較対象のPrintObjectListオブジェクト</param>
-        /// <returns>判定値true/false</returns>
-        public bool Equals(PrintObjectList obj)
+        /// <summary>
+        /// 指定したオブジェクトがこのインスタンスのフィールドと同じであるかを判定する。
+        /// </summary>
+        /// <param name="obj">判定対象のオブジェクト</param>
+        /// <returns>
+        /// 等しい場合は true、それ以外は false
+        /// </returns>
+        /// <remarks></remarks>
+        public bool Equals(PrintObjectSetting obj)
         {
-            // パラメータ Nullチェック
+            // Type is compared before the list. Equal types with one list null and the other set
+            // are unequal.
             if (obj == null)
             {
                 return false;
             }
 
-            //PrintObject
-            if (this.m_PrintObject == null && obj.PrintObject != null ||
-                this.m_PrintObject != null && obj.PrintObject == null)
+            //フィールドの判定
+            if (this.m_PrintObjectType == null && obj.PrintObjectType != null || this.m_PrintObjectType != null && obj.PrintObjectType == null)
             {
                 return false;
             }
-            if (this.m_PrintObject != null && obj.PrintObject != null)
+            else if (this.m_PrintObjectType != null && obj.PrintObjectType != null)
             {
-                // Lengths are checked before the loop so indexing obj.PrintObject[i] cannot run
-                // past its end.
-                if (!(this.m_PrintObject.Length == obj.PrintObject.Length))
+                if (!obj.PrintObjectType.Equals(this.m_PrintObjectType))
                 {
                     return false;
                 }
-                for (int i = 0; i < this.m_PrintObject.Length; i++)
+            }
+
+            if (this.m_PrintObjectList == null && obj.PrintObjectList != null || this.m_PrintObjectList != null && obj.PrintObjectList == null)
+            {
+                return false;
+            }
+            else if (this.m_PrintObjectList != null && obj.PrintObjectList != null)
+            {
+                if (!obj.PrintObjectList.Equals(this.m_PrintObjectList))
                 {
-                    // A null slot equals only a null slot at the same index.
-                    if (this.m_PrintObject[i] == null && obj.PrintObject[i] != null ||
-                        this.m_PrintObject[i] != null && obj.PrintObject[i] == null)
-                    {
-                        return false;
-                    }
-                    if (this.m_PrintObject[i] != null && obj.PrintObject[i] != null)
-                    {
-                        if (!obj.PrintObject[i].Equals(this.m_PrintObject[i]))
-                        {
-                            return false;
-                        }
-                    }
+                    return false;
                 }
             }
 
-
-
-            // A null array equals only a null array. An empty array is not equal to a null one.
             return true;
         }
-        #endregion 比較
 
+        #endregion
 
-        #region 配列関数
+        #region Property
 
-        /// <summary>PrintObjectオブジェクトを配列の最後に追加する</summary>
-        /// <param name="target">配列に追加するPrintObjectオブジェクト</param>
-        /// <returns>PrintObjectオブジェクトを配列の最後に追加した後の配列の最後の要素番号のint型の値</returns>
-        public int Add(PrintObject target)
+        /// <summary>
+        /// 印刷対象オブジェクトの指定タイプ
+        /// </summary>
+        /// <value></value>
+        /// <returns></returns>
+        /// <remarks></remarks>
+        public string PrintObjectType
         {
-            // A null array is treated as empty, so the first Add gives a one-element array.
-            if (this.m_PrintObject == null)
+            set
             {
-                this.m_PrintObject = new PrintObject[0];
+                // Any text, null included, is stored unchanged; the value is compared ordinally in
+                // Equals.
+                this.m_PrintObjectType = value;
             }
-            // The array is rebuilt on each call, so each Add costs time in proportion to the
-            // current length.
-            PrintObject[] newObj = new PrintObject[this.m_PrintObject.Length + 1];
-            for (int i = 0; i < this.m_PrintObject.Length; i++)
+            get
             {
-                if (this.m_PrintObject[i] != null)
-                {
-                    // Existing elements are re-cloned, not moved. Element references read from
-                    // PrintObject before this call no longer point into the list.
-                    newObj[i] = this.m_PrintObject[i].Clone();
-                }
+                return this.m_PrintObjectType;
             }
-            // The list stores a copy of target, so later changes to target are not seen here. A
-            // null target throws NullReferenceException from Clone.
-            newObj[this.m_PrintObject.Length] = target.Clone();
-            this.m_PrintObject = newObj;
-            // This returns the new element's index, for example 2 after adding to a list of two,
-            // which leaves Length at 3.
-            return (this.m_PrintObject.Length - 1);
         }
 
-        /// <summary>指定した番目にあるPrintObjectオブジェクトを削除する</summary>
-        /// <param name="target">削除するPrintObjectオブジェクトの番目</param>
-        public void RemoveAt(int target)
-        {
-            if (this.m_PrintObject == null)
-            {
-                return;
-            }
-            // An index outside 0..Length-1 is ignored silently and leaves the array unchanged.
-            if (target < 0 || this.m_PrintObject.Length <= target)
-            {
-                return;
-            }
-
-            int copiedCount = 0;
-            // For example, removing index 1 from three elements gives a two-element array holding
-            // old elements 0 and 2. Removing the only element leaves an empty array, not null.
-            PrintObject[] newObj = new PrintObject[this.m_PrintObject.Length - 1];
-            for (int i = 0; i < this.m_PrintObject.Length; i++)
-            {
-                if (target == i)
-                {
-                    continue;
-                }
-                if (this.m_PrintObject[i] != null)
-                {
-                    // This always holds: exactly one index is skipped, so at most Length-1 slots
-                    // are written.
-                    if (copiedCount < newObj.Length)
-                    {
-                        newObj[copiedCount] = this.m_PrintObject[i].Clone();
-                    }
-                }
-                // The counter advances for null slots as well, so the nulls keep their relative
-                // positions after the removed one.
-                copiedCount++;
-            }
-            // As with Add, the surviving elements are fresh clones, and references obtained
-            // earlier are detached from the list.
-            this.m_PrintObject = newObj;
-        }
-
-        #endregion 配列関数
-
-
-        #region プロパティ
-        #region ArraySize
-        /// <summary>配列の現在の要素数を表すプロパティ</summary>
-        public string ArraySize
+        /// <summary>
+        /// 印刷対象オブジェクトリスト
+        /// </summary>
+        /// <value></value>
+        /// <returns></returns>
+        /// <remarks></remarks>
+        public PrintObjectList PrintObjectList
         {
             get
             {
-                // Returns "0" for a null array and the length as text otherwise, for example "3"
-                // for three elements.
-                if (this.m_PrintObject == null)
-                {
-                    return "0";
-                }
-                return this.m_PrintObject.Length.ToString();
+                return this.m_PrintObjectList;
             }
-
-            // XmlSerializer writes only public properties that have a setter. The value read back
-            // on deserialize is discarded, so the count always comes from the actual array.
             set
             {
-                // シリアライズ用
+                this.m_PrintObjectList = value;
             }
         }
-        #endregion ArraySize
 
-
-        #region PrintObject
-        /// <summary>配列</summary>
-        [System.Xml.Serialization.XmlElement("PrintObject")]
-        public PrintObject[] PrintObject
-        {
-            // The XmlElement attribute writes each element as its own PrintObject element directly
-            // under PrintObjectList, with no wrapping array element.
-            get { return this.m_PrintObject; }
-            set
-            {
-                // The setter stores the caller's array itself, with no copy. Changes to that array
-                // afterwards show up here until the next Add or RemoveAt replaces it.
-                this.m_PrintObject = value;
-            }
-        }
-        #endregion PrintObject
-
-
-        #endregion プロパティ
-
-
+        #endregion
     }
-    #endregion クラス
+
+    #endregion
 }

@@ -1,562 +1,340 @@
 using System;
-using DRADEVIO.OpenAPISDK.CommonLibrary.IF;
-using DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.Common.SessionNS;
+using DRADEVIO.OpenAPISDK.SequencePullLibrary.IF;
+using DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.Common;
+using DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.Common.EventInfoNS;
+using DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.Common.CustomValueNS;
 using DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.Common.ValueListListNS;
+using DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.Common.ResultNS;
+using DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.Common.SessionNS;
+using DRADEVIO.OpenAPISDK.CommonLibrary.IF;
 
 namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.ReqGetDataNS
 {
     /// <summary>
-    /// Request:カスタムデータの取得
+    /// Request body for the data fetch in the pull sequence. Every member may be null. Clone copies
+    /// nested members through their own Clone, and Equals treats a member that is null on both
+    /// sides as a match.
     /// </summary>
-    /// <remarks></remarks>
     public partial class ReqGetData : DataModelsBase
     {
-        #region Field
         /// <summary>
-        /// 互換機能でのみ指定可能なコントロールIDと、複数件取得可能な値の羅列を設定します。
+        /// アプリケーション登録情報。
         /// </summary>
-        /// <remarks></remarks>
-        private ValueListList m_ValueListList;
-
-        #endregion
-        #region Property
+        private ApplicationRegistration m_ApplicationRegistration = null;
 
         /// <summary>
-        /// 互換機能でのみ指定可能なコントロールIDと、複数件取得可能な値の羅列を設定します。
+        /// 本体情報。
         /// </summary>
-        /// <value></value>
-        /// <returns></returns>
-        /// <remarks></remarks>
-        public ValueListList ValueListList
+        private DeviceInformation m_DeviceInformation = null;
+
+        /// <summary>
+        /// セッション情報。
+        /// </summary>
+        private Session m_Session = null;
+
+        /// <summary>
+        /// ユーザー情報。
+        /// </summary>
+        private User m_User = null;
+
+        /// <summary>
+        /// 画面情報。
+        /// </summary>
+        private Screen m_Screen = null;
+
+        /// <summary>
+        /// コントロールパラメータリスト。
+        /// </summary>
+        private ControlValueList m_ControlValueList = null;
+
+        /// <summary>
+        /// 取得条件
+        /// </summary>
+        private ObtainCondition m_ObtainCondition = null;
+
+        /// <summary>
+        /// 本体言語。
+        /// </summary>
+        private string m_Langcode;
+
+
+        #region xmldataを
+
+        /// <summary>
+        /// リクエストXMLオブジェクトデーターを初期化する
+        /// </summary>
+        public ReqGetData()
         {
-            get
-            {
-                return this.m_ValueListList;
+            // These repeat the null the field initializers already set. m_Langcode is not listed
+            // and keeps its default null, so a new request starts with every member unset.
+            this.m_ApplicationRegistration = null;
+            this.m_DeviceInformation = null;
+            this.m_Session = null;
+            this.m_User = null;
+            this.m_Screen = null;
+            this.m_ControlValueList = null;
+            this.m_ObtainCondition = null;
+        }
+
+        #region 公用函数
+
+        /// <summary>
+        /// オブジェクトデーターをXmlにシリアル化する
+        /// </summary>
+        /// <returns>Xmlの文字列</returns>
+        public string XmlSerialize()
+        {
+            // This returns whatever DataModelsBase produces for this instance. It is declared
+            // without override, so a caller holding a DataModelsBase reference reaches the base
+            // member, not this one.
+            return base.XmlSerialize();
+        }
+
+        /// <summary>
+        /// オブジェクトデーターをXmlをデシリアル化
+        /// </summary>
+        /// <param name="s">Xml文字列</param>
+        /// <returns>オブジェクト</returns>
+        public ReqGetData XmlDeserialize(string s)
+        {
+            // The cast throws InvalidCastException if the base returns an object of another type.
+            // A null result passes through the cast as null.
+            return (ReqGetData)base.XmlDeserialize(s);
+        }
+
+        /// <summary>
+        /// オブジェクトデーターの複製を取得
+        /// </summary>
+        /// <returns>複製</returns>
+        public ReqGetData Clone()
+        {
+            // The copy starts with every member null, so a member that is null here stays null in
+            // the copy without any assignment.
+            ReqGetData obj = new ReqGetData();
+            // The null check is needed because calling Clone on a null member would throw
+            // NullReferenceException.
+            if (this.m_ApplicationRegistration != null) {
+                obj.ApplicationRegistration = this.m_ApplicationRegistration.Clone();
             }
-            set
-            {
-                // Stores the caller's list itself; changing it later changes this request too.
-                this.m_ValueListList = value;
+            if (this.m_DeviceInformation != null) {
+                obj.DeviceInformation = this.m_DeviceInformation.Clone();
             }
+            if (this.m_Session != null) {
+                obj.Session = this.m_Session.Clone();
+            }
+            if (this.m_User != null) {
+                obj.User = this.m_User.Clone();
+            }
+            if (this.m_Screen != null) {
+                obj.Screen = this.m_Screen.Clone();
+            }
+            if (this.m_ControlValueList != null) {
+                obj.ControlValueList = this.m_ControlValueList.Clone();
+            }
+            if (this.m_ObtainCondition != null) {
+                obj.ObtainCondition = this.m_ObtainCondition.Clone();
+            }
+            // Strings are immutable, so sharing the reference is enough for an independent copy.
+            obj.Langcode = this.m_Langcode;
+            return obj;
+        }
+
+
+        /// <summary>
+        /// オブジェクトデーターを比較
+        /// </summary>
+        /// <param name="obj">オブジェクト</param>
+        /// <returns>オブジェクト(YESまたはNO）</returns>
+        public bool Equals(ReqGetData obj)
+        {
+            // A null argument always gives false. Because the parameter is typed ReqGetData, this
+            // overload is chosen only when the argument's static type is ReqGetData.
+            if (obj != null) {
+
+                // One side null and the other set counts as different. Both null counts as equal
+                // and falls through to the next member.
+                if ((this.m_ApplicationRegistration == null && obj.ApplicationRegistration != null)
+                 || (this.m_ApplicationRegistration != null && obj.ApplicationRegistration == null)) {
+                    return false;
+                }
+                else {
+                    if ((this.m_ApplicationRegistration != null && obj.ApplicationRegistration != null)) {
+                        // The argument's member is the receiver of Equals, so the result follows
+                        // that member type's Equals in this direction.
+                        if (!obj.ApplicationRegistration.Equals(this.m_ApplicationRegistration)) {
+                            return false;
+                        }
+                    }
+                }
+                if ((this.m_DeviceInformation == null && obj.DeviceInformation != null)
+                 || (this.m_DeviceInformation != null && obj.DeviceInformation == null)) {
+                    return false;
+                }
+                else {
+                    if ((this.m_DeviceInformation != null && obj.DeviceInformation != null)) {
+                        if (!obj.DeviceInformation.Equals(this.m_DeviceInformation)) {
+                            return false;
+                        }
+                    }
+                }
+                if ((this.m_Session == null && obj.Session != null)
+                 || (this.m_Session != null && obj.Session == null)) {
+                    return false;
+                }
+                else {
+                    if ((this.m_Session != null && obj.Session != null)) {
+                        if (!obj.Session.Equals(this.m_Session)) {
+                            return false;
+                        }
+                    }
+                }
+                if ((this.m_User == null && obj.User != null)
+                 || (this.m_User != null && obj.User == null)) {
+                    return false;
+                }
+                else {
+                    if ((this.m_User != null && obj.User != null)) {
+                        if (!obj.User.Equals(this.m_User)) {
+                            return false;
+                        }
+                    }
+                }
+                // Screen, ControlValueList and ObtainCondition take part only in this request
+                // type, so two requests that differ in any of them are not equal.
+                if ((this.m_Screen == null && obj.Screen != null)
+                 || (this.m_Screen != null && obj.Screen == null)) {
+                    return false;
+                }
+                else {
+                    if ((this.m_Screen != null && obj.Screen != null)) {
+                        if (!obj.Screen.Equals(this.m_Screen)) {
+                            return false;
+                        }
+                    }
+                }
+                if ((this.m_ControlValueList == null && obj.ControlValueList != null)
+                 || (this.m_ControlValueList != null && obj.ControlValueList == null)) {
+                    return false;
+                }
+                else {
+                    if ((this.m_ControlValueList != null && obj.ControlValueList != null)) {
+                        if (!obj.ControlValueList.Equals(this.m_ControlValueList)) {
+                            return false;
+                        }
+                    }
+                }
+                if ((this.m_ObtainCondition == null && obj.ObtainCondition != null)
+                 || (this.m_ObtainCondition != null && obj.ObtainCondition == null)) {
+                    return false;
+                }
+                else {
+                    if ((this.m_ObtainCondition != null && obj.ObtainCondition != null)) {
+                        if (!obj.ObtainCondition.Equals(this.m_ObtainCondition)) {
+                            return false;
+                        }
+                    }
+                }
+                // Langcode is compared with string.Equals, which is ordinal and case-sensitive, so
+                // "ab" and "AB" are different.
+                if ((this.m_Langcode == null && obj.Langcode != null)
+                 || (this.m_Langcode != null && obj.Langcode == null)) {
+                    return false;
+                }
+                else {
+                    if ((this.m_Langcode != null && obj.Langcode != null)) {
+                        if (!obj.Langcode.Equals(this.m_Langcode)) {
+                            return false;
+                        }
+                    }
+                }
+                // This is reached only when all eight members matched or were null on both sides.
+                // The first mismatch returns early, so the order of checks does not change the
+                // result.
+                return true;
+            }
+            else {
+                return false;
+            }
+
+        }
+        #endregion
+        #endregion
+        #region getter/ setter
+
+        /// <summary>
+        /// アプリケーション登録情報。
+        /// </summary>
+        public ApplicationRegistration ApplicationRegistration
+        {
+            get { return this.m_ApplicationRegistration; }
+            // The setter stores the reference as given, so the request and the caller share that
+            // object until Clone is used.
+            set {this.m_ApplicationRegistration = value; }
+        }
+
+        /// <summary>
+        /// 本体情報。
+        /// </summary>
+        public DeviceInformation DeviceInformation
+        {
+            get { return this.m_DeviceInformation; }
+            set { this.m_DeviceInformation = value; }
+        }
+
+        /// <summary>
+        /// セッション情報。
+        /// </summary>
+        public Session Session
+        {
+            get { return this.m_Session; }
+            set { this.m_Session = value; }
+        }
+
+        /// <summary>
+        /// ユーザー情報。
+        /// </summary>
+        public User User
+        {
+            get { return this.m_User; }
+            set { this.m_User = value; }
+        }
+
+        /// <summary>
+        /// 画面情報。
+        /// </summary>
+        public Screen Screen
+        {
+            get { return this.m_Screen; }
+            set { this.m_Screen = value; }
+        }
+
+        /// <summary>
+        /// コントロールパラメータリスト。
+        /// </summary>
+        public ControlValueList ControlValueList
+        {
+            get { return this.m_ControlValueList; }
+            set { this.m_ControlValueList = value; }
+        }
+
+        /// <summary>
+        /// 取得条件
+        /// </summary>
+        public ObtainCondition ObtainCondition
+        {
+            get { return this.m_ObtainCondition; }
+            set { this.m_ObtainCondition = value; }
+        }
+
+        /// <summary>
+        /// 本体言語。
+        /// </summary>
+        public string Langcode
+        {
+            get { return this.m_Langcode; }
+            set { this.m_Langcode = value; }
         }
 
         #endregion
     }
-
-    #region ApplicationRegistration
-
-    /// <summary>
-    /// アプリケーション登録情報
-    /// </summary>
-    /// <remarks></remarks>
-    public class ApplicationRegistration
-    {
-
-        #region Field
-
-        /// <summary>
-        /// ノード
-        /// </summary>
-        /// <remarks></remarks>
-        private String m_Node;
-
-        #endregion
-
-        #region Constructor
-
-        /// <summary>
-        /// アプリケーション登録情報の初期化
-        /// </summary>
-        /// <remarks></remarks>
-        public ApplicationRegistration()
-        {
-        }
-
-        #endregion
-
-        #region Method
-
-        /// <summary>
-        /// アプリケーション登録情報の複製
-        /// </summary>
-        /// <returns></returns>
-        /// <remarks></remarks>
-        public ApplicationRegistration Clone()
-        {
-            // Only Node is held; the string is shared, which keeps the copy independent.
-            var cloneObject = new ApplicationRegistration();
-
-            //フィールドの複製
-            cloneObject.Node = m_Node;
-
-            return cloneObject;
-        }
-
-        /// <summary>
-        /// 指定したオブジェクトがこのインスタンスのフィールドと等しいかを判定する。
-        /// </summary>
-        /// <param name="obj">判定対象のオブジェクト</param>
-        /// <returns>
-        /// 等しい場合は true、それ以外は false
-        /// </returns>
-        /// <remarks></remarks>
-        public bool Equals(ApplicationRegistration obj)
-        {
-            // Equal when both Nodes are null or hold the same text under ordinal comparison. An
-            // empty string is not equal to null.
-            if (obj == null)
-            {
-                return false;
-            }
-
-            //フィールドの判定
-            if (this.m_Node == null && obj.Node != null || this.m_Node != null && obj.Node == null)
-            {
-                return false;
-            }
-            else if (this.m_Node != null && obj.Node != null)
-            {
-                if (!obj.Node.Equals(this.m_Node))
-                {
-                    return false;
-                }
-            }
-
-            return true;
-        }
-
-        #endregion
-
-        #region Property
-
-        /// <summary>
-        /// ノード
-        /// </summary>
-        /// <returns></returns>
-        /// <remarks></remarks>
-        public string Node
-        {
-            get
-            {
-                return this.m_Node;
-            }
-            set
-            {
-                this.m_Node = value;
-            }
-        }
-
-        #endregion
-    }
-
-    #endregion
-
-    #region DeviceInformation
-
-    /// <summary>
-    /// 機械情報
-    /// </summary>
-    /// <remarks></remarks>
-    public class DeviceInformation
-    {
-
-        #region Field
-
-        /// <summary>
-        /// 機械ID
-        /// </summary>
-        /// <remarks></remarks>
-        private String m_DeviceID;
-
-        #endregion
-
-        #region Constructor
-
-        /// <summary>
-        /// 機械情報の初期化
-        /// </summary>
-        /// <remarks></remarks>
-        public DeviceInformation()
-        {
-        }
-
-        #endregion
-
-        #region Method
-
-        /// <summary>
-        /// 機械情報の複製
-        /// </summary>
-        /// <returns></returns>
-        /// <remarks></remarks>
-        public DeviceInformation Clone()
-        {
-            // DeviceID is a string and is shared as is.
-            var cloneObject = new DeviceInformation();
-
-            //フィールドの複製
-            cloneObject.DeviceID = m_DeviceID;
-
-            return cloneObject;
-        }
-
-        /// <summary>
-        /// 指定したオブジェクトがこのインスタンスのフィールドと等しいかを判定する。
-        /// </summary>
-        /// <param name="obj">判定対象のオブジェクト</param>
-        /// <returns>
-        /// 等しい場合は true、それ以外は false
-        /// </returns>
-        /// <remarks></remarks>
-        public bool Equals(DeviceInformation obj)
-        {
-            // Equal when both DeviceIDs are null or match ordinally, so IDs that differ only in
-            // case are different devices.
-            if (obj == null)
-            {
-                return false;
-            }
-
-            //フィールドの判定
-            if (this.m_DeviceID == null && obj.DeviceID != null || this.m_DeviceID != null && obj.DeviceID == null)
-            {
-                return false;
-            }
-            else if (this.m_DeviceID != null && obj.DeviceID != null)
-            {
-                if (!obj.DeviceID.Equals(this.m_DeviceID))
-                {
-                    return false;
-                }
-            }
-
-            return true;
-        }
-
-        #endregion
-
-        #region Property
-
-        /// <summary>
-        /// 機械ID
-        /// </summary>
-        /// <returns></returns>
-        /// <remarks></remarks>
-        public string DeviceID
-        {
-            get
-            {
-                return this.m_DeviceID;
-            }
-            set
-            {
-                this.m_DeviceID = value;
-            }
-        }
-
-        #endregion
-    }
-
-    #endregion
-
-    #region ControlValueList
-
-    /// <summary>
-    /// 互換機能でのみ指定可能なコントロールへ、複数件取得可能な値を設定する
-    /// </summary>
-    /// <remarks></remarks>
-    public class ControlValueList
-    {
-
-        #region Field
-
-        /// <summary>
-        /// 取得するカスタムデータのIDを返却します。
-        /// </summary>
-        /// <remarks></remarks>
-        private String m_ID;
-
-        /// <summary>
-        /// 取得するカスタムデータ
-        /// </summary>
-        /// <remarks></remarks>
-        private ValueListList m_ValueListList;
-
-        #endregion
-
-        #region Constructor
-
-        /// <summary>
-        /// ID and ValueListList both start null; Clone and Equals read a null list as absent.
-        /// </summary>
-        public ControlValueList()
-        {
-            m_ValueListList = null;
-        }
-
-        #endregion
-
-        #region Method
-
-        /// <summary>
-        /// 　互換機能でのみ指定可能なコントロールへ、複数件取得可能な値を設定するの複製
-        /// </summary>
-        /// <returns></returns>
-        /// <remarks></remarks>
-        public ControlValueList Clone()
-        {
-            // ID is shared as a string; ValueListList is copied through its own Clone only when
-            // set.
-            ControlValueList cloneObject = new ControlValueList();
-
-            //フィールドの複製
-            cloneObject.ID = this.m_ID;
-
-            if (this.m_ValueListList != null)
-            {
-                cloneObject.ValueListList = m_ValueListList.Clone();
-            }
-
-            return cloneObject;
-        }
-
-        /// <summary>
-        /// 指定したオブジェクトがこのインスタンスのフィールドと等しいかを判定する。
-        /// </summary>
-        /// <param name="obj">判定対象のオブジェクト</param>
-        /// <returns>
-        /// 等しい場合は true、それ以外は false
-        /// </returns>
-        /// <remarks></remarks>
-        public bool Equals(ControlValueList obj)
-        {
-            // ID is compared before the list. The same ID with one side's list null and the other
-            // set is unequal.
-            if (obj == null)
-            {
-                return false;
-            }
-
-            //フィールドの判定
-            if (this.m_ID == null && obj.ID != null || this.m_ID != null && obj.ID == null)
-            {
-                return false;
-            }
-            else if (this.m_ID != null && obj.ID != null)
-            {
-                if (!obj.ID.Equals(this.m_ID))
-                {
-                    return false;
-                }
-            }
-
-            if (this.m_ValueListList == null && obj.ValueListList != null || this.m_ValueListList != null && obj.ValueListList == null)
-            {
-                return false;
-            }
-            else if (this.m_ValueListList != null && obj.ValueListList != null)
-            {
-                // The list comparison is left to ValueListList's own Equals.
-                if (!obj.ValueListList.Equals(this.m_ValueListList))
-                {
-                    return false;
-                }
-            }
-
-            return true;
-        }
-
-        #endregion
-
-        #region Property
-
-        /// <summary>
-        /// ID
-        /// </summary>
-        /// <value></value>
-        /// <returns></returns>
-        /// <remarks></remarks>
-        public string ID
-        {
-            get
-            {
-                return this.m_ID;
-            }
-            set
-            {
-                this.m_ID = value;
-            }
-        }
-
-        /// <summary>
-        /// 単独では指定できないコントロールに対して、複数件、カスタムデータを設定したい場合にのみ指定します。
-        /// </summary>
-        /// <value></value>
-        /// <returns></returns>
-        /// <remarks></remarks>
-        public ValueListList ValueListList
-        {
-            get
-            {
-                return this.m_ValueListList;
-            }
-            set
-            {
-                this.m_ValueListList = value;
-            }
-        }
-
-        #endregion
-    }
-
-    #endregion
-
-    #region ObtainCondition
-
-    /// <summary>
-    /// 取得条件
-    /// </summary>
-    /// <remarks></remarks>
-    public class ObtainCondition
-    {
-
-        #region Field
-
-        /// <summary>
-        /// 取得開始位置
-        /// </summary>
-        /// <remarks></remarks>
-        private String m_Start;
-
-        /// <summary>
-        /// 取得件数
-        /// </summary>
-        /// <remarks></remarks>
-        private String m_Length;
-
-        #endregion
-
-        #region Constructor
-
-        /// <summary>
-        /// 取得条件の初期化
-        /// </summary>
-        /// <remarks></remarks>
-        public ObtainCondition()
-        {
-        }
-
-        #endregion
-
-        #region Method
-
-        /// <summary>
-        /// このインスタンスの複製
-        /// </summary>
-        /// <returns>複製されたインスタンス</returns>
-        /// <remarks></remarks>
-        public ObtainCondition Clone()
-        {
-            // Only Start and Length are held here; unlike the control-data condition there is no
-            // Screen, Control or Keyword to copy.
-            var cloneObject = new ObtainCondition();
-
-            //フィールドの複製
-            cloneObject.Start = this.m_Start;
-            cloneObject.Length = this.m_Length;
-
-            return cloneObject;
-        }
-
-        /// <summary>
-        /// 指定したオブジェクトがこのインスタンスのフィールドと等しいかを判定する。
-        /// </summary>
-        /// <param name="obj">判定対象のオブジェクト</param>
-        /// <returns>
-        /// 等しい場合は true、それ以外は false
-        /// </returns>
-        /// <remarks></remarks>
-        public bool Equals(ObtainCondition obj)
-        {
-            // A null argument is never equal. Start is compared before Length, both as strings:
-            // Start "0" and "00" are unequal even though they read as the same number.
-            if (obj == null)
-            {
-                return false;
-            }
-
-            //フィールドの判定
-            if (this.m_Start == null && obj.Start != null || this.m_Start != null && obj.Start == null)
-            {
-                return false;
-            }
-            else if (this.m_Start != null && obj.Start != null)
-            {
-                if (!obj.Start.Equals(this.m_Start))
-                {
-                    return false;
-                }
-            }
-
-            if (this.m_Length == null && obj.Length != null || this.m_Length != null && obj.Length == null)
-            {
-                return false;
-            }
-            else if (this.m_Length != null && obj.Length != null)
-            {
-                if (!obj.Length.Equals(this.m_Length))
-                {
-                    return false;
-                }
-            }
-
-            return true;
-        }
-
-        #endregion
-
-        #region Property
-
-        /// <summary>
-        /// 取得開始位置
-        /// </summary>
-        /// <returns></returns>
-        /// <remarks></remarks>
-        public string Start
-        {
-            get
-            {
-                return this.m_Start;
-            }
-            set
-            {
-                // Any text, null included, is stored unchanged; nothing parses it or checks that
-                // it is a non-negative position.
-                this.m_Start = value;
-            }
-        }
-
-        /// <summary>
-        /// 取得件数
-        /// </summary>
-        /// <returns></returns>
-        /// <remarks></remarks>
-        public string Length
-        {
-            get
-            {
-                return this.m_Length;
-            }
-            set
-            {
-                // The count is held as text and never converted here, so "5" and "05" are
-                // different values to Equals.
-                this.m_Length = value;
-            }
-        }
-
-        #endregion
-    }
-
-    #endregion
 }

@@ -1,342 +1,688 @@
 using System;
+using System.IO;
 using System.Xml.Serialization;
+
 using DRADEVIO.OpenAPISDK.CommonLibrary.IF;
+using DRADEVIO.OpenAPISDK.SequenceCommonLibrary;
+using DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.Common.BitmapInfoNS;
+using DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.Common.MessageNS;
+using DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.Common.ResultNS;
 
 namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.ResGetDataNS
 {
     /// <summary>
-    /// ControlList
+    /// Parameters of Lib-Func GetData.
     /// </summary>
-    public class ControlList
+    public class ResGetData : DataModelsBase
     {
+        /// <summary>
+        /// Result
+        /// </summary>
+        private Result m_Result;
 
         /// <summary>
-        /// Initialize constructor
+        /// Type
         /// </summary>
-        public ControlList()
-        {
-           // A null array and an empty array are distinct states. ArraySize reports 0 for both,
-           // but Equals treats them as different.
-           m_Control = null;
-        }
+        private string m_Type;
 
         /// <summary>
-        /// Clone Objects
+        /// DirectoryList
         /// </summary>
-        /// <returns>The clone object</returns>
-        public ControlList Clone()
-        {
-            ControlList copy = new ControlList();
-            if (m_Control != null) {
-                // The copy keeps the same length and leaves null slots null, so positions line up
-                // with the source.
-                copy.Control = new DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.Common.ControlNS.Control[m_Control.Length];
-                for (int index = 0; index < m_Control.Length; index++) {
-                    if (m_Control[index] != null) {
-                        copy.Control[index] = m_Control[index].Clone();
-                    }
-                }
-            }
-            return copy;
-        }
+        private DirectoryList m_DirectoryList;
 
-        public Boolean Equals(ControlList obj)
+        /// <summary>
+        /// PrintObjectData
+        /// </summary>
+        private PrintObjectData m_PrintObjectData;
+
+        /// <summary>
+        /// Message
+        /// </summary>
+        private Message m_Message;
+
+        /// <summary>
+        /// PollingEnd
+        /// </summary>
+        private string m_PollingEnd;
+
+        /// <summary>
+        /// ControlList
+        /// </summary>
+        private ControlList m_ControlList;
+
+        /// <summary>
+        /// State
+        /// </summary>
+        private State m_State;
+
+        /// <summary>
+        /// BitmapInfo
+        /// </summary>
+        private BitmapInfo m_BitmapInfo;
+
+        /// <summary>
+        /// OptionalMessageData
+        /// </summary>
+        private OptionalMessageData m_OptionalMessageData;
+
+        /// <summary>
+        /// DisplayControl
+        /// </summary>
+        private DisplayControl m_DisplayControl;
+
+        /// <summary>
+        /// ReturnScreen
+        /// </summary>
+        private ReturnScreen m_ReturnScreen;
+
+        /// <summary>
+        /// FileName
+        /// </summary>
+        private string m_FileName;
+
+        /// <summary>
+        /// Signed form of form data.
+        /// </summary>
+        private string m_theSignedForm;
+
+        /// <summary>
+        /// FileStream
+        /// </summary>
+        private Stream m_FileStream;
+
+        /// <summary>
+        /// Constructor
+        /// </summary>
+        public ResGetData()
         {
-            if (obj == null)
+            // Every field starts null, including Type, PollingEnd, FileName, theSignedForm and
+            // FileStream, which are not assigned here. Clone, Equals and callers must all allow
+            // any field to be absent.
+            this.m_Result = null;
+            this.m_DirectoryList = null;
+            this.m_PrintObjectData = null;
+            this.m_Message = null;
+            this.m_ControlList = null;
+            this.m_BitmapInfo = null;
+            this.m_State = null;
+            this.m_OptionalMessageData = null;
+            this.m_DisplayControl = null;
+            this.m_ReturnScreen = null;
+        } // end ResGetData constructor
+
+        /// <summary>
+        /// XmlSerialize
+        /// </summary>
+        /// <returns>string</returns>
+        public string XmlSerialize()
+        {
+            // Delegates to DataModelsBase. FileStream carries XmlIgnore, so XmlSerializer never
+            // writes it into the text.
+            return base.XmlSerialize();
+        } // end XmlSerialize
+
+        /// <summary>
+        /// XmlDeserialize
+        /// </summary>
+        /// <param name="s">string</param>
+        /// <returns>ResGetData</returns>
+        public ResGetData XmlDeserialize(string s)
+        {
+            // The cast throws InvalidCastException if the base returns an object of another type.
+            // A null result from the base comes back as null.
+            return (ResGetData)base.XmlDeserialize(s);
+        } // end XmlDeserialize
+
+        /// <summary>
+        /// Clone
+        /// </summary>
+        /// <returns>ResGetData</returns>
+        public ResGetData Clone()
+        {
+            // Builds a new instance field by field. Each nested object is replaced by whatever its
+            // own Clone returns, so how deep the copy goes below that level is up to each nested
+            // type.
+            ResGetData theResGetData = new ResGetData();
+
+            // A null nested object is skipped rather than cloned. The copy keeps the null its
+            // constructor set, so absence survives cloning. The same rule holds for every nested
+            // field below.
+            if (this.m_Result != null)
             {
-                return false;
-            }
+                theResGetData.Result = this.m_Result.Clone();
+            } // end if
+
+            // Strings are immutable, so sharing the reference is enough. The same goes for
+            // PollingEnd, FileName and theSignedForm below.
+            theResGetData.Type = this.m_Type;
+
+            if (this.m_DirectoryList != null)
+            {
+                theResGetData.DirectoryList = this.m_DirectoryList.Clone();
+            } // end if
+
+            if (this.m_PrintObjectData != null)
+            {
+                theResGetData.PrintObjectData = this.m_PrintObjectData.Clone();
+            } // end if
+
+            if (this.m_Message != null)
+            {
+                theResGetData.Message = this.m_Message.Clone();
+            } // end if
+
+            theResGetData.PollingEnd = this.m_PollingEnd;
+
+            if (this.m_ControlList != null)
+            {
+                theResGetData.ControlList = this.m_ControlList.Clone();
+            } // end if
+
+            if (this.m_State != null)
+            {
+                theResGetData.State = this.m_State.Clone();
+            } // end if
+
+            if (this.m_BitmapInfo != null)
+            {
+                theResGetData.BitmapInfo = this.m_BitmapInfo.Clone();
+            } // end if
+
+            if (this.m_OptionalMessageData != null)
+            {
+                theResGetData.OptionalMessageData = this.m_OptionalMessageData.Clone();
+            } // end if
+
+            if (this.m_DisplayControl != null)
+            {
+                theResGetData.DisplayControl = this.m_DisplayControl.Clone();
+            } // end if
+
+            if (this.m_ReturnScreen != null)
+            {
+                theResGetData.ReturnScreen = this.m_ReturnScreen.Clone();
+            } // end if
+
+            theResGetData.FileName = this.m_FileName;
+
+            theResGetData.theSignedForm = this.m_theSignedForm;
+
+            // The stream is shared, not copied. Both objects point at one Stream, so reading,
+            // seeking or disposing it through either one affects the other, including its
+            // position.
+            theResGetData.FileStream = this.m_FileStream;
+
+            return theResGetData;
+        } // end Clone
+
+        /// <summary>
+        /// Equals
+        /// </summary>
+        /// <param name="obj">ResGetData</param>
+        /// <returns>Whether or not they are equal(true: equal/false: not equal)</returns>
+        public bool Equals(ResGetData obj)
+        {
+            // This overload is chosen only when the argument is typed as ResGetData. A call with
+            // an object-typed argument binds to Equals(object) instead. For each field, null on
+            // both sides counts as equal and null on one side as unequal; otherwise the field's
+            // own Equals decides. The first mismatch returns false.
             if (obj != null)
             {
-                if (m_Control == null && obj.Control != null || m_Control != null && obj.Control == null)
+                if ((this.m_Result == null && obj.Result != null) ||
+                     (this.m_Result != null && obj.Result == null))
                 {
                     return false;
-                }
-                if (m_Control != null && obj.Control != null)
+                } // end if
+
+                if (this.m_Result != null && obj.Result != null)
                 {
-                    // Order matters: arrays of equal length are compared slot by slot, so the same
-                    // controls in another order are unequal. Nulls must sit at the same positions.
-                    if (m_Control.Length != obj.Control.Length)
+                    // Comparison runs from obj's side, calling obj's field's Equals with this
+                    // object's field as the argument. Every field below uses the same order.
+                    if (!obj.Result.Equals(this.m_Result))
                     {
                         return false;
-                    }
-                    for (int index = 0; index < m_Control.Length; index++)
+                    } // end if
+                } // end if
+
+                if ((this.m_Type == null && obj.Type != null) ||
+                     (this.m_Type != null && obj.Type == null))
+                {
+                    return false;
+                } // end if
+
+                if (this.m_Type != null && obj.Type != null)
+                {
+                    // String.Equals(string) is ordinal and case-sensitive, so "x" and "X" differ.
+                    // This holds for every string field here.
+                    if (!obj.Type.Equals(this.m_Type))
                     {
-                        if (m_Control[index] == null && obj.Control[index] != null || m_Control[index] != null && obj.Control[index] == null)
-                        {
-                            return false;
-                        }
-                        if (m_Control[index] != null && obj.Control[index] != null)
-                        {
-                            if (obj.Control[index].Equals(m_Control[index]) == false)
-                            {
-                                return false;
-                            }
-                        }
-                    }
-                }
-            }
+                        return false;
+                    } // end if
+                } // end if
+
+                if ((this.m_DirectoryList == null && obj.DirectoryList != null) ||
+                     (this.m_DirectoryList != null && obj.DirectoryList == null))
+                {
+                    return false;
+                } // end if
+
+                if (this.m_DirectoryList != null && obj.DirectoryList != null)
+                {
+                    if (!obj.DirectoryList.Equals(this.m_DirectoryList))
+                    {
+                        return false;
+                    } // end if
+                } // end if
+
+                if ((this.m_PrintObjectData == null && obj.PrintObjectData != null) ||
+                     (this.m_PrintObjectData != null && obj.PrintObjectData == null))
+                {
+                    return false;
+                } // end if
+
+                if (this.m_PrintObjectData != null && obj.PrintObjectData != null)
+                {
+                    if (!obj.PrintObjectData.Equals(this.m_PrintObjectData))
+                    {
+                        return false;
+                    } // end if
+                } // end if
+
+                if ((this.m_Message == null && obj.Message != null) ||
+                     (this.m_Message != null && obj.Message == null))
+                {
+                    return false;
+                } // end if
+
+                if (this.m_Message != null && obj.Message != null)
+                {
+                    if (!obj.Message.Equals(this.m_Message))
+                    {
+                        return false;
+                    } // end if
+                } // end if
+
+                if ((this.m_PollingEnd == null && obj.PollingEnd != null) ||
+                     (this.m_PollingEnd != null && obj.PollingEnd == null))
+                {
+                    return false;
+                } // end if
+
+                if (this.m_PollingEnd != null && obj.PollingEnd != null)
+                {
+                    if (!obj.PollingEnd.Equals(this.m_PollingEnd))
+                    {
+                        return false;
+                    } // end if
+                } // end if
+
+                if ((this.m_ControlList == null && obj.ControlList != null) ||
+                     (this.m_ControlList != null && obj.ControlList == null))
+                {
+                    return false;
+                } // end if
+
+                if (this.m_ControlList != null && obj.ControlList != null)
+                {
+                    if (!obj.ControlList.Equals(this.m_ControlList))
+                    {
+                        return false;
+                    } // end if
+                } // end if
+
+                if ((this.m_State == null && obj.State != null) ||
+                     (this.m_State != null && obj.State == null))
+                {
+                    return false;
+                } // end if
+
+                if (this.m_State != null && obj.State != null)
+                {
+                    if (!obj.State.Equals(this.m_State))
+                    {
+                        return false;
+                    } // end if
+                } // end if
+
+                if ((this.m_BitmapInfo == null && obj.BitmapInfo != null) ||
+                     (this.m_BitmapInfo != null && obj.BitmapInfo == null))
+                {
+                    return false;
+                } // end if
+
+                if (this.m_BitmapInfo != null && obj.BitmapInfo != null)
+                {
+                    if (!obj.BitmapInfo.Equals(this.m_BitmapInfo))
+                    {
+                        return false;
+                    } // end if
+                } // end if
+
+                if ((this.m_OptionalMessageData == null && obj.OptionalMessageData != null) ||
+                     (this.m_OptionalMessageData != null && obj.OptionalMessageData == null))
+                {
+                    return false;
+                } // end if
+
+                if (this.m_OptionalMessageData != null && obj.OptionalMessageData != null)
+                {
+                    if (!obj.OptionalMessageData.Equals(this.m_OptionalMessageData))
+                    {
+                        return false;
+                    } // end if
+                } // end if
+
+                if ((this.m_DisplayControl == null && obj.DisplayControl != null) ||
+                     (this.m_DisplayControl != null && obj.DisplayControl == null))
+                {
+                    return false;
+                } // end if
+
+                if (this.m_DisplayControl != null && obj.DisplayControl != null)
+                {
+                    if (!obj.DisplayControl.Equals(this.m_DisplayControl))
+                    {
+                        return false;
+                    } // end if
+                } // end if
+
+                if ((this.m_ReturnScreen == null && obj.ReturnScreen != null) ||
+                     (this.m_ReturnScreen != null && obj.ReturnScreen == null))
+                {
+                    return false;
+                } // end if
+
+                if (this.m_ReturnScreen != null && obj.ReturnScreen != null)
+                {
+                    if (!obj.ReturnScreen.Equals(this.m_ReturnScreen))
+                    {
+                        return false;
+                    } // end if
+                } // end if
+
+                if ((this.m_FileName == null && obj.FileName != null) ||
+                     (this.m_FileName != null && obj.FileName == null))
+                {
+                    return false;
+                } // end if
+
+                if (this.m_FileName != null && obj.FileName != null)
+                {
+                    if (!obj.FileName.Equals(this.m_FileName))
+                    {
+                        return false;
+                    } // end if
+                } // end if
+
+                if ((this.m_theSignedForm == null && obj.theSignedForm != null) ||
+                     (this.m_theSignedForm != null && obj.theSignedForm == null))
+                {
+                    return false;
+                } // end if
+
+                if (this.m_theSignedForm != null && obj.theSignedForm != null)
+                {
+                    if (!obj.theSignedForm.Equals(this.m_theSignedForm))
+                    {
+                        return false;
+                    } // end if
+                } // end if
+
+                if ((this.m_FileStream == null && obj.FileStream != null) ||
+                     (this.m_FileStream != null && obj.FileStream == null))
+                {
+                    return false;
+                } // end if
+
+                if (this.m_FileStream != null && obj.FileStream != null)
+                {
+                    // For the framework's stream classes this is reference identity. Two different
+                    // streams holding the same bytes compare unequal, while a Clone, which shares
+                    // the stream, compares equal on this field.
+                    if (!obj.FileStream.Equals(this.m_FileStream))
+                    {
+                        return false;
+                    } // end if
+                } // end if
+            } // end if
             else
             {
+                // A null argument never equals an existing instance.
                 return false;
-            }
+            } // end else
 
+            // Reached only when obj is non-null and all fifteen fields matched.
             return true;
-        }
-
-        // Append
-        public Int32 Add(DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.Common.ControlNS.Control target)
-        {
-
-            // Grows by copying: every existing element and the new one are cloned into an array
-            // one longer. Adding 100 items one by one makes 5,050 clones in all. References read
-            // from Control before the call no longer point into the list.
-            if (m_Control == null) { m_Control = new DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.Common.ControlNS.Control[0];}
-            DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.Common.ControlNS.Control[] temporaryArray = new DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.Common.ControlNS.Control[m_Control.Length+1];
-            for (int i = 0; i < m_Control.Length; i++) {
-                if (m_Control[i] != null) {
-                    temporaryArray[i] = m_Control[i].Clone();
-                }
-            }
-            // A null target throws NullReferenceException here, before m_Control is replaced, so
-            // the list stays unchanged. Later changes to target do not reach the stored copy.
-            temporaryArray[m_Control.Length] = target.Clone();
-            m_Control = temporaryArray;
-
-            // Returns the new item's index, equal to the old length: with 3 items it returns 3 and
-            // the list then holds 4.
-            return (m_Control.Length - 1);
-        }
-
-        // Remove
-        public void RemoveAt(Int32 target)
-        {
-            if (m_Control == null)
-            {
-                return;
-            }
-            // A null list or an index outside 0..Length-1 is ignored without an exception.
-            if (target < 0 || target >= m_Control.Length)
-            {
-                return;
-            }
-            // i counts kept slots, null ones included, so later items shift down by one and null
-            // positions are kept. Removing index 1 of four maps 0,2,3 to 0,1,2.
-            int i = 0;
-            DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.Common.ControlNS.Control[] temporaryArray = new DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.Common.ControlNS.Control[m_Control.Length - 1];
-            for (int index = 0; index < m_Control.Length; index++)
-            {
-                if (target != index)
-                {
-                    if (m_Control[index] != null)
-                    {
-                        if (i < temporaryArray.Length)
-                        {
-                            temporaryArray[i] = m_Control[index].Clone();
-                        }
-                    }
-                    i++;
-                }
-            }
-            // Removing the last item leaves an empty array, not null.
-            m_Control = temporaryArray;
-
-        }
-
+        } // end Equals
 
         /// <summary>
-        /// Count as a string, always derived from the array, for example "2" for two controls. The
-        /// empty setter lets XmlSerializer write this property while any value read back is
-        /// discarded.
+        /// Result
         /// </summary>
-        public String ArraySize
+        public Result Result
         {
             get
             {
-                 if (m_Control == null) {  return "0"; }
-                 else return (m_Control.Length).ToString();
-            }
-            set { }
-        }
-        /// <summary>
-        /// The property is tagged XmlElement, so each control is written as a repeated Control
-        /// element directly inside the list, with no wrapping element.
-        /// </summary>
-        private  DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.Common.ControlNS.Control[] m_Control;
-        /// <summary>
-        /// Control
-        /// </summary>
-        [XmlElement("Control")]
-        public DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.Common.ControlNS.Control[] Control
-        {
-            get { return m_Control; }
-            set { m_Control = value; }
-        }
-
-    }
-
-    /// <summary>
-    /// DirectoryList
-    /// </summary>
-    public class DirectoryList
-    {
+                return this.m_Result;
+            } // end Get
+            set
+            {
+                this.m_Result = value;
+            } // end Set
+        } // end Result
 
         /// <summary>
-        /// Initialize constructor
+        /// Type
         /// </summary>
-        public DirectoryList()
-        {
-           // Null and empty arrays both report an ArraySize of 0, but Equals treats them as
-           // different.
-           m_Directory = null;
-        }
-
-        /// <summary>
-        /// Clone Objects
-        /// </summary>
-        /// <returns>The clone object</returns>
-        public DirectoryList Clone()
-        {
-            DirectoryList copy = new DirectoryList();
-            if (m_Directory != null) {
-                // Same length as the source, with null slots left null.
-                copy.Directory = new DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.Common.DirectoryNS.Directory[m_Directory.Length];
-                for (int index = 0; index < m_Directory.Length; index++) {
-                    if (m_Directory[index] != null) {
-                        copy.Directory[index] = m_Directory[index].Clone();
-                    }
-                }
-            }
-            return copy;
-        }
-
-        public Boolean Equals(DirectoryList obj)
-        {
-            if (obj == null)
-            {
-                return false;
-            }
-            if (obj != null)
-            {
-                if (m_Directory == null && obj.Directory != null || m_Directory != null && obj.Directory == null)
-                {
-                    return false;
-                }
-                if (m_Directory != null && obj.Directory != null)
-                {
-                    // Compared slot by slot in order; nulls must sit at the same positions.
-                    if (m_Directory.Length != obj.Directory.Length)
-                    {
-                        return false;
-                    }
-                    for (int index = 0; index < m_Directory.Length; index++)
-                    {
-                        if (m_Directory[index] == null && obj.Directory[index] != null || m_Directory[index] != null && obj.Directory[index] == null)
-                        {
-                            return false;
-                        }
-                        if (m_Directory[index] != null && obj.Directory[index] != null)
-                        {
-                            if (obj.Directory[index].Equals(m_Directory[index]) == false)
-                            {
-                                return false;
-                            }
-                        }
-                    }
-                }
-            }
-            else
-            {
-                return false;
-            }
-
-            return true;
-        }
-
-        // Append
-        public Int32 Add(DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.Common.DirectoryNS.Directory target)
-        {
-
-            // Each Add clones every existing directory plus the new one, so adding n items one by
-            // one costs about n*n/2 clones.
-            if (m_Directory == null) { m_Directory = new DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.Common.DirectoryNS.Directory[0];}
-            DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.Common.DirectoryNS.Directory[] temporaryArray = new DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.Common.DirectoryNS.Directory[m_Directory.Length+1];
-            for (int i = 0; i < m_Directory.Length; i++) {
-                if (m_Directory[i] != null) {
-                    temporaryArray[i] = m_Directory[i].Clone();
-                }
-            }
-            // A null target throws here before m_Directory is replaced, leaving the list
-            // unchanged.
-            temporaryArray[m_Directory.Length] = target.Clone();
-            m_Directory = temporaryArray;
-
-            return (m_Directory.Length - 1);
-        }
-
-        // Remove
-        public void RemoveAt(Int32 target)
-        {
-            if (m_Directory == null)
-            {
-                return;
-            }
-            // A null list or an out-of-range index is ignored silently.
-            if (target < 0 || target >= m_Directory.Length)
-            {
-                return;
-            }
-            // i advances for null slots too, so later items shift down by one and keep their null
-            // positions.
-            int i = 0;
-            DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.Common.DirectoryNS.Directory[] temporaryArray = new DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.Common.DirectoryNS.Directory[m_Directory.Length - 1];
-            for (int index = 0; index < m_Directory.Length; index++)
-            {
-                if (target != index)
-                {
-                    if (m_Directory[index] != null)
-                    {
-                        if (i < temporaryArray.Length)
-                        {
-                            temporaryArray[i] = m_Directory[index].Clone();
-                        }
-                    }
-                    i++;
-                }
-            }
-            m_Directory = temporaryArray;
-
-        }
-
-
-        /// <summary>
-        /// The count is read from the array; the empty setter discards any value read back from
-        /// XML.
-        /// </summary>
-        public String ArraySize
+        public string Type
         {
             get
             {
-                 if (m_Directory == null) {  return "0"; }
-                 else return (m_Directory.Length).ToString();
-            }
-            set { }
-        }
+                return this.m_Type;
+            } // end Get
+            set
+            {
+                this.m_Type = value;
+            } // end Set
+        } // end Type
+
         /// <summary>
-        /// The property is tagged XmlElement, so each directory is written as a repeated Directory
-        /// element with no wrapping element.
+        /// DirectoryList
         /// </summary>
-        private  DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.Common.DirectoryNS.Directory[] m_Directory;
-        /// <summary>
-        /// Directory
-        /// </summary>
-        [XmlElement("Directory")]
-        public DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.Common.DirectoryNS.Directory[] Directory
+        public DirectoryList DirectoryList
         {
-            get { return m_Directory; }
-            set { m_Directory = value; }
-        }
+            get
+            {
+                return this.m_DirectoryList;
+            } // end Get
+            set
+            {
+                this.m_DirectoryList = value;
+            } // end Set
+        } // end DirectoryList
 
-    }
+        /// <summary>
+        /// PrintObjectData
+        /// </summary>
+        public PrintObjectData PrintObjectData
+        {
+            get
+            {
+                return this.m_PrintObjectData;
+            } // end Get
+            set
+            {
+                this.m_PrintObjectData = value;
+            } // end Set
+        } // end PrintObjectData
 
-}
+        /// <summary>
+        /// Message
+        /// </summary>
+        public Message Message
+        {
+            get
+            {
+                return this.m_Message;
+            } // end Get
+            set
+            {
+                this.m_Message = value;
+            } // end Set
+        } // end Message
+
+        /// <summary>
+        /// PollingEnd
+        /// </summary>
+        public string PollingEnd
+        {
+            get
+            {
+                return this.m_PollingEnd;
+            } // end Get
+            set
+            {
+                this.m_PollingEnd = value;
+            } // end Set
+        } // end PollingEnd
+
+        /// <summary>
+        /// ControlList
+        /// </summary>
+        public ControlList ControlList
+        {
+            get
+            {
+                return this.m_ControlList;
+            } // end Get
+            set
+            {
+                this.m_ControlList = value;
+            } // end Set
+        } // end ControlList
+
+        /// <summary>
+        /// State
+        /// </summary>
+        public State State
+        {
+            get
+            {
+                return this.m_State;
+            } // end Get
+            set
+            {
+                this.m_State = value;
+            } // end Set
+        } // end State
+
+        /// <summary>
+        /// BitmapInfo
+        /// </summary>
+        public BitmapInfo BitmapInfo
+        {
+            get
+            {
+                return this.m_BitmapInfo;
+            } // end Get
+            set
+            {
+                this.m_BitmapInfo = value;
+            } // end Set
+        } // end BitmapInfo
+
+        /// <summary>
+        /// OptionalMessageData
+        /// </summary>
+        public OptionalMessageData OptionalMessageData
+        {
+            get
+            {
+                return this.m_OptionalMessageData;
+            } // end Get
+            set
+            {
+                this.m_OptionalMessageData = value;
+            } // end Set
+        } // end OptionalMessageData
+
+        /// <summary>
+        /// DisplayControl
+        /// </summary>
+        public DisplayControl DisplayControl
+        {
+            get
+            {
+                return this.m_DisplayControl;
+            } // end Get
+            set
+            {
+                this.m_DisplayControl = value;
+            } // end Set
+        } // end DisplayControl
+
+        /// <summary>
+        /// ReturnScreen
+        /// </summary>
+        public ReturnScreen ReturnScreen
+        {
+            get
+            {
+                return this.m_ReturnScreen;
+            } // end Get
+            set
+            {
+                this.m_ReturnScreen = value;
+            } // end Set
+        } // end ReturnScreen
+
+        /// <summary>
+        /// FileName
+        /// </summary>
+        public string FileName
+        {
+            get
+            {
+                return this.m_FileName;
+            } // end Get
+            set
+            {
+                this.m_FileName = value;
+            } // end Set
+        } // end FileName
+
+        /// <summary>
+        /// Signed form of form data.
+        /// </summary>
+        public string theSignedForm
+        {
+            get
+            {
+                return this.m_theSignedForm;
+            } // end Get
+            set
+            {
+                this.m_theSignedForm = value;
+            } // end Set
+        } // end theSignedForm
+
+        /// <summary>
+        /// FileStream
+        /// </summary>
+        [XmlIgnore]
+        public Stream FileStream
+        {
+            get
+            {
+                // XmlSerializer skips this property because of XmlIgnore. The stream never appears
+                // in the XML, and an object built by XmlSerializer has FileStream null.
+                return this.m_FileStream;
+            } // end Get
+            // The caller's stream is stored as given, without copying. Nothing in this class
+            // disposes it, so whoever opened it still has to close it.
+            set
+            {
+                this.m_FileStream = value;
+            } // end Set
+        } // end FileStream
+    } // end ResGetData
+} // end DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.ResGetDataNS

@@ -1,336 +1,371 @@
 namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.Common.PrintSettingNS
 {
 	/// <summary>
-	/// The assortment settings.
+	/// Full print setup. Every sub-setting is optional, and null means that setting is absent
+	/// rather than set to a default.
 	/// </summary>
-    public class Assortment
-	{
-		#region Member
-        // The assortment (stack) mode 
-
-		string m_Value;
-
-        // The protection against change of assort (collate) mode by the user.
-
-		string m_Protect;
-
-        // The print settings for stack mode.
-
-		AssortmentSelectionItem m_AssortmentSelectionItem;
-
-		#endregion Member
-
-		#region Constructor
-
+	public class PrintSetting {
+		private string m_Entry;
+		private Copies m_Copies;
+		private MediaSource m_MediaSource;
+		private Duplex m_Duplex;
+		private Color m_Color;
+		private Bind m_Bind;
+		private Staple m_Staple;
+		private Punch m_Punch;
+		private Assortment m_Assortment;
+		private OutputStyle m_OutputStyle;
+		private PageStamp m_PageStamp;
+		private DateStamp m_DateStamp;
+		private Jimon m_Jimon;
+		private Paperfold m_Paperfold;
+		private OutTray m_OutTray;
+		 
 		/// <summary>
-		/// The constructor of the Assortment class.
+		/// Starts with every sub-setting null, so a fresh object compares equal only to another one
+		/// that is also entirely unset.
 		/// </summary>
-        public Assortment()
-		{
-			m_AssortmentSelectionItem = null;
+		public PrintSetting() {
+			m_Copies = null;
+			m_MediaSource = null;
+			m_Duplex = null;
+			m_Color = null;
+			m_Bind = null;
+			m_Staple = null;
+			m_Punch = null;
+			m_Assortment = null;
+			m_OutputStyle = null;
+			m_PageStamp = null;
+			m_DateStamp = null;
+			m_Jimon = null;
+			m_Paperfold = null;
+			m_OutTray = null;
 		}
-
-		#endregion Constructor
-
-        #region Method
-
+		 
 		/// <summary>
-		/// Copying Assortment with Clone 
+		/// Entry is copied as a shared string. Each non-null sub-setting is cloned, so the copy
+		/// shares no mutable state with this object.
 		/// </summary>
-        public Assortment Clone()
-		{
-            // Value and Protect are strings and are shared; the selection item is cloned so the
-            // copy never aliases the source's nested object.
-            Assortment obj = new Assortment();
-
-			obj.Value = m_Value;
-			obj.Protect = m_Protect;
-			if (m_AssortmentSelectionItem != null)
-				obj.AssortmentSelectionItem = m_AssortmentSelectionItem.Clone();
-
-			return obj;
+		public PrintSetting Clone() {
+			PrintSetting clone = new PrintSetting();
+			// A null sub-setting stays null in the clone instead of becoming an empty object.
+			// Equals relies on that to tell absent from empty.
+			clone.Entry = m_Entry;
+			if (m_Copies != null) {
+				clone.Copies = m_Copies.Clone();
+			}
+			if (m_MediaSource != null) {
+				clone.MediaSource = m_MediaSource.Clone();
+			}
+			if (m_Duplex != null) {
+				clone.Duplex = m_Duplex.Clone();
+			}
+			if (m_Color != null) {
+				clone.Color = m_Color.Clone();
+			}
+			if (m_Bind != null) {
+				clone.Bind = m_Bind.Clone();
+			}
+			if (m_Staple != null) {
+				clone.Staple = m_Staple.Clone();
+			}
+			if (m_Punch != null) {
+				clone.Punch = m_Punch.Clone();
+			}
+			if (m_Assortment != null) {
+				clone.Assortment = m_Assortment.Clone();
+			}
+			if (m_OutputStyle != null) {
+				clone.OutputStyle = m_OutputStyle.Clone();
+			}
+			if (m_PageStamp != null) {
+				clone.PageStamp = m_PageStamp.Clone();
+			}
+			if (m_DateStamp != null) {
+				clone.DateStamp = m_DateStamp.Clone();
+			}
+			if (m_Jimon != null) {
+				clone.Jimon = m_Jimon.Clone();
+			}
+			if (m_Paperfold != null) {
+				clone.Paperfold = m_Paperfold.Clone();
+			}
+			if (m_OutTray != null) {
+				clone.OutTray = m_OutTray.Clone();
+			}
+			return clone;
 		}
-
+		 
 		/// <summary>
-		/// Assortment check 
+		/// Checks fields in declaration order and stops at the first difference. A field null on
+		/// exactly one side is always a mismatch.
 		/// </summary>
-		/// <param name="obj">Assortment</param>
-		public bool Equals(Assortment obj)
-		{
-			// Two null fields count as equal, but null against a non-null field is unequal; a null
-			// argument always gives false.
-			if (obj != null)
-			{
-				//Value
-				if (m_Value == null && obj.Value != null
-					|| m_Value != null && obj.Value == null)
+		public bool Equals(PrintSetting obj) {
+			if (obj != null)             {
+				// Entry is compared with ordinal, case-sensitive string equality.
+				if (m_Entry == null && obj.Entry != null || m_Entry != null && obj.Entry == null) {
 					return false;
-				else if (m_Value != null && obj.Value != null)
-					if (!obj.Value.Equals(m_Value))
+				}
+				if (m_Entry != null && obj.Entry != null) {
+					if (!obj.Entry.Equals(m_Entry)) {
 						return false;
-				
-				//Protect
-				if (m_Protect == null && obj.Protect != null
-					|| m_Protect != null && obj.Protect == null)
+					}
+				}
+				// Each sub-setting is compared with its own typed Equals. A new field added to
+				// this class needs a matching block here and in Clone, or copies and comparisons
+				// will skip it.
+				if (m_Copies == null && obj.Copies != null || m_Copies != null && obj.Copies == null) {
 					return false;
-				else if (m_Protect != null && obj.Protect != null)
-					if (!obj.Protect.Equals(m_Protect))
+				}
+				if (m_Copies != null && obj.Copies != null) {
+					if (!obj.Copies.Equals(m_Copies)) {
 						return false;
-				
-				//AssortmentSelectionItem
-				if (m_AssortmentSelectionItem == null && obj.AssortmentSelectionItem != null
-					|| m_AssortmentSelectionItem != null && obj.AssortmentSelectionItem == null)
+					}
+				}
+				if (m_MediaSource == null && obj.MediaSource != null || m_MediaSource != null && obj.MediaSource == null) {
 					return false;
-				else if (m_AssortmentSelectionItem != null && obj.AssortmentSelectionItem != null)
-					if (!obj.AssortmentSelectionItem.Equals(m_AssortmentSelectionItem))
+				}
+				if (m_MediaSource != null && obj.MediaSource != null) {
+					if (!obj.MediaSource.Equals(m_MediaSource)) {
 						return false;
-
+					}
+				}
+				if (m_Duplex == null && obj.Duplex != null || m_Duplex != null && obj.Duplex == null) {
+					return false;
+				}
+				if (m_Duplex != null && obj.Duplex != null) {
+					if (!obj.Duplex.Equals(m_Duplex)) {
+						return false;
+					}
+				}
+				if (m_Color == null && obj.Color != null || m_Color != null && obj.Color == null) {
+					return false;
+				}
+				if (m_Color != null && obj.Color != null) {
+					if (!obj.Color.Equals(m_Color)) {
+						return false;
+					}
+				}
+				if (m_Bind == null && obj.Bind != null || m_Bind != null && obj.Bind == null) {
+					return false;
+				}
+				if (m_Bind != null && obj.Bind != null) {
+					if (!obj.Bind.Equals(m_Bind)) {
+						return false;
+					}
+				}
+				if (m_Staple == null && obj.Staple != null || m_Staple != null && obj.Staple == null) {
+					return false;
+				}
+				if (m_Staple != null && obj.Staple != null) {
+					if (!obj.Staple.Equals(m_Staple)) {
+						return false;
+					}
+				}
+				if (m_Punch == null && obj.Punch != null || m_Punch != null && obj.Punch == null) {
+					return false;
+				}
+				if (m_Punch != null && obj.Punch != null) {
+					if (!obj.Punch.Equals(m_Punch)) {
+						return false;
+					}
+				}
+				if (m_Assortment == null && obj.Assortment != null || m_Assortment != null && obj.Assortment == null) {
+					return false;
+				}
+				if (m_Assortment != null && obj.Assortment != null) {
+					if (!obj.Assortment.Equals(m_Assortment)) {
+						return false;
+					}
+				}
+				if (m_OutputStyle == null && obj.OutputStyle != null || m_OutputStyle != null && obj.OutputStyle == null) {
+					return false;
+				}
+				if (m_OutputStyle != null && obj.OutputStyle != null) {
+					if (!obj.OutputStyle.Equals(m_OutputStyle)) {
+						return false;
+					}
+				}
+				if (m_PageStamp == null && obj.PageStamp != null || m_PageStamp != null && obj.PageStamp == null) {
+					return false;
+				}
+				if (m_PageStamp != null && obj.PageStamp != null) {
+					if (!obj.PageStamp.Equals(m_PageStamp)) {
+						return false;
+					}
+				}
+				if (m_DateStamp == null && obj.DateStamp != null || m_DateStamp != null && obj.DateStamp == null) {
+					return false;
+				}
+				if (m_DateStamp != null && obj.DateStamp != null) {
+					if (!obj.DateStamp.Equals(m_DateStamp)) {
+						return false;
+					}
+				}
+				if (m_Jimon == null && obj.Jimon != null || m_Jimon != null && obj.Jimon == null) {
+					return false;
+				}
+				if (m_Jimon != null && obj.Jimon != null) {
+					if (!obj.Jimon.Equals(m_Jimon)) {
+						return false;
+					}
+				}
+				if (m_Paperfold == null && obj.Paperfold != null || m_Paperfold != null && obj.Paperfold == null) {
+					return false;
+				}
+				if (m_Paperfold != null && obj.Paperfold != null) {
+					if (!obj.Paperfold.Equals(m_Paperfold)) {
+						return false;
+					}
+				}
+				if (m_OutTray == null && obj.OutTray != null || m_OutTray != null && obj.OutTray == null) {
+					return false;
+				}
+				if (m_OutTray != null && obj.OutTray != null) {
+					if (!obj.OutTray.Equals(m_OutTray)) {
+						return false;
+					}
+				}
 				return true;
 			}
-			else
+			else {
 				return false;
+			}
 		}
-
-
-		#endregion Method
-
-        #region Acc
-
-        /// <summary>
-        /// Gets or sets the assortment (collate) mode.
-        /// </summary>
-		public string Value
-		{
-            get
-            {
-                return m_Value;
-            }
-            set
-            {
-                m_Value = value;
-            }
+		 
+		public string Entry {
+			get {
+				return m_Entry;
+			}
+			set {
+				this.m_Entry = value;
+			}
 		}
-
-        /// <summary>
-        /// Gets or sets the protection against change of assort (collate) mode by the user.
-        /// </summary>
-		public string Protect
-		{
-            get
-            {
-                return m_Protect;
-            }
-            set
-            {
-                m_Protect = value;
-            }
+		 
+		public Copies Copies {
+			get {
+				return m_Copies;
+			}
+			set {
+				this.m_Copies = value;
+			}
 		}
-
-        /// <summary>
-        /// Gets or sets the print settings for stack mode. 
-        /// </summary>
-		public AssortmentSelectionItem AssortmentSelectionItem
-		{
-            get
-            {
-                return m_AssortmentSelectionItem;
-            }
-            set
-            {
-                m_AssortmentSelectionItem = value;
-            }
+		 
+		public MediaSource MediaSource {
+			get {
+				return m_MediaSource;
+			}
+			set {
+				this.m_MediaSource = value;
+			}
 		}
-
-        #endregion Acc
+		 
+		public Duplex Duplex {
+			get {
+				return m_Duplex;
+			}
+			set {
+				this.m_Duplex = value;
+			}
+		}
+		 
+		public Color Color {
+			get {
+				return m_Color;
+			}
+			set {
+				this.m_Color = value;
+			}
+		}
+		 
+		public Bind Bind {
+			get {
+				return m_Bind;
+			}
+			set {
+				this.m_Bind = value;
+			}
+		}
+		 
+		public Staple Staple {
+			get {
+				return m_Staple;
+			}
+			set {
+				this.m_Staple = value;
+			}
+		}
+		 
+		public Punch Punch {
+			get {
+				return m_Punch;
+			}
+			set {
+				this.m_Punch = value;
+			}
+		}
+		 
+		public Assortment Assortment {
+			get {
+				return m_Assortment;
+			}
+			set {
+				this.m_Assortment = value;
+			}
+		}
+		 
+		public OutputStyle OutputStyle {
+			get {
+				return m_OutputStyle;
+			}
+			set {
+				this.m_OutputStyle = value;
+			}
+		}
+		 
+		public PageStamp PageStamp {
+			get {
+				return m_PageStamp;
+			}
+			set {
+				this.m_PageStamp = value;
+			}
+		}
+		 
+		public DateStamp DateStamp {
+			get {
+				return m_DateStamp;
+			}
+			set {
+				this.m_DateStamp = value;
+			}
+		}
+		 
+		public Jimon Jimon {
+			get {
+				return m_Jimon;
+			}
+			set {
+				this.m_Jimon = value;
+			}
+		}
+		 
+		public Paperfold Paperfold {
+			get {
+				return m_Paperfold;
+			}
+			set {
+				this.m_Paperfold = value;
+			}
+		}
+		 
+		public OutTray OutTray {
+			get {
+				return m_OutTray;
+			}
+			set {
+				this.m_OutTray = value;
+			}
+		}
 	}
-
-    /// <summary>
-    /// The collate mode list settings.
-    /// </summary>
-    public class AssortmentModeList
-    {
-        #region Member
-
-        //The mode assort (Collate).
-        string[] m_AssortmentMode;
-
-        #endregion Member
-
-        #region Constructor
-
-        /// <summary>
-        /// The constructor of the AssortmentModeList class.
-        /// </summary>
-        public AssortmentModeList()
-        {
-        }
-
-        #endregion Constructor
-
-        #region Method
-
-        /// <summary>
-        /// Copying AssortmentModeList with Clone
-        /// </summary>
-        public AssortmentModeList Clone()
-        {
-            AssortmentModeList obj = new AssortmentModeList();
-
-            if (m_AssortmentMode != null)
-            {
-                // The array is copied, not shared, so Add or RemoveAt on the clone leaves the
-                // source untouched; the strings themselves are shared, which is fine because
-                // strings are immutable.
-                obj.AssortmentMode = new System.String[m_AssortmentMode.Length];
-                for (int i = 0; i < m_AssortmentMode.Length; i++)
-                {
-                    obj.AssortmentMode[i] = m_AssortmentMode[i];
-                }
-            }
-
-            return obj;
-        }
-
-        /// <summary>
-        /// AssortmentMode check 
-        /// </summary>
-        /// <param name="obj">AssortmentMode</param>
-        public bool Equals(AssortmentModeList obj)
-        {
-            if (obj != null)
-            {
-                if (obj != null)
-                {
-                    // Null and empty arrays differ here, and elements are compared by position, so
-                    // the same modes in another order are not equal.
-                    if (m_AssortmentMode == null && obj.AssortmentMode != null
-                        || m_AssortmentMode != null && obj.AssortmentMode == null)
-                        return false;
-                    else if (m_AssortmentMode != null && obj.AssortmentMode != null)
-                    {
-                        if (m_AssortmentMode.Length != obj.AssortmentMode.Length)
-                            return false;
-                        for (int i = 0; i < m_AssortmentMode.Length; i++)
-                        {
-                            if (m_AssortmentMode[i] == null && obj.AssortmentMode[i] != null
-                                || m_AssortmentMode[i] != null && obj.AssortmentMode[i] == null)
-                                return false;
-                            else if (m_AssortmentMode[i] != null && obj.AssortmentMode[i] != null)
-                                if (!obj.AssortmentMode[i].Equals(m_AssortmentMode[i]))
-                                    return false;
-                        }
-                    }
-                }
-                else
-                    return false;
-                return true;
-            }
-            else
-                return false;
-        }
-
-        /// <summary>
-        /// Add elements of Assortment Mode.
-        /// </summary>
-        /// <param name="target">The elements of Assortment Mode</param>
-        public int Add(System.String target)
-        {
-            if (m_AssortmentMode == null)
-                m_AssortmentMode = new System.String[0];
-
-            // Each Add allocates a new array one slot longer and copies the old one, so adding n
-            // items costs O(n^2) copying; the index returned is the new element's position, e.g. 2
-            // when the list held two.
-            System.String[] tmp = new System.String[m_AssortmentMode.Length + 1];
-            for (int i = 0; i < m_AssortmentMode.Length; i++)
-            {
-                if (m_AssortmentMode[i] != null)
-                    tmp[i] = m_AssortmentMode[i];
-            }
-            // A null target is stored as is, so the list may hold null entries that Equals and
-            // Clone both carry through.
-            tmp[m_AssortmentMode.Length] = target;
-            m_AssortmentMode = tmp;
-
-            return m_AssortmentMode.Length - 1;
-        }
-
-        /// <summary>
-        /// Remove elements of Assortment Mode
-        /// </summary>
-        /// <param name="target">Location of deletion elements</param>
-        public void RemoveAt(int target)
-        {
-            // A null list or an index outside 0..Length-1 is ignored silently rather than
-            // throwing, so callers get no signal that nothing was removed.
-            if (m_AssortmentMode == null)
-                return;
-
-            if (target < 0 || target >= m_AssortmentMode.Length)
-                return;
-
-            // element_num counts every kept slot, including null ones, so later elements keep
-            // their relative positions; removing index 1 from [a,null,c] gives [a,null].
-            int element_num = 0;
-            System.String[] tmp = new System.String[m_AssortmentMode.Length - 1];
-            for (int i = 0; i < m_AssortmentMode.Length; i++)
-            {
-                if (target != i)
-                {
-                    if (m_AssortmentMode[i] != null)
-                        if (element_num < tmp.Length)
-                            tmp[element_num] = m_AssortmentMode[i];
-                    element_num++;
-                }
-            }
-            // The result is always one shorter than before; a one-element list becomes an empty
-            // array, never null, so ArraySize then reads "0".
-            m_AssortmentMode = tmp;
-        }
-
-        #endregion Method
-
-        #region Acc
-
-        /// <summary>
-        /// Get or set the number of array AssortmentMode. 
-        /// Setting is invalid.
-        /// </summary>
-        public string ArraySize
-        {
-            get
-            {
-                // A null array reads as "0", the same as an empty one, even though Equals treats
-                // null and empty as different.
-                if (m_AssortmentMode == null)
-                    return "0";
-                else
-                    return m_AssortmentMode.Length.ToString();
-            }
-            // The setter discards its value; the count always follows the array, and having a
-            // setter lets the XML serializer write ArraySize without it ever changing state.
-            set
-            {
-            }
-        }
-
-        /// <summary>
-        /// Get or set the mode assort (collate).
-        /// </summary>
-        [System.Xml.Serialization.XmlElement("AssortmentMode")]
-        public System.String[] AssortmentMode
-        {
-            get
-            {
-                return m_AssortmentMode;
-            }
-            set
-            {
-                m_AssortmentMode = value;
-            }
-        }
-     
-        #endregion Acc
-    }
-
 }
