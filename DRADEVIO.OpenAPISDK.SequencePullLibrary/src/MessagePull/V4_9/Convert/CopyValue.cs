@@ -258,14 +258,14 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.V4_9.Convert
 							{
 								strs[i] = (string)ar[i];
 							}
-							return (object)strs;
+							return strs;
 						case "DRADEVIO.OpenAPISDK.MessagePull4_9Library.IF.Common.ControlNS.Selection":
 							MessagePull4_9Library.IF.Common.ControlNS.Selection[] selections = new MessagePull4_9Library.IF.Common.ControlNS.Selection[ar.Count];
 							for (int i = 0; i < ar.Count; i++)
 							{
 								selections[i] = (MessagePull4_9Library.IF.Common.ControlNS.Selection)ar[i];
 							}
-							return (object)selections;
+							return selections;
 
 						case "DRADEVIO.OpenAPISDK.MessagePull4_9Library.IF.Common.LinkButtonNS.LinkButton":
 							MessagePull4_9Library.IF.Common.LinkButtonNS.LinkButton[] linkButtons= new MessagePull4_9Library.IF.Common.LinkButtonNS.LinkButton[ar.Count];
@@ -273,7 +273,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.V4_9.Convert
 							{
 								linkButtons[i] = (MessagePull4_9Library.IF.Common.LinkButtonNS.LinkButton)ar[i];
 							}
-							return (object)linkButtons;
+							return linkButtons;
 
 						case "DRADEVIO.OpenAPISDK.MessagePull4_9Library.IF.Common.SelectionDataNS.Selection":
 							MessagePull4_9Library.IF.Common.SelectionDataNS.Selection[] selection_data = new MessagePull4_9Library.IF.Common.SelectionDataNS.Selection[ar.Count];
@@ -281,7 +281,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.V4_9.Convert
 							{
 								selection_data[i] = (MessagePull4_9Library.IF.Common.SelectionDataNS.Selection)ar[i];
 							}
-							return (object)selection_data;
+							return selection_data;
 
 						case "DRADEVIO.OpenAPISDK.MessagePull4_9Library.IF.Common.ValueListListNS.ValueList":
 							MessagePull4_9Library.IF.Common.ValueListListNS.ValueList[] valueLists = new MessagePull4_9Library.IF.Common.ValueListListNS.ValueList[ar.Count];
@@ -289,7 +289,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.V4_9.Convert
 							{
 								valueLists[i] = (MessagePull4_9Library.IF.Common.ValueListListNS.ValueList)ar[i];
 							}
-							return (object)valueLists;
+							return valueLists;
 
 						case "DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.Common.ControlNS.Selection":
 							DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.Common.ControlNS.Selection[] selections1 = new DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.Common.ControlNS.Selection[ar.Count];
@@ -297,7 +297,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.V4_9.Convert
 							{
 								selections1[i] = (DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.Common.ControlNS.Selection)ar[i];
 							}
-							return (object)selections1;
+							return selections1;
 
 						case "DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.Common.LinkButtonNS.LinkButton":
 							DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.Common.LinkButtonNS.LinkButton[] linkButtons1 = new DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.Common.LinkButtonNS.LinkButton[ar.Count];
@@ -305,7 +305,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.V4_9.Convert
 							{
 								linkButtons1[i] = (DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.Common.LinkButtonNS.LinkButton)ar[i];
 							}
-							return (object)linkButtons1;
+							return linkButtons1;
 
 						case "DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.Common.SelectionDataNS.Selection":
 							DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.Common.SelectionDataNS.Selection[] selection_data1 = new DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.Common.SelectionDataNS.Selection[ar.Count];
@@ -313,7 +313,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.V4_9.Convert
 							{
 								selection_data1[i] = (DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.Common.SelectionDataNS.Selection)ar[i];
 							}
-							return (object)selection_data1;
+							return selection_data1;
 
 						case "DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.StatusInfoNS.StatusErrorInfo":
 							DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.StatusInfoNS.StatusErrorInfo[] statusErrorInfo = new DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.StatusInfoNS.StatusErrorInfo[ar.Count];
@@ -321,7 +321,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.V4_9.Convert
 							{
 								statusErrorInfo[i] = (DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.StatusInfoNS.StatusErrorInfo)ar[i];
 							}
-							return (object)statusErrorInfo;
+							return statusErrorInfo;
 
 						case "DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.Common.ValueListListNS.ValueList":
 							DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.Common.ValueListListNS.ValueList[] valueLists1 = new DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.Common.ValueListListNS.ValueList[ar.Count];
@@ -329,7 +329,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.V4_9.Convert
 							{
 								valueLists1[i] = (DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.Common.ValueListListNS.ValueList)ar[i];
 							}
-							return (object)valueLists1;
+							return valueLists1;
 
 						case "DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.Common.ControlNS.Control":
 							DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.Common.ControlNS.Control[] controls = new DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.Common.ControlNS.Control[ar.Count];
@@ -337,7 +337,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.V4_9.Convert
 							{
 								controls[i] = (DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.Common.ControlNS.Control)ar[i];
 							}
-							return (object)controls;
+							return controls;
 
 						case "DRADEVIO.OpenAPISDK.MessagePull4_9Library.IF.Common.ControlNS.Control":
 							MessagePull4_9Library.IF.Common.ControlNS.Control[] controls1 = new MessagePull4_9Library.IF.Common.ControlNS.Control[ar.Count];
@@ -345,7 +345,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.V4_9.Convert
 							{
 								controls1[i] = (MessagePull4_9Library.IF.Common.ControlNS.Control)ar[i];
 							}
-							return (object)controls1;
+							return controls1;
 
 						case "DRADEVIO.OpenAPISDK.MessagePull4_9Library.IF.StatusInfoNS.StatusErrorInfo":
 							MessagePull4_9Library.IF.StatusInfoNS.StatusErrorInfo[] statusErrorInfo1 = new MessagePull4_9Library.IF.StatusInfoNS.StatusErrorInfo[ar.Count];
@@ -353,7 +353,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.V4_9.Convert
 							{
 								statusErrorInfo1[i] = (MessagePull4_9Library.IF.StatusInfoNS.StatusErrorInfo)ar[i];
 							}
-							return (object)statusErrorInfo1;
+							return statusErrorInfo1;
 
 						case "DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.Common.AuthenticationDeviceNS.AuthenticationDevice":
 							DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.Common.AuthenticationDeviceNS.AuthenticationDevice[] devices = new DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.Common.AuthenticationDeviceNS.AuthenticationDevice[ar.Count];
@@ -361,7 +361,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.V4_9.Convert
 							{
 								devices[i] = (DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.Common.AuthenticationDeviceNS.AuthenticationDevice)ar[i];
 							}
-							return (object)devices;
+							return devices;
 
 						case "DRADEVIO.OpenAPISDK.MessagePull4_9Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice":
 							MessagePull4_9Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice[] devices1 = new MessagePull4_9Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice[ar.Count];
@@ -369,7 +369,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.V4_9.Convert
 							{
 								devices1[i] = (MessagePull4_9Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice)ar[i];
 							}
-							return (object)devices1;
+							return devices1;
 
 						case "DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation":
 							DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation[] information = new DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation[ar.Count];
@@ -377,7 +377,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.V4_9.Convert
 							{
 								information[i] = (DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation)ar[i];
 							}
-							return (object)information;
+							return information;
 
 						case "DRADEVIO.OpenAPISDK.MessagePull4_9Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation":
 							MessagePull4_9Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation[] information1 = new MessagePull4_9Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation[ar.Count];
@@ -385,7 +385,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.V4_9.Convert
 							{
 								information1[i] = (MessagePull4_9Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation)ar[i];
 							}
-							return (object)information1;
+							return information1;
 
 						case "DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.Common.PrintFunctionInformationNS.InterpreterInfo":
 							DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.Common.PrintFunctionInformationNS.InterpreterInfo[] interpreterInfo = new DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.Common.PrintFunctionInformationNS.InterpreterInfo[ar.Count];
@@ -393,7 +393,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.V4_9.Convert
 							{
 								interpreterInfo[i] = (DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.Common.PrintFunctionInformationNS.InterpreterInfo)ar[i];
 							}
-							return (object)interpreterInfo;
+							return interpreterInfo;
 
 						case "DRADEVIO.OpenAPISDK.MessagePull4_9Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo":
 							MessagePull4_9Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo[] interpreterInfo1 = new MessagePull4_9Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo[ar.Count];
@@ -401,7 +401,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.V4_9.Convert
 							{
 								interpreterInfo1[i] = (MessagePull4_9Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo)ar[i];
 							}
-							return (object)interpreterInfo1;
+							return interpreterInfo1;
 
 						case "DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.Common.PrintFunctionInformationNS.RawPortInfo":
 							DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.Common.PrintFunctionInformationNS.RawPortInfo[] rawPortInfo = new DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.Common.PrintFunctionInformationNS.RawPortInfo[ar.Count];
@@ -409,7 +409,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.V4_9.Convert
 							{
 								rawPortInfo[i] = (DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.Common.PrintFunctionInformationNS.RawPortInfo)ar[i];
 							}
-							return (object)rawPortInfo;
+							return rawPortInfo;
 
 						case "DRADEVIO.OpenAPISDK.MessagePull4_9Library.IF.Common.PrintFunctionInformationNS.RawPortInfo":
 							MessagePull4_9Library.IF.Common.PrintFunctionInformationNS.RawPortInfo[] rawPortInfo1 = new MessagePull4_9Library.IF.Common.PrintFunctionInformationNS.RawPortInfo[ar.Count];
@@ -417,7 +417,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.V4_9.Convert
 							{
 								rawPortInfo1[i] = (MessagePull4_9Library.IF.Common.PrintFunctionInformationNS.RawPortInfo)ar[i];
 							}
-							return (object)rawPortInfo1;
+							return rawPortInfo1;
 
 						case "DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.Common.PrintFunctionInformationNS.Queue":
 							DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.Common.PrintFunctionInformationNS.Queue[] queue = new DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.Common.PrintFunctionInformationNS.Queue[ar.Count];
@@ -425,7 +425,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.V4_9.Convert
 							{
 								queue[i] = (DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.Common.PrintFunctionInformationNS.Queue)ar[i];
 							}
-							return (object)queue;
+							return queue;
 
 						case "DRADEVIO.OpenAPISDK.MessagePull4_9Library.IF.Common.PrintFunctionInformationNS.Queue":
 							MessagePull4_9Library.IF.Common.PrintFunctionInformationNS.Queue[] queue1 = new MessagePull4_9Library.IF.Common.PrintFunctionInformationNS.Queue[ar.Count];
@@ -433,7 +433,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.V4_9.Convert
 							{
 								queue1[i] = (MessagePull4_9Library.IF.Common.PrintFunctionInformationNS.Queue)ar[i];
 							}
-							return (object)queue1;
+							return queue1;
 
 						case "DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.Common.PrintFunctionInformationNS.PrinterUri":
 							DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.Common.PrintFunctionInformationNS.PrinterUri[] printerUri = new DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.Common.PrintFunctionInformationNS.PrinterUri[ar.Count];
@@ -441,7 +441,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.V4_9.Convert
 							{
 								printerUri[i] = (DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.Common.PrintFunctionInformationNS.PrinterUri)ar[i];
 							}
-							return (object)printerUri;
+							return printerUri;
 
 						case "DRADEVIO.OpenAPISDK.MessagePull4_9Library.IF.Common.PrintFunctionInformationNS.PrinterUri":
 							MessagePull4_9Library.IF.Common.PrintFunctionInformationNS.PrinterUri[] printerUri1 = new MessagePull4_9Library.IF.Common.PrintFunctionInformationNS.PrinterUri[ar.Count];
@@ -449,7 +449,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.V4_9.Convert
 							{
 								printerUri1[i] = (MessagePull4_9Library.IF.Common.PrintFunctionInformationNS.PrinterUri)ar[i];
 							}
-							return (object)printerUri1;
+							return printerUri1;
 
 						case "DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.Common.PrintFunctionInformationNS.Operation":
 							DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.Common.PrintFunctionInformationNS.Operation[] operation = new DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.Common.PrintFunctionInformationNS.Operation[ar.Count];
@@ -457,7 +457,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.V4_9.Convert
 							{
 								operation[i] = (DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.Common.PrintFunctionInformationNS.Operation)ar[i];
 							}
-							return (object)operation;
+							return operation;
 
 						case "DRADEVIO.OpenAPISDK.MessagePull4_9Library.IF.Common.PrintFunctionInformationNS.Operation":
 							MessagePull4_9Library.IF.Common.PrintFunctionInformationNS.Operation[] operation1 = new MessagePull4_9Library.IF.Common.PrintFunctionInformationNS.Operation[ar.Count];
@@ -465,7 +465,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.V4_9.Convert
 							{
 								operation1[i] = (MessagePull4_9Library.IF.Common.PrintFunctionInformationNS.Operation)ar[i];
 							}
-							return (object)operation1;
+							return operation1;
 
 						case "DRADEVIO.OpenAPISDK.MessagePull4_9Library.IF.DevReqExtDeleteObjectNS.PrintObject":
 							MessagePull4_9Library.IF.DevReqExtDeleteObjectNS.PrintObject[] deleteObject = new MessagePull4_9Library.IF.DevReqExtDeleteObjectNS.PrintObject[ar.Count];
@@ -473,7 +473,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.V4_9.Convert
 							{
 								deleteObject[i] = (MessagePull4_9Library.IF.DevReqExtDeleteObjectNS.PrintObject)ar[i];
 							}
-							return (object)deleteObject;
+							return deleteObject;
 
 						case "DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.ReqDeleteObjectNS.PrintObject":
 							DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.ReqDeleteObjectNS.PrintObject[] deleteObject1 = new DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.ReqDeleteObjectNS.PrintObject[ar.Count];
@@ -481,7 +481,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.V4_9.Convert
 							{
 								deleteObject1[i] = (DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.ReqDeleteObjectNS.PrintObject)ar[i];
 							}
-							return (object)deleteObject1;
+							return deleteObject1;
 
 						case "DRADEVIO.OpenAPISDK.MessagePull4_9Library.IF.DevReqExtStartJobNS.PrintObject":
 							MessagePull4_9Library.IF.DevReqExtStartJobNS.PrintObject[] printObject = new MessagePull4_9Library.IF.DevReqExtStartJobNS.PrintObject[ar.Count];
@@ -489,7 +489,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.V4_9.Convert
 							{
 								printObject[i] = (MessagePull4_9Library.IF.DevReqExtStartJobNS.PrintObject)ar[i];
 							}
-							return (object)printObject;
+							return printObject;
 
 						case "DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.ReqStartJobNS.PrintObject":
 							DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.ReqStartJobNS.PrintObject[] printObject1 = new DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.ReqStartJobNS.PrintObject[ar.Count];
@@ -497,7 +497,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.V4_9.Convert
 							{
 								printObject1[i] = (DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.ReqStartJobNS.PrintObject)ar[i];
 							}
-							return (object)printObject1;
+							return printObject1;
 
 						case "DRADEVIO.OpenAPISDK.MessagePull4_9Library.IF.DevResExtGetDataNS.PrintObject":
 							MessagePull4_9Library.IF.DevResExtGetDataNS.PrintObject[] printObject2 = new MessagePull4_9Library.IF.DevResExtGetDataNS.PrintObject[ar.Count];
@@ -505,7 +505,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.V4_9.Convert
 							{
 								printObject2[i] = (MessagePull4_9Library.IF.DevResExtGetDataNS.PrintObject)ar[i];
 							}
-							return (object)printObject2;
+							return printObject2;
 
 						case "DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.ResGetDataNS.PrintObject":
 							DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.ResGetDataNS.PrintObject[] printObject3 = new DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.ResGetDataNS.PrintObject[ar.Count];
@@ -513,7 +513,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.V4_9.Convert
 							{
 								printObject3[i] = (DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.ResGetDataNS.PrintObject)ar[i];
 							}
-							return (object)printObject3;
+							return printObject3;
 
 						case "DRADEVIO.OpenAPISDK.MessagePull4_9Library.IF.Common.DirectoryNS.Directory":
 							MessagePull4_9Library.IF.Common.DirectoryNS.Directory[] directorys = new MessagePull4_9Library.IF.Common.DirectoryNS.Directory[ar.Count];
@@ -521,7 +521,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.V4_9.Convert
 							{
 								directorys[i] = (MessagePull4_9Library.IF.Common.DirectoryNS.Directory)ar[i];
 							}
-							return (object)directorys;
+							return directorys;
 
 						case "DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.Common.DirectoryNS.Directory":
 							DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.Common.DirectoryNS.Directory[] directorys1 = new DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.Common.DirectoryNS.Directory[ar.Count];
@@ -529,7 +529,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.V4_9.Convert
 							{
 								directorys1[i] = (DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.Common.DirectoryNS.Directory)ar[i];
 							}
-							return (object)directorys1;
+							return directorys1;
 
 						case "DRADEVIO.OpenAPISDK.MessagePull4_9Library.IF.DevResExtGetDataNS.MessageButton":
 							MessagePull4_9Library.IF.DevResExtGetDataNS.MessageButton[] buttons = new MessagePull4_9Library.IF.DevResExtGetDataNS.MessageButton[ar.Count];
@@ -537,7 +537,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.V4_9.Convert
 							{
 								buttons[i] = (MessagePull4_9Library.IF.DevResExtGetDataNS.MessageButton)ar[i];
 							}
-							return (object)buttons;
+							return buttons;
 
 						case "DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.ResGetDataNS.MessageButton":
 							DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.ResGetDataNS.MessageButton[] buttons1 = new DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.ResGetDataNS.MessageButton[ar.Count];
@@ -545,7 +545,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.V4_9.Convert
 							{
 								buttons1[i] = (DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.ResGetDataNS.MessageButton)ar[i];
 							}
-							return (object)buttons1;
+							return buttons1;
 
 						case "DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.Common.ControlNS.DynamicSelection":
 							DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.Common.ControlNS.DynamicSelection[] dynamicSelections = new DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.Common.ControlNS.DynamicSelection[ar.Count];
@@ -553,7 +553,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.V4_9.Convert
 							{
 								dynamicSelections[i] = (DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.Common.ControlNS.DynamicSelection)ar[i];
 							}
-							return (object)dynamicSelections;
+							return dynamicSelections;
 
 						case "DRADEVIO.OpenAPISDK.MessagePull4_9Library.IF.Common.ControlNS.DynamicSelection":
 							MessagePull4_9Library.IF.Common.ControlNS.DynamicSelection[] dynamicSelections1 = new MessagePull4_9Library.IF.Common.ControlNS.DynamicSelection[ar.Count];
@@ -561,7 +561,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.V4_9.Convert
 							{
 								dynamicSelections1[i] = (MessagePull4_9Library.IF.Common.ControlNS.DynamicSelection)ar[i];
 							}
-							return (object)dynamicSelections1;
+							return dynamicSelections1;
 
 						case "DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.ResGetDataNS.DisusedControl":
 							DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.ResGetDataNS.DisusedControl[] disecouseds = new DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.ResGetDataNS.DisusedControl[ar.Count];
@@ -569,7 +569,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.V4_9.Convert
 							{
 								disecouseds[i] = (DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.ResGetDataNS.DisusedControl)ar[i];
 							}
-							return (object)disecouseds;
+							return disecouseds;
 
 						case "DRADEVIO.OpenAPISDK.MessagePull4_9Library.IF.DevResExtGetDataNS.DisusedControl":
 							MessagePull4_9Library.IF.DevResExtGetDataNS.DisusedControl[] disecouseds1 = new MessagePull4_9Library.IF.DevResExtGetDataNS.DisusedControl[ar.Count];
@@ -577,7 +577,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.V4_9.Convert
 							{
 								disecouseds1[i] = (MessagePull4_9Library.IF.DevResExtGetDataNS.DisusedControl)ar[i];
 							}
-							return (object)disecouseds1;
+							return disecouseds1;
 
 						case "DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.ResGetDataNS.MustUsedControl":
 							DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.ResGetDataNS.MustUsedControl[] musts = new DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.ResGetDataNS.MustUsedControl[ar.Count];
@@ -585,7 +585,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.V4_9.Convert
 							{
 								musts[i] = (DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.ResGetDataNS.MustUsedControl)ar[i];
 							}
-							return (object)musts;
+							return musts;
 
 						case "DRADEVIO.OpenAPISDK.MessagePull4_9Library.IF.DevResExtGetDataNS.MustUsedControl":
 							MessagePull4_9Library.IF.DevResExtGetDataNS.MustUsedControl[] musts1 = new MessagePull4_9Library.IF.DevResExtGetDataNS.MustUsedControl[ar.Count];
@@ -593,7 +593,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.V4_9.Convert
 							{
 								musts1[i] = (MessagePull4_9Library.IF.DevResExtGetDataNS.MustUsedControl)ar[i];
 							}
-							return (object)musts1;
+							return musts1;
 					}
 				}
 			}

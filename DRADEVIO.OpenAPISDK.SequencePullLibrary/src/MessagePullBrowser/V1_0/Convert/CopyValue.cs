@@ -193,196 +193,196 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePullBrowser.V1_0.Conver
 					{
 						vStr[i] = (string)ar[i];
 					}
-					return (object)vStr;
+					return vStr;
 				case "DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.Common.ControlNS.Selection":
 					DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.Common.ControlNS.Selection[] rSelection = new DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.Common.ControlNS.Selection[ar.Count];
 					for (int i = 0; i < ar.Count; i++)
 					{
 						rSelection[i] = (DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.Common.ControlNS.Selection)ar[i];
 					}
-					return (object)rSelection;
+					return rSelection;
 				case "DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.Common.LinkButtonNS.LinkButton":
 					DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.Common.LinkButtonNS.LinkButton[] rLinkButton = new DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.Common.LinkButtonNS.LinkButton[ar.Count];
 					for (int i = 0; i < ar.Count; i++)
 					{
 						rLinkButton[i] = (DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.Common.LinkButtonNS.LinkButton)ar[i];
 					}
-					return (object)rLinkButton;
+					return rLinkButton;
 				case "DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.Common.SelectionDataNS.Selection":
 					DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.Common.SelectionDataNS.Selection[] rSelection2 = new DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.Common.SelectionDataNS.Selection[ar.Count];
 					for (int i = 0; i < ar.Count; i++)
 					{
 						rSelection2[i] = (DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.Common.SelectionDataNS.Selection)ar[i];
 					}
-					return (object)rSelection2;
+					return rSelection2;
 				case "DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.StatusInfoNS.StatusErrorInfo":
 					DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.StatusInfoNS.StatusErrorInfo[] rStatusErrorInfo = new DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.StatusInfoNS.StatusErrorInfo[ar.Count];
 					for (int i = 0; i < ar.Count; i++)
 					{
 						rStatusErrorInfo[i] = (DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.StatusInfoNS.StatusErrorInfo)ar[i];
 					}
-					return (object)rStatusErrorInfo;
+					return rStatusErrorInfo;
 				case "DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.Common.ValueListListNS.ValueList":
 					DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.Common.ValueListListNS.ValueList[] rValueList = new DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.Common.ValueListListNS.ValueList[ar.Count];
 					for (int i = 0; i < ar.Count; i++)
 					{
 						rValueList[i] = (DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.Common.ValueListListNS.ValueList)ar[i];
 					}
-					return (object)rValueList;
+					return rValueList;
 				case "DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.Common.ControlNS.Control":
 					DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.Common.ControlNS.Control[] rControl = new DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.Common.ControlNS.Control[ar.Count];
 					for (int i = 0; i < ar.Count; i++)
 					{
 						rControl[i] = (DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.Common.ControlNS.Control)ar[i];
 					}
-					return (object)rControl;
+					return rControl;
 				case "DRADEVIO.OpenAPISDK.MessagePullBrowser1_0Library.IF.StatusInfoNS.StatusErrorInfo":
 					DRADEVIO.OpenAPISDK.MessagePullBrowser1_0Library.IF.StatusInfoNS.StatusErrorInfo[] mStatusErrorInfo = new DRADEVIO.OpenAPISDK.MessagePullBrowser1_0Library.IF.StatusInfoNS.StatusErrorInfo[ar.Count];
 					for (int i = 0; i < ar.Count; i++)
 					{
 						mStatusErrorInfo[i] = (DRADEVIO.OpenAPISDK.MessagePullBrowser1_0Library.IF.StatusInfoNS.StatusErrorInfo)ar[i];
 					}
-					return (object)mStatusErrorInfo;
+					return mStatusErrorInfo;
 				case "DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.Common.AuthenticationDeviceNS.AuthenticationDevice":
 					DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.Common.AuthenticationDeviceNS.AuthenticationDevice[] rAuthenticationDevice = new DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.Common.AuthenticationDeviceNS.AuthenticationDevice[ar.Count];
 					for (int i = 0; i < ar.Count; i++)
 					{
 						rAuthenticationDevice[i] = (DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.Common.AuthenticationDeviceNS.AuthenticationDevice)ar[i];
 					}
-					return (object)rAuthenticationDevice;
+					return rAuthenticationDevice;
 				case "DRADEVIO.OpenAPISDK.MessagePullBrowser1_0Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice":
 					DRADEVIO.OpenAPISDK.MessagePullBrowser1_0Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice[] mAuthenticationDevice = new DRADEVIO.OpenAPISDK.MessagePullBrowser1_0Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice[ar.Count];
 					for (int i = 0; i < ar.Count; i++)
 					{
 						mAuthenticationDevice[i] = (DRADEVIO.OpenAPISDK.MessagePullBrowser1_0Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice)ar[i];
 					}
-					return (object)mAuthenticationDevice;
+					return mAuthenticationDevice;
 				case "DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation":
 					DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation[] rAuthenticationServerInformation = new DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation[ar.Count];
 					for (int i = 0; i < ar.Count; i++)
 					{
 						rAuthenticationServerInformation[i] = (DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation)ar[i];
 					}
-					return (object)rAuthenticationServerInformation;
+					return rAuthenticationServerInformation;
 				case "DRADEVIO.OpenAPISDK.MessagePullBrowser1_0Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation":
 					DRADEVIO.OpenAPISDK.MessagePullBrowser1_0Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation[] mAuthenticationServerInformation = new DRADEVIO.OpenAPISDK.MessagePullBrowser1_0Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation[ar.Count];
 					for (int i = 0; i < ar.Count; i++)
 					{
 						mAuthenticationServerInformation[i] = (DRADEVIO.OpenAPISDK.MessagePullBrowser1_0Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation)ar[i];
 					}
-					return (object)mAuthenticationServerInformation;
+					return mAuthenticationServerInformation;
 				case "DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.Common.PrintFunctionInformationNS.InterpreterInfo":
 					DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.Common.PrintFunctionInformationNS.InterpreterInfo[] rInterpreterInfo = new DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.Common.PrintFunctionInformationNS.InterpreterInfo[ar.Count];
 					for (int i = 0; i < ar.Count; i++)
 					{
 						rInterpreterInfo[i] = (DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.Common.PrintFunctionInformationNS.InterpreterInfo)ar[i];
 					}
-					return (object)rInterpreterInfo;
+					return rInterpreterInfo;
 				case "DRADEVIO.OpenAPISDK.MessagePullBrowser1_0Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo":
 					DRADEVIO.OpenAPISDK.MessagePullBrowser1_0Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo[] mInterpreterInfo = new DRADEVIO.OpenAPISDK.MessagePullBrowser1_0Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo[ar.Count];
 					for (int i = 0; i < ar.Count; i++)
 					{
 						mInterpreterInfo[i] = (DRADEVIO.OpenAPISDK.MessagePullBrowser1_0Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo)ar[i];
 					}
-					return (object)mInterpreterInfo;
+					return mInterpreterInfo;
 				case "DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.Common.PrintFunctionInformationNS.RawPortInfo":
 					DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.Common.PrintFunctionInformationNS.RawPortInfo[] rRawPortInfo = new DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.Common.PrintFunctionInformationNS.RawPortInfo[ar.Count];
 					for (int i = 0; i < ar.Count; i++)
 					{
 						rRawPortInfo[i] = (DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.Common.PrintFunctionInformationNS.RawPortInfo)ar[i];
 					}
-					return (object)rRawPortInfo;
+					return rRawPortInfo;
 				case "DRADEVIO.OpenAPISDK.MessagePullBrowser1_0Library.IF.Common.PrintFunctionInformationNS.RawPortInfo":
 					DRADEVIO.OpenAPISDK.MessagePullBrowser1_0Library.IF.Common.PrintFunctionInformationNS.RawPortInfo[] mRawPortInfo = new DRADEVIO.OpenAPISDK.MessagePullBrowser1_0Library.IF.Common.PrintFunctionInformationNS.RawPortInfo[ar.Count];
 					for (int i = 0; i < ar.Count; i++)
 					{
 						mRawPortInfo[i] = (DRADEVIO.OpenAPISDK.MessagePullBrowser1_0Library.IF.Common.PrintFunctionInformationNS.RawPortInfo)ar[i];
 					}
-					return (object)mRawPortInfo;
+					return mRawPortInfo;
 				case "DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.Common.PrintFunctionInformationNS.Queue":
 					DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.Common.PrintFunctionInformationNS.Queue[] rQueue = new DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.Common.PrintFunctionInformationNS.Queue[ar.Count];
 					for (int i = 0; i < ar.Count; i++)
 					{
 						rQueue[i] = (DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.Common.PrintFunctionInformationNS.Queue)ar[i];
 					}
-					return (object)rQueue;
+					return rQueue;
 				case "DRADEVIO.OpenAPISDK.MessagePullBrowser1_0Library.IF.Common.PrintFunctionInformationNS.Queue":
 					DRADEVIO.OpenAPISDK.MessagePullBrowser1_0Library.IF.Common.PrintFunctionInformationNS.Queue[] mQueue = new DRADEVIO.OpenAPISDK.MessagePullBrowser1_0Library.IF.Common.PrintFunctionInformationNS.Queue[ar.Count];
 					for (int i = 0; i < ar.Count; i++)
 					{
 						mQueue[i] = (DRADEVIO.OpenAPISDK.MessagePullBrowser1_0Library.IF.Common.PrintFunctionInformationNS.Queue)ar[i];
 					}
-					return (object)mQueue;
+					return mQueue;
 				case "DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.Common.PrintFunctionInformationNS.PrinterUri":
 					DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.Common.PrintFunctionInformationNS.PrinterUri[] rPrinterUri = new DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.Common.PrintFunctionInformationNS.PrinterUri[ar.Count];
 					for (int i = 0; i < ar.Count; i++)
 					{
 						rPrinterUri[i] = (DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.Common.PrintFunctionInformationNS.PrinterUri)ar[i];
 					}
-					return (object)rPrinterUri;
+					return rPrinterUri;
 				case "DRADEVIO.OpenAPISDK.MessagePullBrowser1_0Library.IF.Common.PrintFunctionInformationNS.PrinterUri":
 					DRADEVIO.OpenAPISDK.MessagePullBrowser1_0Library.IF.Common.PrintFunctionInformationNS.PrinterUri[] mPrinterUri = new DRADEVIO.OpenAPISDK.MessagePullBrowser1_0Library.IF.Common.PrintFunctionInformationNS.PrinterUri[ar.Count];
 					for (int i = 0; i < ar.Count; i++)
 					{
 						mPrinterUri[i] = (DRADEVIO.OpenAPISDK.MessagePullBrowser1_0Library.IF.Common.PrintFunctionInformationNS.PrinterUri)ar[i];
 					}
-					return (object)mPrinterUri;
+					return mPrinterUri;
 				case "DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.Common.PrintFunctionInformationNS.Operation":
 					DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.Common.PrintFunctionInformationNS.Operation[] rOperation = new DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.Common.PrintFunctionInformationNS.Operation[ar.Count];
 					for (int i = 0; i < ar.Count; i++)
 					{
 						rOperation[i] = (DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.Common.PrintFunctionInformationNS.Operation)ar[i];
 					}
-					return (object)rOperation;
+					return rOperation;
 				case "DRADEVIO.OpenAPISDK.MessagePullBrowser1_0Library.IF.Common.PrintFunctionInformationNS.Operation":
 					DRADEVIO.OpenAPISDK.MessagePullBrowser1_0Library.IF.Common.PrintFunctionInformationNS.Operation[] mOperation = new DRADEVIO.OpenAPISDK.MessagePullBrowser1_0Library.IF.Common.PrintFunctionInformationNS.Operation[ar.Count];
 					for (int i = 0; i < ar.Count; i++)
 					{
 						mOperation[i] = (DRADEVIO.OpenAPISDK.MessagePullBrowser1_0Library.IF.Common.PrintFunctionInformationNS.Operation)ar[i];
 					}
-					return (object)mOperation;
+					return mOperation;
 				case "DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.ReqDeleteObjectNS.PrintObject":
 					DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.ReqDeleteObjectNS.PrintObject[] rReqDeleteObjectPrintObject = new DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.ReqDeleteObjectNS.PrintObject[ar.Count];
 					for (int i = 0; i < ar.Count; i++)
 					{
 						rReqDeleteObjectPrintObject[i] = (DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.ReqDeleteObjectNS.PrintObject)ar[i];
 					}
-					return (object)rReqDeleteObjectPrintObject;
+					return rReqDeleteObjectPrintObject;
 				case "DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.ReqStartJobNS.PrintObject":
 					DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.ReqStartJobNS.PrintObject[] rPrintObject = new DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.ReqStartJobNS.PrintObject[ar.Count];
 					for (int i = 0; i < ar.Count; i++)
 					{
 						rPrintObject[i] = (DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.ReqStartJobNS.PrintObject)ar[i];
 					}
-					return (object)rPrintObject;
+					return rPrintObject;
 				case "DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.ResGetDataNS.PrintObject":
 					DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.ResGetDataNS.PrintObject[] sPrintObject = new DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.ResGetDataNS.PrintObject[ar.Count];
 					for (int i = 0; i < ar.Count; i++)
 					{
 						sPrintObject[i] = (DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.ResGetDataNS.PrintObject)ar[i];
 					}
-					return (object)sPrintObject;
+					return sPrintObject;
 				case "DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.Common.DirectoryNS.Directory":
 					DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.Common.DirectoryNS.Directory[] rDirectory = new DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.Common.DirectoryNS.Directory[ar.Count];
 					for (int i = 0; i < ar.Count; i++)
 					{
 						rDirectory[i] = (DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.Common.DirectoryNS.Directory)ar[i];
 					}
-					return (object)rDirectory;
+					return rDirectory;
 				case "DRADEVIO.OpenAPISDK.MessagePullBrowser1_0Library.IF.DevResExtGetDataNS.MessageButton":
 					DRADEVIO.OpenAPISDK.MessagePullBrowser1_0Library.IF.DevResExtGetDataNS.MessageButton[] mMessageButton1 = new DRADEVIO.OpenAPISDK.MessagePullBrowser1_0Library.IF.DevResExtGetDataNS.MessageButton[ar.Count];
 					for (int i = 0; i < ar.Count; i++)
 					{
 						mMessageButton1[i] = (DRADEVIO.OpenAPISDK.MessagePullBrowser1_0Library.IF.DevResExtGetDataNS.MessageButton)ar[i];
 					}
-					return (object)mMessageButton1;
+					return mMessageButton1;
 				case "DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.ResGetDataNS.MessageButton":
 					DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.ResGetDataNS.MessageButton[] rMessageButton1 = new DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.ResGetDataNS.MessageButton[ar.Count];
 					for (int i = 0; i < ar.Count; i++)
 					{
 						rMessageButton1[i] = (DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.ResGetDataNS.MessageButton)ar[i];
 					}
-					return (object)rMessageButton1;
+					return rMessageButton1;
 				}
 			}
 			return null;
