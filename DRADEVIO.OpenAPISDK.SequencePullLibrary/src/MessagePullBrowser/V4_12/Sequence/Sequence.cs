@@ -25,7 +25,7 @@ using ReqStartPrintJob = DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.ReqStartPrin
 using ReqStartStopPolling = DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.ReqStartStopPollingNS.ReqStartStopPolling;
 using ResConfirm = DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.ResConfirmNS.ResConfirm;
 using StatusInfo = DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.StatusInfoNS.StatusInfo;
-using SKD1218SequenceV412Convert = DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePullBrowser.V4_12.Convert;
+using SequenceV412Convert = DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePullBrowser.V4_12.Convert;
 namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePullBrowser.V4_12.Sequence
 {
 	/// <summary>
@@ -267,7 +267,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePullBrowser.V4_12.Seque
         {
             SDKTrace.Trace("Call " + GetType().Name + "." + MethodBase.GetCurrentMethod().Name + " Method", m_MFPLogInfo);
             // Convert function parameter to message structure.
-            AppReqExtStartStopPolling messageReqStartStopPolling = SKD1218SequenceV412Convert.StartStopPollingParameter.ToReqMessage(reqStartStopPolling);
+            AppReqExtStartStopPolling messageReqStartStopPolling = SequenceV412Convert.StartStopPollingParameter.ToReqMessage(reqStartStopPolling);
             // Set API Version.
             messageReqStartStopPolling.FunctionVersion = m_Main.DeviceCommunicationSetting.FunctionVersionSetting.FunctionVersion;
 
