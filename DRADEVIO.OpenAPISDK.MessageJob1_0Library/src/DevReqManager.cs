@@ -133,7 +133,7 @@ namespace DRADEVIO.OpenAPISDK.MessageJob1_0Library
 					return;
 				}
 
-				this.m_ReceiveMain.Logger = new Logger(value.LogInfo.OutputFolder, value.LogInfo.OutputType, (long)value.LogInfo.MaxSize);
+				this.m_ReceiveMain.Logger = new Logger(value.LogInfo.OutputFolder, value.LogInfo.OutputType, value.LogInfo.MaxSize);
 			}
 		}
 

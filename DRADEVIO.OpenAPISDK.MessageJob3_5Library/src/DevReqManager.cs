@@ -96,7 +96,7 @@ namespace DRADEVIO.OpenAPISDK.MessageJob3_5Library
 				}
 				else
 				{
-					m_ReceiveMain.Logger = new Logger(value.LogInfo.OutputFolder, value.LogInfo.OutputType, (long)value.LogInfo.MaxSize);
+					m_ReceiveMain.Logger = new Logger(value.LogInfo.OutputFolder, value.LogInfo.OutputType, value.LogInfo.MaxSize);
 				}
 			}
 		}

@@ -177,8 +177,8 @@ namespace DRADEVIO.OpenAPISDK.ReceiveMessageLibrary
             // when its stored version matches it.
             info.FunctionVersion = new IF.Common.FunctionVersionNS.FunctionVersion();
             info.FunctionVersion.ApplicationType = e.FunctionVersion.ApplicationType.ToString();
-            info.FunctionVersion.Major = ((BaseLayer.DataModels.Version)e.FunctionVersion).Major.ToString();
-            info.FunctionVersion.Minor = ((BaseLayer.DataModels.Version)e.FunctionVersion).Minor.ToString();
+            info.FunctionVersion.Major = e.FunctionVersion.Major.ToString();
+            info.FunctionVersion.Minor = e.FunctionVersion.Minor.ToString();
             info.FunctionVersion.Special = e.FunctionVersion.Special.ToString();
 
             object eventObj = m_ReceiveEventInfoList.GetEvent(info);
@@ -208,8 +208,8 @@ namespace DRADEVIO.OpenAPISDK.ReceiveMessageLibrary
             info.MessageName = e.OpenAPIMsgName;
             info.FunctionVersion = new IF.Common.FunctionVersionNS.FunctionVersion();
             info.FunctionVersion.ApplicationType = e.FunctionVersion.ApplicationType.ToString();
-            info.FunctionVersion.Major = ((BaseLayer.DataModels.Version)e.FunctionVersion).Major.ToString();
-            info.FunctionVersion.Minor = ((BaseLayer.DataModels.Version)e.FunctionVersion).Minor.ToString();
+            info.FunctionVersion.Major = e.FunctionVersion.Major.ToString();
+            info.FunctionVersion.Minor = e.FunctionVersion.Minor.ToString();
             info.FunctionVersion.Special = e.FunctionVersion.Special.ToString();
 
             object eventObj = m_ReceiveEventInfoList.GetEvent(info);

@@ -472,8 +472,8 @@ namespace DRADEVIO.OpenAPISDK.NetSnmp
             msgtmp[0] = NetSnmpWrapper.ASN_SEQUENCE;
             msgtmp[1] = 0x00;
             msgtmp[2] = NetSnmpWrapper.ASN_INTEGER;
-            msgtmp[3] = (byte)1;
-            msgtmp[4] = (byte)3;
+            msgtmp[3] = 1;
+            msgtmp[4] = 3;
             System.Array.Copy(Data, 0, msgtmp, 5, Data.Length);
             HeaderLength += 5 + Data.Length;
             msgtmp[HeaderLength] = NetSnmpWrapper.ASN_SEQUENCE;

@@ -1239,7 +1239,7 @@ namespace DRADEVIO.OpenAPISDK.BaseLayer.Discovery
                     if(receiveSize > 0) {
                         // The datagram is decoded only to test that it is not empty. No field of
                         // the reply is parsed, and any reply counts as a device.
-                        string receiveData = (string)Encoding.ASCII.GetString(receiveState.Buffer);
+                        string receiveData = Encoding.ASCII.GetString(receiveState.Buffer);
                         if(receiveData != null && receiveData.Length > 0) {
                            DeviceNetDescription currentDevice = new DeviceNetDescription();
                             currentDevice.IPAddress = ((IPEndPoint)receiveState.m_tempRemoteEP).Address.ToString();

@@ -62,8 +62,7 @@ namespace DRADEVIO.OpenAPISDK.Common.Logging
             {
                 throw new ArgumentNullException("path");
             }
-            SDKWriter writer = new SDKWriter(path, maxSize);
-            return writer;
+            return new SDKWriter(path, maxSize);
         }
     }
 }
