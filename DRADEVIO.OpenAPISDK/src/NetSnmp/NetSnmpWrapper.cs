@@ -199,10 +199,10 @@ namespace DRADEVIO.OpenAPISDK.NetSnmp
 				valuestr.Append("");
 
 				byte valueType = NetSnmpWrapper.GetAsnValueType(inVar);
-				if (	valueType == 0x04		// OCTET STRING
+				if (	valueType == ASN_OCTET_STR		// OCTET STRING
 					|| valueType == 0x03		// BIT STRING
-					|| valueType == 0x30		// SEQUENCE
-					|| valueType == 0x06		// OBJECT IDENTIFIER
+					|| valueType == ASN_SEQUENCE		// SEQUENCE
+					|| valueType == ASN_OBJECT_ID		// OBJECT IDENTIFIER
 					|| valueType == 0x40		// IpAddress
 					|| valueType == 0x44		// Opaque
 					)
@@ -212,7 +212,7 @@ namespace DRADEVIO.OpenAPISDK.NetSnmp
 					// Counter64 (0x46) is in neither list, so it falls through to null.
 					retobj = valuestr.ToString();
 				}
-				else if (valueType == 0x02	// INTEGER
+				else if (valueType == ASN_INTEGER	// INTEGER
 					|| valueType == 0x41		// Counter
 					|| valueType == 0x47
 					|| valueType == 0x42		// Gauge or Unsigned32

@@ -306,7 +306,7 @@ namespace DRADEVIO.OpenAPISDK.NetSnmp
         {
             // Bytes [1], [4] and [6] are placeholders for the total length, version and community
             // length.
-            byte[] SnmpTmp = { 0x30, 0x00, 0x02, 0x01, 0x00, NetSnmpWrapper.ASN_OCTET_STR, 0x00 };
+            byte[] SnmpTmp = { NetSnmpWrapper.ASN_SEQUENCE, 0x00, NetSnmpWrapper.ASN_INTEGER, 0x01, 0x00, NetSnmpWrapper.ASN_OCTET_STR, 0x00 };
             byte[] SnmpMessageTmp = null;
             byte[] SnmpMessage2Tmp = null;
             uint HeadLength = 0;

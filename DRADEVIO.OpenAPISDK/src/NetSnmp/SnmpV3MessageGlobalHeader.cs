@@ -27,13 +27,13 @@ namespace DRADEVIO.OpenAPISDK.NetSnmp
 				m_Data = new byte[17];
 
 
-				m_Data[0] = 0x30;//type
+				m_Data[0] = NetSnmpWrapper.ASN_SEQUENCE;//type
 				// Covers bytes 2 to 16: 4 for the ID, 5 for the max size, 3 for the flags and 3
 				// for the last field.
 				m_Data[1] = 0x0f;//length
 
 				//--message id start--
-				m_Data[2] = 0x02;//message id type
+				m_Data[2] = NetSnmpWrapper.ASN_INTEGER;//message id type
 				m_Data[3] = 0x02;//message id length
 				// Big-endian; for example, ID 0x1234 is stored as 0x12, 0x34.
 				m_Data[4] = (byte)((MessageID >> 8) & 0xff);
@@ -41,7 +41,7 @@ namespace DRADEVIO.OpenAPISDK.NetSnmp
 				//--message id end--
 
 				//--message max size start
-				m_Data[6] = 0x02;//message max size type
+				m_Data[6] = NetSnmpWrapper.ASN_INTEGER;//message max size type
 				m_Data[7] = 0x03;//message max size length
 				// A leading zero keeps BER INTEGER values of 0x8000 and above positive. For
 				// example, 65535 is stored as 00 FF FF.
@@ -51,7 +51,7 @@ namespace DRADEVIO.OpenAPISDK.NetSnmp
 				//--message max size end--
 
 				//--letflags start--
-				m_Data[11] = 0x04;//letflags type
+				m_Data[11] = NetSnmpWrapper.ASN_OCTET_STR;//letflags type
 				m_Data[12] = 0x01;//letflags length
 				// 0x04 (reportable) is always set. The encrypted and authenticated bits are
 				// distinct, so += acts as OR: both true gives 0x07.
@@ -70,7 +70,7 @@ namespace DRADEVIO.OpenAPISDK.NetSnmp
 				//--letflags end--
 				
 				//--flags start--
-				m_Data[14] = 0x02;//flags type
+				m_Data[14] = NetSnmpWrapper.ASN_INTEGER;//flags type
 				m_Data[15] = 0x01;//flags length
 				m_Data[16] = 0x03;
 				//--flags end--

@@ -38,7 +38,7 @@ namespace DRADEVIO.OpenAPISDK.NetSnmp
 					return false;
 				}
 				byte[] privacy = new byte[length + 2];
-				privacy[0] = 0x04;				// OCTET STRING
+				privacy[0] = NetSnmpWrapper.ASN_OCTET_STR;				// OCTET STRING
 				privacy[1] = (byte)length;
 				// Length is counted in chars but bytes are copied as UTF-8, so a non-ASCII value
 				// throws here and Create returns false.
@@ -51,7 +51,7 @@ namespace DRADEVIO.OpenAPISDK.NetSnmp
 					return false;
 				}
 				byte[] authentication = new byte[length + 2];
-				authentication[0] = 0x04;		// OCTET STRING
+				authentication[0] = NetSnmpWrapper.ASN_OCTET_STR;		// OCTET STRING
 				authentication[1] = (byte)length;
 				Array.Copy(Encoding.UTF8.GetBytes(AuthenticationParameter), 0, authentication, 2, length);
 
@@ -62,7 +62,7 @@ namespace DRADEVIO.OpenAPISDK.NetSnmp
 					return false;
 				}
 				byte[] user = new byte[length + 2];
-				user[0] = 0x04;					// OCTET STRING
+				user[0] = NetSnmpWrapper.ASN_OCTET_STR;					// OCTET STRING
 				user[1] = (byte)length;
 				Array.Copy(Encoding.UTF8.GetBytes(UserName), 0, user, 2, length);
 
@@ -73,7 +73,7 @@ namespace DRADEVIO.OpenAPISDK.NetSnmp
 					return false;
 				}
 				byte[] engineId = new byte[length + 2];
-				engineId[0] = 0x04;				// OCTET STRING
+				engineId[0] = NetSnmpWrapper.ASN_OCTET_STR;				// OCTET STRING
 				engineId[1] = (byte)length;
 				Array.Copy(Encoding.UTF8.GetBytes(AuthoritativeEngineID), 0, engineId, 2, length);
 
@@ -92,10 +92,10 @@ namespace DRADEVIO.OpenAPISDK.NetSnmp
 				// The 2 extra bytes are the outer OCTET STRING tag and length; e.g. fields of 20
 				// bytes give totalLength 28 and a 30 byte array.
 				m_Data = new byte[totalLength + 2];
-				m_Data[0] = 0x04;				// OCTET STRING
+				m_Data[0] = NetSnmpWrapper.ASN_OCTET_STR;				// OCTET STRING
 				// totalLength is at most 127 here, so it fits a short-form length byte.
 				m_Data[1] = (byte)totalLength;
-				m_Data[2] = 0x30;				// SEQUENCE
+				m_Data[2] = NetSnmpWrapper.ASN_SEQUENCE;				// SEQUENCE
 				m_Data[3] = (byte)(totalLength - 2);
 				int offset = 4;
 
@@ -103,7 +103,7 @@ namespace DRADEVIO.OpenAPISDK.NetSnmp
 				offset += engineId.Length;
 
 				// msgAuthoritativeEngineBoots (INTEGER)
-				m_Data[offset] = 0x02;
+				m_Data[offset] = NetSnmpWrapper.ASN_INTEGER;
 				// Boots and Time are encoded as a non-negative INTEGER of one byte, or two bytes
 				// with a leading zero when the value is above 127.
 				m_Data[offset + 1] = (byte)bootsLength;
@@ -111,7 +111,7 @@ namespace DRADEVIO.OpenAPISDK.NetSnmp
 				offset += 2 + bootsLength;
 
 				// msgAuthoritativeEngineTime (INTEGER)
-				m_Data[offset] = 0x02;
+				m_Data[offset] = NetSnmpWrapper.ASN_INTEGER;
 				m_Data[offset + 1] = (byte)timeLength;
 				m_Data[offset + 1 + timeLength] = AuthoritativeEngineTime;
 				offset += 2 + timeLength;

@@ -1005,7 +1005,7 @@ namespace DRADEVIO.OpenAPISDK.BaseLayer.Discovery
                         IPEndPoint sendEP = new IPEndPoint(ipaddr, (int)calledOutside.m_Port);
                         // The reply is expected on this same socket, so its local port is the one
                         // the receive loop listens on.
-                        SnmpMessage message = new SnmpMessage("1.3.6.1.2.1.2.2.1.6", state.m_CommunityName, 0, 160);
+                        SnmpMessage message = new SnmpMessage("1.3.6.1.2.1.2.2.1.6", state.m_CommunityName, 0, NetSnmpWrapper.SNMP_MSG_GET);
                         sendSocket.SendTo(message.m_Message, message.m_Message.Length, SocketFlags.None, sendEP);
                         EndPoint receiveEP = null;
                         // The receive endpoint must match the socket's family. BeginReceiveFrom
@@ -1134,7 +1134,7 @@ namespace DRADEVIO.OpenAPISDK.BaseLayer.Discovery
                         ushort dguid = SnmpMessage.CreateRandomValue();
                         ushort aguid = (ushort)(dguid + 1);
                         SnmpMessage message = new SnmpMessage("1.3.6.1.2.1.2.2.1.6", dguid, 65535, aguid, false, false, "", 0, 0,
-                                                    state.m_UserName, "", "", "", state.m_ContextName, 160);
+                                                    state.m_UserName, "", "", "", state.m_ContextName, NetSnmpWrapper.SNMP_MSG_GET);
                         sendSocket.SendTo(message.m_Message, message.m_Message.Length, SocketFlags.None, sendEP);
                         EndPoint receiveEP = null;
                         if(bIsIpv6) {
