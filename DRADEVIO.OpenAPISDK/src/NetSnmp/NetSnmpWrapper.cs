@@ -152,7 +152,7 @@ namespace DRADEVIO.OpenAPISDK.NetSnmp
 			byte[] retobj = null;
             // The native call fills at most 256 bytes; valuelen goes in as that capacity and comes
             // back as the real value length.
-            byte[] nativebyteArray2 = new byte[256];
+            byte[] nativeBuffer = new byte[256];
 			// Valueのサイズ
 			int valuelen = 256;
 			// ASN1型
@@ -162,14 +162,14 @@ namespace DRADEVIO.OpenAPISDK.NetSnmp
 				// The bool result is not checked, so on failure retobj is sized from whatever
 				// valuelen holds after the call.
 				NetSnmp.NetSnmpWrapper.GetAsnValueRawNative(
-					inVar, nativebyteArray2, ref  valuelen
+					inVar, nativeBuffer, ref  valuelen
 					);
 				// Copies only the valuelen bytes that were written, e.g. a 6 byte value gives a 6
 				// byte array rather than the 256 byte buffer.
 				retobj = new byte[valuelen];
 				for (int cnt = 0; cnt < valuelen; cnt++)
 				{
-					retobj[cnt] = nativebyteArray2[cnt];
+					retobj[cnt] = nativeBuffer[cnt];
 				}
 			}
 			catch ( System.Exception ex )

@@ -390,9 +390,9 @@ namespace DRADEVIO.OpenAPISDK.NetSnmp
             m_Message[cntPtr + 1] = 0;
             m_Message[cntPtr + 2] = NetSnmpWrapper.ASN_OBJECT_ID;
             m_Message[cntPtr + 3] = (byte)NetSnmpWrapper.GetBERFormatNameSize((oids[0]));
-            byte[] aryTemp1 = CreateOidbytes(oids[0]);
-            namelen = (uint)aryTemp1.Length;
-            aryTemp1.CopyTo(m_Message, cntPtr + 4);
+            byte[] oidBytes = CreateOidbytes(oids[0]);
+            namelen = (uint)oidBytes.Length;
+            oidBytes.CopyTo(m_Message, cntPtr + 4);
             // The value defaults to NULL and is replaced below only when the value has content.
             m_Message[cntPtr + 4 + (int)namelen] = NetSnmpWrapper.ASN_NULL;
             m_Message[cntPtr + 4 + (int)namelen + 1] = (byte)NetSnmpWrapper.GetBERFormatTypeSize(valueTypes[0], values[0]);
@@ -400,9 +400,9 @@ namespace DRADEVIO.OpenAPISDK.NetSnmp
             if (NetSnmpWrapper.GetBERFormatTypeSize(valueTypes[0], values[0]) > 0)
             {
                 m_Message[cntPtr + 4 + (int)namelen] = GetValueType(valueTypes[0]);
-                byte[] aryTemp2 = CreateValueBytes(valueTypes[0], values[0]);
-                valuelen = (uint)aryTemp2.Length;
-                aryTemp2.CopyTo(m_Message, cntPtr + 4 + (int)namelen + 2);
+                byte[] valueBytes = CreateValueBytes(valueTypes[0], values[0]);
+                valuelen = (uint)valueBytes.Length;
+                valueBytes.CopyTo(m_Message, cntPtr + 4 + (int)namelen + 2);
             }
 
             // The varbind SEQUENCE length is the OID TLV plus the value TLV.
@@ -432,11 +432,11 @@ namespace DRADEVIO.OpenAPISDK.NetSnmp
 	        type = NetSnmpWrapper.ASN_NULL;
 	        val = "";
 	        m_Version = 3;
-	        byte[] data1 = inMessageGlobalHeader.m_Data;
-            byte[] data2 = inMessageSecurityParameters.m_Data;
-            byte[] Data = new byte[data1.Length + data2.Length];
-            System.Array.Copy(data1, 0, Data, 0, data1.Length);
-            System.Array.Copy(data2, 0, Data, data1.Length, data2.Length);
+	        byte[] globalHeaderData = inMessageGlobalHeader.m_Data;
+            byte[] securityParametersData = inMessageSecurityParameters.m_Data;
+            byte[] Data = new byte[globalHeaderData.Length + securityParametersData.Length];
+            System.Array.Copy(globalHeaderData, 0, Data, 0, globalHeaderData.Length);
+            System.Array.Copy(securityParametersData, 0, Data, globalHeaderData.Length, securityParametersData.Length);
 
             byte[] EngineID = null;
 
@@ -546,9 +546,9 @@ namespace DRADEVIO.OpenAPISDK.NetSnmp
                 m_Message[HeaderLength + 1] = 0x00;
                 m_Message[HeaderLength + 2] = NetSnmpWrapper.ASN_OBJECT_ID;
                 m_Message[HeaderLength + 3] = (byte)NetSnmpWrapper.GetBERFormatNameSize((oid));
-                byte[] aryTemp1 = CreateOidbytes(oid);
-                namelen = (uint)aryTemp1.Length;
-                aryTemp1.CopyTo(m_Message, (HeaderLength + 4));
+                byte[] oidBytes = CreateOidbytes(oid);
+                namelen = (uint)oidBytes.Length;
+                oidBytes.CopyTo(m_Message, (HeaderLength + 4));
                 m_Message[HeaderLength + 4 + (int)namelen] = NetSnmpWrapper.ASN_NULL;
                 m_Message[HeaderLength + 4 + (int)namelen + 1] = (byte)NetSnmpWrapper.GetBERFormatTypeSize(type, val);
 
@@ -556,9 +556,9 @@ namespace DRADEVIO.OpenAPISDK.NetSnmp
                 {
 
                     m_Message[HeaderLength + 4 + (int)namelen] = GetValueType(type);
-                    byte[] aryTemp2 = CreateValueBytes(type, val);
-                    valuelen = (uint)aryTemp2.Length;
-                    aryTemp2.CopyTo(m_Message, HeaderLength + 4 + (int)namelen + 2);
+                    byte[] valueBytes = CreateValueBytes(type, val);
+                    valuelen = (uint)valueBytes.Length;
+                    valueBytes.CopyTo(m_Message, HeaderLength + 4 + (int)namelen + 2);
                 }
 
                 m_Message[HeaderLength + 1] = (byte)(namelen + 2 + (valuelen + 2));

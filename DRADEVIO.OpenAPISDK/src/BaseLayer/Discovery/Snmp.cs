@@ -1289,12 +1289,12 @@ namespace DRADEVIO.OpenAPISDK.BaseLayer.Discovery
                                     // change. No check is made for an IP that is already in the
                                     // list, so one device can be added twice.
                                     lock(m_DeviceInfoListLock) {
-                                        ArrayList arrrayList = new ArrayList();
+                                        ArrayList devices = new ArrayList();
                                         if(m_DeviceInfoList != null && m_DeviceInfoList.Length > 0) {
-                                            arrrayList = new ArrayList(m_DeviceInfoList);
+                                            devices = new ArrayList(m_DeviceInfoList);
                                         }
-                                        arrrayList.Add(currentDevice);
-                                        m_DeviceInfoList = (DeviceNetDescription[])arrrayList.ToArray(typeof(DeviceNetDescription));
+                                        devices.Add(currentDevice);
+                                        m_DeviceInfoList = (DeviceNetDescription[])devices.ToArray(typeof(DeviceNetDescription));
                                     }
                                     if(receiveState.ImmediatelyReport) {
                                         try {
