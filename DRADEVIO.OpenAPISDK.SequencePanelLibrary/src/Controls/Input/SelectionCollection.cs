@@ -157,16 +157,16 @@ namespace DRADEVIO.OpenAPISDK.SequencePanelLibrary.IF.Controls.Input
         {
             // Matches go through Add, which attaches another handler and can change the Selected
             // flags on the shared items; a null keyword or a null Name throws.
-            SelectionCollection seleciton = new SelectionCollection();
+            SelectionCollection selections = new SelectionCollection();
             foreach (Selection select in List)
             {
                 // IndexOf(string) uses a culture-sensitive, case-sensitive comparison.
                 if (select.Name.IndexOf(keyword) >= 0)
                 {
-                    seleciton.Add(select);
+                    selections.Add(select);
                 }
             }
-            return seleciton;
+            return selections;
         }
 
         /// <summary>
