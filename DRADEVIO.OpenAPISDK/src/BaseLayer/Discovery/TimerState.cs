@@ -42,34 +42,34 @@ namespace DRADEVIO.OpenAPISDK.BaseLayer.Discovery
 			// A timeout of zero starts a timer here that fires at once and then keeps firing,
 			// whereas TimerStart skips zero.
 			if (m_Timeout>=0) {
-                TimerState s1 = new TimerState();
-                m_Timer = new Timer(new System.Threading.TimerCallback(TimeoutCallback), s1, m_Timeout, m_Timeout);
+                TimerState state = new TimerState();
+                m_Timer = new Timer(new System.Threading.TimerCallback(TimeoutCallback), state, m_Timeout, m_Timeout);
 
                 // タイマーを保持するために設定
                 if (m_Timer != null)
                 {
                     // The state object keeps a reference to the timer it belongs to.
-                    s1.timer = m_Timer;
+                    state.timer = m_Timer;
                 }
 			}
 		}
 
 		public void TimerStart(){
 			if(m_Timeout>0){
-                TimerState s1 = new TimerState();
+                TimerState state = new TimerState();
                 // Calling this twice replaces m_Timer without disposing the first one, so the
                 // earlier timer keeps firing.
-                m_Timer = new Timer(new System.Threading.TimerCallback(TimeoutCallback), s1, m_Timeout, m_Timeout);
+                m_Timer = new Timer(new System.Threading.TimerCallback(TimeoutCallback), state, m_Timeout, m_Timeout);
                 // タイマーを保持するために設定
                 if (m_Timer != null)
                 {
-                    s1.timer = m_Timer;
+                    state.timer = m_Timer;
                 }
 			}
 		}
 
 		protected void TimeoutCallback(object obj){
-            TimerState s1 = (TimerState)obj;
+            TimerState state = (TimerState)obj;
 
 
 			m_IsTimeout = true;
