@@ -1,76 +1,79 @@
+using System.IO;
+using System.Xml.Serialization;
+
 namespace DRADEVIO.OpenAPISDK.CommonLibrary.Facade
 {
-	using System.Xml.Serialization;
-	using System.IO;	
+    /// <summary>
+    /// スキャンアプリケーション情報設定クラスです
+    /// </summary>
+    public class ScanApplicationSettingInfo : ApplicationSettingInfo
+    {
+        /// <summary>アプリケーションの認証タイプ</summary>
+        private ApplicationAuthenticationType m_AuthenticationType;
 
-	/// <summary>
-	/// Scan Application setting
-	/// </summary>
-	public class ScanApplicationSettingInfo : ApplicationSettingInfo
-	{
-		private bool			m_EnableJobStatus;
-		private bool			m_EnableEvent;
-
-		/// <summary>
-		/// DeviceSetting
-		/// </summary>
-		public ScanApplicationSettingInfo()
-		{
-			// The default name comes from SDKConsts; job status and event reporting both start
-			// turned on.
-			m_Name = SDKConsts.APPLICATION_NAME_SCAN; 
-			m_FunctionVersion.ApplicationType = ApplicationType.Scan; 
-			m_Serializer = new XmlSerializer(this.GetType());
-			m_EnableJobStatus = true;
-			m_EnableEvent = true;
-		}
-
-		/// <summary>
-		/// deserialize
-		/// </summary>
-		/// <param name="stream">string for deserialization</param>
-		protected override void Deserialize(Stream stream)
-		{
-			// Copies each field from a freshly deserialized instance; any field added later must
-			// also be copied here.
-			ScanApplicationSettingInfo settingInfo = (ScanApplicationSettingInfo)m_Serializer.Deserialize(stream);
-			m_IPAddress = settingInfo.m_IPAddress;
-			m_No = settingInfo.m_No;
-			m_Name = settingInfo.m_Name;
-			m_ID = settingInfo.m_ID;
-			m_MfpNode = settingInfo.m_MfpNode;
-			m_FunctionVersion = settingInfo.m_FunctionVersion;
-			m_IsLoadedXml = true;
-			
-			m_EnableJobStatus = settingInfo.m_EnableJobStatus;
-			m_EnableEvent = settingInfo.m_EnableEvent;
-		}
+        /// <summary>ジョブ通知イベント/ジョブ通知失敗エラー受信機能の設定値</summary>
+        private bool m_EnableJobNotify;
 
 
-		public bool EnableJobStatus
-		{
-			get 
-			{
-				return m_EnableJobStatus;
-			}
-			set
-			{
-				m_EnableJobStatus = value;
-			}
-		}
+        /// <summary>
+        /// デフォルトのコンストラクタ
+        /// </summary>
+        public ScanApplicationSettingInfo()
+        {
+            // The base class owns m_FunctionVersion, so it must already exist when this
+            // constructor runs.
+            m_FunctionVersion.ApplicationType = ApplicationType.ScanTypeD;
+            m_Name = "ScanTypeD";
+            // The serializer is built for the runtime type, so Deserialize reads XML whose root
+            // matches that type.
+            m_Serializer = new XmlSerializer(this.GetType());
+            m_EnableJobNotify = false;
+            m_AuthenticationType = ApplicationAuthenticationType.None;
+        }
 
-		public bool EnableEvent
-		{
-			get 
-			{
-				return m_EnableEvent;
-			}
-			set
-			{
-				m_EnableEvent = value;
-			}
-		}
+        /// <summary>
+        /// ファイルから設定値をデシリアライズ、属性に反映させます
+        /// </summary>
+        /// <param name="stream"></param>
+        protected override void Deserialize(Stream stream)
+        {
+            //XMLデシリアライズ用のオブジェクトを格納
+            ScanApplicationSettingInfo obj = (ScanApplicationSettingInfo)m_Serializer.Deserialize(stream);
+            //get,setメソッドを用いずに取得したクラスの値を格納
+            m_IPAddress = obj.m_IPAddress;
+            m_No = obj.m_No;
+            m_Name = obj.m_Name;
+            m_ID = obj.m_ID;
+            m_MfpNode = obj.m_MfpNode;
+            m_FunctionVersion = obj.m_FunctionVersion;
+            // Marks that the values came from an XML file rather than from defaults.
+            m_IsLoadedXml = true;
+            this.m_EnableJobNotify = obj.m_EnableJobNotify;
+            m_AuthenticationType = obj.m_AuthenticationType;
+        }
 
+        /// <summary>
+        /// ジョブ通知イベント/ジョブ通知失敗エラー受信機能の設定値
+        /// </summary>
+        public bool EnableJobNotify
+        {
+            get { return m_EnableJobNotify; }
+            set { m_EnableJobNotify = value; }
+        }
 
-	}
+        /// <summary>
+        /// アプリケーションの認証タイプ
+        /// </summary>
+        public ApplicationAuthenticationType AuthenticationType
+        {
+            get
+            {
+                return this.m_AuthenticationType;
+            }
+            set
+            {
+                this.m_AuthenticationType = value;
+            }
+        }
+    }
 }
