@@ -1,396 +1,265 @@
 using System;
-
+using System.Xml.Serialization;
+using DRADEVIO.OpenAPISDK.MessagePullBrowser3_6Library.IF.Common.FunctionVersionNS;
+using DRADEVIO.OpenAPISDK.MessagePullBrowser3_6Library.IF.Common.SessionNS;
 
 namespace DRADEVIO.OpenAPISDK.MessagePullBrowser3_6Library.IF.AppReqExtStartJobNS
 {
+    /// <summary>
+    /// 認証情報を指定してジョブキューの実行を開始する動作を指示するための要求情報を表すクラス</summary>
+    public class AppReqExtStartJob : DRADEVIO.OpenAPISDK.CommonLibrary.IF.DataModelsBase
+    {
+        // Field情報
+        private FunctionVersion m_FunctionVersion;
+        private Session m_Session;
+        private ApplicationRegistration m_ApplicationRegistration;
+        private User m_User;
+        private string m_StartJobType;
+        private PrintSetting m_PrintSetting;
 
+        /// <summary>
+        /// コンストラクタです。</summary>
+        public AppReqExtStartJob()
+        {
+            // Every reference part starts null; m_StartJobType is left at its default, null.
+            m_FunctionVersion = null;
+            m_Session = null;
+            m_ApplicationRegistration = null;
+            m_User = null;
+            m_PrintSetting = null;
+        }
 
-	/// <summary>
-	/// PageColor
-	/// </summary>
-	public class PageColor
-	{
-		//---Private---//
-		string m_Value;
+        /// <summary>
+        /// デシリアライズ可能なXML文字列を返す。</summary>
+        /// <returns>デシリアライズ可能なXML文字列。</returns>
+        public string XmlSerialize()
+        {
+            // XML output comes from DataModelsBase, so adding a public member here can change what
+            // is sent.
+            return base.XmlSerialize();
+        }
 
+        /// <summary>
+        /// XML文字列をデシリアライズし、インスタンスを返す。</summary>
+        /// <returns>デシリアライズされたインスタンス。</returns>
+        public AppReqExtStartJob XmlDeserialize(string s)
+        {
+            // The cast throws InvalidCastException if the base returns another type.
+            return (AppReqExtStartJob)base.XmlDeserialize(s);
+        }
 
-		//---Constructor---//
-		public PageColor()
-		{
-		}
+        /// <summary>
+        /// インスタンスが保持する情報のみをコピーしたクローンを作成します。</summary>
+        /// <returns>クローンを変換したインスタンス。</returns>
+        public AppReqExtStartJob Clone()
+        {
+            AppReqExtStartJob result = new AppReqExtStartJob();
+            // Each present part is cloned and each null stays null, so the copy shares no mutable
+            // object with this request.
+            if (m_FunctionVersion != null)
+            {
+                result.FunctionVersion = m_FunctionVersion.Clone();
+            }
+            if (m_Session != null)
+            {
+                result.Session = m_Session.Clone();
+            }
+            if (m_ApplicationRegistration != null)
+            {
+                result.ApplicationRegistration = m_ApplicationRegistration.Clone();
+            }
+            if (m_User != null)
+            {
+                result.User = m_User.Clone();
+            }
+            // StartJobType is a string, so assigning it keeps the clone independent.
+            result.StartJobType = m_StartJobType;
+            if (m_PrintSetting != null)
+            {
+                result.PrintSetting = m_PrintSetting.Clone();
+            }
+            return result;
+        }
 
+        /// <summary>
+        /// オブジェクトが同じ情報を持っているか判定する。</summary>
+        /// <param name="obj">判別対象のインスタンス。
+        /// <returns>判別結果(true：等しい、false：等しくない)。</returns>
+        public bool Equals(AppReqExtStartJob obj)
+        {
+            bool result = false;
 
-		/// <summary>
-		/// The method to clone
-		/// </summary>
-		public PageColor Clone()
-		{
-			PageColor target = new PageColor();
+            // Casting to object makes this a reference null test whatever == the base may define.
+            if ((object)obj != null)
+            {
+                // unknown
+                if (m_FunctionVersion == null && obj.FunctionVersion != null ||
+                    m_FunctionVersion != null && obj.FunctionVersion == null)
+                {
+                    return false;
+                }
+                else if(m_FunctionVersion != null && obj.FunctionVersion != null)
+                {
+                    if (!obj.FunctionVersion.Equals(m_FunctionVersion))
+                    {
+                        return false;
+                    }
+                }
 
+                // unknown
+                if (m_Session == null && obj.Session != null ||
+                    m_Session != null && obj.Session == null)
+                {
+                    return false;
+                }
+                else if(m_Session != null && obj.Session != null)
+                {
+                    if (!obj.Session.Equals(m_Session))
+                    {
+                        return false;
+                    }
+                }
 
-			// The colour is plain text and is copied by reference, since strings are immutable.
-			target.Value = m_Value;
-			
+                // unknown
+                if (m_ApplicationRegistration == null && obj.ApplicationRegistration != null ||
+                    m_ApplicationRegistration != null && obj.ApplicationRegistration == null)
+                {
+                    return false;
+                }
+                else if(m_ApplicationRegistration != null && obj.ApplicationRegistration != null)
+                {
+                    if (!obj.ApplicationRegistration.Equals(m_ApplicationRegistration))
+                    {
+                        return false;
+                    }
+                }
 
-			return target;
-		}
+                // unknown
+                if (m_User == null && obj.User != null ||
+                    m_User != null && obj.User == null)
+                {
+                    return false;
+                }
+                else if(m_User != null && obj.User != null)
+                {
+                    if (!obj.User.Equals(m_User))
+                    {
+                        return false;
+                    }
+                }
 
+                // string
+                if (m_StartJobType == null && obj.StartJobType != null ||
+                    m_StartJobType != null && obj.StartJobType == null)
+                {
+                    return false;
+                }
+                else if (m_StartJobType != null && obj.StartJobType != null)
+                {
+                    // StartJobType is compared as ordinal, case-sensitive text.
+                    if (!obj.StartJobType.Equals(m_StartJobType))
+                    {
+                        return false;
+                    }
+                }
 
-		/// <summary>
-		/// The method to Equals
-		/// </summary>
-		public bool Equals(PageColor obj)
-		{
-			if (obj != null)
-			{
-				// Null matches only null, and the text comparison is ordinal and case-sensitive.
-				if ((m_Value == null && obj.Value != null) || (m_Value != null && obj.Value == null))
-				{
-					return false;
-				}
+                // unknown
+                if (m_PrintSetting == null && obj.PrintSetting != null ||
+                    m_PrintSetting != null && obj.PrintSetting == null)
+                {
+                    return false;
+                }
+                else if(m_PrintSetting != null && obj.PrintSetting != null)
+                {
+                    // The outcome depends on PrintSetting.Equals and whatever it compares.
+                    if (!obj.PrintSetting.Equals(m_PrintSetting))
+                    {
+                        return false;
+                    }
+                }
 
-				if (m_Value != null && obj.Value != null)
-				{
-					if (!obj.Value.Equals(m_Value))
-					{
-						return false;
-					}
-				}
+                return true;
+            }
+            return result;
+        }
 
-				return true;
-			}
-
-			return false;
-		}
-
-
-		//---Property---//
-		public string Value
-		{
-			get
-			{
-				return m_Value;
-			}
-			set
-			{
-				m_Value = value;
-			}
-		}
-
-	}
-
-
-	/// <summary>
-	/// JimonComposition
-	/// </summary>
-	public class JimonComposition
-	{
-		//---Private---//
-		string m_Value;
- 
-
-
-		//---Constructor---//
-		public JimonComposition()
-		{
-		}
-
-
-		/// <summary>
-		/// The method to clone
-		/// </summary>
-		public JimonComposition Clone()
-		{
-			JimonComposition target = new JimonComposition();
-
-
-			// The text is shared by reference; no normalisation or validation happens here.
-			target.Value = m_Value;
-			
-
-			return target;
-		}
-
-
-		/// <summary>
-		/// The method to Equals
-		/// </summary>
-		public bool Equals(JimonComposition obj)
-		{
-			if (obj != null)
-			{
-				// Null matches only null, and otherwise the strings must be identical.
-				if ((m_Value == null && obj.Value != null) || (m_Value != null && obj.Value == null))
-				{
-					return false;
-				}
-
-				if (m_Value != null && obj.Value != null)
-				{
-					if (!obj.Value.Equals(m_Value))
-					{
-						return false;
-					}
-				}
-
-				return true;
-			}
-
-			return false;
-		}
-
-
-		//---Property---//
-		public string Value
-		{
-			get
-			{
-				return m_Value;
-			}
-			set
-			{
-				m_Value = value;
-			}
-		}
-
-	}
-
-
-	/// <summary>
-	/// DateStamp
-	/// </summary>
-	public class DateStamp
-	{
-		//---Private---//
-		DateStampOn m_DateStampOn;
-		/// <summary>
-		/// All six members start null, and null means that part of the stamp is not given.
-		/// </summary>
-		DateKind m_DateKind;
-		TimeKind m_TimeKind;
-		DatePosition m_DatePosition;
-		DateOnlyFirstPage m_DateOnlyFirstPage;
-		DateColor m_DateColor;
-
-
-		//---Constructor---//
-		public DateStamp()
-		{
-            m_DateStampOn = null; 
-            m_DateKind = null; 
-            m_TimeKind = null; 
-            m_DatePosition = null; 
-            m_DateOnlyFirstPage = null; 
-            m_DateColor = null; 
-		}
-
-
-		/// <summary>
-		/// The method to clone
-		/// </summary>
-		public DateStamp Clone()
-		{
-			// Members are deep-copied one by one in declaration order, and null members stay null
-			// in the copy.
-			DateStamp target = new DateStamp();
-
-
-			if (m_DateStampOn != null)
-			{
-				target.DateStampOn = m_DateStampOn.Clone();
-			}
-    			if (m_DateKind != null)
-			{
-				target.DateKind = m_DateKind.Clone();
-			}
-    			if (m_TimeKind != null)
-			{
-				target.TimeKind = m_TimeKind.Clone();
-			}
-    			if (m_DatePosition != null)
-			{
-				target.DatePosition = m_DatePosition.Clone();
-			}
-    			if (m_DateOnlyFirstPage != null)
-			{
-				target.DateOnlyFirstPage = m_DateOnlyFirstPage.Clone();
-			}
-    			if (m_DateColor != null)
-			{
-				target.DateColor = m_DateColor.Clone();
-			}
-
-
-			return target;
-		}
-
-
-		/// <summary>
-		/// The method to Equals
-		/// </summary>
-		public bool Equals(DateStamp obj)
-		{
-			// Comparing with null gives false. Each member must be null on both sides or equal by
-			// its own Equals, and the first difference returns false.
-			if (obj != null)
-			{
-				if ((m_DateStampOn == null && obj.DateStampOn != null) ||
-					(m_DateStampOn != null && obj.DateStampOn == null))
-				{
-					return false;
-				}				
-
-				if (m_DateStampOn != null && obj.DateStampOn != null)
-				{
-					// The argument's member is the receiver, so a member type's Equals decides
-					// equality for that member.
-					if (!(obj.DateStampOn.Equals(m_DateStampOn)))
-					{
-						return false;
-					}
-				}				
-				if ((m_DateKind == null && obj.DateKind != null) ||
-					(m_DateKind != null && obj.DateKind == null))
-				{
-					return false;
-				}				
-
-				if (m_DateKind != null && obj.DateKind != null)
-				{
-					if (!(obj.DateKind.Equals(m_DateKind)))
-					{
-						return false;
-					}
-				}				
-				if ((m_TimeKind == null && obj.TimeKind != null) ||
-					(m_TimeKind != null && obj.TimeKind == null))
-				{
-					return false;
-				}				
-
-				if (m_TimeKind != null && obj.TimeKind != null)
-				{
-					if (!(obj.TimeKind.Equals(m_TimeKind)))
-					{
-						return false;
-					}
-				}				
-				if ((m_DatePosition == null && obj.DatePosition != null) ||
-					(m_DatePosition != null && obj.DatePosition == null))
-				{
-					return false;
-				}				
-
-				if (m_DatePosition != null && obj.DatePosition != null)
-				{
-					if (!(obj.DatePosition.Equals(m_DatePosition)))
-					{
-						return false;
-					}
-				}				
-				if ((m_DateOnlyFirstPage == null && obj.DateOnlyFirstPage != null) ||
-					(m_DateOnlyFirstPage != null && obj.DateOnlyFirstPage == null))
-				{
-					return false;
-				}				
-
-				if (m_DateOnlyFirstPage != null && obj.DateOnlyFirstPage != null)
-				{
-					if (!(obj.DateOnlyFirstPage.Equals(m_DateOnlyFirstPage)))
-					{
-						return false;
-					}
-				}				
-				if ((m_DateColor == null && obj.DateColor != null) ||
-					(m_DateColor != null && obj.DateColor == null))
-				{
-					return false;
-				}				
-
-				if (m_DateColor != null && obj.DateColor != null)
-				{
-					if (!(obj.DateColor.Equals(m_DateColor)))
-					{
-						return false;
-					}
-				}				
-
-				return true;
-			}
-
-			return false;
-		}
-
-
-		//---Property---//
-		public DateStampOn DateStampOn
-		{
-			get
-			{
-				return m_DateStampOn;
-			}
-			set
-			{
-   				m_DateStampOn = value;
-			}
-		}
-		public DateKind DateKind
-		{
-			get
-			{
-				return m_DateKind;
-			}
-			set
-			{
-   				m_DateKind = value;
-			}
-		}
-		public TimeKind TimeKind
-		{
-			get
-			{
-				return m_TimeKind;
-			}
-			set
-			{
-   				m_TimeKind = value;
-			}
-		}
-		public DatePosition DatePosition
-		{
-			get
-			{
-				return m_DatePosition;
-			}
-			set
-			{
-   				m_DatePosition = value;
-			}
-		}
-		public DateOnlyFirstPage DateOnlyFirstPage
-		{
-			get
-			{
-				return m_DateOnlyFirstPage;
-			}
-			set
-			{
-   				m_DateOnlyFirstPage = value;
-			}
-		}
-		public DateColor DateColor
-		{
-			get
-			{
-				return m_DateColor;
-			}
-			set
-			{
-   				m_DateColor = value;
-			}
-		}
-
-	}
-
-
+        /// <summary>
+        /// FunctionVersionXMLElementを一つずつ取得する。</summary>
+        public FunctionVersion FunctionVersion
+        {
+            get
+            {
+                return m_FunctionVersion;
+            }
+            set
+            {
+                m_FunctionVersion = value;
+            }
+        }
+        /// <summary>
+        /// SessionXMLElementを一つずつ取得する。</summary>
+        public Session Session
+        {
+            get
+            {
+                return m_Session;
+            }
+            set
+            {
+                m_Session = value;
+            }
+        }
+        /// <summary>
+        /// ApplicationRegistrationXMLElementを一つずつ取得する。</summary>
+        public ApplicationRegistration ApplicationRegistration
+        {
+            get
+            {
+                return m_ApplicationRegistration;
+            }
+            set
+            {
+                m_ApplicationRegistration = value;
+            }
+        }
+        /// <summary>
+        /// UserXMLElementを一つずつ取得する。</summary>
+        public User User
+        {
+            get
+            {
+                return m_User;
+            }
+            set
+            {
+                m_User = value;
+            }
+        }
+        /// <summary>
+        /// StartJobType値を取得、設定を行います。</summary>
+        public string StartJobType
+        {
+            get
+            {
+                return m_StartJobType;
+            }
+            set
+            {
+                m_StartJobType = value;
+            }
+        }
+        /// <summary>
+        /// PrintSettingXMLElementを一つずつ取得する。</summary>
+        public PrintSetting PrintSetting
+        {
+            get
+            {
+                return m_PrintSetting;
+            }
+            set
+            {
+                m_PrintSetting = value;
+            }
+        }
+    }
 }
