@@ -1,395 +1,187 @@
 using System;
-using System.Xml.Serialization;
 using DRADEVIO.OpenAPISDK.CommonLibrary.IF;
-
-using Common = DRADEVIO.OpenAPISDK.MessagePullBrowser3_6Library.IF.Common;
-using PrintSettingNS = DRADEVIO.OpenAPISDK.MessagePullBrowser3_6Library.IF.Common.PrintSettingNS;
-
+using System.Xml.Serialization;
 
 namespace DRADEVIO.OpenAPISDK.MessagePullBrowser3_6Library.IF.DevReqExtCloseScreenNS
 {
-	/// <summary>
-	/// Class to store print setting information.
-	/// </summary>
-	/// <remarks>
-	/// HTTP interface name: /Ext/DevReqExtCloseScreen<BR>
-	/// Format type: xml<BR>
-	/// Format type: json<BR>
-	/// </remarks>
-    public class PrintSetting {
-    #region Member definition.
-		/// <summary>
-		/// Field of m_Copies
-		/// </summary>
-		private Copies m_Copies;
-		/// <summary>
-		/// Field of m_MediaSource
-		/// </summary>
-		private MediaSource m_MediaSource;
-		/// <summary>
-		/// Field of m_Duplex
-		/// </summary>
-		private Duplex m_Duplex;
-		/// <summary>
-		/// Field of m_Color
-		/// </summary>
-		private Color m_Color;
-		/// <summary>
-		/// Field of m_Staple
-		/// </summary>
-		private Staple m_Staple;
-		/// <summary>
-		/// Field of m_Punch
-		/// </summary>
-		private Punch m_Punch;
-		/// <summary>
-		/// Field of m_Assortment
-		/// </summary>
-		private Assortment m_Assortment;
-		/// <summary>
-		/// Field of m_OutputStyle
-		/// </summary>
-		private OutputStyle m_OutputStyle;
-		/// <summary>
-		/// Field of m_PageStamp
-		/// </summary>
-		private PageStamp m_PageStamp;
-		/// <summary>
-		/// Field of m_DateStamp
-		/// </summary>
-		private DateStamp m_DateStamp;
-		/// <summary>
-		/// Field of m_Jimon
-		/// </summary>
-		private Jimon m_Jimon;
-		/// <summary>
-		/// Field of m_Paperfold
-		/// </summary>
-		private Paperfold m_Paperfold;
-		/// <summary>
-		/// Field of m_OutTray
-		/// </summary>
-		private OutTray m_OutTray;
-    #endregion
+
+    /// <summary>
+    /// This represents the entity for XmlRoot.
+    /// </summary>
+    public class DevReqExtCloseScreen : DataModelsBase
+    {
+
+        #region private member variables
+
+        private MessagePullBrowser3_6Library.IF.Common.FunctionVersionNS.FunctionVersion m_FunctionVersion;
+
+        private MessagePullBrowser3_6Library.IF.Common.SessionNS.Session m_Session;
+
+        private ApplicationRegistration m_ApplicationRegistration;
+
+        private DeviceInformation m_DeviceInformation;
+
+        private User m_User;
+
+        private Screen m_Screen;
+
+        private PrintSetting m_PrintSetting;
+
+        #endregion
+
+        #region Constructor
 
         /// <summary>
-        /// Constructor of PrintSetting class.
-        /// Initialization to own class.
+        /// Constructor.
         /// </summary>
-        public PrintSetting() {
-            // Initialize object list.
-            m_Copies = null;
-            // All thirteen settings start as null, meaning "not specified". Clone and Equals both
-            // rely on this null state.
-            m_MediaSource = null;
-            m_Duplex = null;
-            m_Color = null;
-            m_Staple = null;
-            m_Punch = null;
-            m_Assortment = null;
-            m_OutputStyle = null;
-            m_PageStamp = null;
-            m_DateStamp = null;
-            m_Jimon = null;
-            m_Paperfold = null;
-            m_OutTray = null;
+        public DevReqExtCloseScreen()
+        {
+            m_FunctionVersion = null;
+            m_Session = null;
+            m_ApplicationRegistration = null;
+            m_DeviceInformation = null;
+            m_User = null;
+            m_Screen = null;
+            m_PrintSetting = null;
         }
+
+        #endregion Constructor
+
+        #region Utility methods
 
         /// <summary>
-        /// Method to copy the class object.
+        /// Convert from class to xml string.
         /// </summary>
-        /// <returns>PrintSetting class instance copied</returns>
-        public PrintSetting Clone() {
-            // Instance generation.
-            PrintSetting ret = new PrintSetting();
-
-            // Copies
-            if (this.m_Copies != null) {
-                // Each non-null setting is cloned separately, so the copy shares no setting
-                // objects with the original.
-                ret.Copies = this.m_Copies.Clone();
-            }
-            // MediaSource
-            if (this.m_MediaSource != null) {
-                // A setting that is null in the source stays null in the copy, so the copy never
-                // gains defaults.
-                ret.MediaSource = this.m_MediaSource.Clone();
-            }
-            // Duplex
-            if (this.m_Duplex != null) {
-                ret.Duplex = this.m_Duplex.Clone();
-            }
-            // Color
-            if (this.m_Color != null) {
-                ret.Color = this.m_Color.Clone();
-            }
-            // Staple
-            if (this.m_Staple != null) {
-                ret.Staple = this.m_Staple.Clone();
-            }
-            // Punch
-            if (this.m_Punch != null) {
-                ret.Punch = this.m_Punch.Clone();
-            }
-            // Assortment
-            if (this.m_Assortment != null) {
-                ret.Assortment = this.m_Assortment.Clone();
-            }
-            // OutputStyle
-            if (this.m_OutputStyle != null) {
-                ret.OutputStyle = this.m_OutputStyle.Clone();
-            }
-            // PageStamp
-            if (this.m_PageStamp != null) {
-                ret.PageStamp = this.m_PageStamp.Clone();
-            }
-            // DateStamp
-            if (this.m_DateStamp != null) {
-                ret.DateStamp = this.m_DateStamp.Clone();
-            }
-            // Jimon
-            if (this.m_Jimon != null) {
-                // Jimon is deep-copied through its own Clone, like every other setting.
-                ret.Jimon = this.m_Jimon.Clone();
-            }
-            // Paperfold
-            if (this.m_Paperfold != null) {
-                ret.Paperfold = this.m_Paperfold.Clone();
-            }
-            // OutTray
-            if (this.m_OutTray != null) {
-                // After the last setting is copied, the copy holds no references into this
-                // instance's settings.
-                ret.OutTray = this.m_OutTray.Clone();
-            }
-
-            // return the result
-            return ret;
+        /// <returns>Xml string.</returns>
+        new public String XmlSerialize()
+        {
+            // Because this is declared with new, a DataModelsBase-typed reference bypasses this
+            // wrapper and calls the base method.
+            return base.XmlSerialize();
         }
-
         /// <summary>
-        /// Method to comparison the same class.<BR>
-        /// The return value is true when it is done to the same value as the instance value.
+        /// Convert from xml string to class.
         /// </summary>
-        /// <param name="obj">Comparison object(PrintSetting type)</param>
-        /// <returns>Comparison result(true:equal false:unequal)</returns>
-        public bool Equals(PrintSetting obj) {
-            // A null argument always returns false.
-            if (obj != null) {
-                // Copies
-                if (this.m_Copies == null && obj.Copies != null) return false;
-                // One side set and the other null makes the whole PrintSetting unequal. Null on
-                // both sides is treated as a match.
-                if (this.m_Copies != null && obj.Copies == null) return false;
-                if ((this.m_Copies != null) && (obj.Copies != null)) {
-                    // The first differing setting returns false at once, so later settings are not
-                    // examined.
-                    if (!obj.Copies.Equals(this.m_Copies)) return false;
-                }
-                // MediaSource
-                if (this.m_MediaSource == null && obj.MediaSource != null) return false;
-                if (this.m_MediaSource != null && obj.MediaSource == null) return false;
-                if ((this.m_MediaSource != null) && (obj.MediaSource != null))
-                {
-                    // Each setting's own Equals decides the result, so a change to one of those
-                    // types changes PrintSetting equality too.
-                    if (!obj.MediaSource.Equals(this.m_MediaSource))
-                    {
-                        return false;
-                    }
-                }
-                // Duplex
-                if (this.m_Duplex == null && obj.Duplex != null) return false;
-                if (this.m_Duplex != null && obj.Duplex == null) return false;
-                if ((this.m_Duplex != null) && (obj.Duplex != null)) {
-                    if (!obj.Duplex.Equals(this.m_Duplex)) return false;
-                }
-                // Color
-                if (this.m_Color == null && obj.Color != null) return false;
-                if (this.m_Color != null && obj.Color == null) return false;
-                if ((this.m_Color != null)	&& (obj.Color != null))
-                {
-                    if (!obj.Color.Equals(this.m_Color))
-                    {
-                        return false;
-                    }
-                }
-                // Staple
-                if (this.m_Staple == null && obj.Staple != null) return false;
-                if (this.m_Staple != null && obj.Staple == null) return false;
-                if ((this.m_Staple != null) && (obj.Staple != null)) {
-                    if (!obj.Staple.Equals(this.m_Staple)) return false;
-                }
-                // Punch
-                if (this.m_Punch == null && obj.Punch != null) return false;
-                if (this.m_Punch != null && obj.Punch == null) return false;
-                if ((this.m_Punch != null) && (obj.Punch != null)) {
-                    if (!obj.Punch.Equals(this.m_Punch)) return false;
-                }
-                // Assortment
-                if (this.m_Assortment == null && obj.Assortment != null) return false;
-                if (this.m_Assortment != null && obj.Assortment == null) return false;
-                if ((this.m_Assortment != null)	&& (obj.Assortment != null))
-                {
-                    if (!obj.Assortment.Equals(this.m_Assortment))
-                    {
-                        return false;
-                    }
-                }
-                // OutputStyle
-                if (this.m_OutputStyle == null && obj.OutputStyle != null) return false;
-                if (this.m_OutputStyle != null && obj.OutputStyle == null) return false;
-                if ((this.m_OutputStyle != null) && (obj.OutputStyle != null)) {
-                    if (!obj.OutputStyle.Equals(this.m_OutputStyle)) return false;
-                }
-                // PageStamp
-                if (this.m_PageStamp == null && obj.PageStamp != null) return false;
-                if (this.m_PageStamp != null && obj.PageStamp == null) return false;
-                if ((this.m_PageStamp != null) && (obj.PageStamp != null)) {
-                    if (!obj.PageStamp.Equals(this.m_PageStamp)) return false;
-                }
-                // DateStamp
-                if (this.m_DateStamp == null && obj.DateStamp != null) return false;
-                if (this.m_DateStamp != null && obj.DateStamp == null) return false;
-                if ((this.m_DateStamp != null) && (obj.DateStamp != null)) {
-                    if (!obj.DateStamp.Equals(this.m_DateStamp)) return false;
-                }
-                // Jimon
-                if (this.m_Jimon == null && obj.Jimon != null) return false;
-                if (this.m_Jimon != null && obj.Jimon == null) return false;
-                if ((this.m_Jimon != null) && (obj.Jimon != null)) {
-                    // Jimon is compared by value in the same way as the other settings.
-                    if (!obj.Jimon.Equals(this.m_Jimon)) return false;
-                }
-                // Paperfold
-                if (this.m_Paperfold == null && obj.Paperfold != null) return false;
-                if (this.m_Paperfold != null && obj.Paperfold == null) return false;
-                if ((this.m_Paperfold != null) && (obj.Paperfold != null)) {
-                    if (!obj.Paperfold.Equals(this.m_Paperfold)) return false;
-                }
-                // OutTray
-                if (this.m_OutTray == null && obj.OutTray != null) return false;
-                if (this.m_OutTray != null && obj.OutTray == null) return false;
-                if ((this.m_OutTray != null) && (obj.OutTray != null)) {
-                    // OutTray is the last setting checked. If it matches, every setting has
-                    // matched.
-                    if (!obj.OutTray.Equals(this.m_OutTray)) return false;
-                }
-            } else {
-                return false;
+        /// <param name="s">Xml string.</param>
+        /// <returns>DevReqExtCloseScreen object.</returns>
+        new public DevReqExtCloseScreen XmlDeserialize(String s)
+        {
+            // The cast throws InvalidCastException if the base returns an object of a different
+            // type.
+            return (DevReqExtCloseScreen)base.XmlDeserialize(s);
+        }
+        /// <summary>
+        /// Deep clone.
+        /// </summary>
+        /// <returns>Cloned DevReqExtCloseScreen object.</returns>
+        public DevReqExtCloseScreen Clone()
+        {
+            // Each of the seven children is cloned on its own. Null children stay null in the
+            // copy.
+            DevReqExtCloseScreen o = new DevReqExtCloseScreen();
+            if (m_FunctionVersion != null) o.FunctionVersion = m_FunctionVersion.Clone();
+            if (m_Session != null) o.Session = m_Session.Clone();
+            if (m_ApplicationRegistration != null) o.ApplicationRegistration = m_ApplicationRegistration.Clone();
+            if (m_DeviceInformation != null) o.DeviceInformation = m_DeviceInformation.Clone();
+            if (m_User != null) o.User = m_User.Clone();
+            if (m_Screen != null) o.Screen = m_Screen.Clone();
+            if (m_PrintSetting != null) o.PrintSetting = m_PrintSetting.Clone();
+            return o;
+        }
+        /// <summary>
+        /// Override the Equals method.
+        /// </summary>
+        /// <param name="obj">Comparison object.</param>
+        /// <returns>Result.</returns>
+        public bool Equals(DevReqExtCloseScreen obj)
+        {
+            // This is an overload of Equals, not an override, and GetHashCode is left as it is.
+            if (obj != null)
+            {
+                // Every child follows the same rule. A presence mismatch means unequal. When both
+                // are present, the child's own Equals decides.
+                if ((null == m_FunctionVersion && null != obj.FunctionVersion) || (null != m_FunctionVersion && null == obj.FunctionVersion)) return false;
+                if ((null != m_FunctionVersion && null != obj.FunctionVersion) && (!obj.FunctionVersion.Equals(m_FunctionVersion))) return false;
+                if ((null == m_Session && null != obj.Session) || (null != m_Session && null == obj.Session)) return false;
+                if ((null != m_Session && null != obj.Session) && (!obj.Session.Equals(m_Session))) return false;
+                if ((null == m_ApplicationRegistration && null != obj.ApplicationRegistration) || (null != m_ApplicationRegistration && null == obj.ApplicationRegistration)) return false;
+                if ((null != m_ApplicationRegistration && null != obj.ApplicationRegistration) && (!obj.ApplicationRegistration.Equals(m_ApplicationRegistration))) return false;
+                if ((null == m_DeviceInformation && null != obj.DeviceInformation) || (null != m_DeviceInformation && null == obj.DeviceInformation)) return false;
+                if ((null != m_DeviceInformation && null != obj.DeviceInformation) && (!obj.DeviceInformation.Equals(m_DeviceInformation))) return false;
+                if ((null == m_User && null != obj.User) || (null != m_User && null == obj.User)) return false;
+                if ((null != m_User && null != obj.User) && (!obj.User.Equals(m_User))) return false;
+                if ((null == m_Screen && null != obj.Screen) || (null != m_Screen && null == obj.Screen)) return false;
+                if ((null != m_Screen && null != obj.Screen) && (!obj.Screen.Equals(m_Screen))) return false;
+                if ((null == m_PrintSetting && null != obj.PrintSetting) || (null != m_PrintSetting && null == obj.PrintSetting)) return false;
+                if ((null != m_PrintSetting && null != obj.PrintSetting) && (!obj.PrintSetting.Equals(m_PrintSetting))) return false;
+                // All seven children must match before the result is true.
+                return true;
             }
-            // This return is reached only when all thirteen settings matched, with null matching
-            // null.
-            return true;
+
+            // A null argument is never equal.
+            return false;
         }
 
-    #region Attribute definition.
-		/// <summary>
-		///  Attribute of m_Copies
-		/// </summary>
-		public Copies Copies
-        {
-			get	{ return m_Copies; }
-			set	{ m_Copies = value; }
-		}
-		/// <summary>
-		///  Attribute of m_MediaSource
-		/// </summary>
-		public MediaSource MediaSource
-        {
-			get	{ return m_MediaSource; }
-			set	{ m_MediaSource = value; }
-		}
-		/// <summary>
-		///  Attribute of m_Duplex
-		/// </summary>
-		public Duplex Duplex
-        {
-			get	{ return m_Duplex; }
-			set	{ m_Duplex = value; }
-		}
-		/// <summary>
-		///  Attribute of m_Color
-		/// </summary>
-		public Color Color
-        {
-			get	{ return m_Color; }
-			set	{ m_Color = value; }
-		}
-		/// <summary>
-		///  Attribute of m_Staple
-		/// </summary>
-		public Staple Staple
-        {
-			get	{ return m_Staple; }
-			set	{ m_Staple = value; }
-		}
-		/// <summary>
-		///  Attribute of m_Punch
-		/// </summary>
-		public Punch Punch
-        {
-			get	{ return m_Punch; }
-			set	{ m_Punch = value; }
-		}
-		/// <summary>
-		///  Attribute of m_Assortment
-		/// </summary>
-		public Assortment Assortment
-        {
-			get	{ return m_Assortment; }
-			set	{ m_Assortment = value; }
-		}
-		/// <summary>
-		///  Attribute of m_OutputStyle
-		/// </summary>
-		public OutputStyle OutputStyle
-        {
-			get	{ return m_OutputStyle; }
-			set	{ m_OutputStyle = value; }
-		}
-		/// <summary>
-		///  Attribute of m_PageStamp
-		/// </summary>
-		public PageStamp PageStamp
-        {
-			get	{ return m_PageStamp; }
-			set	{ m_PageStamp = value; }
-		}
-		/// <summary>
-		///  Attribute of m_DateStamp
-		/// </summary>
-		public DateStamp DateStamp
-        {
-			get	{ return m_DateStamp; }
-			set	{ m_DateStamp = value; }
-		}
-		/// <summary>
-		///  Attribute of m_Jimon
-		/// </summary>
-		public Jimon Jimon
-        {
-			get	{ return m_Jimon; }
-			set	{ m_Jimon = value; }
-		}
-		/// <summary>
-		///  Attribute of m_Paperfold
-		/// </summary>
-		public Paperfold Paperfold
-        {
-			get	{ return m_Paperfold; }
-			set	{ m_Paperfold = value; }
-		}
-		/// <summary>
-		///  Attribute of m_OutTray
-		/// </summary>
-		public OutTray OutTray
-        {
-			get	{ return m_OutTray; }
-			set	{ m_OutTray = value; }
-		}
-    #endregion
+        #endregion Utility methods
 
-	}
+        #region properties
+        /// <summary>Property <see cref="MessagePullBrowser3_6Library.IF.Common.FunctionVersionNS.FunctionVersion"/></summary>
+        public MessagePullBrowser3_6Library.IF.Common.FunctionVersionNS.FunctionVersion FunctionVersion
+        {
+            get { return m_FunctionVersion; }
+            set { m_FunctionVersion = value; }
+        }
+        /// <summary>
+        /// Property <see cref="MessagePullBrowser3_6Library.IF.Common.SessionNS.Session"/>
+        /// </summary>
+        public MessagePullBrowser3_6Library.IF.Common.SessionNS.Session Session
+        {
+            get { return m_Session; }
+            set { m_Session = value; }
+        }
+        /// <summary>
+        /// Property <see cref="ApplicationRegistration"/>
+        /// </summary>
+        public ApplicationRegistration ApplicationRegistration
+        {
+            get { return m_ApplicationRegistration; }
+            set { m_ApplicationRegistration = value; }
+        }
+        /// <summary>
+        /// Property <see cref="DeviceInformation"/>
+        /// </summary>
+        public DeviceInformation DeviceInformation
+        {
+            get { return m_DeviceInformation; }
+            set { m_DeviceInformation = value; }
+        }
+        /// <summary>
+        /// Property <see cref="User"/>
+        /// </summary>
+        public User User
+        {
+            get { return m_User; }
+            set { m_User = value; }
+        }
+        /// <summary>
+        /// Property <see cref="Screen"/>
+        /// </summary>
+        public Screen Screen
+        {
+            get { return m_Screen; }
+            set { m_Screen = value; }
+        }
+        /// <summary>
+        /// Property <see cref="PrintSetting"/>
+        /// </summary>
+        public PrintSetting PrintSetting
+        {
+            get { return m_PrintSetting; }
+            set { m_PrintSetting = value; }
+        }
+
+        #endregion
+
+    }
 
 }
