@@ -1,86 +1,236 @@
 using System;
+using System.Runtime.Serialization.Formatters.Binary;
 using System.Xml.Serialization;
-using DRADEVIO.OpenAPISDK.MessagePullBrowser3_6Library.IF.Common;
 using DRADEVIO.OpenAPISDK.CommonLibrary.IF;
-
 namespace DRADEVIO.OpenAPISDK.MessagePullBrowser3_6Library.IF.DevRptExtDisconnectNS
 {
     /// <summary>
-    /// Class to store device information.
+    /// 装置からアプリケーションへの機能接続解除通知
     /// </summary>
-    /// <remarks>
-    /// HTTP interface name: /Ext/DevRptExtDisconnect<BR>
-    /// HTTP method type: POST<BR>
-    /// Format type: xml<BR>
-    /// Format type: json<BR>
-    /// </remarks>
-    public class DeviceInformation {
-    #region Member definition.
+    public class DevRptExtDisconnect : DataModelsBase
+    {
+    
+        #region private field
         /// <summary>
-        /// Field of m_DeviceID
+        /// 通知バージョン情報
         /// </summary>
-        private string m_DeviceID;
-    #endregion
+        private Common.FunctionVersionNS.FunctionVersion m_FunctionVersion;
+        
+        /// <summary>
+        /// アプリケーション登録情報
+        /// </summary>
+        private ApplicationRegistration m_ApplicationRegistration;
+        
+        /// <summary>
+        /// 装置情報
+        /// </summary>
+        private DeviceInformation m_DeviceInformation;
+        
+        /// <summary>
+        /// セッション情報
+        /// </summary>
+        private Common.SessionNS.Session m_Session;
 
+        #endregion
+        #region property
         /// <summary>
-        /// Constructor of DeviceInformation class.
-        /// Initialization to own class.
+        /// 通知バージョン情報
         /// </summary>
-        public DeviceInformation() {
+        public Common.FunctionVersionNS.FunctionVersion FunctionVersion
+        {
+            get
+            {
+                return m_FunctionVersion;
+            }
+            set
+            {
+                m_FunctionVersion = value;
+            }
+        }
+        /// <summary>
+        /// アプリケーション登録情報
+        /// </summary>
+        public ApplicationRegistration ApplicationRegistration
+        {
+            get
+            {
+                return m_ApplicationRegistration;
+            }
+            set
+            {
+                m_ApplicationRegistration = value;
+            }
+        }
+        /// <summary>
+        /// 装置情報
+        /// </summary>
+        public DeviceInformation DeviceInformation
+        {
+            get
+            {
+                return m_DeviceInformation;
+            }
+            set
+            {
+                m_DeviceInformation = value;
+            }
+        }
+        /// <summary>
+        /// セッション情報
+        /// </summary>
+        public Common.SessionNS.Session Session
+        {
+            get
+            {
+                return m_Session;
+            }
+            set
+            {
+                m_Session = value;
+            }
         }
 
+        #endregion
+    
+        #region constructor
         /// <summary>
-        /// Method to copy the class object.
+        /// DevRptExtDisconnectクラスのデフォルトコンストラクタです．
         /// </summary>
-        /// <returns>DeviceInformation class instance copied</returns>
-        public DeviceInformation Clone() {
-            // Instance generation.
-            DeviceInformation ret = new DeviceInformation();
-            // Copying the reference is enough because strings cannot be changed in place.
-            ret.DeviceID = this.m_DeviceID;
-
-            // return the result
-            return ret;
+        public DevRptExtDisconnect()
+        {
+            // FunctionVersion
+            m_FunctionVersion = null;
+            // ApplicationRegistration
+            m_ApplicationRegistration = null;
+            // DeviceInformation
+            m_DeviceInformation = null;
+            // Session
+            m_Session = null;
         }
-
-        /// <summary>
-        /// Method to comparison the same class.<BR>
-        /// The return value is true when it is done to the same value as the instance value.
+    
+        #endregion
+        #region method
+        /// //// <summary>
+        /// DevRptExtDisconnectをシリアライズする
         /// </summary>
-        /// <param name="obj">Comparison object(DeviceInformation type)</param>
-        /// <returns>Comparison result(true:equal false:unequal)</returns>
-        public bool Equals(DeviceInformation obj) {
-            // A null argument returns false. Both DeviceIDs being null counts as equal.
-            if (obj != null) {
-                // DeviceID
-                if (this.m_DeviceID == null && obj.DeviceID != null) return false;
-                if (this.m_DeviceID != null && obj.DeviceID == null) return false;
-                if ((this.m_DeviceID != null)	&& (obj.DeviceID != null))
+        /// <returns>XML文字列</returns>
+        public string XmlSerialize()
+        {
+            // Serialization is delegated to DataModelsBase. This method returns its XML string
+            // unchanged.
+            return base.XmlSerialize();
+        }
+        
+        /// <summary>
+        /// DevRptExtDisconnect
+        /// </summary>
+        /// <param name="s">XMLをデシリアライズした文字列</param>
+        /// <returns>DevRptExtDisconnect</returns>
+        public DevRptExtDisconnect XmlDeserialize(string s)
+        {
+            // The cast throws InvalidCastException if the base returns a different type. The
+            // result is a new object, and this instance is left as it was.
+            return (DevRptExtDisconnect) base.XmlDeserialize(s);
+        }
+        
+        /// <summary>
+        ///DevRptExtDisconnectのコピーを作成する
+        /// </summary>
+        /// <returns>DevRptExtDisconnectのインスタンス</returns>
+        public DevRptExtDisconnect Clone()
+        {
+            // Each of the four members is deep-copied through its own Clone, so the copy shares no
+            // nested object with this instance. Null members stay null in the copy.
+            DevRptExtDisconnect tmpDevRptExtDisconnect = new DevRptExtDisconnect();
+            // FunctionVersion
+            if(m_FunctionVersion != null)
+            {
+                tmpDevRptExtDisconnect.FunctionVersion = m_FunctionVersion.Clone();
+            }
+            // ApplicationRegistration
+            if(m_ApplicationRegistration != null)
+            {
+                tmpDevRptExtDisconnect.ApplicationRegistration = m_ApplicationRegistration.Clone();
+            }
+            // DeviceInformation
+            if(m_DeviceInformation != null)
+            {
+                tmpDevRptExtDisconnect.DeviceInformation = m_DeviceInformation.Clone();
+            }
+            // Session
+            if(m_Session != null)
+            {
+                tmpDevRptExtDisconnect.Session = m_Session.Clone();
+            }
+            return tmpDevRptExtDisconnect;
+        }
+        /// //// <summary>
+        /// パブリック プロパティの値によるこのDevRptExtDisconnectインスタンスの比較
+        /// </summary>
+        /// <param name="obj">DevRptExtDisconnectにキャストできるオブジェクト</param>
+        /// <returns>比較結果</returns>
+        public bool Equals(DevRptExtDisconnect obj)
+        {
+            // A null argument compares as unequal. Members are compared in declaration order and
+            // the first difference returns false. Null only matches null.
+            if(obj != null)
+            {
+                if (m_FunctionVersion != null && obj.FunctionVersion == null ||
+                    m_FunctionVersion == null && obj.FunctionVersion != null)
                 {
-                    // The comparison is exact and case-sensitive, with no trimming or
-                    // normalisation of the DeviceID.
-                    if (!obj.DeviceID.Equals(this.m_DeviceID))
+                    return false;
+                }
+                else if (m_FunctionVersion != null && obj.FunctionVersion != null)
+                {
+                    if (!obj.FunctionVersion.Equals(m_FunctionVersion))
                     {
                         return false;
                     }
                 }
-            } else {
+                if (m_ApplicationRegistration != null && obj.ApplicationRegistration == null ||
+                    m_ApplicationRegistration == null && obj.ApplicationRegistration != null)
+                {
+                    return false;
+                }
+                else if (m_ApplicationRegistration != null && obj.ApplicationRegistration != null)
+                {
+                    if (!obj.ApplicationRegistration.Equals(m_ApplicationRegistration))
+                    {
+                        return false;
+                    }
+                }
+                if (m_DeviceInformation != null && obj.DeviceInformation == null ||
+                    m_DeviceInformation == null && obj.DeviceInformation != null)
+                {
+                    return false;
+                }
+                else if (m_DeviceInformation != null && obj.DeviceInformation != null)
+                {
+                    if (!obj.DeviceInformation.Equals(m_DeviceInformation))
+                    {
+                        return false;
+                    }
+                }
+                if (m_Session != null && obj.Session == null ||
+                    m_Session == null && obj.Session != null)
+                {
+                    return false;
+                }
+                else if (m_Session != null && obj.Session != null)
+                {
+                    if (!obj.Session.Equals(m_Session))
+                    {
+                        return false;
+                    }
+                }
+            }
+            else
+            {
                 return false;
             }
             return true;
         }
-
-        #region Attribute definition.
-        /// <summary>
-        ///  Attribute of m_DeviceID
-        /// </summary>
-        public string DeviceID
-        {
-            get	{ return m_DeviceID; }
-            set	{ m_DeviceID = value; }
-        }
         #endregion
 
     }
-
 }
