@@ -1,242 +1,216 @@
 using System;
 using System.Xml.Serialization;
-
 using DRADEVIO.OpenAPISDK.CommonLibrary.IF;
-using DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.Common.FunctionVersionNS;
 
 namespace DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.DeviceCommunicationSettingNS
 {
-    /// <summary>
-    /// Resizable array wrapper that maps to repeated FunctionVersion XML elements. The array is
-    /// never changed in place: Add and RemoveAt each build a new array and swap it in.
-    /// </summary>
-    public class ReceiveFunctionVersionList
-    {
-        private FunctionVersion[] m_FunctionVersion;
+    /// <summary>DeviceCommunicationSetting要素で使用されるデータモデルクラス</summary>
+    public class DeviceCommunicationSetting : DataModelsBase
+    {	
+        /// <summary>SendSetting要素</summary>
+        private SendSetting m_SendSetting;
+        /// <summary>ReceiveSetting要素</summary>
+        private ReceiveSetting m_ReceiveSetting;
+        /// <summary>FunctionVersionSetting要素</summary>
+        private FunctionVersionSetting m_FunctionVersionSetting;
+        /// <summary>DeviceLoginSetting要素</summary>
+        private DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.Common.DeviceLoginSettingNS.DeviceLoginSetting m_DeviceLoginSetting;
 
-        public ReceiveFunctionVersionList()
+        /// <summary>コンストラクタ</summary>
+        public DeviceCommunicationSetting()
         {
-            m_FunctionVersion = null;
+            // All four settings start out null, so a new instance has no child elements.
+            m_SendSetting = null;
+            m_ReceiveSetting = null;
+            m_FunctionVersionSetting = null;
+            m_DeviceLoginSetting = null;
+        }
+
+        /// <summary>XML文字列が戻ります</summary>
+        /// <returns>XML文字列が戻ります</returns>
+        new public string XmlSerialize()
+        {
+            // Hides the base method to give a type-specific entry point; the behaviour is
+            // unchanged.
+            return (base.XmlSerialize());
+        }
+        /// <summary>XmlSerializeで返した文字列をDeviceCommunicationSetting要素型に変換します</summary>
+        /// <param name="s"> データを保持すデオブジェクト</param>
+        /// <returns> DeviceCommunicationSettingデータモデルクラス</returns>
+        new public DeviceCommunicationSetting XmlDeserialize(string s)
+        {
+            // The cast throws if the base deserializer returns some other type.
+            return (DeviceCommunicationSetting)(base.XmlDeserialize(s));
+        }
+
+        /// <summary>メソッドが実行されます</summary>
+        /// <returns>メソッドが実行されます</returns>
+        public DeviceCommunicationSetting Clone()
+        {
+            // Each setting present is cloned deeply, and absent settings stay null in the copy.
+            DeviceCommunicationSetting dest 
+                = new DeviceCommunicationSetting();
+
+            if (m_SendSetting != null)
+                dest.SendSetting = m_SendSetting.Clone();
+
+            if (m_ReceiveSetting != null)
+                dest.ReceiveSetting = m_ReceiveSetting.Clone();
+
+            if (m_FunctionVersionSetting != null)
+                dest.FunctionVersionSetting = m_FunctionVersionSetting.Clone();
+
+            if (m_DeviceLoginSetting != null)
+                dest.DeviceLoginSetting = m_DeviceLoginSetting.Clone();
+
+            return dest;
         }
 
         /// <summary>
-        /// Each element is deep-cloned. A null slot inside the array stays null in the copy, and
-        /// the copy keeps the same length.
+        /// BaseClassのEqualsメソッドを<see cref="DeviceCommunicationSetting"/>に合わせて上書きします。
         /// </summary>
-        public ReceiveFunctionVersionList Clone()
+        /// <param name="obj">対象オブジェクト</param>
+        /// <returns>
+        /// 比較結果の真偽
+        /// <list type="bullet">
+        /// <item>
+        /// <description><c>true</c>:適合</description>
+        /// </item>
+        /// <item>
+        /// <description><c>false</c>:非適合</description>
+        /// </item>
+        /// </list>
+        /// </returns>
+        public bool Equals(DeviceCommunicationSetting obj)
         {
-            ReceiveFunctionVersionList newObj = new ReceiveFunctionVersionList();
-            if (m_FunctionVersion != null)
+            // A null argument is never equal.
+            if (obj == null)
             {
-                newObj.FunctionVersion = new FunctionVersion[m_FunctionVersion.Length];
-                for (int index0 = 0; index0 < m_FunctionVersion.Length; ++index0)
-                {
-                    if (m_FunctionVersion[index0] != null)
-                    {
-                        newObj.FunctionVersion[index0] = m_FunctionVersion[index0].Clone();
-                    }
-                }
+                return false;
             }
-            return newObj;
-        }
-
-        /// <summary>
-        /// Arrays are equal when both are null, or when they have the same length and every slot
-        /// matches. Slot order matters, so two lists holding the same versions in a different order
-        /// are not equal. The inner obj null check repeats the outer one and never fails.
-        /// </summary>
-        public bool Equals(ReceiveFunctionVersionList obj)
-        {
-            if (obj != null)
+            // SendSetting is equal only when both sides are null or the values match.
+            if ((m_SendSetting == null) && (obj.SendSetting != null)
+            || (m_SendSetting != null) && (obj.SendSetting == null))
             {
-                if (obj != null)
+                return false;
+            }
+            else
+            {
+                if ((m_SendSetting != null) && (obj.SendSetting != null))
                 {
-                    if ((m_FunctionVersion == null && obj.FunctionVersion != null)
-                || (m_FunctionVersion != null && obj.FunctionVersion == null))
+                    if (!obj.SendSetting.Equals(m_SendSetting))
                     {
                         return false;
                     }
-                    else if (m_FunctionVersion != null && obj.FunctionVersion != null)
-                    {
-                        if (m_FunctionVersion.Length != obj.FunctionVersion.Length)
-                        {
-                            return false;
-                        }
-                        for (int index0 = 0; index0 < m_FunctionVersion.Length; ++index0)
-                        {
-                            if ((m_FunctionVersion[index0] == null && obj.FunctionVersion[index0] != null)
-                            || (m_FunctionVersion[index0] != null && obj.FunctionVersion[index0] == null))
-                            {
-                                return false;
-                            }
-                            else if (m_FunctionVersion[index0] != null && obj.FunctionVersion[index0] != null && !obj.FunctionVersion[index0].Equals(m_FunctionVersion[index0]))
-                            {
-                                return false;
-                            }
-                        }
-                    }
                 }
-                else
-                {
-                    return false;
-                }
-                return true;
             }
-            else
+            // ReceiveSetting uses the same null rule.
+            if ((m_ReceiveSetting == null) && (obj.ReceiveSetting != null)
+            || (m_ReceiveSetting != null) && (obj.ReceiveSetting == null))
             {
                 return false;
             }
-        }
-
-        /// <summary>
-        /// Grows the array by one, so the cost is O(n) per call. Every existing element is
-        /// re-cloned, so any reference a caller already held stops being the stored element.
-        /// Returns the new element's index, for example 2 after adding to a list of two.
-        /// </summary>
-        public int Add(FunctionVersion target)
-        {
-            if (m_FunctionVersion == null)
-            {
-                m_FunctionVersion = new FunctionVersion[0];
-            }
-            FunctionVersion[] newArray = new FunctionVersion[m_FunctionVersion.Length + 1];
-            for (int index0 = 0; index0 < m_FunctionVersion.Length; ++index0)
-            {
-                if (m_FunctionVersion[index0] != null)
-                {
-                    newArray[index0] = m_FunctionVersion[index0].Clone();
-                }
-            }
-            // target is dereferenced here, so passing null throws NullReferenceException. Only a
-            // clone is stored, never the caller's instance.
-            newArray[m_FunctionVersion.Length] = target.Clone();
-            m_FunctionVersion = newArray;
-            return m_FunctionVersion.Length - 1;
-        }
-
-        /// <summary>
-        /// A null array or an index outside 0..Length-1 is ignored without an error. Removing the
-        /// last element leaves an empty array, not null.
-        /// </summary>
-        public void RemoveAt(int target)
-        {
-            if (m_FunctionVersion == null)
-            {
-                return;
-            }
-            if (target < 0 || target >= m_FunctionVersion.Length)
-            {
-                return;
-            }
-            // outNum is the write position in the shorter array, and it skips the removed slot.
-            // For example, removing index 1 from [a,b,c] gives [a',c'].
-            int outNum = 0;
-            FunctionVersion[] newArray = new FunctionVersion[m_FunctionVersion.Length - 1];
-            for (int index0 = 0; index0 < m_FunctionVersion.Length; ++index0)
-            {
-                if (target != index0)
-                {
-                    if (m_FunctionVersion[index0] != null && outNum < newArray.Length)
-                    {
-                        newArray[outNum] = m_FunctionVersion[index0].Clone();
-                    }
-                    ++outNum;
-                }
-            }
-            m_FunctionVersion = newArray;
-        }
-
-        /// <summary>
-        /// Element count written as a string, so "0" for a null array. The setter exists only so
-        /// XML serialization accepts the property, and any value assigned to it is dropped.
-        /// </summary>
-        public string ArraySize
-        {
-            get
-            {
-                if (m_FunctionVersion == null)
-                {
-                    return "0";
-                }
-                return m_FunctionVersion.Length.ToString();
-            }
-            set
-            {
-                // invalid property
-            }
-        }
-
-        /// <summary>
-        /// Each element is written as its own FunctionVersion element, with no wrapping array
-        /// element.
-        /// </summary>
-        [System.Xml.Serialization.XmlElement("FunctionVersion")]
-        public FunctionVersion[] FunctionVersion
-        {
-            get
-            {
-                return m_FunctionVersion;
-            }
-            set
-            {
-                m_FunctionVersion = value;
-            }
-        }
-    }
-
-    /// <summary>
-    /// Holds one optional FunctionVersion. A null value is kept as null through Clone and Equals.
-    /// </summary>
-    public class FunctionVersionSetting
-    {
-        private FunctionVersion m_FunctionVersion;
-
-        public FunctionVersionSetting()
-        {
-            m_FunctionVersion = null;
-        }
-
-        public FunctionVersionSetting Clone()
-        {
-            FunctionVersionSetting newObj = new FunctionVersionSetting();
-            if (m_FunctionVersion != null)
-            {
-                newObj.FunctionVersion = m_FunctionVersion.Clone();
-            }
-            return newObj;
-        }
-
-        public bool Equals(FunctionVersionSetting obj)
-        {
-            if (obj != null)
-            {
-                if ((m_FunctionVersion == null && obj.FunctionVersion != null)
-                || (m_FunctionVersion != null && obj.FunctionVersion == null))
-                {
-                    return false;
-                }
-                else if (m_FunctionVersion != null && obj.FunctionVersion != null && !obj.FunctionVersion.Equals(m_FunctionVersion))
-                {
-                    return false;
-                }
-                return true;
-            }
             else
+            {
+                if ((m_ReceiveSetting != null) && (obj.ReceiveSetting != null))
+                {
+                    if (!obj.ReceiveSetting.Equals(m_ReceiveSetting))
+                    {
+                        return false;
+                    }
+                }
+            }
+            // FunctionVersionSetting uses the same null rule.
+            if ((m_FunctionVersionSetting == null) && (obj.FunctionVersionSetting != null)
+            || (m_FunctionVersionSetting != null) && (obj.FunctionVersionSetting == null))
             {
                 return false;
             }
+            else
+            {
+                if ((m_FunctionVersionSetting != null) && (obj.FunctionVersionSetting != null))
+                {
+                    if (!obj.FunctionVersionSetting.Equals(m_FunctionVersionSetting))
+                    {
+                        return false;
+                    }
+                }
+            }
+            // DeviceLoginSetting uses the same rule. This is the last field checked before the
+            // method returns true.
+            if ((m_DeviceLoginSetting == null) && (obj.DeviceLoginSetting != null)
+            || (m_DeviceLoginSetting != null) && (obj.DeviceLoginSetting == null))
+            {
+                return false;
+            }
+            else
+            {
+                if ((m_DeviceLoginSetting != null) && (obj.DeviceLoginSetting != null))
+                {
+                    if (!obj.DeviceLoginSetting.Equals(m_DeviceLoginSetting))
+                    {
+                        return false;
+                    }
+                }
+            }
+            return true; 
         }
 
-        public FunctionVersion FunctionVersion
+        /// <summary>
+        /// <see cref="SendSetting" />が格納されている<c>SendSetting</c>要素を取得/設定します
+        /// </summary>
+        /// <value>
+        /// <para><see cref="SendSetting" />の参照/設定</para>
+        /// <para>SendSetting要素の値</para>
+        /// </value>
+        
+        public SendSetting SendSetting
         {
-            get
-            {
-                return m_FunctionVersion;
-            }
-            set
-            {
-                m_FunctionVersion = value;
-            }
+            get { return m_SendSetting; }
+            set { m_SendSetting = value; }
         }
+
+        /// <summary>
+        /// <see cref="ReceiveSetting" />が格納されている<c>ReceiveSetting</c>要素を取得/設定します
+        /// </summary>
+        /// <value>
+        /// <para><see cref="ReceiveSetting" />の参照/設定</para>
+        /// <para>ReceiveSetting要素の値</para>
+        /// </value>
+        
+        public ReceiveSetting ReceiveSetting
+        {
+            get { return m_ReceiveSetting; }
+            set { m_ReceiveSetting = value; }
+        }
+
+        /// <summary>
+        /// <see cref="FunctionVersionSetting" />が格納されている<c>FunctionVersionSetting</c>要素を取得/設定します
+        /// </summary>
+        /// <value>
+        /// <para><see cref="FunctionVersionSetting" />の参照/設定</para>
+        /// <para>FunctionVersionSetting要素の値</para>
+        /// </value>
+        
+        public FunctionVersionSetting FunctionVersionSetting
+        {
+            get { return m_FunctionVersionSetting; }
+            set { m_FunctionVersionSetting = value; }
+        }
+
+        /// <summary>
+        /// <see cref="DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.Common.DeviceLoginSettingNS.DeviceLoginSetting" />が格納されている<c>DeviceLoginSetting</c>要素を取得/設定します
+        /// </summary>
+        /// <value>
+        /// <para><see cref="DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.Common.DeviceLoginSettingNS.DeviceLoginSetting" />の参照/設定</para>
+        /// <para>DeviceLoginSetting要素の値</para>
+        /// </value>
+        
+        public DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.Common.DeviceLoginSettingNS.DeviceLoginSetting DeviceLoginSetting
+        {
+            get { return m_DeviceLoginSetting; }
+            set { m_DeviceLoginSetting = value; }
+        }
+
     }
 }
