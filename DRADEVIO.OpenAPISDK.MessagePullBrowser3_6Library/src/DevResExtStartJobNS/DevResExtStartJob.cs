@@ -30,7 +30,7 @@ namespace DRADEVIO.OpenAPISDK.MessagePullBrowser3_6Library.IF.DevResExtStartJobN
         /// </summary>
         public DevResExtStartJob XmlDeserialize(String s)
         {
-            return (DevResExtStartJob)(object)base.XmlDeserialize(s);
+            return (DevResExtStartJob)base.XmlDeserialize(s);
         }
 
         /// <summary>

@@ -464,8 +464,8 @@ namespace DRADEVIO.OpenAPISDK.SequenceAuthLibrary.Facade.AppRequests
 
 							if (supportVersion != null)
 							{
-								m_OpenAPIVersion.Major = (int)supportVersion.ProtocolVersion.Major;
-								m_OpenAPIVersion.Minor = (int)supportVersion.ProtocolVersion.Minor;
+								m_OpenAPIVersion.Major = supportVersion.ProtocolVersion.Major;
+								m_OpenAPIVersion.Minor = supportVersion.ProtocolVersion.Minor;
 
 								if (supportVersion.ImplementVersion != null)
 								{
@@ -520,8 +520,8 @@ namespace DRADEVIO.OpenAPISDK.SequenceAuthLibrary.Facade.AppRequests
 					// もろもろ終了後に値を確認する
 					if (functioninfo != null)
 					{
-						m_FunctionVersion.Major = (int)functioninfo.FunctionVersion.Major;
-						m_FunctionVersion.Minor = (int)functioninfo.FunctionVersion.Minor;
+						m_FunctionVersion.Major = functioninfo.FunctionVersion.Major;
+						m_FunctionVersion.Minor = functioninfo.FunctionVersion.Minor;
 						// Special is cleared because the device description's FunctionInfo gives
 						// no Special value to use.
 						m_FunctionVersion.Special = "";
