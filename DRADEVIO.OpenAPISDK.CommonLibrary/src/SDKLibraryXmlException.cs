@@ -138,8 +138,7 @@ namespace DRADEVIO.OpenAPISDK.CommonLibrary
         {
             // Gives the character itself and its hex code. For example, 'A' becomes "A" and
             // "0x41".
-            string[] strArray1 = new string[] { string.Concat(new object[] { ch }), "0x" + string.Format("{0:X2}", (int)ch) };
-            return strArray1;
+            return new string[] { string.Concat(new object[] { ch }), "0x" + string.Format("{0:X2}", (int)ch) };
         }
 
         /// <summary>

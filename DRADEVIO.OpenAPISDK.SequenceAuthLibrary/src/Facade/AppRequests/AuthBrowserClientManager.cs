@@ -86,8 +86,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceAuthLibrary.Facade.AppRequests
                 throw new ArgumentNullException("ipAddress");
             }
 
-            AuthBrowserClient authBrowserClient = new AuthBrowserClient(ipAddress);
-            return authBrowserClient;
+            return new AuthBrowserClient(ipAddress);
         }
     }
 }

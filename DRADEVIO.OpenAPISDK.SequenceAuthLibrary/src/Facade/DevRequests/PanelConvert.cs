@@ -454,8 +454,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceAuthLibrary.Facade.DevRequests {
         /// <param name="source"></param>
         /// <returns></returns>
         private static SdkScreenNS.Screen ToScreen(PanelScreenNS.AnyParameterInputScreen source) {
-            SdkScreenNS.Screen sdkScreen = new SdkScreenNS.Screen();
-            return sdkScreen;
+            return new SdkScreenNS.Screen();
         }
 
         /// <summary>

@@ -779,8 +779,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceAuthLibrary.Facade.DevRequests {
         ///</summary>
         ///<returns>ReqGetData オブジェクト</returns>
         public override DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.ReqGetDataNS.ReqGetData ToReqGetData() {
-            DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.ReqGetDataNS.ReqGetData ret = base.ToReqGetData();
-            return ret;
+            return base.ToReqGetData();
         }
 
 
