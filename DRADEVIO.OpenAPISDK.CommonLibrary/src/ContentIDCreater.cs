@@ -29,10 +29,10 @@ namespace DRADEVIO.OpenAPISDK.CommonLibrary
             
             try
             {
-                IPAddress myIPAddres;
+                IPAddress myIPAddress;
                 // The parsed value is not used; the call only decides whether the text is an IP
                 // literal.
-                myIPAddres = IPAddress.Parse(address);   //it is ipv4 or ipv6
+                myIPAddress = IPAddress.Parse(address);   //it is ipv4 or ipv6
                 StrContentID = StrContentID + "[" + address + "]";
             }
             catch 

@@ -78,7 +78,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceAuthLibrary
         /// <summary>
         /// Stays null when the constructor gets a null setting. Version then reports Undefine.
         /// </summary>
-        private FunctionVersion m_FuncsionVersion;
+        private FunctionVersion m_FunctionVersion;
 
         #endregion
 
@@ -102,7 +102,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceAuthLibrary
             // Only the setting supplies the version. A null setting is accepted without error.
             if (functionVersionSetting != null)
             {
-                m_FuncsionVersion = functionVersionSetting.FunctionVersion;
+                m_FunctionVersion = functionVersionSetting.FunctionVersion;
             }
         }
 
@@ -314,7 +314,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceAuthLibrary
             {
                 // Worked out again on every read from the stored message, so it follows any change
                 // made to that object.
-                return ToEnumVersion(m_FuncsionVersion);
+                return ToEnumVersion(m_FunctionVersion);
             }
         }
 

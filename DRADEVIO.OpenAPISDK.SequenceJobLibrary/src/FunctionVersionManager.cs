@@ -36,7 +36,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceJobLibrary
         /// <summary>
         /// Stays null when the setting passed in is null, and Version then reports Undefine.
         /// </summary>
-        private FunctionVersion m_FuncsionVersion;
+        private FunctionVersion m_FunctionVersion;
 
         /// <summary>
         /// バージョン（列挙型）
@@ -45,7 +45,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceJobLibrary
         {
             // Version is worked out again on each read, so it tracks later changes to the stored
             // FunctionVersion object.
-            get { return ToEnumVersion(m_FuncsionVersion); }
+            get { return ToEnumVersion(m_FunctionVersion); }
         }
 
         /// <summary>
@@ -67,7 +67,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceJobLibrary
             // here.
             if (functionVersionSetting != null)
             {
-                m_FuncsionVersion = functionVersionSetting.FunctionVersion;
+                m_FunctionVersion = functionVersionSetting.FunctionVersion;
             }
         }
 

@@ -1746,11 +1746,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceJobLibrary
 				// HTTP status. A returned stream therefore always comes from a successful request.
 				if (resultInfo.TotalStatus == false)
 				{
-					string errorMesage = string.Format("Failded to get log file:\\Err: {0}\\HTTP response status code : {1}",
+					string errorMessage = string.Format("Failded to get log file:\\Err: {0}\\HTTP response status code : {1}",
 						resultInfo.ErrorInfomation.ErrorMessage,
 						resultInfo.HttpResponse);
-					SDKTrace.Fatal(errorMesage, m_MFPLogInfo);
-					throw new common.SDKLibraryException(errorMesage);
+					SDKTrace.Fatal(errorMessage, m_MFPLogInfo);
+					throw new common.SDKLibraryException(errorMessage);
 				}
 				return outputData;
 			}

@@ -16,7 +16,7 @@ namespace DRADEVIO.OpenAPISDK.CommonLibrary.Logging
 		
 		public SDKLogData(int outputType, string libraryName, string address, LogDetails detail)
 		{
-			m_OutputType = ConvertTypeSeting(outputType);
+			m_OutputType = ConvertTypeSetting(outputType);
 			m_LibraryName = libraryName;
 			m_Address = address;
 			m_LogDetails = detail;
@@ -26,7 +26,7 @@ namespace DRADEVIO.OpenAPISDK.CommonLibrary.Logging
 		/// Maps the numeric level to one letter. Level 1 and any value outside 0 and 2 to 8 give an
 		/// empty string, so that column is left blank.
 		/// </summary>
-		private string ConvertTypeSeting(int outputType)
+		private string ConvertTypeSetting(int outputType)
 		{
 			string strOutputType = "";
 			switch(outputType)

@@ -50,12 +50,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.CommonLibrarySettingNS
 		{
 			if (obj != null)
 			{
-				Int32 fifferencer;
+				Int32 outputType;
 
 				// OutputType is an int, so comparing it through a local Int32 is an ordinary value
 				// comparison.
-				fifferencer = obj.OutputType;
-				if (!fifferencer.Equals(this.m_OutputType))
+				outputType = obj.OutputType;
+				if (!outputType.Equals(this.m_OutputType))
 					return false;
 
 				// A null OutputFolder equals only another null folder, and set paths compare as

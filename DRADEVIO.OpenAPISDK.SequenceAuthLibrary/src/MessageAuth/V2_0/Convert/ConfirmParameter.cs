@@ -24,7 +24,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceAuthLibrary.MessageAuth.V2_0.Convert {
         public static MsgIF.AppReqExtConfirm ToReqMessage(SdkIF.ReqConfirm input) {
             // Path pairs for CopyTo. The source side of the last row is prefixed "ReqConfirmNS"
             // rather than "ReqConfirm".
-            string[,] copyParamter = new string[,] { 
+            string[,] copyParameter = new string[,] { 
                 {"AppReqExtConfirm.Session","ReqConfirm.Session"},
                 {"AppReqExtConfirm.ApplicationRegistration","ReqConfirm.ApplicationRegistration"},
                 {"AppReqExtConfirm.Item","ReqConfirmNS.Item"}
@@ -32,7 +32,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceAuthLibrary.MessageAuth.V2_0.Convert {
 
             MsgIF.AppReqExtConfirm output = new MsgIF.AppReqExtConfirm();
             // Direction flag true, matching the other SDK-to-message conversions in these files.
-            new DRADEVIO.OpenAPISDK.SequenceAuthLibrary.MessageAuth.V2_0.Convert.CopyValue().CopyTo(true, copyParamter, input, output);
+            new DRADEVIO.OpenAPISDK.SequenceAuthLibrary.MessageAuth.V2_0.Convert.CopyValue().CopyTo(true, copyParameter, input, output);
             return output;
         }
         #endregion
@@ -44,14 +44,14 @@ namespace DRADEVIO.OpenAPISDK.SequenceAuthLibrary.MessageAuth.V2_0.Convert {
         /// <param name="input">AppResExtConfirm.</param>
         /// <returns>ResConfirm.</returns>
         public static ResConfirm ToResSdkIF(AppResExtConfirm input) {
-            string[,] copyParamter = new string[,] { 
+            string[,] copyParameter = new string[,] { 
                 {"AppResExtConfirm.Result","ResConfirm.Result"},
                 {"AppResExtConfirm.Item","ResConfirm.Item"}
             };
 
             ResConfirm output = new ResConfirm();
             // false copies from the message response into the SDK object.
-            new DRADEVIO.OpenAPISDK.SequenceAuthLibrary.MessageAuth.V2_0.Convert.CopyValue().CopyTo(false, copyParamter, input, output);
+            new DRADEVIO.OpenAPISDK.SequenceAuthLibrary.MessageAuth.V2_0.Convert.CopyValue().CopyTo(false, copyParameter, input, output);
             return output;
         }
         #endregion

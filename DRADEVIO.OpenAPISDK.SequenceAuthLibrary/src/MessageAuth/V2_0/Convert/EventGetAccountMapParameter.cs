@@ -25,7 +25,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceAuthLibrary.MessageAuth.V2_0.Convert
         { 
             // Each row pairs a message-side path with an SDK-side path, "Type.Property". CopyTo's
             // first argument sets which column is the source.
-            string[,] copyParamter = new string[,] { 
+            string[,] copyParameter = new string[,] { 
                 {"DevReqExtGetAccountMap.ApplicationRegistration","ReqGetAccountMap.ApplicationRegistration"},
 {"DevReqExtGetAccountMap.DeviceInformation","ReqGetAccountMap.DeviceInformation"},
 {"DevReqExtGetAccountMap.User","ReqGetAccountMap.User"},
@@ -35,7 +35,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceAuthLibrary.MessageAuth.V2_0.Convert
 DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.ReqGetAccountMapNS.ReqGetAccountMap output=new DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.ReqGetAccountMapNS.ReqGetAccountMap(); 
             // false selects the reverse direction of ToResMessage's true, because this copies from
             // the message into the SDK object.
-            new DRADEVIO.OpenAPISDK.SequenceAuthLibrary.MessageAuth.V2_0.Convert.CopyValue().CopyTo(false, copyParamter, input, output); 
+            new DRADEVIO.OpenAPISDK.SequenceAuthLibrary.MessageAuth.V2_0.Convert.CopyValue().CopyTo(false, copyParameter, input, output); 
             return output; 
         } 
         #endregion 
@@ -49,14 +49,14 @@ DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.ReqGetAccountMapNS.ReqGetAccountMap o
         /// <returns>DevResExtGetAccountMap</returns> 
         public static DRADEVIO.OpenAPISDK.MessageAuth2_0Library.IF.DevResExtGetAccountMapNS.DevResExtGetAccountMap  ToResMessage(DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.ResGetAccountMapNS.ResGetAccountMap input) 
         { 
-            string[,] copyParamter = new string[,] { 
+            string[,] copyParameter = new string[,] { 
                 {"DevResExtGetAccountMap.Result","ResGetAccountMap.Result"},
 {"DevResExtGetAccountMap.AccountMapType","ResGetAccountMap.AccountMapType"},
 {"DevResExtGetAccountMap.AccountMap","ResGetAccountMap.AccountMap"}
 };
 DRADEVIO.OpenAPISDK.MessageAuth2_0Library.IF.DevResExtGetAccountMapNS.DevResExtGetAccountMap output=new DRADEVIO.OpenAPISDK.MessageAuth2_0Library.IF.DevResExtGetAccountMapNS.DevResExtGetAccountMap(); 
             // true here because the SDK response is the source and the message is the target.
-            new DRADEVIO.OpenAPISDK.SequenceAuthLibrary.MessageAuth.V2_0.Convert.CopyValue().CopyTo(true, copyParamter, input, output); 
+            new DRADEVIO.OpenAPISDK.SequenceAuthLibrary.MessageAuth.V2_0.Convert.CopyValue().CopyTo(true, copyParameter, input, output); 
             return output; 
         } 
         #endregion 

@@ -957,9 +957,9 @@ namespace DRADEVIO.OpenAPISDK.SequenceAuthLibrary.MessageAuthBrowser.V3_6.Conver
 
                 // Properties are matched by name, and each one is converted recursively. A
                 // property that exists only on the source side is skipped.
-                foreach (PropertyInfo properyInfoA in objA.GetType().GetProperties())
+                foreach (PropertyInfo propertyInfoA in objA.GetType().GetProperties())
                 {
-                    PropertyInfo propertyInfoB = objB.GetType().GetProperty(properyInfoA.Name);
+                    PropertyInfo propertyInfoB = objB.GetType().GetProperty(propertyInfoA.Name);
 
                     if (null != propertyInfoB)
                     {
@@ -968,7 +968,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceAuthLibrary.MessageAuthBrowser.V3_6.Conver
                         object tempObjB = propertyInfoB.GetValue(objB, null);
                         // A property whose conversion fails, including a null source value, keeps
                         // the value the freshly created target already had.
-                        if (this.AToB(properyInfoA.GetValue(objA, null), ref tempObjB))
+                        if (this.AToB(propertyInfoA.GetValue(objA, null), ref tempObjB))
                         {
                             propertyInfoB.SetValue(objB, tempObjB, null);
                         }
