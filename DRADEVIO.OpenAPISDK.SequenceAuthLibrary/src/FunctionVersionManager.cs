@@ -163,51 +163,51 @@ namespace DRADEVIO.OpenAPISDK.SequenceAuthLibrary
                 return EnumVersion.Undefine;
             }
 
-            if (version.ApplicationType == "5" && version.Major == "1" && version.Minor == "0")
+            if (version.ApplicationType == ApplicationTypeString.AUTH && version.Major == "1" && version.Minor == "0")
             {
                 return EnumVersion.Auth1_0;
             }
-            else if (version.ApplicationType == "5" && version.Major == "1" && version.Minor == "1")
+            else if (version.ApplicationType == ApplicationTypeString.AUTH && version.Major == "1" && version.Minor == "1")
             {
                 return EnumVersion.Auth1_1;
             }
-            else if (version.ApplicationType == "5" && version.Major == "2" && version.Minor == "0")
+            else if (version.ApplicationType == ApplicationTypeString.AUTH && version.Major == "2" && version.Minor == "0")
             {
                 return EnumVersion.Auth2_0;
             }
-            else if (version.ApplicationType == "5" && version.Major == "2" && version.Minor == "1")
+            else if (version.ApplicationType == ApplicationTypeString.AUTH && version.Major == "2" && version.Minor == "1")
             {
                 return EnumVersion.Auth2_1;
             }
-            else if (version.ApplicationType == "5" && version.Major == "2" && version.Minor == "5")
+            else if (version.ApplicationType == ApplicationTypeString.AUTH && version.Major == "2" && version.Minor == "5")
             {
                 return EnumVersion.Auth2_5;
             }
-            else if (version.ApplicationType == "5" && version.Major == "3" && version.Minor == "5")
+            else if (version.ApplicationType == ApplicationTypeString.AUTH && version.Major == "3" && version.Minor == "5")
             {
                 return EnumVersion.Auth3_5;
             }
-            else if (version.ApplicationType == "5" && version.Major == "3" && version.Minor == "6")
+            else if (version.ApplicationType == ApplicationTypeString.AUTH && version.Major == "3" && version.Minor == "6")
             {
                 return EnumVersion.Auth3_6;
             }
-            else if (version.ApplicationType == "7" && version.Major == "1" && version.Minor == "0")
+            else if (version.ApplicationType == ApplicationTypeString.AUTH_BROWSER && version.Major == "1" && version.Minor == "0")
             {
                 return EnumVersion.AuthBrowser1_0;
             }
-            else if (version.ApplicationType == "7" && version.Major == "1" && version.Minor == "1")
+            else if (version.ApplicationType == ApplicationTypeString.AUTH_BROWSER && version.Major == "1" && version.Minor == "1")
             {
                 return EnumVersion.AuthBrowser1_1;
             }
-            else if (version.ApplicationType == "7" && version.Major == "1" && version.Minor == "5")
+            else if (version.ApplicationType == ApplicationTypeString.AUTH_BROWSER && version.Major == "1" && version.Minor == "5")
             {
                 return EnumVersion.AuthBrowser1_5;
             }
-            else if (version.ApplicationType == "7" && version.Major == "3" && version.Minor == "5")
+            else if (version.ApplicationType == ApplicationTypeString.AUTH_BROWSER && version.Major == "3" && version.Minor == "5")
             {
                 return EnumVersion.AuthBrowser3_5;
             }
-            else if (version.ApplicationType == "7" && version.Major == "3" && version.Minor == "6")
+            else if (version.ApplicationType == ApplicationTypeString.AUTH_BROWSER && version.Major == "3" && version.Minor == "6")
             {
                 return EnumVersion.AuthBrowser3_6;
             }
@@ -226,73 +226,73 @@ namespace DRADEVIO.OpenAPISDK.SequenceAuthLibrary
             switch (version)
             {
                 case EnumVersion.Auth1_0:
-                    functionVersion.ApplicationType = "5";
+                    functionVersion.ApplicationType = ApplicationTypeString.AUTH;
                     functionVersion.Major = "1";
                     functionVersion.Minor = "0";
                     functionVersion.Special = "";
                     break;
                 case EnumVersion.Auth1_1:
-                    functionVersion.ApplicationType = "5";
+                    functionVersion.ApplicationType = ApplicationTypeString.AUTH;
                     functionVersion.Major = "1";
                     functionVersion.Minor = "1";
                     functionVersion.Special = "";
                     break;
                 case EnumVersion.Auth2_0:
-                    functionVersion.ApplicationType = "5";
+                    functionVersion.ApplicationType = ApplicationTypeString.AUTH;
                     functionVersion.Major = "2";
                     functionVersion.Minor = "0";
                     functionVersion.Special = "";
                     break;
                 case EnumVersion.Auth2_1:
-                    functionVersion.ApplicationType = "5";
+                    functionVersion.ApplicationType = ApplicationTypeString.AUTH;
                     functionVersion.Major = "2";
                     functionVersion.Minor = "1";
                     functionVersion.Special = "";
                     break;
                 case EnumVersion.Auth2_5:
-                    functionVersion.ApplicationType = "5";
+                    functionVersion.ApplicationType = ApplicationTypeString.AUTH;
                     functionVersion.Major = "2";
                     functionVersion.Minor = "5";
                     functionVersion.Special = "";
                     break;
                 case EnumVersion.Auth3_5:
-                    functionVersion.ApplicationType = "5";
+                    functionVersion.ApplicationType = ApplicationTypeString.AUTH;
                     functionVersion.Major = "3";
                     functionVersion.Minor = "5";
                     functionVersion.Special = "";
                     break;
                 case EnumVersion.Auth3_6:
-                    functionVersion.ApplicationType = "5";
+                    functionVersion.ApplicationType = ApplicationTypeString.AUTH;
                     functionVersion.Major = "3";
                     functionVersion.Minor = "6";
                     functionVersion.Special = "";
                     break;
                 case EnumVersion.AuthBrowser1_0:
-                    functionVersion.ApplicationType = "7";
+                    functionVersion.ApplicationType = ApplicationTypeString.AUTH_BROWSER;
                     functionVersion.Major = "1";
                     functionVersion.Minor = "0";
                     functionVersion.Special = "";
                     break;
                 case EnumVersion.AuthBrowser1_1:
-                    functionVersion.ApplicationType = "7";
+                    functionVersion.ApplicationType = ApplicationTypeString.AUTH_BROWSER;
                     functionVersion.Major = "1";
                     functionVersion.Minor = "1";
                     functionVersion.Special = "";
                     break;
                 case EnumVersion.AuthBrowser1_5:
-                    functionVersion.ApplicationType = "7";
+                    functionVersion.ApplicationType = ApplicationTypeString.AUTH_BROWSER;
                     functionVersion.Major = "1";
                     functionVersion.Minor = "5";
                     functionVersion.Special = "";
                     break;
                 case EnumVersion.AuthBrowser3_5:
-                    functionVersion.ApplicationType = "7";
+                    functionVersion.ApplicationType = ApplicationTypeString.AUTH_BROWSER;
                     functionVersion.Major = "3";
                     functionVersion.Minor = "5";
                     functionVersion.Special = "";
                     break;
                 case EnumVersion.AuthBrowser3_6:
-                    functionVersion.ApplicationType = "7";
+                    functionVersion.ApplicationType = ApplicationTypeString.AUTH_BROWSER;
                     functionVersion.Major = "3";
                     functionVersion.Minor = "6";
                     functionVersion.Special = "";

@@ -134,15 +134,15 @@ namespace DRADEVIO.OpenAPISDK.SequenceJobLibrary
 
             // The match uses exact, ordinal string equality. "03" or " 3" does not match "3", and
             // Special is ignored. ApplicationType must be "4" for every job-management version.
-            if (version.ApplicationType == "4" && version.Major == "1" && version.Minor == "0")
+            if (version.ApplicationType == ApplicationType.JOBMANAGEMENT && version.Major == "1" && version.Minor == "0")
             {
                 return EnumVersion.JobManagement1_0;
             }
-            else if (version.ApplicationType == "4" && version.Major == "3" && version.Minor == "5")
+            else if (version.ApplicationType == ApplicationType.JOBMANAGEMENT && version.Major == "3" && version.Minor == "5")
             {
                 return EnumVersion.JobManagement3_5;
             }
-            else if (version.ApplicationType == "4" && version.Major == "3" && version.Minor == "6")
+            else if (version.ApplicationType == ApplicationType.JOBMANAGEMENT && version.Major == "3" && version.Minor == "6")
             {
                 return EnumVersion.JobManagement3_6;
             }
@@ -164,7 +164,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceJobLibrary
             switch (version)
             {
                 case EnumVersion.JobManagement1_0:
-                    ver.ApplicationType = "4";
+                    ver.ApplicationType = ApplicationType.JOBMANAGEMENT;
                     ver.Major = "1";
                     ver.Minor = "0";
                     // Special is set to an empty string rather than null for every defined
@@ -172,13 +172,13 @@ namespace DRADEVIO.OpenAPISDK.SequenceJobLibrary
                     ver.Special = "";
                     break;
                 case EnumVersion.JobManagement3_5:
-                    ver.ApplicationType = "4";
+                    ver.ApplicationType = ApplicationType.JOBMANAGEMENT;
                     ver.Major = "3";
                     ver.Minor = "5";
                     ver.Special = "";
                     break;
                 case EnumVersion.JobManagement3_6:
-                    ver.ApplicationType = "4";
+                    ver.ApplicationType = ApplicationType.JOBMANAGEMENT;
                     ver.Major = "3";
                     ver.Minor = "6";
                     ver.Special = "";

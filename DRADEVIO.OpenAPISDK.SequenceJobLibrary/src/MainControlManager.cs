@@ -692,7 +692,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceJobLibrary
 			deviceDescriptionResult.SendSetting.OpenAPIVersion.ImplementVersion.DeviceCustomize = "";
 			deviceDescriptionResult.FunctionVersionSetting = new seqj_devc.FunctionVersionSetting();
 			deviceDescriptionResult.FunctionVersionSetting.FunctionVersion = new seqj_common.FunctionVersionNS.FunctionVersion();
-			deviceDescriptionResult.FunctionVersionSetting.FunctionVersion.ApplicationType = "4";
+			deviceDescriptionResult.FunctionVersionSetting.FunctionVersion.ApplicationType = ApplicationType.JOBMANAGEMENT;
 			deviceDescriptionResult.FunctionVersionSetting.FunctionVersion.Major = "3";
 			deviceDescriptionResult.FunctionVersionSetting.FunctionVersion.Minor = "5";
 			deviceDescriptionResult.FunctionVersionSetting.FunctionVersion.Special = "";
