@@ -99,10 +99,10 @@ namespace DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.Common.AnyParameterListNS
       {
         if (m_AnyParameter[i] != null)
         {
-          array[i] = (string)m_AnyParameter[i];
+          array[i] = m_AnyParameter[i];
         }
       }
-      array[m_AnyParameter.Length] = (string)target;
+      array[m_AnyParameter.Length] = target;
       m_AnyParameter = array;
       return (m_AnyParameter.Length - 1);
     }
@@ -129,7 +129,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.Common.AnyParameterListNS
             {
               if (j < array.Length)
               {
-                array[j] = (string)m_AnyParameter[i];
+                array[j] = m_AnyParameter[i];
               }
             }
             j++;

@@ -30,7 +30,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.Common.DeviceLoginSettingNS
 			// OperatorInfo is copied separately when present, so changing the copy's operator does
 			// not affect the original.
 			if (this.m_OperatorInfo != null)
-				cloneTarget.OperatorInfo = (OperatorInfo)this.m_OperatorInfo.Clone();
+				cloneTarget.OperatorInfo = this.m_OperatorInfo.Clone();
 			// DeviceLock is a string and is carried over as is, including null.
 			cloneTarget.DeviceLock = this.m_DeviceLock;
 

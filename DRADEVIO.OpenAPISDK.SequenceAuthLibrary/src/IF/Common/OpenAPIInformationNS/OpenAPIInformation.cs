@@ -28,7 +28,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.Common.OpenAPIInformationNS
 			// the two instances share no object.
 			if (this.m_ProtocolVersion != null)
 			{
-				cloneTarget.ProtocolVersion = (ProtocolVersion)this.m_ProtocolVersion.Clone();
+				cloneTarget.ProtocolVersion = this.m_ProtocolVersion.Clone();
 			}
 
 			return cloneTarget;

@@ -40,7 +40,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.Common.ScreenNS
 					// positions as the source.
 					if (this.m_LinkButton[i] != null)
 					{
-						cloneTarget.LinkButton[i] = (LinkButton)this.m_LinkButton[i].Clone();
+						cloneTarget.LinkButton[i] = this.m_LinkButton[i].Clone();
 					}
 				}
 			}
@@ -106,12 +106,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.Common.ScreenNS
 			{
 				if (this.m_LinkButton[i] != null)
 				{
-					buffer[i] = (LinkButton)this.m_LinkButton[i].Clone();
+					buffer[i] = this.m_LinkButton[i].Clone();
 				}
 			}
 			// The added element is cloned, so later changes to the caller's object do not reach
 			// the list; a null target throws here.
-			buffer[this.m_LinkButton.Length] = (LinkButton)target.Clone();
+			buffer[this.m_LinkButton.Length] = target.Clone();
 
 			this.m_LinkButton = buffer;
 
@@ -142,7 +142,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.Common.ScreenNS
 						{
 							if (this.m_LinkButton[i] != null && index < buffer.Length)
 							{
-								buffer[index] = (LinkButton)this.m_LinkButton[i].Clone();
+								buffer[index] = this.m_LinkButton[i].Clone();
 							}
 							index++;
 						}
