@@ -1,4 +1,4 @@
-/* Stand-in for the native SNMP adapter "netsnmpadapter" that 015's NetSnmpWrapper imports: only the entry points
+/* Stand-in for the native SNMP adapter "netsnmpadapter" that DRADEVIO.OpenAPISDK's NetSnmpWrapper imports: only the entry points
  * its callers reach, each handing the SNMP work to Debian's net-snmp library (libsnmp). A session goes to one host
  * and port; a request is one GET or GETNEXT for one OID and returns the reply's variable, which the accessors read
  * and FreeVarBind frees. The two size functions give the BER length of an OID and of a value, as SnmpMessage

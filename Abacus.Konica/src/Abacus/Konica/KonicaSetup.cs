@@ -419,7 +419,7 @@ namespace Abacus.Konica
                 // Use card authentication. //  card authentication
                 if (this.m_ApplicationSetting.Function.UseNetworkDeviceAuthentication)
                 {
-                    // #6844 create card text box
+                    // create card text box
                     TextControl oTextControlx = new TextControl("CardID", "Card Authentication", "Abacus Login");
 
                     oTextControlx.EditType = EditType.Show;
@@ -506,7 +506,6 @@ namespace Abacus.Konica
                 oWindowsNameControls.KeyBoardType = KeyBoardType.AlphaNumeric;
                 oWindowsNameControls.IconNo = -1;
 
-                //#6937 
                 this.m_ApplicationSetting.AuthenticationScreen.InputControls.Add(oWindowsNameControls);
 
                 #region Create user-defined screen.---
@@ -527,7 +526,6 @@ namespace Abacus.Konica
                     oStrSampleControl.ButtonSize = ButtonSize.Small;
                     oStrSampleControl.ListButton = new ListButton("MultSelectID", "Select...");
 
-                    //#6937 
                     oStrSampleControl.EditType = EditType.Show;
                     oStrSampleControl.IconNo = -1;
 
