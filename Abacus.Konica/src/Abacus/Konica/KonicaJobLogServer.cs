@@ -191,11 +191,11 @@ namespace Abacus.Konica
                 // This default is only kept when the device description query fails, and in that
                 // case the method returns null anyway.
                 int port = 0xc353;
-                StatusInfo info2 = new StatusInfo();
+                StatusInfo descriptionInfo = new StatusInfo();
                 if (this.m_strIPAddress.Length > 0)
                 {
-                    info2 = this.m_SetupCommonManager.GetDeviceDescription(this.m_strIPAddress, out pDeviceDescription);
-                    if (info2.Result)
+                    descriptionInfo = this.m_SetupCommonManager.GetDeviceDescription(this.m_strIPAddress, out pDeviceDescription);
+                    if (descriptionInfo.Result)
                     {
                         this.m_bUseSSL = pDeviceDescription.Configuration.OpenApiConfiguration.Ssl;
                         port = pDeviceDescription.Configuration.OpenApiConfiguration.PortNo;
@@ -206,10 +206,10 @@ namespace Abacus.Konica
                     // With no device address, 50003 is used for SSL and 50001 for plain
                     // connections.
                     port = this.m_bUseSSL ? 50003 : 50001;
-                    info2.Result = true;
+                    descriptionInfo.Result = true;
                 }
                 
-                if (info2.Result)
+                if (descriptionInfo.Result)
                 {
                     
                     this.m_JobLogServer = new MainControlManager(this.m_strIPAddress);
@@ -331,7 +331,7 @@ namespace Abacus.Konica
                     // no padding. At 09:05:03.007 on 3 July this gives "0703" + "9537", so
                     // different times can produce the same name.
                     string month = DateTime.Now.Date.ToString("MMdd");
-                    string curretTimeToString = string.Concat(new object[]
+                    string currentTime = string.Concat(new object[]
 				{
 					DateTime.Now.Hour.ToString(),
 					DateTime.Now.Minute.ToString(),
@@ -345,7 +345,7 @@ namespace Abacus.Konica
                     {
                         Directory.CreateDirectory( tempFolder);
                     }
-                    string filename = "JobLog_" + month + curretTimeToString + ".xml";
+                    string filename = "JobLog_" + month + currentTime + ".xml";
 
                     // A path set by the caller takes priority; otherwise a timestamped file goes
                     // under JobLogs in the library root.
@@ -417,7 +417,7 @@ namespace Abacus.Konica
                 this.m_NotifyWaiting = false;
                 if (!this.m_NotifyReceived)
                 {
-                    bool flag = false;
+                    bool stillCreating = false;
                     if (this.m_NotifyJobStatusTimer != null)
                     {
                         this.m_NotifyJobStatusTimer.Stop();
@@ -439,7 +439,7 @@ namespace Abacus.Konica
                         {
                             case "1":
                                 this.m_NotifyWaiting = true;
-                                flag = true;
+                                stillCreating = true;
                                 break;
 
                             case "2":
@@ -453,7 +453,7 @@ namespace Abacus.Konica
                         }
                     }
 
-                    if (flag && (this.m_NotifyJobStatusTimer != null))
+                    if (stillCreating && (this.m_NotifyJobStatusTimer != null))
                     {
                         this.m_NotifyJobStatusTimer.Start();
                         this.m_NotifyJobStatusTimer.Enabled = true;
@@ -520,25 +520,25 @@ namespace Abacus.Konica
                 pMfpReq.ApplicationRegistration = new DRADEVIO.OpenAPISDK.SequenceJobLibrary.IF.ReqCreateLogFileNS.ApplicationRegistration();
                 pMfpReq.ApplicationRegistration.ID = this.m_strLogAppID;
                 pMfpReq.ApplicationRegistration.No = this.m_strLogAppNum;
-                DRADEVIO.OpenAPISDK.SequenceJobLibrary.IF.StatusInfoNS.StatusInfo info1 = this.m_JobLogServer.CreateLogFile(pMfpReq);
-                if (info1.TotalStatus == "1")
+                DRADEVIO.OpenAPISDK.SequenceJobLibrary.IF.StatusInfoNS.StatusInfo createStatus = this.m_JobLogServer.CreateLogFile(pMfpReq);
+                if (createStatus.TotalStatus == "1")
                 {
                     info.Result = true;
                 }
                 else
                 {
                     info.Result = false;
-                    info.ErrorInfo = this.ToErrorString(info1.ErrorInfoList.StatusErrorInfo);
+                    info.ErrorInfo = this.ToErrorString(createStatus.ErrorInfoList.StatusErrorInfo);
                     // looking for error 21: Log can not be acquired because log data is not conserved.                   
-                    foreach (DRADEVIO.OpenAPISDK.SequenceJobLibrary.IF.StatusInfoNS.StatusErrorInfo info2 in info1.ErrorInfoList.StatusErrorInfo)
+                    foreach (DRADEVIO.OpenAPISDK.SequenceJobLibrary.IF.StatusInfoNS.StatusErrorInfo errorInfo in createStatus.ErrorInfoList.StatusErrorInfo)
                     {
-                        if (info2.StatusID == "1")
+                        if (errorInfo.StatusID == "1")
                         {
                             // A code that is not numeric leaves ErrorNumber as it was; the text is
                             // still in ErrorInfo.
                             try
                             {
-                                info.ErrorNumber = Convert.ToInt32(info2.Result.ErrorInfo.Code);
+                                info.ErrorNumber = Convert.ToInt32(errorInfo.Result.ErrorInfo.Code);
                             }
                             catch (Exception)
                             {
@@ -548,10 +548,10 @@ namespace Abacus.Konica
                     }
                 }
             }
-            catch (Exception exception2)
+            catch (Exception exception)
             {
                 info.Result = false;
-                info.ErrorInfo = "  Failure. " + Environment.NewLine + exception2.Message;
+                info.ErrorInfo = "  Failure. " + Environment.NewLine + exception.Message;
             }
             return info;
         }

@@ -477,26 +477,26 @@ namespace Abacus.Konica
             LogManager.Trace("OnFunctionLimitationRequest", TraceCategoryType.ApplicationDebug, "Initialize", e.IPAddress);
             
 
-            DeviceOperationPermissions m_Permission = null;
+            DeviceOperationPermissions permissions = null;
             
             LoggedonUser oUser = GetDeviceLogonUser(e.MacAddress.ToString());
             if (oUser != null)
-                m_Permission = oUser.Permissions.DeviceOperation;
+                permissions = oUser.Permissions.DeviceOperation;
             else
-                m_Permission = new DeviceOperationPermissions(0);
+                permissions = new DeviceOperationPermissions(0);
 
             e.Response.FunctionLimitation.AllowAddressManualInput = true;
-            e.Response.FunctionLimitation.AllowBox = ! m_Permission.IsDenied(eDeviceOperationPermissions.DenyFax);
-            e.Response.FunctionLimitation.AllowColorPrint = ! m_Permission.IsDenied(eDeviceOperationPermissions.DenyCopy); ;
-            e.Response.FunctionLimitation.AllowColorSend = !m_Permission.IsDenied(eDeviceOperationPermissions.DenyScantoEmail); ;
-            e.Response.FunctionLimitation.AllowCopy = ! m_Permission.IsDenied(eDeviceOperationPermissions.DenyCopy); ;
-            e.Response.FunctionLimitation.AllowFax = !m_Permission.IsDenied(eDeviceOperationPermissions.DenyFax); ;
+            e.Response.FunctionLimitation.AllowBox = ! permissions.IsDenied(eDeviceOperationPermissions.DenyFax);
+            e.Response.FunctionLimitation.AllowColorPrint = ! permissions.IsDenied(eDeviceOperationPermissions.DenyCopy); ;
+            e.Response.FunctionLimitation.AllowColorSend = !permissions.IsDenied(eDeviceOperationPermissions.DenyScantoEmail); ;
+            e.Response.FunctionLimitation.AllowCopy = ! permissions.IsDenied(eDeviceOperationPermissions.DenyCopy); ;
+            e.Response.FunctionLimitation.AllowFax = !permissions.IsDenied(eDeviceOperationPermissions.DenyFax); ;
             e.Response.FunctionLimitation.AllowMobileReception = true;
             e.Response.FunctionLimitation.AllowMonochromePrint = true;
             e.Response.FunctionLimitation.AllowPrint = true;
             e.Response.FunctionLimitation.AllowPrintSend = true;
-            e.Response.FunctionLimitation.AllowScan = !m_Permission.IsDenied(eDeviceOperationPermissions.DenyScantoFile); ;
-            e.Response.FunctionLimitation.AllowScanToUsb = !m_Permission.IsDenied(eDeviceOperationPermissions.DenyScantoFile);
+            e.Response.FunctionLimitation.AllowScan = !permissions.IsDenied(eDeviceOperationPermissions.DenyScantoFile); ;
+            e.Response.FunctionLimitation.AllowScanToUsb = !permissions.IsDenied(eDeviceOperationPermissions.DenyScantoFile);
             e.Response.FunctionLimitation.AllowUsbMemoryReading = true;
             e.Response.FunctionLimitation.AllowWebBrowser = true;
 
@@ -674,26 +674,26 @@ namespace Abacus.Konica
 
                     int intUserID = -1;
                     string strEmail = string.Empty;
-                    int _paymentType = 0;
+                    int devPerm = 0;
                     
                     if (bHasUser)
                     {
                         if (bHasPassword)
                         {
                             bSuccess = _eventHandler.ValidateUser(userName, null, ref intUserID, ref strEmail,
-                                ref _paymentType, ref strError);
+                                ref devPerm, ref strError);
                         }
                         else
                         {
                             bSuccess = _eventHandler.ValidateUser(userName, password, ref intUserID, ref strEmail,
-                                ref _paymentType, ref strError);
+                                ref devPerm, ref strError);
                         }
                         
                     }
                     else
                     {
                         bSuccess = _eventHandler.ValidatePIN(PIN, ref userName, ref intUserID, ref strEmail,
-                            ref _paymentType, ref strError);
+                            ref devPerm, ref strError);
                     }
 
 
@@ -724,7 +724,7 @@ namespace Abacus.Konica
                         LoggedonUser oLoggedonUser = new LoggedonUser();
                         oLoggedonUser.ID = userName;
                         oLoggedonUser.Department = strGeneratedUserName;
-                        oLoggedonUser.Permissions = new UserPermissions(0, _paymentType);
+                        oLoggedonUser.Permissions = new UserPermissions(0, devPerm);
                         
                         SetDeviceLogonUser(e.MacAddress.ToString(), oLoggedonUser);
                         LogManager.Trace("OnMultiLevelUserAuthenticate", TraceCategoryType.ApplicationDebug,
@@ -835,7 +835,7 @@ namespace Abacus.Konica
 
                 int intUserID = -1;
                 string strEmail = string.Empty;
-                int _paymentType = 0;
+                int devPerm = 0;
 
                 if (ScreenID == "NwScreen")
                 {
@@ -846,14 +846,14 @@ namespace Abacus.Konica
                     }
 
                     bSuccess = _eventHandler.RegisterNewCard(userName, PIN, sCardID, ref intUserID, ref strEmail, 
-                        ref _paymentType, ref strError);
+                        ref devPerm, ref strError);
 
                 }
                 else if (bHasCard)
                 {
                     // if there is authentication information
                     bSuccess = _eventHandler.ValidateCard(sCardID, ref userName, ref intUserID, ref strEmail,
-                      ref _paymentType, ref strError);
+                      ref devPerm, ref strError);
 
                 }
                 else if (bHasUser)
@@ -861,18 +861,18 @@ namespace Abacus.Konica
                     if (bHasPassWord)
                     {
                         bSuccess = _eventHandler.ValidateUser(userName, null, ref intUserID, ref strEmail,
-                            ref _paymentType, ref strError);
+                            ref devPerm, ref strError);
                     }
                     else
                     {
                         bSuccess = _eventHandler.ValidateUser(userName, password, ref intUserID, ref strEmail,
-                            ref _paymentType, ref strError);
+                            ref devPerm, ref strError);
                     }
                 }
                 else
                 {
                     bSuccess = _eventHandler.ValidatePIN(PIN, ref userName, ref intUserID, ref strEmail,
-                        ref _paymentType, ref strError);
+                        ref devPerm, ref strError);
 
                 }
 
@@ -900,19 +900,19 @@ namespace Abacus.Konica
                     LoggedonUser oLoggedonUser = new LoggedonUser();
                     oLoggedonUser.ID = userName;
                     oLoggedonUser.Department = intUserID.ToString();
-                    oLoggedonUser.Permissions = new UserPermissions(0, _paymentType);
+                    oLoggedonUser.Permissions = new UserPermissions(0, devPerm);
                             
 
-                    AbacusMFPCommonLib.DeviceManager _DeviceManager = new DeviceManager();
-                    CMPFDeviceSettings _CurrDevicetSettings = _DeviceManager.GetMFPDeviceByIP(e.IPAddress, "Konica");
+                    AbacusMFPCommonLib.DeviceManager deviceManager = new DeviceManager();
+                    CMPFDeviceSettings currentDeviceSettings = deviceManager.GetMFPDeviceByIP(e.IPAddress, "Konica");
 
-                    if (_CurrDevicetSettings != null && _CurrDevicetSettings.EnableProxCard)
+                    if (currentDeviceSettings != null && currentDeviceSettings.EnableProxCard)
                     {
-                        if (_CurrDevicetSettings.CardNavMode == 3)
+                        if (currentDeviceSettings.CardNavMode == 3)
                         {
                             oLoggedonUser.DefaultApp = KonicaPullPrintSetup._APPNAME;
                         }
-                        else if (_CurrDevicetSettings.CardNavMode == 4)
+                        else if (currentDeviceSettings.CardNavMode == 4)
                         {
                             oLoggedonUser.DefaultApp = "Abacus Print Retrieval Web";
                         }
