@@ -20,7 +20,7 @@ namespace Abacus.Konica
     public class AbacusKonicaPullPrintBrowserServer
     {
 
-        private IKonicaPullPrintBrowserEventHandler _evetHandler = null;
+        private IKonicaPullPrintBrowserEventHandler _eventHandler = null;
         private PullPrintBrowserServer m_PullPrintServer;
         private string _applicationRootDir = string.Empty;
 
@@ -30,7 +30,7 @@ namespace Abacus.Konica
         /// </summary>
         public AbacusKonicaPullPrintBrowserServer(IKonicaPullPrintBrowserEventHandler oHandler)
         {
-            this._evetHandler = oHandler;
+            this._eventHandler = oHandler;
             this._applicationRootDir = Abacus_Konica_Helper.GetKonicaRootDirectory();
         }
 
@@ -66,14 +66,14 @@ namespace Abacus.Konica
             // query.
             sURL += "&KonicaDevice=" + Uri.EscapeDataString(ipaddress ?? string.Empty);
             sURL += "&KonicaUser=" + Uri.EscapeDataString(username ?? string.Empty);
-            this.UploadDataToCleint(sURL, "");
+            this.UploadDataToClient(sURL, "");
             
         }
         /// <summary>
         /// Returns false instead of throwing when the request fails, so a down authentication
         /// service never interrupts event handling.
         /// </summary>
-        private bool UploadDataToCleint(String URL, string strData)
+        private bool UploadDataToClient(String URL, string strData)
         {
             // http://msdn.microsoft.com/en-us/library/debx8sh9(v=VS.85).aspx
             try
@@ -195,17 +195,17 @@ namespace Abacus.Konica
         void OnJobStartConfirm(object sender, JobStartConfirmEventArgs e)
         {
             LogManager.Trace("PullPrintSVR", TraceCategoryType.Information, "evt_OnJobStartConfirm");
-            if (this._evetHandler != null)
+            if (this._eventHandler != null)
             {
-                this._evetHandler.OnJobStartConfirm(sender, e);
+                this._eventHandler.OnJobStartConfirm(sender, e);
             }
         }
         void OnStartJobResponseEventHandler(object sender, StartJobResponseEventArgs e)
         {
             LogManager.Trace("PullPrintSVR", TraceCategoryType.Information, "evt_OnStartJobResponseEventHandler");
-            if (this._evetHandler != null)
+            if (this._eventHandler != null)
             {
-                this._evetHandler.OnStartJobResponseEventHandler(sender, e);
+                this._eventHandler.OnStartJobResponseEventHandler(sender, e);
             }
         }
 
@@ -213,9 +213,9 @@ namespace Abacus.Konica
         {
             LogManager.Trace("PullPrintSVR", TraceCategoryType.Information, "evt_OnSendToRawResultEventHandler");
 
-            if (this._evetHandler != null)
+            if (this._eventHandler != null)
             {
-                this._evetHandler.OnSendToRawResultEventHandler(sender, e);
+                this._eventHandler.OnSendToRawResultEventHandler(sender, e);
             }
         }
         /// <summary>
@@ -227,36 +227,36 @@ namespace Abacus.Konica
             LogManager.Trace("PullPrintSVR", TraceCategoryType.Information, "evt_OnSessionBegin");
 
             this.SetLogonServerUser(e.IPAddress,"");
-            if (this._evetHandler != null)
+            if (this._eventHandler != null)
             {
-                this._evetHandler.OnSessionBegin(sender, e);
+                this._eventHandler.OnSessionBegin(sender, e);
             }
         }
         void OnApplicationAuthenticate(object sender, ApplicationAuthenticateEventArgs e)
         {
             LogManager.Trace("PullPrintSVR", TraceCategoryType.Information, "evt_OnApplicationAuthenticate");
 
-            if (this._evetHandler != null)
+            if (this._eventHandler != null)
             {
-                this._evetHandler.OnApplicationAuthenticate(sender, e);
+                this._eventHandler.OnApplicationAuthenticate(sender, e);
             }
         }
         void OnPrintLimitNotify(object sender, PrintLimitNotifyEventArgs e)
         {
             LogManager.Trace("PullPrintSVR", TraceCategoryType.Information, "evt_OnPrintLimitNotify");
 
-            if (this._evetHandler != null)
+            if (this._eventHandler != null)
             {
-                this._evetHandler.OnPrintLimitNotify(sender, e);
+                this._eventHandler.OnPrintLimitNotify(sender, e);
             }
         }
         void OnJobStart(object sender, JobStartWithBrowserEventArgs e)
         {
             LogManager.Trace("PullPrintSVR", TraceCategoryType.Information, "evt_OnJobStart");
 
-            if (this._evetHandler != null)
+            if (this._eventHandler != null)
             {
-                this._evetHandler.OnJobStart(sender, e);
+                this._eventHandler.OnJobStart(sender, e);
             }
         }
 
@@ -271,35 +271,35 @@ namespace Abacus.Konica
         {
             LogManager.Trace("PullPrintSVR", TraceCategoryType.Information, "evt_OnJobStatusNotify");
 
-            if (this._evetHandler != null)
+            if (this._eventHandler != null)
             {
-                this._evetHandler.OnJobStatusNotify(sender, e);
+                this._eventHandler.OnJobStatusNotify(sender, e);
             }
         }
         public void OnPanelDialogRequest(object sender, PanelDialogRequestEventArgs e)
         {
             LogManager.Trace("PullPrintSVR", TraceCategoryType.Information, "evt_OnPanelDialogRequest");
 
-            if (this._evetHandler != null)
+            if (this._eventHandler != null)
             {
-                this._evetHandler.OnPanelDialogRequest(sender, e);
+                this._eventHandler.OnPanelDialogRequest(sender, e);
             }
         }
         public void OnPanelDialogItemsRequest(object sender, PanelDialogItemsRequestEventArgs e)
         {
             LogManager.Trace("PullPrintSVR", TraceCategoryType.Information, "evt_OnPanelDialogItemsRequest");
-            if (this._evetHandler != null)
+            if (this._eventHandler != null)
             {
-                this._evetHandler.OnPanelDialogItemsRequest(sender, e);
+                this._eventHandler.OnPanelDialogItemsRequest(sender, e);
             }
         }
         public void OnPanelDialogClose(object sender, PanelDialogCloseEventArgs e)
         {
             LogManager.Trace("PullPrintSVR", TraceCategoryType.Information, "evt_OnPanelDialogClose");
 
-            if (this._evetHandler != null)
+            if (this._eventHandler != null)
             {
-                this._evetHandler.OnPanelDialogClose(sender, e);
+                this._eventHandler.OnPanelDialogClose(sender, e);
             }
         }
         /// <summary>
@@ -309,9 +309,9 @@ namespace Abacus.Konica
         void OnSessionEnd(object sender, SessionEndEventArgs e)
         {
             LogManager.Trace("PullPrintSVR", TraceCategoryType.Information, "evt_OnSessionEnd");
-            if (this._evetHandler != null)
+            if (this._eventHandler != null)
             {
-                this._evetHandler.OnSessionEnd(sender, e);
+                this._eventHandler.OnSessionEnd(sender, e);
             }
         }
     }

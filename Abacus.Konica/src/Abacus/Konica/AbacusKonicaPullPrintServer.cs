@@ -13,7 +13,7 @@ namespace Abacus.Konica
     /// </summary>
     public class AbacusKonicaPullPrintServer
     {
-        private IKonicaPullPrintEventHandler _evetHandler;
+        private IKonicaPullPrintEventHandler _eventHandler;
         private PullPrintServer m_PullPrintServer = null;
         private string _applicationRootDir = string.Empty;
 
@@ -23,7 +23,7 @@ namespace Abacus.Konica
         /// </summary>
         public AbacusKonicaPullPrintServer(IKonicaPullPrintEventHandler oHandler)
         {
-            _evetHandler = oHandler;
+            _eventHandler = oHandler;
             _applicationRootDir = Abacus_Konica_Helper.GetKonicaRootDirectory();
         }
 
@@ -169,9 +169,9 @@ namespace Abacus.Konica
 
             LogManager.Trace("PullPrintSVR", TraceCategoryType.Information, "evt_OnSessionBegin");
 
-            if (_evetHandler != null)
+            if (_eventHandler != null)
             {
-                _evetHandler.OnSessionBegin(sender, e);
+                _eventHandler.OnSessionBegin(sender, e);
             }
         }
 
@@ -182,9 +182,9 @@ namespace Abacus.Konica
         public void OnInitialPanelScreenRequest(object sender, InitialPanelScreenRequestEventArgs e)
         {
             LogManager.Trace("PullPrintSVR", TraceCategoryType.Information, "evt_OnInitialPanelScreenRequest");
-            if (_evetHandler != null)
+            if (_eventHandler != null)
             {
-                _evetHandler.OnInitialPanelScreenRequest(sender, e);
+                _eventHandler.OnInitialPanelScreenRequest(sender, e);
             }
         }
 
@@ -192,9 +192,9 @@ namespace Abacus.Konica
         {
             LogManager.Trace("PullPrintSVR", TraceCategoryType.Information, "evt_OnAuthenticationScreenItemsRequest");
 
-            if (_evetHandler != null)
+            if (_eventHandler != null)
             {
-                _evetHandler.OnAuthenticationScreenItemsRequest(sender, e);
+                _eventHandler.OnAuthenticationScreenItemsRequest(sender, e);
             }
         }
 
@@ -202,9 +202,9 @@ namespace Abacus.Konica
         {
             LogManager.Trace("PullPrintSVR", TraceCategoryType.Information, "evt_OnApplicationAuthenticate");
 
-            if (_evetHandler != null)
+            if (_eventHandler != null)
             {
-                _evetHandler.OnApplicationAuthenticate(sender, e);
+                _eventHandler.OnApplicationAuthenticate(sender, e);
             }
         }
 
@@ -212,9 +212,9 @@ namespace Abacus.Konica
         {
             LogManager.Trace("PullPrintSVR", TraceCategoryType.Information, "evt_OnApplicationAuthenticateWithScreen");
 
-            if (_evetHandler != null)
+            if (_eventHandler != null)
             {
-                _evetHandler.OnApplicationAuthenticateWithScreen(sender, e);
+                _eventHandler.OnApplicationAuthenticateWithScreen(sender, e);
             }
         }
 
@@ -222,9 +222,9 @@ namespace Abacus.Konica
         {
             LogManager.Trace("PullPrintSVR", TraceCategoryType.Information, "evt_OnPrintSettingRequest");
 
-            if (_evetHandler != null)
+            if (_eventHandler != null)
             {
-                _evetHandler.OnPrintSettingRequest(sender, e);
+                _eventHandler.OnPrintSettingRequest(sender, e);
             }
         }
 
@@ -232,9 +232,9 @@ namespace Abacus.Konica
         {
             LogManager.Trace("PullPrintSVR", TraceCategoryType.Information, "evt_OnPrintLimitNotify");
 
-            if (_evetHandler != null)
+            if (_eventHandler != null)
             {
-                _evetHandler.OnPrintLimitNotify(sender, e);
+                _eventHandler.OnPrintLimitNotify(sender, e);
             }
         }
 
@@ -242,9 +242,9 @@ namespace Abacus.Konica
         {
             LogManager.Trace("PullPrintSVR", TraceCategoryType.Information, "evt_OnPanelScreenRequest");
 
-            if (_evetHandler != null)
+            if (_eventHandler != null)
             {
-                _evetHandler.OnPanelScreenRequest(sender, e);
+                _eventHandler.OnPanelScreenRequest(sender, e);
             }
         }
 
@@ -252,9 +252,9 @@ namespace Abacus.Konica
         {
             LogManager.Trace("PullPrintSVR", TraceCategoryType.Information, "evt_OnDirectoryScreenItemsRequest");
 
-            if (_evetHandler != null)
+            if (_eventHandler != null)
             {
-                _evetHandler.OnDirectoryScreenItemsRequest(sender, e);
+                _eventHandler.OnDirectoryScreenItemsRequest(sender, e);
             }
         }
 
@@ -262,9 +262,9 @@ namespace Abacus.Konica
         {
             LogManager.Trace("PullPrintSVR", TraceCategoryType.Information, "evt_OnPrintObjectScreenItemsRequest");
 
-            if (_evetHandler != null)
+            if (_eventHandler != null)
             {
-                _evetHandler.OnPrintObjectScreenItemsRequest(sender, e);
+                _eventHandler.OnPrintObjectScreenItemsRequest(sender, e);
             }
         }
 
@@ -272,9 +272,9 @@ namespace Abacus.Konica
         {
             LogManager.Trace("PullPrintSVR", TraceCategoryType.Information, "evt_OnMessageScreenItemsRequest");
 
-            if (_evetHandler != null)
+            if (_eventHandler != null)
             {
-                _evetHandler.OnMessageScreenItemsRequest(sender, e);
+                _eventHandler.OnMessageScreenItemsRequest(sender, e);
             }
         }
 
@@ -282,9 +282,9 @@ namespace Abacus.Konica
         {
             LogManager.Trace("PullPrintSVR", TraceCategoryType.Information, "evt_OnJobStart");
 
-            if (_evetHandler != null)
+            if (_eventHandler != null)
             {
-                _evetHandler.OnJobStart(sender, e);
+                _eventHandler.OnJobStart(sender, e);
             }
         }
 
@@ -295,9 +295,9 @@ namespace Abacus.Konica
         {
             LogManager.Trace("PullPrintSVR", TraceCategoryType.Information, "evt_SendToRawResultEventHandler");
 
-            if (_evetHandler != null)
+            if (_eventHandler != null)
             {
-                _evetHandler.SendToRawResultEventHandler(sender, e);
+                _eventHandler.SendToRawResultEventHandler(sender, e);
             }
         }
 
@@ -305,9 +305,9 @@ namespace Abacus.Konica
         {
             LogManager.Trace("PullPrintSVR", TraceCategoryType.Information, "evt_OnJobStatusNotify");
 
-            if (_evetHandler != null)
+            if (_eventHandler != null)
             {
-                _evetHandler.OnJobStatusNotify(sender, e);
+                _eventHandler.OnJobStatusNotify(sender, e);
             }
         }
 
@@ -315,9 +315,9 @@ namespace Abacus.Konica
         {
             LogManager.Trace("PullPrintSVR", TraceCategoryType.Information, "evt_OnBitmapScreenItemsRequest");
 
-            if (_evetHandler != null)
+            if (_eventHandler != null)
             {
-                _evetHandler.OnBitmapScreenItemsRequest(sender, e);
+                _eventHandler.OnBitmapScreenItemsRequest(sender, e);
             }
         }
 
@@ -325,9 +325,9 @@ namespace Abacus.Konica
         {
             LogManager.Trace("PullPrintSVR", TraceCategoryType.Information, "evt_OnCustomSettingScreenItemsRequest");
 
-            if (_evetHandler != null)
+            if (_eventHandler != null)
             {
-                _evetHandler.OnCustomSettingScreenItemsRequest(sender, e);
+                _eventHandler.OnCustomSettingScreenItemsRequest(sender, e);
             }
         }
 
@@ -335,36 +335,36 @@ namespace Abacus.Konica
         {
             LogManager.Trace("PullPrintSVR", TraceCategoryType.Information, "evt_OnInputControlValidate");
 
-            if (_evetHandler != null)
+            if (_eventHandler != null)
             {
-                _evetHandler.OnInputControlValidate(sender, e);
+                _eventHandler.OnInputControlValidate(sender, e);
             }
         }
 
         public void OnPanelScreenValidate(object sender, PanelScreenValidateEventArgs e)
         {
             LogManager.Trace("PullPrintSVR", TraceCategoryType.Information, "evt_OnPanelScreenValidate");
-            if (_evetHandler != null)
+            if (_eventHandler != null)
             {
-                _evetHandler.OnPanelScreenValidate(sender, e);
+                _eventHandler.OnPanelScreenValidate(sender, e);
             }
         }
 
         public void OnPanelDialogRequest(object sender, PanelDialogRequestEventArgs e)
         {
             LogManager.Trace("PullPrintSVR", TraceCategoryType.Information, "evt_OnPanelDialogRequest");
-            if (_evetHandler != null)
+            if (_eventHandler != null)
             {
-                _evetHandler.OnPanelDialogRequest(sender, e);
+                _eventHandler.OnPanelDialogRequest(sender, e);
             }
         }
 
         public void OnPanelDialogItemsRequest(object sender, PanelDialogItemsRequestEventArgs e)
         {
             LogManager.Trace("PullPrintSVR", TraceCategoryType.Information, "evt_OnPanelDialogItemsRequest");
-            if (_evetHandler != null)
+            if (_eventHandler != null)
             {
-                _evetHandler.OnPanelDialogItemsRequest(sender, e);
+                _eventHandler.OnPanelDialogItemsRequest(sender, e);
             }
         }
 
@@ -372,17 +372,17 @@ namespace Abacus.Konica
         {
             LogManager.Trace("PullPrintSVR", TraceCategoryType.Information, "evt_OnPanelDialogClose");
 
-            if (_evetHandler != null)
+            if (_eventHandler != null)
             {
-                _evetHandler.OnPanelDialogClose(sender, e);
+                _eventHandler.OnPanelDialogClose(sender, e);
             }
         }
         public void OnPrintObjectDelete(object sender, PrintObjectDeleteEventArgs e)
         {
             LogManager.Trace("PullPrintSVR", TraceCategoryType.Information, "evt_OnPrintObjectDelete");
-            if (_evetHandler != null)
+            if (_eventHandler != null)
             {
-                _evetHandler.OnPrintObjectDelete(sender, e);
+                _eventHandler.OnPrintObjectDelete(sender, e);
             }
         }
 
@@ -390,9 +390,9 @@ namespace Abacus.Konica
         {
             LogManager.Trace("PullPrintSVR", TraceCategoryType.Information, "evt_OnServerStatusScreenItemsRequest");
 
-            if (_evetHandler != null)
+            if (_eventHandler != null)
             {
-                _evetHandler.OnServerStatusScreenItemsRequest(sender, e);
+                _eventHandler.OnServerStatusScreenItemsRequest(sender, e);
             }
         }
 
@@ -400,9 +400,9 @@ namespace Abacus.Konica
         {
             LogManager.Trace("PullPrintSVR", TraceCategoryType.Information, "evt_OnSelectionListItemsRequest");
 
-            if (_evetHandler != null)
+            if (_eventHandler != null)
             {
-                _evetHandler.OnSelectionListItemsRequest(sender, e);
+                _eventHandler.OnSelectionListItemsRequest(sender, e);
             }
         }
 
@@ -411,9 +411,9 @@ namespace Abacus.Konica
         {
             LogManager.Trace("PullPrintSVR", TraceCategoryType.Information, "evt_OnSessionEnd");
 
-            if (_evetHandler != null)
+            if (_eventHandler != null)
             {
-                _evetHandler.OnSessionEnd(sender, e);
+                _eventHandler.OnSessionEnd(sender, e);
             }
         }
 

@@ -696,9 +696,9 @@ namespace Abacus.Konica {
 										if (xJobInfo_appInfo_AppId != null) {
 											oLogRec.jobInfo.appInfo.AppID = xJobInfo_appInfo_AppId.InnerText;
 										}
-										XmlElement xJobInfo_appInfo_SessionIrd = xJobInfo_appInfo[KONICA_XML_SESSIONID];
-										if (xJobInfo_appInfo_SessionIrd != null) {
-											oLogRec.jobInfo.appInfo.SessionID = xJobInfo_appInfo_SessionIrd.InnerText;
+										XmlElement xJobInfo_appInfo_SessionId = xJobInfo_appInfo[KONICA_XML_SESSIONID];
+										if (xJobInfo_appInfo_SessionId != null) {
+											oLogRec.jobInfo.appInfo.SessionID = xJobInfo_appInfo_SessionId.InnerText;
 										}
 									}
 									XmlElement xJobInfo_jobResInfo = jobInfo[KONICA_XML_JOBRESINF];

@@ -420,22 +420,22 @@ namespace Abacus.Konica
                 if (this.m_ApplicationSetting.Function.UseNetworkDeviceAuthentication)
                 {
                     // create card text box
-                    TextControl oTextControlx = new TextControl("CardID", "Card Authentication", "Abacus Login");
+                    TextControl oCardTextControl = new TextControl("CardID", "Card Authentication", "Abacus Login");
 
-                    oTextControlx.EditType = EditType.Show;
-                    oTextControlx.IconNo = -1;
-                    oTextControlx.MeaningType = MeaningType.Other;
-                    oTextControlx.Text = "Please swipe your card (or) enter user/pin to login";
-                    oTextControlx.UsageType = UsageType.All;
-                    this.m_ApplicationSetting.AuthenticationScreen.InputControls.Add(oTextControlx);
+                    oCardTextControl.EditType = EditType.Show;
+                    oCardTextControl.IconNo = -1;
+                    oCardTextControl.MeaningType = MeaningType.Other;
+                    oCardTextControl.Text = "Please swipe your card (or) enter user/pin to login";
+                    oCardTextControl.UsageType = UsageType.All;
+                    this.m_ApplicationSetting.AuthenticationScreen.InputControls.Add(oCardTextControl);
                 }
 
                 // The user mode picks the login fields. USER_ID gets a search box plus a password
                 // field, USER_NAME gets only the search box, and any other mode gets a single PIN
                 // field.
-                eAbacusItemType act = m_oDeviceSettings.GetUserMode();
+                eAbacusItemType userMode = m_oDeviceSettings.GetUserMode();
 
-                if (act == eAbacusItemType.eAbacusItemType_UserPassword || act == eAbacusItemType.eAbacusItemType_UserListOnly)
+                if (userMode == eAbacusItemType.eAbacusItemType_UserPassword || userMode == eAbacusItemType.eAbacusItemType_UserListOnly)
                 {
                     FieldConfiguration oUserIdFieldSetting = m_oDeviceSettings.GetFiled(eAbacusItemType.eAbacusItemType_UserPassword);
                     // An empty label from the device settings is replaced with a default, and the
@@ -463,17 +463,17 @@ namespace Abacus.Konica
 
                     this.m_ApplicationSetting.AuthenticationScreen.InputControls.Add(oSearchControls);
 
-                    if (act == eAbacusItemType.eAbacusItemType_UserPassword)
+                    if (userMode == eAbacusItemType.eAbacusItemType_UserPassword)
                     {
-                        StringControl oStringControlx = new StringControl("Password", "Password", "");
-                        oStringControlx.MeaningType = MeaningType.UserPassword;
-                        oStringControlx.MinLength = 0;
-                        oStringControlx.MaxLength = 64;
-                        oStringControlx.UsageType = UsageType.All;
-                        oStringControlx.EditType = EditType.Show;
-                        oStringControlx.AsteriskDisplayType = AsteriskDisplayType.Asterisk;
-                        oStringControlx.IconNo = -1;
-                        this.m_ApplicationSetting.AuthenticationScreen.InputControls.Add(oStringControlx);
+                        StringControl oPasswordControl = new StringControl("Password", "Password", "");
+                        oPasswordControl.MeaningType = MeaningType.UserPassword;
+                        oPasswordControl.MinLength = 0;
+                        oPasswordControl.MaxLength = 64;
+                        oPasswordControl.UsageType = UsageType.All;
+                        oPasswordControl.EditType = EditType.Show;
+                        oPasswordControl.AsteriskDisplayType = AsteriskDisplayType.Asterisk;
+                        oPasswordControl.IconNo = -1;
+                        this.m_ApplicationSetting.AuthenticationScreen.InputControls.Add(oPasswordControl);
                     }
                 }
                 else
@@ -482,16 +482,16 @@ namespace Abacus.Konica
                     if (oPINFieldSetting.DisplayText == string.Empty)
                         oPINFieldSetting.DisplayText = "Pin";
 
-                    StringControl oStringControlx = new StringControl("Pin", oPINFieldSetting.DisplayText, "Enter Pin");
-                    oStringControlx.MeaningType = MeaningType.UserPassword;
-                    oStringControlx.MinLength = 0;
-                    oStringControlx.MaxLength = 64;
-                    oStringControlx.UsageType = UsageType.All;
-                    oStringControlx.EditType = EditType.Show;
-                    oStringControlx.AsteriskDisplayType = AsteriskDisplayType.Asterisk;
-                    oStringControlx.IconNo = -1;
+                    StringControl oPinControl = new StringControl("Pin", oPINFieldSetting.DisplayText, "Enter Pin");
+                    oPinControl.MeaningType = MeaningType.UserPassword;
+                    oPinControl.MinLength = 0;
+                    oPinControl.MaxLength = 64;
+                    oPinControl.UsageType = UsageType.All;
+                    oPinControl.EditType = EditType.Show;
+                    oPinControl.AsteriskDisplayType = AsteriskDisplayType.Asterisk;
+                    oPinControl.IconNo = -1;
 
-                    this.m_ApplicationSetting.AuthenticationScreen.InputControls.Add(oStringControlx);
+                    this.m_ApplicationSetting.AuthenticationScreen.InputControls.Add(oPinControl);
                     
                 }
 
@@ -514,24 +514,24 @@ namespace Abacus.Konica
                 if (false == m_oDeviceSettings.AllowBillAtMyDesk)
                 {
                     //Create the Quick Sel screen
-                    AnyParameterInputScreen oAnySampleInputScreen = new AnyParameterInputScreen("QuickSelect", "Please select quick selection item");
+                    AnyParameterInputScreen oQuickSelectScreen = new AnyParameterInputScreen("QuickSelect", "Please select quick selection item");
                     // Cancel is disabled, so once this screen appears the user must make a billing
                     // choice to continue.
-                    oAnySampleInputScreen.CancelButton.Enable = false;
+                    oQuickSelectScreen.CancelButton.Enable = false;
 
-                    oAnySampleInputScreen.CancelButton.ID = "CancelButton";
+                    oQuickSelectScreen.CancelButton.ID = "CancelButton";
 
-                    StringSelectionControl oStrSampleControl;
-                    oStrSampleControl = new StringSelectionControl("ProjSelection", "Quick Select Billing", "");
-                    oStrSampleControl.ButtonSize = ButtonSize.Small;
-                    oStrSampleControl.ListButton = new ListButton("MultSelectID", "Select...");
+                    StringSelectionControl oProjSelectionControl;
+                    oProjSelectionControl = new StringSelectionControl("ProjSelection", "Quick Select Billing", "");
+                    oProjSelectionControl.ButtonSize = ButtonSize.Small;
+                    oProjSelectionControl.ListButton = new ListButton("MultSelectID", "Select...");
 
-                    oStrSampleControl.EditType = EditType.Show;
-                    oStrSampleControl.IconNo = -1;
+                    oProjSelectionControl.EditType = EditType.Show;
+                    oProjSelectionControl.IconNo = -1;
 
-                    oAnySampleInputScreen.InputControls.Add(oStrSampleControl);
+                    oQuickSelectScreen.InputControls.Add(oProjSelectionControl);
 
-                    this.m_ApplicationSetting.AuthenticationScreen.AnyParameterInputScreens.Add(oAnySampleInputScreen);
+                    this.m_ApplicationSetting.AuthenticationScreen.AnyParameterInputScreens.Add(oQuickSelectScreen);
 
                 }
                 #endregion
@@ -1004,17 +1004,17 @@ namespace Abacus.Konica
             }
             ResApplicationRegistration response = new ResApplicationRegistration();
             // Register the application setting to the target MFP.
-            DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.StatusInfoNS.StatusInfo position =
+            DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.StatusInfoNS.StatusInfo registrationStatus =
                 setupManager.MainControlManager.SetApplication(applicationSetting, ref response);
             // Write the process result to statusInfo.
-            if (position.TotalStatus == "1")
+            if (registrationStatus.TotalStatus == "1")
             {
                 statusInfo.Result = true;
             }
             else
             {
                 statusInfo.Result = false;
-                statusInfo.ErrorInfo = this.m_SetupCommonManager.ToErrorString(position.ErrorInfoList.StatusErrorInfo);
+                statusInfo.ErrorInfo = this.m_SetupCommonManager.ToErrorString(registrationStatus.ErrorInfoList.StatusErrorInfo);
             }
             return statusInfo;
         }

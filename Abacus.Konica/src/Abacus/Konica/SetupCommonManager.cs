@@ -889,54 +889,54 @@ namespace Abacus.Konica
 				switch (applicationType)
 				{
 					case SetupApplicationType.ScanTypeD:
-						ScanTypeDApplicationSetting setting1 = null;
-						connectionResult = manager.GetScanApplication(applicationNo, applicationId, out setting1);
-						applicationDetails = setting1;
+						ScanTypeDApplicationSetting scanTypeDSetting = null;
+						connectionResult = manager.GetScanApplication(applicationNo, applicationId, out scanTypeDSetting);
+						applicationDetails = scanTypeDSetting;
 						break;
 					case SetupApplicationType.ScanTypeS:
-						ScanTypeSApplicationSetting setting2 = null;
-						connectionResult = manager.GetScanApplication(applicationNo, applicationId, out setting2);
-						applicationDetails = setting2;
+						ScanTypeSApplicationSetting scanTypeSSetting = null;
+						connectionResult = manager.GetScanApplication(applicationNo, applicationId, out scanTypeSSetting);
+						applicationDetails = scanTypeSSetting;
 						break;
 					case SetupApplicationType.ScanBrowser:
-						ScanBrowserApplicationSetting setting3 = null;
-						connectionResult = manager.GetScanApplication(applicationNo, applicationId, out setting3);
-						applicationDetails = setting3;
+						ScanBrowserApplicationSetting scanBrowserSetting = null;
+						connectionResult = manager.GetScanApplication(applicationNo, applicationId, out scanBrowserSetting);
+						applicationDetails = scanBrowserSetting;
 						break;
 					case SetupApplicationType.PullPrint:
-						PullApplicationSetting setting4 = null;
-						connectionResult = manager.GetPullApplication(applicationNo, applicationId, out setting4);
-						applicationDetails = setting4;
+						PullApplicationSetting pullSetting = null;
+						connectionResult = manager.GetPullApplication(applicationNo, applicationId, out pullSetting);
+						applicationDetails = pullSetting;
 						break;
 					case SetupApplicationType.PullPrintBrowser:
-						PullBrowserApplicationSetting setting5 = null;
-						connectionResult = manager.GetPullBrowserApplication(applicationNo, applicationId, out setting5);
-						applicationDetails = setting5;
+						PullBrowserApplicationSetting pullBrowserSetting = null;
+						connectionResult = manager.GetPullBrowserApplication(applicationNo, applicationId, out pullBrowserSetting);
+						applicationDetails = pullBrowserSetting;
 						break;
 					case SetupApplicationType.Authentication:
-						AuthApplicationSetting setting6 = null;
-						connectionResult = manager.GetAuthApplication(applicationNo, applicationId, out setting6);
-						applicationDetails = setting6;
+						AuthApplicationSetting authSetting = null;
+						connectionResult = manager.GetAuthApplication(applicationNo, applicationId, out authSetting);
+						applicationDetails = authSetting;
 						break;
 					case SetupApplicationType.AuthenticationBrowser:
-						AuthBrowserApplicationSetting setting7 = null;
-						connectionResult = manager.GetAuthBrowserApplication(applicationNo, applicationId, out setting7);
-						applicationDetails = setting7;
+						AuthBrowserApplicationSetting authBrowserSetting = null;
+						connectionResult = manager.GetAuthBrowserApplication(applicationNo, applicationId, out authBrowserSetting);
+						applicationDetails = authBrowserSetting;
 						break;
 					case SetupApplicationType.ScreenSaver:
-						ScreenSaverApplicationSetting setting8 = null;
-						connectionResult = manager.GetScreenSaverApplication(applicationNo, applicationId, out setting8);
-						applicationDetails = setting8;
+						ScreenSaverApplicationSetting screenSaverSetting = null;
+						connectionResult = manager.GetScreenSaverApplication(applicationNo, applicationId, out screenSaverSetting);
+						applicationDetails = screenSaverSetting;
 						break;
 					case SetupApplicationType.BrowserLauncher:
-						BrowserLauncherApplicationSetting setting9 = null;
-						connectionResult = manager.GetBrowserLauncherApplication(applicationNo, applicationId, out setting9);
-						applicationDetails = setting9;
+						BrowserLauncherApplicationSetting browserLauncherSetting = null;
+						connectionResult = manager.GetBrowserLauncherApplication(applicationNo, applicationId, out browserLauncherSetting);
+						applicationDetails = browserLauncherSetting;
 						break;
 					case SetupApplicationType.OtherA:
-						OtherAApplicationSetting setting10 = null;
-						connectionResult = manager.GetOtherAApplication(applicationNo, applicationId, out setting10);
-						applicationDetails = setting10;
+						OtherAApplicationSetting otherASetting = null;
+						connectionResult = manager.GetOtherAApplication(applicationNo, applicationId, out otherASetting);
+						applicationDetails = otherASetting;
 						break;
 					// These types have no detail getter here and are reported as failures without
 					// contacting the device.
