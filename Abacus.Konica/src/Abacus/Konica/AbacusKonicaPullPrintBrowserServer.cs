@@ -105,7 +105,7 @@ namespace Abacus.Konica
                 m_PullPrintServer = new PullPrintBrowserServer();
                 m_PullPrintServer.Port = Abacus_Konica_Helper.GetPullPrintBrowserServerPort();
 
-                LogManager.Trace("AbacusKonicaPullPrintBrowserServer".ToString(), TraceCategoryType.Information, "port =" + m_PullPrintServer.Port.ToString());
+                LogManager.Trace("AbacusKonicaPullPrintBrowserServer", TraceCategoryType.Information, "port =" + m_PullPrintServer.Port.ToString());
 
                 // SDK logs go to the application base directory at full verbosity, which can grow
                 // large on busy devices.

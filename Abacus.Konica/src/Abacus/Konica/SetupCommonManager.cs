@@ -617,7 +617,7 @@ namespace Abacus.Konica
 				reqSetting.SendSetting.Ssl = m_DeviceDescriptionList[ipAddress].Configuration.OpenApiConfiguration.Ssl;
 				// Port and SSL come from the cached description, which is filled just above, so
 				// this lookup cannot miss here.
-				reqSetting.SendSetting.Port = (int)m_DeviceDescriptionList[ipAddress].Configuration.OpenApiConfiguration.PortNo;
+				reqSetting.SendSetting.Port = m_DeviceDescriptionList[ipAddress].Configuration.OpenApiConfiguration.PortNo;
 				reqSetting.SendSetting.Timeout = 5000;
 				reqSetting.SendSetting.OpenAPIAuthentication = new DRADEVIO.OpenAPISDK.SequenceJobLibrary.IF.DeviceCommunicationSettingNS.OpenAPIAuthentication();
 				reqSetting.SendSetting.OpenAPIAuthentication.UserName = openAPIUserName;
@@ -711,7 +711,7 @@ namespace Abacus.Konica
 				}
 
 				// Device communication setting
-				manager.InitDeviceCommunicationSetting(m_SetupVersion, (int)m_DeviceDescriptionList[ipAddress].Configuration.OpenApiConfiguration.PortNo, 10000,
+				manager.InitDeviceCommunicationSetting(m_SetupVersion, m_DeviceDescriptionList[ipAddress].Configuration.OpenApiConfiguration.PortNo, 10000,
                     m_DeviceDescriptionList[ipAddress].Configuration.OpenApiConfiguration.Ssl, openAPIUserName, openAPIPassword, "Admin", adminPassword);
 
 				return manager;
@@ -1027,7 +1027,7 @@ namespace Abacus.Konica
 				// read SSL
 				reqsetting.SendSetting.Ssl = m_DeviceDescriptionList[ipAddress].Configuration.OpenApiConfiguration.Ssl;
 				// read port
-				reqsetting.SendSetting.Port = (int)m_DeviceDescriptionList[ipAddress].Configuration.OpenApiConfiguration.PortNo;
+				reqsetting.SendSetting.Port = m_DeviceDescriptionList[ipAddress].Configuration.OpenApiConfiguration.PortNo;
 				// set protocol version
 				reqsetting.SendSetting.OpenAPIVersion = new DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.DeviceCommunicationSettingNS.OpenAPIVersion();
 				reqsetting.SendSetting.OpenAPIVersion.ProtocolVersion = new DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.DeviceCommunicationSettingNS.ProtocolVersion();
@@ -1323,7 +1323,7 @@ namespace Abacus.Konica
 				// read SSL
 				reqsetting.SendSetting.Ssl = m_DeviceDescriptionList[ipAddress].Configuration.OpenApiConfiguration.Ssl;
 				// read port
-				reqsetting.SendSetting.Port = (int)m_DeviceDescriptionList[ipAddress].Configuration.OpenApiConfiguration.PortNo;
+				reqsetting.SendSetting.Port = m_DeviceDescriptionList[ipAddress].Configuration.OpenApiConfiguration.PortNo;
 				// set protocol version
 				reqsetting.SendSetting.OpenAPIVersion = new DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.DeviceCommunicationSettingNS.OpenAPIVersion();
 				reqsetting.SendSetting.OpenAPIVersion.ProtocolVersion = new DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.DeviceCommunicationSettingNS.ProtocolVersion();
@@ -1496,7 +1496,7 @@ namespace Abacus.Konica
 				// read SSL
 				reqsetting.SendSetting.Ssl = m_DeviceDescriptionList[ipAddress].Configuration.OpenApiConfiguration.Ssl;
 				// read port
-				reqsetting.SendSetting.Port = (int)m_DeviceDescriptionList[ipAddress].Configuration.OpenApiConfiguration.PortNo;
+				reqsetting.SendSetting.Port = m_DeviceDescriptionList[ipAddress].Configuration.OpenApiConfiguration.PortNo;
 				// set protocol version
 				reqsetting.SendSetting.OpenAPIVersion = new DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.DeviceCommunicationSettingNS.OpenAPIVersion();
 				reqsetting.SendSetting.OpenAPIVersion.ProtocolVersion = new DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.DeviceCommunicationSettingNS.ProtocolVersion();

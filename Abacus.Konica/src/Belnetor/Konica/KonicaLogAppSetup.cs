@@ -326,7 +326,7 @@ namespace Belnetor.Konica
                 // Timeout is 30000, versus 120 for the print app's server timeout.
                 deviceComSetting.SendSetting.Timeout = 30000;
                 deviceComSetting.SendSetting.Ssl = devDesc.Configuration.OpenApiConfiguration.Ssl;
-                deviceComSetting.SendSetting.Port = (int)devDesc.Configuration.OpenApiConfiguration.PortNo;
+                deviceComSetting.SendSetting.Port = devDesc.Configuration.OpenApiConfiguration.PortNo;
                 deviceComSetting.SendSetting.OpenAPIVersion = new OpenAPIVersion();
                 deviceComSetting.SendSetting.OpenAPIVersion.ProtocolVersion = new ProtocolVersion();
                 deviceComSetting.SendSetting.OpenAPIVersion.ProtocolVersion.Major = "101";
