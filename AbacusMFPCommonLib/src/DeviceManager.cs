@@ -142,8 +142,7 @@ namespace AbacusMFPCommonLib
 
             // Values are joined without quoting, so a password or name that contains ';' would
             // split into extra connection string keys.
-            string _connectionString = "server=" + _DB_Server + ";uid=" + _DB_UID + ";pwd=" + _DB_Password + ";database=" + _DB_Name + ";";
-            return _connectionString;
+            return "server=" + _DB_Server + ";uid=" + _DB_UID + ";pwd=" + _DB_Password + ";database=" + _DB_Name + ";";
         }
 
         /// <summary>

@@ -38,24 +38,21 @@ namespace Abacus.Konica
             if (path == AppDomain.CurrentDomain.BaseDirectory)
                 return path;
 
-            string newPath = path + System.IO.Path.DirectorySeparatorChar + "AbacusKonica";
-            return newPath;
+            return path + System.IO.Path.DirectorySeparatorChar + "AbacusKonica";
         }
         public static int GetPullPrintServerPort()
         {
             AbacusMFPCommonLib.SettingsReader reader = new AbacusMFPCommonLib.SettingsReader(AbacusMFPCommonLib.eModuleType.Konica);
 
             // Defaults to 50007 when the setting is absent.
-            int port = reader.QueryDWORDvalue("konicafollowmeport", 50007);
-            return port;
+            return reader.QueryDWORDvalue("konicafollowmeport", 50007);
         }
         public static int GetPullPrintBrowserServerPort()
         {
             AbacusMFPCommonLib.SettingsReader reader = new AbacusMFPCommonLib.SettingsReader(AbacusMFPCommonLib.eModuleType.Konica);
 
             // Defaults to 50009 when the setting is absent.
-            int port = reader.QueryDWORDvalue("konicafollowmebrowserport", 50009);
-            return port;
+            return reader.QueryDWORDvalue("konicafollowmebrowserport", 50009);
         }
 
         public static bool GetUseKonicaSSL()

@@ -995,8 +995,7 @@ namespace Abacus.Konica
                 textAreaControl.EditType = EditType.Show;
                 textAreaControl.IconNo = -1;
                 textAreaControl.MeaningType = MeaningType.Other;
-                string n4 = "To associate the new CardID to user, please enter user credentials";
-                textAreaControl.Text = n4;
+                textAreaControl.Text = "To associate the new CardID to user, please enter user credentials";
                 textAreaControl.UsageType = UsageType.All;
                 e.Response.InputControls.Add(textAreaControl);
 
@@ -1055,9 +1054,8 @@ namespace Abacus.Konica
         /// <param name="e"></param>
         private string OnExtAuthEvent(Object sender, ExtAuthEventArgs e)
         {
-            string sRet = string.Empty;
+            return string.Empty;
 
-            return sRet;
 
         }
         #endregion
