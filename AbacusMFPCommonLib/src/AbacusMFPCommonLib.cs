@@ -664,9 +664,9 @@ namespace AbacusMFPCommonLib
         /// </summary>
         public bool IsCustomFiledEnabled()
         {
-            foreach (FieldConfiguration filed in FiledList)
+            foreach (FieldConfiguration field in FiledList)
             {
-                if (filed.FieldType.ToLower() == "custom")
+                if (field.FieldType.ToLower() == "custom")
                     return true;
             }
             return false;
@@ -678,36 +678,36 @@ namespace AbacusMFPCommonLib
         /// </summary>
         public bool IsFieldEnabled(eAbacusItemType eType)
         {
-            string filedname = string.Empty;
+            string fieldName = string.Empty;
             switch(eType)
             {
                 case eAbacusItemType.eAbacusItemType_BillingCode:
-                    filedname = "billingcode";
+                    fieldName = "billingcode";
                     break;
                 case eAbacusItemType.eAbacusItemType_Phase:
-                    filedname = "phase";
+                    fieldName = "phase";
                     break;
                 case eAbacusItemType.eAbacusItemType_PIN:
-                    filedname = "pin";
+                    fieldName = "pin";
                     break;
                 case eAbacusItemType.eAbacusItemType_Project:
-                    filedname = "project";
+                    fieldName = "project";
                     break;
                 
                 case eAbacusItemType.eAbacusItemType_UserPassword:
                 case eAbacusItemType.eAbacusItemType_UserListOnly:
-                    filedname = "user";
+                    fieldName = "user";
                     break;
                 case eAbacusItemType.eAbacusItemType_Notes:
-                    filedname = "notes";
+                    fieldName = "notes";
                     break;
             }
 
-            if (filedname != string.Empty)
+            if (fieldName != string.Empty)
             {
-                foreach (FieldConfiguration filed in _FieldsList)
+                foreach (FieldConfiguration field in _FieldsList)
                 {
-                    if (filed.Name == filedname)
+                    if (field.Name == fieldName)
                         return true;
                 }
             }
@@ -721,57 +721,57 @@ namespace AbacusMFPCommonLib
         public FieldConfiguration GetFiled(eAbacusItemType eType)
         {
             FieldConfiguration fieldRet = null;
-            string filedname = string.Empty;
+            string fieldName = string.Empty;
 
             switch (eType)
             {
                 case eAbacusItemType.eAbacusItemType_BillingCode:
-                    filedname = "billingcode";
+                    fieldName = "billingcode";
                     break;
                 case eAbacusItemType.eAbacusItemType_Phase:
-                    filedname = "phase";
+                    fieldName = "phase";
                     break;
                 case eAbacusItemType.eAbacusItemType_PIN:
-                    filedname = "pin";
+                    fieldName = "pin";
                     break;
                 case eAbacusItemType.eAbacusItemType_Project:
-                    filedname = "project";
+                    fieldName = "project";
                     break;
                case eAbacusItemType.eAbacusItemType_CustomField:
-                    filedname = "custom";
+                    fieldName = "custom";
                     break;
 
                 case eAbacusItemType.eAbacusItemType_UserPassword:
                 case eAbacusItemType.eAbacusItemType_UserListOnly:
-                    filedname = "user";
+                    fieldName = "user";
                     break;
                 case eAbacusItemType.eAbacusItemType_Notes:
-                    filedname = "notes";
+                    fieldName = "notes";
                     break;
                 case eAbacusItemType.eAbacusItemType_QuickSelect:
-                    filedname = "quickselect";
+                    fieldName = "quickselect";
                     break;
             }
-            if (filedname != string.Empty)
+            if (fieldName != string.Empty)
             {
-                foreach (FieldConfiguration filed in _FieldsList)
+                foreach (FieldConfiguration field in _FieldsList)
                 {
                     // Custom fields are matched by FieldType instead of Name, because their names
                     // vary. The first one in list order wins.
                     if (eType == eAbacusItemType.eAbacusItemType_CustomField)
                     {
-                        if (filed.FieldType.ToLower() == "custom")
+                        if (field.FieldType.ToLower() == "custom")
                         {
-                            fieldRet = filed;
+                            fieldRet = field;
                             break;                            
                         }
                             
                     }
                     else
                     {
-                        if (filed.Name == filedname)
+                        if (field.Name == fieldName)
                         {
-                            fieldRet = filed;
+                            fieldRet = field;
                             break;
                         }
                     }
@@ -852,15 +852,15 @@ namespace AbacusMFPCommonLib
             }
             else
             {
-                Activity[] newActivatyList = new Activity[this._activityList.Length + 1];
+                Activity[] newActivityList = new Activity[this._activityList.Length + 1];
                 int i;
                 for (i = 0; i < this._activityList.Length; i++)
-                    newActivatyList[i] = this._activityList[i];
+                    newActivityList[i] = this._activityList[i];
                 // After the loop, i equals the old length, which is the one free slot at the end
                 // of the new array.
-                newActivatyList[i] = oActivity;
+                newActivityList[i] = oActivity;
                 this._activityList = null;
-                this._activityList = newActivatyList;
+                this._activityList = newActivityList;
             }
         }
     }
