@@ -143,10 +143,10 @@ namespace DataCacheLib
 
         public PhaseList() { }
 
-        public PhaseList(PhaseList refrence)
+        public PhaseList(PhaseList reference)
         {
             Phase phaseClone;
-            foreach (Phase phaseOriginal in refrence.List)
+            foreach (Phase phaseOriginal in reference.List)
             {
                 phaseClone = new Phase(phaseOriginal);
                 _list.Add(phaseClone);

@@ -15,7 +15,7 @@ namespace DataCacheLib
 	public class DataCacheManager
 	{
 		private bool				_isRunning			=	false;
-		private	DataCache			_dactacache			=	new	DataCache();			//	Some storage for a datacache
+		private	DataCache			_datacache			=	new	DataCache();			//	Some storage for a datacache
 		private IDataCacheEventHandler	_eventHandler;							//	Handler function
 		private string					_server				=	string.Empty;	//	The name of the ASWD server
 		private int						_port;								//	The port of the ASWD servier - eg: 80
@@ -48,9 +48,9 @@ namespace DataCacheLib
 			return strFileName;
 		}
 
-		public DataCacheManager(string strSevrer, int Port, int nInterval, IDataCacheEventHandler dcEventHandler)
+		public DataCacheManager(string strServer, int Port, int nInterval, IDataCacheEventHandler dcEventHandler)
 		{
-			_server	=	strSevrer;
+			_server	=	strServer;
 			_port	=	Port;
 			_interval	=	nInterval;
 			_eventHandler	=	dcEventHandler;
@@ -70,9 +70,9 @@ namespace DataCacheLib
 				if ( fi.Exists )
 				{
 					DataCacheParser	dcp	=	new	DataCacheParser();
-					if ( dcp.Parse(strDataCacheFile, _dactacache)	&&	_eventHandler != null )
+					if ( dcp.Parse(strDataCacheFile, _datacache)	&&	_eventHandler != null )
 					{
-						_eventHandler.OnNewDataCache(_dactacache, string.Empty );
+						_eventHandler.OnNewDataCache(_datacache, string.Empty );
 					}
 
 				}
@@ -137,8 +137,8 @@ namespace DataCacheLib
 		{
 			string	datacacheversion	=	string.Empty;
 
-			if ( _dactacache != null )
-				datacacheversion	=	_dactacache.Version;
+			if ( _datacache != null )
+				datacacheversion	=	_datacache.Version;
 
 			if ( datacacheversion	==	string.Empty )
 				datacacheversion	=	"0";
@@ -191,7 +191,7 @@ namespace DataCacheLib
 						// Send the new datachache to the handler...
 						if ( _eventHandler != null )
 						{
-							_eventHandler.OnNewDataCache(_dactacache, string.Empty );
+							_eventHandler.OnNewDataCache(_datacache, string.Empty );
 						}
 						return	true;
 					default:
@@ -207,9 +207,9 @@ namespace DataCacheLib
 		//
 		//  Takes the response from the server and does the right thing
 		//
-		private int	ProcessDataCache(string strRsponse)
+		private int	ProcessDataCache(string strResponse)
 		{
-			if ( strRsponse == string.Empty)
+			if ( strResponse == string.Empty)
 				return	0;
 
 			try
@@ -217,7 +217,7 @@ namespace DataCacheLib
 				//Get the response <reply> tag
 				XmlDocument doc	=	new XmlDocument();
 				doc.XmlResolver = null;
-				doc.LoadXml(strRsponse);
+				doc.LoadXml(strResponse);
 				XmlNode	node = doc.SelectSingleNode("reply");
 				if ( node != null)
 				{
@@ -235,13 +235,13 @@ namespace DataCacheLib
 				else
 				{
 					//No <reply tag> - so its a new datacache...
-					System.IO.TextWriter sw1	=	new	System.IO.StreamWriter( GetDataCacheFile() );
-					sw1.Write(strRsponse);
-					sw1.Close();
+					System.IO.TextWriter writer	=	new	System.IO.StreamWriter( GetDataCacheFile() );
+					writer.Write(strResponse);
+					writer.Close();
 
 					DataCacheParser	dcp	=	new	DataCacheParser() ;
-					_dactacache	=	new	DataCache();
-					dcp.Parse( GetDataCacheFile(), _dactacache );
+					_datacache	=	new	DataCache();
+					dcp.Parse( GetDataCacheFile(), _datacache );
 
 					return	2;
 				}
