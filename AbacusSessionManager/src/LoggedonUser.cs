@@ -49,7 +49,7 @@ namespace AbacusSessionManager
                 int iVal = 0;
                 for (int idx = 0; idx < _id.Length; idx++)
                 {
-                    iVal = iVal + (Convert.ToChar(_id[idx]) * (idx + 1));
+                    iVal = iVal + (_id[idx] * (idx + 1));
                 }
                 return iVal;
             }

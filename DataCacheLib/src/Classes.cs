@@ -65,7 +65,7 @@ namespace DataCacheLib
 			if (nID == -1 || nID >= 32000)
 			{
 				// Make a checksum of the user name to come up with a unique number
-				for (int i = 0; i < Name.Length;nID	+=	Convert.ToChar(Name[i])*(++i));
+				for (int i = 0; i < Name.Length;nID	+=	Name[i]*(++i));
 			}
 
 			return	nID;
