@@ -18,15 +18,15 @@ namespace KMLogReader
         static int Main(string[] args)
         {
             Program konicalr = new Program();
-            int return_ = 0;
+            int exitCode = 0;
 
             string ipAddress = string.Empty;
             string password = string.Empty;
             string path = string.Empty;
-            string sqlServer = string.Empty;
-            int serverPort = 50005;
+            string serverAddress = string.Empty;
+            int logPort = 50005;
 
-            int logPort = 80;
+            int uploadPort = 80;
             bool bPokeServer = false;
 
             string job_log_ready = string.Empty;
@@ -60,7 +60,7 @@ namespace KMLogReader
                         argc++;
                         break;
                     case "/s":
-                        sqlServer = args[argc + 1];
+                        serverAddress = args[argc + 1];
                         argc++;
                         break;
 
@@ -69,7 +69,7 @@ namespace KMLogReader
                     case "/n":
                         try
                         {
-                            serverPort = Convert.ToInt32(args[argc + 1]);
+                            logPort = Convert.ToInt32(args[argc + 1]);
                         }
                         catch (Exception)
                         {
@@ -84,7 +84,7 @@ namespace KMLogReader
                     case "/t": // HTTP port
                         try
                         {
-                            logPort = Convert.ToInt32(args[argc + 1]);
+                            uploadPort = Convert.ToInt32(args[argc + 1]);
                         }
                         catch (Exception)
                         {
@@ -109,13 +109,13 @@ namespace KMLogReader
 
             // The device's log port for Start comes from /n, while the upload port stored in
             // m_ServerPort comes from /t.
-            konicalr.m_ServerAddress = sqlServer;
-            konicalr.m_ServerPort = logPort;
+            konicalr.m_ServerAddress = serverAddress;
+            konicalr.m_ServerPort = uploadPort;
             konicalr.m_OutputFile = strOutputFile;
             konicalr.m_bRetainFiles = bRetainFile;
             if (mode == "/q")
             {
-                konicalr.Start(ipAddress, password, serverPort, path, bPokeServer);
+                konicalr.Start(ipAddress, password, logPort, path, bPokeServer);
             }
             // for testing with log job ready program
             else if (mode == "/f")
@@ -126,7 +126,7 @@ namespace KMLogReader
             // The process always waits three seconds before exiting, whichever mode ran.
             Thread.Sleep(3000);
 
-            return return_;
+            return exitCode;
         }
         #endregion
 
