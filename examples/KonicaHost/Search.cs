@@ -41,8 +41,8 @@ namespace KonicaHost
                 manager.StartSNMPv1PingSearch(args[at + 2], args[at + 3], 1, args[next]);
             if (broadcast)
             {
-                int seconds = next + (v3 ? 2 : 1);
-                Thread.Sleep(1000 * (seconds < args.Length ? Convert.ToInt32(args[seconds]) : 5));
+                int secondsAt = next + (v3 ? 2 : 1);
+                Thread.Sleep(1000 * (secondsAt < args.Length ? Convert.ToInt32(args[secondsAt]) : 5));
                 manager.StopSearchingMFPs();
             }
             end.WaitOne();
