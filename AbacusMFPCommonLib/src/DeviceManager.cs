@@ -59,8 +59,7 @@ namespace AbacusMFPCommonLib
                         XmlAttribute attr = DeviceRetNode.Attributes["copytype"];
                         // If the device element has no copytype attribute, attr is null and this
                         // line throws; the catch below then returns false.
-                        string strTemp = attr.Value;
-                        string strType = strTemp.ToLower();
+                        string strType = attr.Value.ToLower();
                         // Only the copytype value is compared case-insensitively. "Konica" and
                         // "KONICA" both match, but element names must match exactly.
                         if (strType == g_KonicaType)
@@ -100,8 +99,7 @@ namespace AbacusMFPCommonLib
                     if (DeviceRetNode != null)
                     {
                         XmlAttribute attr = DeviceRetNode.Attributes["copytype"];
-                        string strTemp = attr.Value;
-                        string strDevType = strTemp.ToLower();
+                        string strDevType = attr.Value.ToLower();
                         // If Type is null, this line throws, and the catch returns false for every
                         // device.
                         string strType = Type.ToLower();
