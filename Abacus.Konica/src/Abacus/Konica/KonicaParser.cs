@@ -65,7 +65,7 @@ namespace Abacus.Konica {
 		internal const string KONICA_XML_TAG_LOGTYPE = "LogTyp";
 		internal const string KONICA_XML_TAG_JOBINF = "JobInf";
 		internal const string KONICA_XML_TAG_NO = "No";
-		internal const string KONICA_XML_TAG_SUBSCENAERIOID = "SubScenarioID";
+		internal const string KONICA_XML_TAG_SUBSCENARIOID = "SubScenarioID";
 		internal const string KONICA_XML_TAG_TYP = "Typ";
 		internal const string KONICA_XML_DRVJOBID = "DrvJobID";
 		internal const string KONICA_XML_TAG_ENDTIME = "EntTim";
@@ -134,7 +134,7 @@ namespace Abacus.Konica {
 		internal const string KONICA_XML_FINTIMERX = "FinTimRX";
 		internal const string KONICA_XML_FILENAME = "FileNam";
 		internal const string KONICA_XML_DESINF = "DesInf";
-		internal const string KONICA_XML_PROTOCALL = "Protocol";
+		internal const string KONICA_XML_PROTOCOL = "Protocol";
 		internal const string KONICA_XML_PORT = "Port";
 		internal const string KONICA_XML_OPERATIONINF = "OperationInf";
 		internal const string KONICA_XML_TIM = "Tim";
@@ -234,7 +234,7 @@ namespace Abacus.Konica {
 						// checks never skip a branch. Missing XML elements show up as null strings
 						// instead.
 						if (oLogRec.jobInfo != null) {
-							act.JobID = oLogRec.jobInfo.DrvJbId;
+							act.JobID = oLogRec.jobInfo.DrvJobId;
 							// The driver job ID takes precedence. The device job number "No" is
 							// used only when DrvJobID is absent or empty.
 							if (string.IsNullOrEmpty(act.JobID))
@@ -306,7 +306,7 @@ namespace Abacus.Konica {
 												// the parse fail, and the size becomes 0.
 												Double.TryParse(oPageInfo.SizeX, out pageWidth);
 												Double.TryParse(oPageInfo.SizeY, out pageLength);
-												Int32.TryParse(oPageInfo.ColeMode, out pageColor);
+												Int32.TryParse(oPageInfo.ColMode, out pageColor);
 												Int32.TryParse(oPageInfo.Pg, out pgCnt);
 												// The logged size is scaled by 10. Example: SizeX
 												// "21.0" is stored as 210.
@@ -367,7 +367,7 @@ namespace Abacus.Konica {
 											foreach (PageInfo oPageInfo in oLogRec.jobInfo.prtProc.listPageInf) {
 												Double.TryParse(oPageInfo.SizeX, out pageWidth);
 												Double.TryParse(oPageInfo.SizeY, out pageLength);
-												Int32.TryParse(oPageInfo.ColeMode, out pageColor);
+												Int32.TryParse(oPageInfo.ColMode, out pageColor);
 												Int32.TryParse(oPageInfo.Pg, out pgCnt);
 												act.document.Width = pageWidth * 10;
 												act.document.Length = pageLength * 10;
@@ -413,7 +413,7 @@ namespace Abacus.Konica {
 											foreach (PageInfo oPageInfo in oLogRec.jobInfo.scProc.listPageInf) {
 												Double.TryParse(oPageInfo.SizeX, out pageWidth);
 												Double.TryParse(oPageInfo.SizeY, out pageLength);
-												Int32.TryParse(oPageInfo.ColeMode, out pageColor);
+												Int32.TryParse(oPageInfo.ColMode, out pageColor);
 												Int32.TryParse(oPageInfo.Pg, out pgCnt);
 												act.document.Width = pageWidth * 10;
 												act.document.Length = pageLength * 10;
@@ -458,7 +458,7 @@ namespace Abacus.Konica {
 											foreach (PageInfo oPageInfo in oLogRec.jobInfo.faxProc.listPageInf) {
 												Double.TryParse(oPageInfo.SizeX, out pageWidth);
 												Double.TryParse(oPageInfo.SizeY, out pageLength);
-												Int32.TryParse(oPageInfo.ColeMode, out pageColor);
+												Int32.TryParse(oPageInfo.ColMode, out pageColor);
 												Int32.TryParse(oPageInfo.Pg, out pgCnt);
 												act.document.Width = pageWidth * 10;
 												act.document.Length = pageLength * 10;
@@ -486,7 +486,7 @@ namespace Abacus.Konica {
 			return actList;
 		}
 		private bool parse_Konica(string inputXml) {
-			bool function_return_value = false;
+			bool parsed = false;
 			// The string is re-encoded as UTF-8, and StreamReader decodes UTF-8 by default, so the
 			// text reaches the XML loader unchanged whatever encoding its declaration names.
 			Byte[] byteArray = Encoding.UTF8.GetBytes(inputXml);
@@ -631,9 +631,9 @@ namespace Abacus.Konica {
 									if (xJobInfo_No != null) {
 										oLogRec.jobInfo.No = xJobInfo_No.InnerText;
 									}
-									XmlElement xJobInfo_SubScenerioId = jobInfo[KONICA_XML_TAG_SUBSCENAERIOID];
-									if (xJobInfo_SubScenerioId != null) {
-										oLogRec.jobInfo.SubScenerioId = xJobInfo_SubScenerioId.InnerText;
+									XmlElement xJobInfo_SubScenarioId = jobInfo[KONICA_XML_TAG_SUBSCENARIOID];
+									if (xJobInfo_SubScenarioId != null) {
+										oLogRec.jobInfo.SubScenarioId = xJobInfo_SubScenarioId.InnerText;
 									}
 									// Typ selects copy "1", print "2", scan "3" or fax "4" in
 									// prepareActivities.
@@ -643,7 +643,7 @@ namespace Abacus.Konica {
 									}
 									XmlElement xJobInfo_DrvJobId = jobInfo[KONICA_XML_DRVJOBID];
 									if (xJobInfo_DrvJobId != null) {
-										oLogRec.jobInfo.DrvJbId = xJobInfo_DrvJobId.InnerText;
+										oLogRec.jobInfo.DrvJobId = xJobInfo_DrvJobId.InnerText;
 									}
 									// The "EntTim" text becomes the activity's PrintDate
 									// unconverted.
@@ -745,7 +745,7 @@ namespace Abacus.Konica {
 												}
 												XmlElement xJobInfo_scProc_scpgInf_ColMode = xScPgInf[KONICA_XML_COLMODE];
 												if (xJobInfo_scProc_scpgInf_ColMode != null) {
-													myScPgInf.ColeMode = xJobInfo_scProc_scpgInf_ColMode.InnerText;
+													myScPgInf.ColMode = xJobInfo_scProc_scpgInf_ColMode.InnerText;
 												}
 												XmlElement xJobInfo_scProc_scpgInf_Dpi = xScPgInf[KONICA_XML_DPI];
 												if (xJobInfo_scProc_scpgInf_Dpi != null) {
@@ -777,17 +777,17 @@ namespace Abacus.Konica {
 										}
 										XmlElement xJobInfo_faxProc_DetailTX = xJobInfo_faxProc[KONICA_XML_DETAILTX];
 										if (xJobInfo_faxProc_DetailTX != null) {
-											XmlElement xJobInfo_faxProc_DetailTX_Protocall = xJobInfo_faxProc_DetailTX[KONICA_XML_PROTOCALL];
-											if (xJobInfo_faxProc_DetailTX_Protocall != null) {
-												oLogRec.jobInfo.faxProc.detailTX.Protocol = xJobInfo_faxProc_DetailTX_Protocall.InnerText;
+											XmlElement xJobInfo_faxProc_DetailTX_Protocol = xJobInfo_faxProc_DetailTX[KONICA_XML_PROTOCOL];
+											if (xJobInfo_faxProc_DetailTX_Protocol != null) {
+												oLogRec.jobInfo.faxProc.detailTX.Protocol = xJobInfo_faxProc_DetailTX_Protocol.InnerText;
 											}
 											XmlElement xJobInfo_faxProc_DetailTX_Line = xJobInfo_faxProc_DetailTX[KONICA_XML_LINE];
 											if (xJobInfo_faxProc_DetailTX_Line != null) {
 												oLogRec.jobInfo.faxProc.detailTX.Line = xJobInfo_faxProc_DetailTX_Line.InnerText;
 											}
-											XmlElement xJobInfo_faxProc_DetailTX_DesInv = xJobInfo_faxProc_DetailTX[KONICA_XML_DESINF];
-											if (xJobInfo_faxProc_DetailTX_DesInv != null) {
-												oLogRec.jobInfo.faxProc.detailTX.DesInf = xJobInfo_faxProc_DetailTX_DesInv.InnerText;
+											XmlElement xJobInfo_faxProc_DetailTX_DesInf = xJobInfo_faxProc_DetailTX[KONICA_XML_DESINF];
+											if (xJobInfo_faxProc_DetailTX_DesInf != null) {
+												oLogRec.jobInfo.faxProc.detailTX.DesInf = xJobInfo_faxProc_DetailTX_DesInf.InnerText;
 											}
 											XmlElement xJobInfo_faxProc_DetailTX_F = xJobInfo_faxProc_DetailTX[KONICA_XML_FINFO];
 											if (xJobInfo_faxProc_DetailTX_F != null) {
@@ -820,9 +820,9 @@ namespace Abacus.Konica {
 												if (xJobInfo_faxProc_PageInfTX_SizeY != null) {
 													myPageInfo.SizeY = xJobInfo_faxProc_PageInfTX_SizeY.InnerText;
 												}
-												XmlElement xJobInfo_faxProc_PageInfTX_ColeMode = xJobInfo_faxProc_PageInfTX[KONICA_XML_COLMODE];
-												if (xJobInfo_faxProc_PageInfTX_ColeMode != null) {
-													myPageInfo.ColeMode = xJobInfo_faxProc_PageInfTX_ColeMode.InnerText;
+												XmlElement xJobInfo_faxProc_PageInfTX_ColMode = xJobInfo_faxProc_PageInfTX[KONICA_XML_COLMODE];
+												if (xJobInfo_faxProc_PageInfTX_ColMode != null) {
+													myPageInfo.ColMode = xJobInfo_faxProc_PageInfTX_ColMode.InnerText;
 												}
 												XmlElement xJobInfo_faxProc_PageInfTX_Dpi = xJobInfo_faxProc_PageInfTX[KONICA_XML_DPI];
 												if (xJobInfo_faxProc_PageInfTX_Dpi != null) {
@@ -890,9 +890,9 @@ namespace Abacus.Konica {
 												if (xJobInfo_prtProc_ProPnInf_SizeY != null) {
 													myPageInfo.SizeY = xJobInfo_prtProc_ProPnInf_SizeY.InnerText;
 												}
-												XmlElement xJobInfo_prtProc_ProPnInf_ColeMode = xPrPgInf[KONICA_XML_COLMODE];
-												if (xJobInfo_prtProc_ProPnInf_ColeMode != null) {
-													myPageInfo.ColeMode = xJobInfo_prtProc_ProPnInf_ColeMode.InnerText;
+												XmlElement xJobInfo_prtProc_ProPnInf_ColMode = xPrPgInf[KONICA_XML_COLMODE];
+												if (xJobInfo_prtProc_ProPnInf_ColMode != null) {
+													myPageInfo.ColMode = xJobInfo_prtProc_ProPnInf_ColMode.InnerText;
 												}
 												XmlElement xJobInfo_prtProc_ProPnInf_OutPg = xPrPgInf[KONICA_XML_OUTPG];
 												if (xJobInfo_prtProc_ProPnInf_OutPg != null) {
@@ -1004,7 +1004,7 @@ namespace Abacus.Konica {
 												if (xJobInfo_prtProcRX_prtProcAcctInfo_prtDetailRX_DesInf != null) {
 													oLogRec.jobInfo.prtProcRX.prtProcRXAcctIf.prtDetailRX.DesInf = xJobInfo_prtProcRX_prtProcAcctInfo_prtDetailRX_DesInf.InnerText;
 												}
-												XmlElement xJobInfo_prtProcRX_prtProcAcctInfo_prtDetailRX_Protocol = xJobInfo_prtProcRX_prtProcAcctInfo_prtDetailRX[KONICA_XML_PROTOCALL];
+												XmlElement xJobInfo_prtProcRX_prtProcAcctInfo_prtDetailRX_Protocol = xJobInfo_prtProcRX_prtProcAcctInfo_prtDetailRX[KONICA_XML_PROTOCOL];
 												if (xJobInfo_prtProcRX_prtProcAcctInfo_prtDetailRX_Protocol != null) {
 													oLogRec.jobInfo.prtProcRX.prtProcRXAcctIf.prtDetailRX.Protocol = xJobInfo_prtProcRX_prtProcAcctInfo_prtDetailRX_Protocol.InnerText;
 												}
@@ -1034,7 +1034,7 @@ namespace Abacus.Konica {
 												}
 												XmlElement xJobInfo_prtProcRX_PageInfo_ColMode = xJobInfo_prtProcRX_PageInf[KONICA_XML_COLMODE];
 												if (xJobInfo_prtProcRX_PageInfo_ColMode != null) {
-													myPageInfo.ColeMode = xJobInfo_prtProcRX_PageInfo_ColMode.InnerText;
+													myPageInfo.ColMode = xJobInfo_prtProcRX_PageInfo_ColMode.InnerText;
 												}
 												XmlElement xJobInfo_prtProcRX_PageInfo_Pg = xJobInfo_prtProcRX_PageInf[KONICA_XML_PG];
 												if (xJobInfo_prtProcRX_PageInfo_Pg != null) {
@@ -1054,7 +1054,7 @@ namespace Abacus.Konica {
 											}
 											XmlElement xJobInfo_procNetTX_fileInfTX_ColMode = xJobInfo_procNetTX_fileInfTX[KONICA_XML_COLMODE];
 											if (xJobInfo_procNetTX_fileInfTX_ColMode != null) {
-												oLogRec.jobInfo.procNetTX.fileInfTX.ColeMode = xJobInfo_procNetTX_fileInfTX_ColMode.InnerText;
+												oLogRec.jobInfo.procNetTX.fileInfTX.ColMode = xJobInfo_procNetTX_fileInfTX_ColMode.InnerText;
 											}
 										}
 									}
@@ -1068,17 +1068,17 @@ namespace Abacus.Konica {
 				}
 				// Reaching this line means the XML loaded and the walk finished. Missing sections
 				// do not change the result.
-				function_return_value = true;
+				parsed = true;
 			} catch (Exception ex) {
 				LogManager.Trace("KonicaParser::parse_Konica failed", ex);
-				function_return_value = false;
+				parsed = false;
 			} finally {
 				// Disposing the reader also closes the MemoryStream it wraps.
 				if (sr!=null) {
 					sr.Dispose();
 				}
 			}
-			return function_return_value;
+			return parsed;
 		}
 		private class KonicaJobInfo {
 			public KonicaJobInfo() {
@@ -1180,9 +1180,9 @@ namespace Abacus.Konica {
 				procNetTX = new ProcNetTX();
 			}
 			public string No;
-			public string SubScenerioId;
+			public string SubScenarioId;
 			public string Type;
-			public string DrvJbId;
+			public string DrvJobId;
 			public string EntTime;
 			public string FinTime;
 			public string RelJobName;
@@ -1247,7 +1247,7 @@ namespace Abacus.Konica {
 			public string Size;
 			public string SizeX;
 			public string SizeY;
-			public string ColeMode;
+			public string ColMode;
 			public string Dpi;
 			public string Pg;
 			public string OutPage;
@@ -1363,7 +1363,7 @@ namespace Abacus.Konica {
 		}
 		private class FileInfTX {
 			public string Name;
-			public string ColeMode;
+			public string ColMode;
 			public FileInfTX() {
 			}
 		}
