@@ -496,35 +496,35 @@ namespace DRADEVIO.OpenAPISDK.SequenceAuthLibrary.MessageAuthBrowser.V3_5.Conver
                     // because AToB produces arrays in either direction. A new array element type
                     // must be added here for both sides.
                     case "DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.Common.AccountMapNS.ScanDocumentAccount":
-                        DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.Common.AccountMapNS.ScanDocumentAccount[] damaga = new DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.Common.AccountMapNS.ScanDocumentAccount[ar.Count];
+                        DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.Common.AccountMapNS.ScanDocumentAccount[] sdaa = new DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.Common.AccountMapNS.ScanDocumentAccount[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            damaga[i] = (DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.Common.AccountMapNS.ScanDocumentAccount)ar[i];
+                            sdaa[i] = (DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.Common.AccountMapNS.ScanDocumentAccount)ar[i];
                         }
-                        return damaga;
+                        return sdaa;
                     case "DRADEVIO.OpenAPISDK.MessageAuthBrowser3_5Library.IF.Common.AccountMapNS.ScanDocumentAccount":
-                        DRADEVIO.OpenAPISDK.MessageAuthBrowser3_5Library.IF.Common.AccountMapNS.ScanDocumentAccount[] damagb = new DRADEVIO.OpenAPISDK.MessageAuthBrowser3_5Library.IF.Common.AccountMapNS.ScanDocumentAccount[ar.Count];
+                        DRADEVIO.OpenAPISDK.MessageAuthBrowser3_5Library.IF.Common.AccountMapNS.ScanDocumentAccount[] sdab = new DRADEVIO.OpenAPISDK.MessageAuthBrowser3_5Library.IF.Common.AccountMapNS.ScanDocumentAccount[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            damagb[i] = (DRADEVIO.OpenAPISDK.MessageAuthBrowser3_5Library.IF.Common.AccountMapNS.ScanDocumentAccount)ar[i];
+                            sdab[i] = (DRADEVIO.OpenAPISDK.MessageAuthBrowser3_5Library.IF.Common.AccountMapNS.ScanDocumentAccount)ar[i];
                         }
-                        return damagb;
+                        return sdab;
 
                     case "DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.Common.DocumentAccountListNS.DocumentAccount":
-                        DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.Common.DocumentAccountListNS.DocumentAccount[] dain = new DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.Common.DocumentAccountListNS.DocumentAccount[ar.Count];
+                        DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.Common.DocumentAccountListNS.DocumentAccount[] daa = new DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.Common.DocumentAccountListNS.DocumentAccount[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            dain[i] = (DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.Common.DocumentAccountListNS.DocumentAccount)ar[i];
+                            daa[i] = (DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.Common.DocumentAccountListNS.DocumentAccount)ar[i];
                         }
-                        return dain;
+                        return daa;
 
                     case "DRADEVIO.OpenAPISDK.MessageAuthBrowser3_5Library.IF.Common.DocumentAccountListNS.DocumentAccount":
-                        DRADEVIO.OpenAPISDK.MessageAuthBrowser3_5Library.IF.Common.DocumentAccountListNS.DocumentAccount[] ouut = new DRADEVIO.OpenAPISDK.MessageAuthBrowser3_5Library.IF.Common.DocumentAccountListNS.DocumentAccount[ar.Count];
+                        DRADEVIO.OpenAPISDK.MessageAuthBrowser3_5Library.IF.Common.DocumentAccountListNS.DocumentAccount[] dab = new DRADEVIO.OpenAPISDK.MessageAuthBrowser3_5Library.IF.Common.DocumentAccountListNS.DocumentAccount[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            ouut[i] = (DRADEVIO.OpenAPISDK.MessageAuthBrowser3_5Library.IF.Common.DocumentAccountListNS.DocumentAccount)ar[i];
+                            dab[i] = (DRADEVIO.OpenAPISDK.MessageAuthBrowser3_5Library.IF.Common.DocumentAccountListNS.DocumentAccount)ar[i];
                         }
-                        return ouut;
+                        return dab;
 
                     case "DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.ReqNotifyCounterNS.FaxDocument":
                         DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.ReqNotifyCounterNS.FaxDocument[] faxina = new DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.ReqNotifyCounterNS.FaxDocument[ar.Count];
@@ -575,36 +575,36 @@ namespace DRADEVIO.OpenAPISDK.SequenceAuthLibrary.MessageAuthBrowser.V3_5.Conver
                         return fdab;
 
                     case "DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.ReqNotifyCounterNS.ScanDocumentCharge":
-                        DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.ReqNotifyCounterNS.ScanDocumentCharge[] downy = new DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.ReqNotifyCounterNS.ScanDocumentCharge[ar.Count];
+                        DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.ReqNotifyCounterNS.ScanDocumentCharge[] sdca = new DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.ReqNotifyCounterNS.ScanDocumentCharge[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            downy[i] = (DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.ReqNotifyCounterNS.ScanDocumentCharge)ar[i];
+                            sdca[i] = (DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.ReqNotifyCounterNS.ScanDocumentCharge)ar[i];
                         }
-                        return downy;
+                        return sdca;
 
                     case "DRADEVIO.OpenAPISDK.MessageAuthBrowser3_5Library.IF.DevReqExtNotifyCounterNS.ScanDocumentCharge":
-                        DRADEVIO.OpenAPISDK.MessageAuthBrowser3_5Library.IF.DevReqExtNotifyCounterNS.ScanDocumentCharge[] downyw = new DRADEVIO.OpenAPISDK.MessageAuthBrowser3_5Library.IF.DevReqExtNotifyCounterNS.ScanDocumentCharge[ar.Count];
+                        DRADEVIO.OpenAPISDK.MessageAuthBrowser3_5Library.IF.DevReqExtNotifyCounterNS.ScanDocumentCharge[] sdcb = new DRADEVIO.OpenAPISDK.MessageAuthBrowser3_5Library.IF.DevReqExtNotifyCounterNS.ScanDocumentCharge[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            downyw[i] = (DRADEVIO.OpenAPISDK.MessageAuthBrowser3_5Library.IF.DevReqExtNotifyCounterNS.ScanDocumentCharge)ar[i];
+                            sdcb[i] = (DRADEVIO.OpenAPISDK.MessageAuthBrowser3_5Library.IF.DevReqExtNotifyCounterNS.ScanDocumentCharge)ar[i];
                         }
-                        return downyw;
+                        return sdcb;
 
                     case "DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.Common.MediaInfoNS.MediaInfo":
-                        DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.Common.MediaInfoNS.MediaInfo[] bookshelfas = new DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.Common.MediaInfoNS.MediaInfo[ar.Count];
+                        DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.Common.MediaInfoNS.MediaInfo[] mia = new DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.Common.MediaInfoNS.MediaInfo[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            bookshelfas[i] = (DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.Common.MediaInfoNS.MediaInfo)ar[i];
+                            mia[i] = (DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.Common.MediaInfoNS.MediaInfo)ar[i];
                         }
-                        return bookshelfas;
+                        return mia;
 
                     case "DRADEVIO.OpenAPISDK.MessageAuthBrowser3_5Library.IF.Common.MediaInfoNS.MediaInfo":
-                        DRADEVIO.OpenAPISDK.MessageAuthBrowser3_5Library.IF.Common.MediaInfoNS.MediaInfo[] bookshelfasw = new DRADEVIO.OpenAPISDK.MessageAuthBrowser3_5Library.IF.Common.MediaInfoNS.MediaInfo[ar.Count];
+                        DRADEVIO.OpenAPISDK.MessageAuthBrowser3_5Library.IF.Common.MediaInfoNS.MediaInfo[] mib = new DRADEVIO.OpenAPISDK.MessageAuthBrowser3_5Library.IF.Common.MediaInfoNS.MediaInfo[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            bookshelfasw[i] = (DRADEVIO.OpenAPISDK.MessageAuthBrowser3_5Library.IF.Common.MediaInfoNS.MediaInfo)ar[i];
+                            mib[i] = (DRADEVIO.OpenAPISDK.MessageAuthBrowser3_5Library.IF.Common.MediaInfoNS.MediaInfo)ar[i];
                         }
-                        return bookshelfasw;
+                        return mib;
                 }
             }
             // Reached only when the list is non-empty but its element type has no case above.

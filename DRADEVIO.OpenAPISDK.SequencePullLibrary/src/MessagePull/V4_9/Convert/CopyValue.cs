@@ -564,20 +564,20 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.V4_9.Convert
 							return dynamicSelections1;
 
 						case "DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.ResGetDataNS.DisusedControl":
-							DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.ResGetDataNS.DisusedControl[] disecouseds = new DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.ResGetDataNS.DisusedControl[ar.Count];
+							DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.ResGetDataNS.DisusedControl[] disuseds = new DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.ResGetDataNS.DisusedControl[ar.Count];
 							for (int i = 0; i < ar.Count; i++)
 							{
-								disecouseds[i] = (DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.ResGetDataNS.DisusedControl)ar[i];
+								disuseds[i] = (DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.ResGetDataNS.DisusedControl)ar[i];
 							}
-							return disecouseds;
+							return disuseds;
 
 						case "DRADEVIO.OpenAPISDK.MessagePull4_9Library.IF.DevResExtGetDataNS.DisusedControl":
-							MessagePull4_9Library.IF.DevResExtGetDataNS.DisusedControl[] disecouseds1 = new MessagePull4_9Library.IF.DevResExtGetDataNS.DisusedControl[ar.Count];
+							MessagePull4_9Library.IF.DevResExtGetDataNS.DisusedControl[] disuseds1 = new MessagePull4_9Library.IF.DevResExtGetDataNS.DisusedControl[ar.Count];
 							for (int i = 0; i < ar.Count; i++)
 							{
-								disecouseds1[i] = (MessagePull4_9Library.IF.DevResExtGetDataNS.DisusedControl)ar[i];
+								disuseds1[i] = (MessagePull4_9Library.IF.DevResExtGetDataNS.DisusedControl)ar[i];
 							}
-							return disecouseds1;
+							return disuseds1;
 
 						case "DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.ResGetDataNS.MustUsedControl":
 							DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.ResGetDataNS.MustUsedControl[] musts = new DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.ResGetDataNS.MustUsedControl[ar.Count];
