@@ -35,19 +35,19 @@ namespace DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.DeviceCommunicationSettingN
 		{
 			// A version part is cloned only when present, so a missing part stays missing in the
 			// copy.
-			OpenAPIVersion	redond	= new OpenAPIVersion();
+			OpenAPIVersion	clone	= new OpenAPIVersion();
 
 			if (m_ProtocolVersion != null)
 			{
-				redond.ProtocolVersion		= m_ProtocolVersion.Clone();
+				clone.ProtocolVersion		= m_ProtocolVersion.Clone();
 			}
 
 			if (m_ImplementVersion != null)
 			{
-				redond.ImplementVersion		= m_ImplementVersion.Clone();
+				clone.ImplementVersion		= m_ImplementVersion.Clone();
 			}
 
-			return (redond);
+			return (clone);
 		}
 
 		/// <summary>

@@ -56,23 +56,23 @@ namespace DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.ReqClearUserPropertiesNS
 		/// <returns></returns>
 		public ReqClearUserProperties Clone()
 		{
-			ReqClearUserProperties	redond	= new ReqClearUserProperties();
+			ReqClearUserProperties	clone	= new ReqClearUserProperties();
 
 			// An absent User stays null in the copy rather than being replaced with an empty
 			// object.
 			if (m_User != null)
 			{
-				redond.User						= m_User.Clone();
+				clone.User						= m_User.Clone();
 			}
 
-			redond.ClearAllProperties			= m_ClearAllProperties;
+			clone.ClearAllProperties			= m_ClearAllProperties;
 
 			if (m_BoxProcessing != null)
 			{
-				redond.BoxProcessing			= m_BoxProcessing.Clone();
+				clone.BoxProcessing			= m_BoxProcessing.Clone();
 			}
 
-			return (redond);
+			return (clone);
 		}
 
 		/// <summary>

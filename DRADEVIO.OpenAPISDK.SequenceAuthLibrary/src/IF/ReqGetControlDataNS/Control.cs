@@ -29,10 +29,10 @@ namespace DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.ReqGetControlDataNS
 		/// <returns></returns>
 		public Control Clone()
 		{
-			Control		redond		= new Control();
-			redond.ID		= m_ID;
+			Control		clone		= new Control();
+			clone.ID		= m_ID;
 
-			return (redond);
+			return (clone);
 		}
 
 		/// <summary>

@@ -28,10 +28,10 @@ namespace DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.ReqGetCounterTicketNS
 		/// <returns></returns>
 		public ApplicationRegistration Clone()
 		{
-			ApplicationRegistration	redond	= new ApplicationRegistration();
-			redond.Node					= m_Node;
+			ApplicationRegistration	clone	= new ApplicationRegistration();
+			clone.Node					= m_Node;
 
-			return (redond);
+			return (clone);
 		}
 
 		/// <summary>

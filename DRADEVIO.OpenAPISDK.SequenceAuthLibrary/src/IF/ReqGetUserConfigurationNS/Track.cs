@@ -31,11 +31,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.ReqGetUserConfigurationNS
 		public Track Clone()
 		{
 			// Both fields are strings, so a member-wise copy is already a full copy.
-			Track		redond		= new Track();
-			redond.ID		= m_ID;
-			redond.Name		= m_Name;
+			Track		clone		= new Track();
+			clone.ID		= m_ID;
+			clone.Name		= m_Name;
 
-			return (redond);
+			return (clone);
 		}
 
 		/// <summary>

@@ -78,52 +78,52 @@ namespace DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.ReqNotifyAuthenticateNS
 		{
 			// Child objects are cloned only when present, so a null field in the source stays null
 			// in the copy instead of becoming an empty object.
-			ReqNotifyAuthenticate	redond	= new ReqNotifyAuthenticate();
+			ReqNotifyAuthenticate	clone	= new ReqNotifyAuthenticate();
 
 			if (m_ApplicationRegistration != null)
 			{
-				redond.ApplicationRegistration	= m_ApplicationRegistration.Clone();
+				clone.ApplicationRegistration	= m_ApplicationRegistration.Clone();
 			}
 
 			if (m_AuthenticationDevice != null)
 			{
-				redond.AuthenticationDevice		= m_AuthenticationDevice.Clone();
+				clone.AuthenticationDevice		= m_AuthenticationDevice.Clone();
 			}
 
 			// Strings are immutable, so sharing the reference gives the same result as a copy.
-			redond.ConfirmConnectType			= m_ConfirmConnectType;
+			clone.ConfirmConnectType			= m_ConfirmConnectType;
 
 			if (m_AuthenticationState != null)
 			{
-				redond.AuthenticationState		= m_AuthenticationState.Clone();
+				clone.AuthenticationState		= m_AuthenticationState.Clone();
 			}
 
 			if (m_User != null)
 			{
-				redond.User						= m_User.Clone();
+				clone.User						= m_User.Clone();
 			}
 
 			if (m_Track != null)
 			{
-				redond.Track					= m_Track.Clone();
+				clone.Track					= m_Track.Clone();
 			}
 
 			if (m_Message != null)
 			{
-				redond.Message					= m_Message.Clone();
+				clone.Message					= m_Message.Clone();
 			}
 
 			if (m_UserInformation != null)
 			{
-				redond.UserInformation			= m_UserInformation.Clone();
+				clone.UserInformation			= m_UserInformation.Clone();
 			}
 
 			if (m_AnyParameterList != null)
 			{
-				redond.AnyParameterList			= m_AnyParameterList.Clone();
+				clone.AnyParameterList			= m_AnyParameterList.Clone();
 			}
 
-			return (redond);
+			return (clone);
 		}
 
 		/// <summary>

@@ -28,10 +28,10 @@ namespace DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.Common.FunctionLimitationNS
 		/// <returns></returns>
 		public ReferenceLevel Clone()
 		{
-			ReferenceLevel	redond	= new ReferenceLevel();
-			redond.Level			= m_Level;
+			ReferenceLevel	clone	= new ReferenceLevel();
+			clone.Level			= m_Level;
 
-			return (redond);
+			return (clone);
 		}
 
 		/// <summary>

@@ -32,23 +32,23 @@ namespace DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.Common.MediaInfoListNS
 		/// <returns></returns>
 		public MediaInfoList Clone()
 		{
-			MediaInfoList	redond	= new MediaInfoList();
+			MediaInfoList	clone	= new MediaInfoList();
 
 			if (m_MediaInfo != null)
 			{
 				// The new array has the same length, so a null slot in the source stays null in
 				// the copy.
-				redond.MediaInfo			= new MediaInfo[m_MediaInfo.Length];
+				clone.MediaInfo			= new MediaInfo[m_MediaInfo.Length];
 				for (int i = 0; i < m_MediaInfo.Length; i++)
 				{
 					if (m_MediaInfo[i] != null)
 					{
-						redond.MediaInfo[i]		= m_MediaInfo[i].Clone();
+						clone.MediaInfo[i]		= m_MediaInfo[i].Clone();
 					}
 				}
 			}
 
-			return (redond);
+			return (clone);
 		}
 
 		/// <summary>

@@ -46,46 +46,46 @@ namespace DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.Common.ShortCutListNS
 		public ShortCut Clone()
 		{
 			// Only members that are present are cloned, so null members stay null in the copy.
-			ShortCut	redond	= new ShortCut();
+			ShortCut	clone	= new ShortCut();
 
-			redond.ShortCutType		= m_ShortCutType;
+			clone.ShortCutType		= m_ShortCutType;
 
 			if (m_Function != null)
 			{
-				redond.Function				= m_Function.Clone();
+				clone.Function				= m_Function.Clone();
 			}
 
 			if (m_CopyFunction != null)
 			{
-				redond.CopyFunction					= m_CopyFunction.Clone();
+				clone.CopyFunction					= m_CopyFunction.Clone();
 			}
 
 			if (m_ScanFaxFunction != null)
 			{
-				redond.ScanFaxFunction				= m_ScanFaxFunction.Clone();
+				clone.ScanFaxFunction				= m_ScanFaxFunction.Clone();
 			}
 
 			if (m_CopyProgramMemory != null)
 			{
-				redond.CopyProgramMemory			= m_CopyProgramMemory.Clone();
+				clone.CopyProgramMemory			= m_CopyProgramMemory.Clone();
 			}
 
 			if (m_ScanFaxProgramMemory != null)
 			{
-				redond.ScanFaxProgramMemory			= m_ScanFaxProgramMemory.Clone();
+				clone.ScanFaxProgramMemory			= m_ScanFaxProgramMemory.Clone();
 			}
 
 			if (m_OpenAPIApplication != null)
 			{
-				redond.OpenAPIApplication			= m_OpenAPIApplication.Clone();
+				clone.OpenAPIApplication			= m_OpenAPIApplication.Clone();
 			}
 
 			if (m_AppButtonIcon != null)
 			{
-				redond.AppButtonIcon				= m_AppButtonIcon.Clone();
+				clone.AppButtonIcon				= m_AppButtonIcon.Clone();
 			}
 
-			return (redond);
+			return (clone);
 		}
 
 		/// <summary>
@@ -351,14 +351,14 @@ namespace DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.Common.ShortCutListNS
 		/// <returns></returns>
 		public OpenAPIApplication Clone()
 		{
-			OpenAPIApplication	redond	= new OpenAPIApplication();
+			OpenAPIApplication	clone	= new OpenAPIApplication();
 
 			if (m_OpenAPIApplicationRegistration != null)
 			{
-				redond.OpenAPIApplicationRegistration	= m_OpenAPIApplicationRegistration.Clone();
+				clone.OpenAPIApplicationRegistration	= m_OpenAPIApplicationRegistration.Clone();
 			}
 
-			return (redond);
+			return (clone);
 		}
 
 		/// <summary>

@@ -31,22 +31,22 @@ namespace DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.Common.ShortCutListNS
 		/// <returns></returns>
 		public ShortCutList Clone()
 		{
-			ShortCutList	redond	= new ShortCutList();
+			ShortCutList	clone	= new ShortCutList();
 
 			if (m_ShortCut != null)
 			{
 				// The copy keeps the source length, so null slots stay null at the same index.
-				redond.ShortCut			= new ShortCut[m_ShortCut.Length];
+				clone.ShortCut			= new ShortCut[m_ShortCut.Length];
 				for (int i = 0; i < m_ShortCut.Length; i++)
 				{
 					if (m_ShortCut[i] != null)
 					{
-						redond.ShortCut[i]		= m_ShortCut[i].Clone();
+						clone.ShortCut[i]		= m_ShortCut[i].Clone();
 					}
 				}
 			}
 
-			return (redond);
+			return (clone);
 		}
 
 		/// <summary>

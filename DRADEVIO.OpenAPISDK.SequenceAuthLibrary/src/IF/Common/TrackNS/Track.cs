@@ -32,12 +32,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.Common.TrackNS
 		public Track Clone()
 		{
 			// All three fields are strings, so copying the references gives an independent copy.
-			Track		redond		= new Track();
-			redond.ID			= m_ID;
-			redond.Name			= m_Name;
-			redond.Password		= m_Password;
+			Track		clone		= new Track();
+			clone.ID			= m_ID;
+			clone.Name			= m_Name;
+			clone.Password		= m_Password;
 
-			return (redond);
+			return (clone);
 		}
 
 		/// <summary>

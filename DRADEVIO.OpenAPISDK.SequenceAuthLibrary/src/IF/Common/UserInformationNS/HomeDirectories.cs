@@ -30,11 +30,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.Common.UserInformationNS
         public HomeDirectories Clone()
         {
             // A field-by-field string copy is a complete copy, because strings are immutable.
-            HomeDirectories		redond		= new HomeDirectories();
-            redond.Scan		= m_Scan;
-            redond.Print	= m_Print;
+            HomeDirectories		clone		= new HomeDirectories();
+            clone.Scan		= m_Scan;
+            clone.Print	= m_Print;
 
-            return (redond);
+            return (clone);
         }
 
         /// <summary>
