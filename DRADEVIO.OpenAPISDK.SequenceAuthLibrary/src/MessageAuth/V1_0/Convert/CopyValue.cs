@@ -1059,15 +1059,15 @@ namespace DRADEVIO.OpenAPISDK.SequenceAuthLibrary.MessageAuth.V1_0.Convert
                     // overwritten only when its own conversion succeeds.
                     foreach (System.Reflection.PropertyInfo p in objA.GetType().GetProperties())
                     {
-                        System.Reflection.PropertyInfo union = objB.GetType().GetProperty(p.Name);
-                        if (union != null)
+                        System.Reflection.PropertyInfo pOut = objB.GetType().GetProperty(p.Name);
+                        if (pOut != null)
                         {
-                            object ob = union.GetValue(objB, null);
+                            object ob = pOut.GetValue(objB, null);
 
                             if (AToB(p.GetValue(objA, null), ref ob))
                             {
                                 //メモリにセット
-                                union.SetValue(objB, ob, null);
+                                pOut.SetValue(objB, ob, null);
                             }
                         }
                     }
