@@ -186,10 +186,10 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.V2_0.Job
                 // converted to an SDKLibraryException, so callers see only library exceptions from
                 // this block. The file type and list length checks above run outside the try and
                 // throw their own exception types unchanged.
-                SDKLibraryException mfpgasketexception = SDKLibraryExceptionHelper.GetSDKLibraryException(exception);
-                SDKTrace.Fatal(mfpgasketexception.Message, m_MFPLogInfo);
+                SDKLibraryException sdkLibraryException = SDKLibraryExceptionHelper.GetSDKLibraryException(exception);
+                SDKTrace.Fatal(sdkLibraryException.Message, m_MFPLogInfo);
 
-                throw mfpgasketexception;
+                throw sdkLibraryException;
             }
         }
 
@@ -330,10 +330,10 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.V2_0.Job
             }
             catch (Exception exception)
             {
-                SDKLibraryException mfpgasketexception = SDKLibraryExceptionHelper.GetSDKLibraryException(exception);
-                SDKTrace.Fatal(mfpgasketexception.Message, m_MFPLogInfo);
+                SDKLibraryException sdkLibraryException = SDKLibraryExceptionHelper.GetSDKLibraryException(exception);
+                SDKTrace.Fatal(sdkLibraryException.Message, m_MFPLogInfo);
 
-                throw mfpgasketexception;
+                throw sdkLibraryException;
             }
         }
 
@@ -382,10 +382,10 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.V2_0.Job
             {
                 // As in the other overloads, any failure, including a null response, surfaces as
                 // an SDKLibraryException.
-                SDKLibraryException mfpgasketexception = SDKLibraryExceptionHelper.GetSDKLibraryException(exception);
-                SDKTrace.Fatal(mfpgasketexception.Message, m_MFPLogInfo);
+                SDKLibraryException sdkLibraryException = SDKLibraryExceptionHelper.GetSDKLibraryException(exception);
+                SDKTrace.Fatal(sdkLibraryException.Message, m_MFPLogInfo);
 
-                throw mfpgasketexception;
+                throw sdkLibraryException;
             }
         }
 
@@ -496,10 +496,10 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.V2_0.Job
             }
             catch (Exception exception)
             {
-                SDKLibraryException mfpgasketexception = SDKLibraryExceptionHelper.GetSDKLibraryException(exception);
-                SDKTrace.Fatal(mfpgasketexception.Message, m_MFPLogInfo);
+                SDKLibraryException sdkLibraryException = SDKLibraryExceptionHelper.GetSDKLibraryException(exception);
+                SDKTrace.Fatal(sdkLibraryException.Message, m_MFPLogInfo);
 
-                throw mfpgasketexception;
+                throw sdkLibraryException;
             }
         }
 
@@ -608,10 +608,10 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.V2_0.Job
             }
             catch (Exception exception)
             {
-                SDKLibraryException mfpgasketexception = SDKLibraryExceptionHelper.GetSDKLibraryException(exception);
-                SDKTrace.Fatal(mfpgasketexception.Message, m_MFPLogInfo);
+                SDKLibraryException sdkLibraryException = SDKLibraryExceptionHelper.GetSDKLibraryException(exception);
+                SDKTrace.Fatal(sdkLibraryException.Message, m_MFPLogInfo);
 
-                throw mfpgasketexception;
+                throw sdkLibraryException;
             }
         }
     }
