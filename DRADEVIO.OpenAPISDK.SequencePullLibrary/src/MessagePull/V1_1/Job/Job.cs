@@ -105,9 +105,9 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.V1_1.Job {
             catch(Exception ex) {
                 // Every failure, including ones raised by the device layer, leaves this method as
                 // an SDKLibraryException, so callers need only catch that type.
-                SDKLibraryException sdkState = SDKLibraryExceptionHelper.GetSDKLibraryException(ex);
-                SDKTrace.Fatal(sdkState.Message, this.m_MFPLogInfo);
-                throw sdkState;
+                SDKLibraryException sdkEx = SDKLibraryExceptionHelper.GetSDKLibraryException(ex);
+                SDKTrace.Fatal(sdkEx.Message, this.m_MFPLogInfo);
+                throw sdkEx;
             }
 
         }
@@ -172,9 +172,9 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.V1_1.Job {
 
                 return outputResultStatus;
             } catch (Exception ex) {
-                SDKLibraryException sdkState = SDKLibraryExceptionHelper.GetSDKLibraryException(ex);
-                SDKTrace.Fatal(sdkState.Message, this.m_MFPLogInfo);
-                throw sdkState;
+                SDKLibraryException sdkEx = SDKLibraryExceptionHelper.GetSDKLibraryException(ex);
+                SDKTrace.Fatal(sdkEx.Message, this.m_MFPLogInfo);
+                throw sdkEx;
             }
 
         }
@@ -204,9 +204,9 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.V1_1.Job {
 
                 return outputResultStatus;
             } catch (Exception ex) {
-                SDKLibraryException sdkState = SDKLibraryExceptionHelper.GetSDKLibraryException(ex);
-                SDKTrace.Fatal(sdkState.Message, this.m_MFPLogInfo);
-                throw sdkState;
+                SDKLibraryException sdkEx = SDKLibraryExceptionHelper.GetSDKLibraryException(ex);
+                SDKTrace.Fatal(sdkEx.Message, this.m_MFPLogInfo);
+                throw sdkEx;
             }
         }
         /// <summary>
@@ -256,9 +256,9 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.V1_1.Job {
                 return outputStream;
             }
             catch(Exception ex) {
-                SDKLibraryException sdkState = SDKLibraryExceptionHelper.GetSDKLibraryException(ex);
-                SDKTrace.Fatal(sdkState.Message, this.m_MFPLogInfo);
-                throw sdkState;
+                SDKLibraryException sdkEx = SDKLibraryExceptionHelper.GetSDKLibraryException(ex);
+                SDKTrace.Fatal(sdkEx.Message, this.m_MFPLogInfo);
+                throw sdkEx;
             }
         }
 
@@ -316,9 +316,9 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.V1_1.Job {
                 return outputData;
             }
             catch(Exception ex) {
-                SDKLibraryException sdkState = SDKLibraryExceptionHelper.GetSDKLibraryException(ex);
-                SDKTrace.Fatal(sdkState.Message, this.m_MFPLogInfo);
-                throw sdkState;
+                SDKLibraryException sdkEx = SDKLibraryExceptionHelper.GetSDKLibraryException(ex);
+                SDKTrace.Fatal(sdkEx.Message, this.m_MFPLogInfo);
+                throw sdkEx;
             }
         }
     }
