@@ -133,9 +133,10 @@ namespace Backend.Tests.MessagePullBrowser
         }
 
         [Theory]
-        [InlineData("3_5")]
-        [InlineData("3_6")]
-        public void SendToRaw_ThroughAProxy_SendsThePjlWithTheCustomValues_TheFileAndTheFooter(string version)
+        [InlineData("3_5", 9100)]
+        [InlineData("3_6", 9100)]
+        [InlineData("3_6", 0)]
+        public void SendToRaw_ThroughAProxy_SendsThePjlWithTheCustomValues_TheFileAndTheFooter(string version, int port)
         {
             TcpListener proxy = new TcpListener(IPAddress.Loopback, 0);
             proxy.Start();
@@ -165,7 +166,7 @@ namespace Backend.Tests.MessagePullBrowser
 
                 // As SequencePullLibrary's Job.SendToRaw with proxy settings.
                 dynamic status = manager.SendToRaw("doc.pdf", pdf, new MemoryStream(Encoding.ASCII.GetBytes("%PDF-1.4 body")),
-                    new MemoryStream(Encoding.ASCII.GetBytes("@PJL JOB\r\n")), "2000A", 9100, new int[] { 5, 7 }, "127.0.0.1", ((IPEndPoint)proxy.LocalEndpoint).Port, "", "");
+                    new MemoryStream(Encoding.ASCII.GetBytes("@PJL JOB\r\n")), "2000A", port, new int[] { 5, 7 }, "127.0.0.1", ((IPEndPoint)proxy.LocalEndpoint).Port, "", "");
 
                 Assert.True(tunnel.Join(5000));
                 proxy.Stop();

@@ -79,14 +79,15 @@ namespace DRADEVIO.OpenAPISDK.MessagePullBrowser3_6Library.IF.DevResExtStartJobN
                 SDKTrace.Fatal(ex.Message, m_MFPLogInfo);
                 throw ex;
             }
-            // Port is only range-checked here. 0 passes this check and is then used as the connect
-            // port.
+            // Port is range-checked here. 0, the normal value, stands for the device's raw print
+            // port 9100.
             if (port < 0 || port > 65535)
             {
                 SDKLibraryArgumentOutOfRangeException ex = new SDKLibraryArgumentOutOfRangeException("port");
                 SDKTrace.Fatal(ex.Message, m_MFPLogInfo);
                 throw ex;
             }
+            if (port == 0) port = 9100;
             // A null list is allowed and means no custom print parameters are written. Lengths 0
             // to 3 are accepted.
             if (anyParameterList != null && anyParameterList.Length > 3)
