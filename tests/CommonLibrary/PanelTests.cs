@@ -39,5 +39,24 @@ namespace Backend.Tests.CommonLibrary
 			Assert.Equal(PrintFileFormat.PostScript, new PrintObject("d3", "ps", "/spool/c.eps").FileFormat);
 			Assert.Equal(PrintFileFormat.Undefine, new PrintObject("d4", "txt", "/spool/d.txt").FileFormat);
 		}
+
+		[Fact]
+		public void A_cloned_device_setting_keeps_its_controls_and_a_keyword_search_keeps_the_selection()
+		{
+			AuthenticationDeviceSetting setting = new AuthenticationDeviceSetting();
+			setting.DisusedInputControls.Add(new StringControl("Pin", "PIN", "Enter PIN"));
+			setting.MustInputControls.Add(new StringControl("Card", "Card", "Hold card"));
+			AuthenticationDeviceSetting clone = setting.Clone();
+			Assert.Equal("Pin", clone.DisusedInputControls[0].ID);
+			Assert.Equal("Card", clone.MustInputControls[0].ID);
+
+			SelectionCollection projects = new SelectionCollection();
+			projects.Add(new Selection("1", "Alpha"));
+			projects.Add(new Selection("2", "Alpine"));
+			projects[1].Selected = true;
+			SelectionCollection found = projects.GetSelectionByKeyword("Alp");
+			Assert.Equal(2, found.Count);
+			Assert.Equal("2", projects.GetSelectedItem().ID);
+		}
 	}
 }

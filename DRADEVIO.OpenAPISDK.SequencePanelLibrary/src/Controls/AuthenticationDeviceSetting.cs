@@ -32,8 +32,8 @@ namespace DRADEVIO.OpenAPISDK.SequencePanelLibrary.IF.Controls
         #endregion
         #region public method
         /// <summary>
-        /// Copies only the five string attributes; the clone gets new, empty DisusedInputControls
-        /// and MustInputControls instead of the source's contents.
+        /// Copies the five string attributes; the clone gets its own DisusedInputControls and
+        /// MustInputControls holding the source's controls.
         /// </summary>
         public AuthenticationDeviceSetting Clone()
         {
@@ -43,6 +43,8 @@ namespace DRADEVIO.OpenAPISDK.SequencePanelLibrary.IF.Controls
             clones.Manufacturer = m_Manufacturer;
             clones.SerialNumber = m_SerialNumber;
             clones.FirmwareVersion = m_FirmwareVersion;
+            if (m_DisusedInputControls != null) { foreach (Input.InputControl control in m_DisusedInputControls) { clones.DisusedInputControls.Add(control); } }
+            if (m_MustInputControls != null) { foreach (Input.InputControl control in m_MustInputControls) { clones.MustInputControls.Add(control); } }
 
             return clones;
         }

@@ -155,15 +155,15 @@ namespace DRADEVIO.OpenAPISDK.SequencePanelLibrary.IF.Controls.Input
         /// <returns>指定した文字列が含まれるSelectionオブジェクト群。</returns>
         public SelectionCollection GetSelectionByKeyword(string keyword)
         {
-            // Matches go through Add, which attaches another handler and can change the Selected
-            // flags on the shared items; a null keyword or a null Name throws.
+            // Matches are put straight into the list, not through Add, so the shared items keep
+            // their Selected flags and handlers; a null keyword or a null Name throws.
             SelectionCollection selections = new SelectionCollection();
             foreach (Selection select in List)
             {
                 // IndexOf(string) uses a culture-sensitive, case-sensitive comparison.
                 if (select.Name.IndexOf(keyword) >= 0)
                 {
-                    selections.Add(select);
+                    selections.List.Add(select);
                 }
             }
             return selections;
