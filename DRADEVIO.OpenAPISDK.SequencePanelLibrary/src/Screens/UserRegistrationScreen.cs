@@ -13,6 +13,16 @@ namespace DRADEVIO.OpenAPISDK.SequencePanelLibrary.IF.Screens
         /// </summary>
         private const int SIZE_LIMIT = 6;
 
+        private string m_Title;
+        /// <summary>
+        /// ユーザ登録画面に表示するタイトルを取得または設定します。
+        /// </summary>
+        public string Title
+        {
+            get { return m_Title; }
+            set { m_Title = value; }
+        }
+
         private DRADEVIO.OpenAPISDK.SequencePanelLibrary.IF.Controls.InputControlCollection m_InputControls;
         /// <summary>
         /// ユーザ登録情報を入力する画面に配置するコントロールを格納したコレクションを取得します。
@@ -51,6 +61,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePanelLibrary.IF.Screens
         {
             m_Type = PanelScreenType.UserRegistration;
             m_DataType = PanelScreenDataType.UserRegistration;
+            m_Title = title;
             m_InputControls = new Controls.InputControlCollection();
             m_InputControls.Limit = SIZE_LIMIT;
             // The link button is created with the ID "Link", the ID that GetNextScreenID checks
