@@ -2,9 +2,11 @@ using System;
 using System.IO;
 using System.Net;
 using System.Runtime.Serialization.Formatters.Binary;
+using System.Threading;
 using DRADEVIO.OpenAPISDK.Common.SdkException;
 using DRADEVIO.OpenAPISDK.CommonLibrary;
 using DRADEVIO.OpenAPISDK.CommonLibrary.Facade;
+using DRADEVIO.OpenAPISDK.CommonLibrary.Logging;
 using Xunit;
 
 namespace Backend.Tests.CommonLibrary
@@ -70,6 +72,31 @@ namespace Backend.Tests.CommonLibrary
 			Assert.Equal(PanelLanguage.English, OAPConvert.ToPanelLanguage("2"));
 			Assert.Equal("7", OAPConvert.ToPanelLanguage(PanelLanguage.Dutch));
 			Assert.Equal("14", OAPConvert.ToPanelLanguage(PanelLanguage.Hungarian));
+		}
+
+		[Fact]
+		public void Each_trace_line_carries_the_letter_of_its_own_level()
+		{
+			string dir = Path.Combine(Path.GetTempPath(), "log-" + Guid.NewGuid().ToString("N"));
+			Directory.CreateDirectory(dir);
+			MFPLogInfo log = new MFPLogInfo(new object(), "Lib", "10.1.2.3", 8, dir, 1);
+			SDKTrace.Error("disk full", log);
+			SDKTrace.Warn("paper low", log);
+			string path = Path.Combine(dir, "OpenAPISDK1.log");
+			string text = "";
+			for (int wait = 0; wait < 50 && !text.Contains("paper low"); wait++)
+			{
+				Thread.Sleep(100);
+				if (File.Exists(path))
+				{
+					using (StreamReader reader = new StreamReader(new FileStream(path, FileMode.Open, FileAccess.Read, FileShare.ReadWrite)))
+					{
+						text = reader.ReadToEnd();
+					}
+				}
+			}
+			Assert.Contains("\tE\tLib\t10.1.2.3\tdisk full", text);
+			Assert.Contains("\tW\tLib\t10.1.2.3\tpaper low", text);
 		}
 
 		[Fact]

@@ -25,9 +25,8 @@ namespace DRADEVIO.OpenAPISDK.CommonLibrary.Logging
 			// this same pattern, each checking its own switch.
 			if(logInfo == null || logInfo.SDKLogSwitch.OpenAPIMessage == false)
 				return;
-			// The record's output type comes from the switch set, not from this method, so all
-			// seven levels write with the same type.
-			logInfo.Logger.WriteLine( new SDKLogData( logInfo.SDKLogSwitch.OutputType , logInfo.LibraryName , logInfo.Address, new DefaultDetails(message)));
+			// Each method writes its own category number, the one Logger uses for that level.
+			logInfo.Logger.WriteLine( new SDKLogData( 2 , logInfo.LibraryName , logInfo.Address, new DefaultDetails(message)));
 		}
 	
 		/// <summary>
@@ -39,7 +38,7 @@ namespace DRADEVIO.OpenAPISDK.CommonLibrary.Logging
 		{
 			if(logInfo == null || logInfo.SDKLogSwitch.Fatal == false)
 				return;
-			logInfo.Logger.WriteLine( new SDKLogData( logInfo.SDKLogSwitch.OutputType , logInfo.LibraryName , logInfo.Address, new DefaultDetails(message)));
+			logInfo.Logger.WriteLine( new SDKLogData( 3 , logInfo.LibraryName , logInfo.Address, new DefaultDetails(message)));
 
 		}
 
@@ -52,7 +51,7 @@ namespace DRADEVIO.OpenAPISDK.CommonLibrary.Logging
 		{
 			if(logInfo == null || logInfo.SDKLogSwitch.Error == false)
 				return;
-			logInfo.Logger.WriteLine( new SDKLogData( logInfo.SDKLogSwitch.OutputType , logInfo.LibraryName , logInfo.Address, new DefaultDetails(message)));
+			logInfo.Logger.WriteLine( new SDKLogData( 4 , logInfo.LibraryName , logInfo.Address, new DefaultDetails(message)));
 		}
 
 		/// <summary>
@@ -64,7 +63,7 @@ namespace DRADEVIO.OpenAPISDK.CommonLibrary.Logging
 		{
 			if(logInfo == null || logInfo.SDKLogSwitch.Warn == false)
 				return;
-			logInfo.Logger.WriteLine( new SDKLogData( logInfo.SDKLogSwitch.OutputType , logInfo.LibraryName , logInfo.Address, new DefaultDetails(message)));
+			logInfo.Logger.WriteLine( new SDKLogData( 5 , logInfo.LibraryName , logInfo.Address, new DefaultDetails(message)));
 		}
 
 		/// <summary>
@@ -76,7 +75,7 @@ namespace DRADEVIO.OpenAPISDK.CommonLibrary.Logging
 		{
 			if(logInfo == null || !logInfo.SDKLogSwitch.Info)
 				return;
-			logInfo.Logger.WriteLine( new SDKLogData( logInfo.SDKLogSwitch.OutputType , logInfo.LibraryName , logInfo.Address, new DefaultDetails(message)));
+			logInfo.Logger.WriteLine( new SDKLogData( 6 , logInfo.LibraryName , logInfo.Address, new DefaultDetails(message)));
 		}
 
 		/// <summary>
@@ -88,7 +87,7 @@ namespace DRADEVIO.OpenAPISDK.CommonLibrary.Logging
 		{
 			if(logInfo == null || !logInfo.SDKLogSwitch.Debug)
 				return;
-			logInfo.Logger.WriteLine( new SDKLogData( logInfo.SDKLogSwitch.OutputType , logInfo.LibraryName , logInfo.Address, new DefaultDetails(message)));
+			logInfo.Logger.WriteLine( new SDKLogData( 7 , logInfo.LibraryName , logInfo.Address, new DefaultDetails(message)));
 		}
 
 		/// <summary>
@@ -101,7 +100,7 @@ namespace DRADEVIO.OpenAPISDK.CommonLibrary.Logging
 			// Trace is gated by its own switch, independent of the Debug and Info switches.
 			if(logInfo == null || logInfo.SDKLogSwitch.Trace == false)
 				return;
-			logInfo.Logger.WriteLine( new SDKLogData( logInfo.SDKLogSwitch.OutputType , logInfo.LibraryName , logInfo.Address, new DefaultDetails(message)));
+			logInfo.Logger.WriteLine( new SDKLogData( 8 , logInfo.LibraryName , logInfo.Address, new DefaultDetails(message)));
 		}
 	}
 }
