@@ -18,8 +18,8 @@ namespace DRADEVIO.OpenAPISDK.SequenceAuthLibrary.Facade.AppRequests
         public ChangeScreenToJobListRequest()
             : base(PanelScreenType.JobList)
         {
-            // The job-list application type is set after the base constructor runs, replacing
-            // whatever type the base set for the panel screen.
+            // The job list is a browser screen, so the request goes out through the browser client;
+            // this replaces the type the base set for the panel screen.
             m_ClientProtocol.FunctionVersion.ApplicationType = ApplicationType.AuthenticationBrowser;
         }
     }
