@@ -3,6 +3,7 @@ using System.IO;
 using System.Net;
 using System.Threading;
 using DRADEVIO.OpenAPISDK.SequenceJobLibrary;
+using DRADEVIO.OpenAPISDK.SequenceJobLibrary.IF.Common.LogFileInfoNS;
 using DRADEVIO.OpenAPISDK.SequenceJobLibrary.IF.CommonLibrarySettingNS;
 using DRADEVIO.OpenAPISDK.SequenceJobLibrary.IF.ReqConfirmNS;
 using DRADEVIO.OpenAPISDK.SequenceJobLibrary.IF.ReqCreateLogFileNS;
@@ -172,6 +173,22 @@ namespace Backend.Tests.Job
                 Assert.Equal(new[] { "127.0.0.1", "1", "2", "2", "http://127.0.0.1/log.xml" }, new[] { seen.IPAddress, seen.FunctionVersion.Major, seen.Report.ApplicationRegistration.Node,
                     seen.Report.JobLogStatus.State, seen.Report.LogFileInfo.FilePath.V4Path.V4Address });
             }
+        }
+
+        [Fact]
+        public void A_cloned_log_file_path_is_changed_without_changing_the_original()
+        {
+            LogFileInfo original = new LogFileInfo();
+            original.FilePath = new FilePath();
+            original.FilePath.V4Path = new V4Path();
+            original.FilePath.V4Path.V4Address = "http://127.0.0.1/log.xml";
+
+            LogFileInfo clone = original.Clone();
+            clone.FilePath.V4Path.V4Address = "http://127.0.0.1/other.xml";
+            FilePath pathClone = original.FilePath.Clone();
+            pathClone.V4Path.V4Address = "http://127.0.0.1/third.xml";
+
+            Assert.Equal("http://127.0.0.1/log.xml", original.FilePath.V4Path.V4Address);
         }
     }
 }

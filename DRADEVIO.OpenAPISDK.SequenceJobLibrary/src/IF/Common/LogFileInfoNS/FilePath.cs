@@ -15,12 +15,10 @@ namespace DRADEVIO.OpenAPISDK.SequenceJobLibrary.IF.Common.LogFileInfoNS
         /// <returns>Cloned instance</returns>
         public FilePath Clone()
         {
-            // Unlike the other Clone methods here, the V4Path and V6Path objects are shared with
-            // the copy. They are not cloned.
             FilePath target = new FilePath();
 
-            target.V4Path = this.m_V4Path;
-            target.V6Path = this.m_V6Path;
+            if (this.m_V4Path != null) { target.V4Path = this.m_V4Path.Clone(); }
+            if (this.m_V6Path != null) { target.V6Path = this.m_V6Path.Clone(); }
 
             return target;
         }

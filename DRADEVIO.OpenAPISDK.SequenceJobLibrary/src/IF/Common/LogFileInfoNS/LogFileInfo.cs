@@ -23,11 +23,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceJobLibrary.IF.Common.LogFileInfoNS
         /// </summary>
         public LogFileInfo Clone()
         {
-            // FilePath is copied by reference, so the copy shares the FilePath instance with the
-            // original. The strings are immutable.
+            // FilePath is cloned, so the copy shares no path object with the original. The strings
+            // are immutable.
             LogFileInfo work = new LogFileInfo();
 
-            work.FilePath = this.FilePath;
+            if (this.FilePath != null) { work.FilePath = this.FilePath.Clone(); }
             work.OverWrite = this.OverWrite;
             work.FileState = this.FileState;
 
