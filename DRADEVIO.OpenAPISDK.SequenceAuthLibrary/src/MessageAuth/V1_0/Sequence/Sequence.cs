@@ -60,14 +60,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceAuthLibrary.MessageAuth.V1_0.Sequence
             {
                 if (errorInfo.TotalStatus != "1")
                 {
-                    // A failure status with no error list is dropped, so statusInfo still reports
-                    // "1" in that case.
+                    // The device's TotalStatus overwrites the combined one, so after several
+                    // failures the last failing call decides the value.
+                    statusInfo.TotalStatus = errorInfo.TotalStatus;
                     if (null != errorInfo.ErrorInfoList
                         && null != errorInfo.ErrorInfoList.StatusErrorInfo)
                     {
-                        // The device's TotalStatus overwrites the combined one, so after several
-                        // failures the last failing call decides the value.
-                        statusInfo.TotalStatus = errorInfo.TotalStatus;
                         if (null == statusInfo.ErrorInfoList)
                         {
                             statusInfo.ErrorInfoList = new IF.StatusInfoNS.ErrorInfoList();
