@@ -58,7 +58,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceAuthLibrary.MessageAuth.V1_1.Sequence
         {
             DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.StatusInfoNS.StatusInfo statusInfo = new SequenceAuthLibrary.IF.StatusInfoNS.StatusInfo();
             // The status starts at "1" (success). AddErrorInfo only overwrites it when the device
-            // reports a non-"1" status that comes with an error list.
+            // reports a non-"1" status.
             statusInfo.TotalStatus = "1";
 
             DRADEVIO.OpenAPISDK.MessageAuth1_1Library.IF.StatusInfoNS.StatusInfo errorInfo = null;
@@ -262,18 +262,20 @@ namespace DRADEVIO.OpenAPISDK.SequenceAuthLibrary.MessageAuth.V1_1.Sequence
 
         private void AddErrorInfo(DRADEVIO.OpenAPISDK.MessageAuth1_1Library.IF.StatusInfoNS.StatusInfo errorInfo, ref DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.StatusInfoNS.StatusInfo statusInfo)
         {
-            // A null status, a success status, or a status without an error list leaves statusInfo
-            // as it is. The error count is unchanged in those cases.
+            // A null status or a success status leaves statusInfo as it is. The error count is
+            // unchanged in those cases, and also for a failing status without an error list.
             if (
                    (errorInfo != null) 
                 && (errorInfo.TotalStatus != "1") 
-                && (errorInfo.ErrorInfoList != null) 
-                && (errorInfo.ErrorInfoList.StatusErrorInfo != null)
                )
             {
                 // The last non-success status merged wins. For example, a request that fails with
                 // "2" followed by a logout failure gives the logout's status.
                 statusInfo.TotalStatus = errorInfo.TotalStatus;
+                if ((errorInfo.ErrorInfoList == null) || (errorInfo.ErrorInfoList.StatusErrorInfo == null))
+                {
+                    return;
+                }
                 
                 if (statusInfo.ErrorInfoList == null)
                 {
