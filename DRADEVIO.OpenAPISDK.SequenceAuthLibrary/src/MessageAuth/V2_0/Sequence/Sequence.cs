@@ -64,7 +64,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceAuthLibrary.MessageAuth.V2_0.Sequence {
             MessageAuth2_0Library.IF.AppResExtGetDeviceInfoNS.AppResExtGetDeviceInfo output = new MessageAuth2_0Library.IF.AppResExtGetDeviceInfoNS.AppResExtGetDeviceInfo();
             StatusInfo statusInfo = new StatusInfo();
             // "1" is treated as success throughout. AddErrorInfo only overwrites it when the
-            // message layer reports a non-"1" status with errors attached.
+            // message layer reports a non-"1" status.
             statusInfo.TotalStatus = "1";
             AddErrorInfo(m_Main.AppReqExtGetDeviceInfo(input, ref output), ref statusInfo);
             // deviceInfo is left untouched on failure, so the caller still sees whatever it passed
@@ -310,11 +310,14 @@ namespace DRADEVIO.OpenAPISDK.SequenceAuthLibrary.MessageAuth.V2_0.Sequence {
 
         /// <summary>
         /// Merges a message-layer status into the sequence-layer status. A failure status without
-        /// an error list leaves the sequence status unchanged, still "1".
+        /// an error list still sets the sequence status; it only adds no errors.
         /// </summary>
         private void AddErrorInfo(MessageAuth2_0Library.IF.StatusInfoNS.StatusInfo messageStatusInfo, ref IF.StatusInfoNS.StatusInfo sequenceStatusInfo) {
-            if (messageStatusInfo != null && messageStatusInfo.TotalStatus != "1" && messageStatusInfo.ErrorInfoList != null && messageStatusInfo.ErrorInfoList.StatusErrorInfo != null) {
+            if (messageStatusInfo != null && messageStatusInfo.TotalStatus != "1") {
                 sequenceStatusInfo.TotalStatus = messageStatusInfo.TotalStatus;
+                if (messageStatusInfo.ErrorInfoList == null || messageStatusInfo.ErrorInfoList.StatusErrorInfo == null) {
+                    return;
+                }
                 if (sequenceStatusInfo.ErrorInfoList == null) {
                     sequenceStatusInfo.ErrorInfoList = new IF.StatusInfoNS.ErrorInfoList();
                 }
