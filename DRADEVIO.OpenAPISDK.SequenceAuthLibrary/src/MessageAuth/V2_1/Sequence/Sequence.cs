@@ -406,16 +406,20 @@ namespace DRADEVIO.OpenAPISDK.SequenceAuthLibrary.MessageAuth.V2_1.Sequence
         }
 
         /// <summary>
-        /// Merges a message-level status into the SDK status. It does nothing for null, for success
-        /// ("1"), or when there is no error list, so a failure without error entries never changes
-        /// TotalStatus. A later failure overwrites the TotalStatus of an earlier one, and the
-        /// errors from both accumulate in the list.
+        /// Merges a message-level status into the SDK status. It does nothing for null or for
+        /// success ("1"), and a failure without an error list changes only TotalStatus. A later
+        /// failure overwrites the TotalStatus of an earlier one, and the errors from both
+        /// accumulate in the list.
         /// </summary>
         private void AddErrorInfo(DRADEVIO.OpenAPISDK.MessageAuth2_1Library.IF.StatusInfoNS.StatusInfo messageStatusInfo, ref DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.StatusInfoNS.StatusInfo sequenceStatusInfo)
         {
-            if (messageStatusInfo != null && messageStatusInfo.TotalStatus != "1" && messageStatusInfo.ErrorInfoList != null && messageStatusInfo.ErrorInfoList.StatusErrorInfo != null)
+            if (messageStatusInfo != null && messageStatusInfo.TotalStatus != "1")
             {
                 sequenceStatusInfo.TotalStatus = messageStatusInfo.TotalStatus;
+                if (messageStatusInfo.ErrorInfoList == null || messageStatusInfo.ErrorInfoList.StatusErrorInfo == null)
+                {
+                    return;
+                }
 
                 if (sequenceStatusInfo.ErrorInfoList == null)
                 {
