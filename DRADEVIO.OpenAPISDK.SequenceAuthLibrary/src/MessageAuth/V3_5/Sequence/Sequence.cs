@@ -87,7 +87,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceAuthLibrary.MessageAuth.V3_5.Sequence
             resultStatus.TotalStatus = "1";
 
             // The status starts as "1" and is only overwritten by AddErrorInfo when the device
-            // call reports a status other than "1" that carries an error list.
+            // call reports a status other than "1".
             AddErrorInfo(m_Main.AppReqExtGetDeviceInfo(appReqExtGetDeviceInfo, ref appResExtGetDeviceInfo), ref resultStatus);
 
             // deviceInfo keeps the caller's value unless the call succeeded.
@@ -444,9 +444,13 @@ namespace DRADEVIO.OpenAPISDK.SequenceAuthLibrary.MessageAuth.V3_5.Sequence
         /// <param name="sequenceStatusInfo">Sequence library format status information</param>
         private void AddErrorInfo(MessageAuth3_5Library.IF.StatusInfoNS.StatusInfo messageStatusInfo, ref StatusInfo sequenceStatusInfo)
         {
-            if (messageStatusInfo != null && messageStatusInfo.TotalStatus != "1" && messageStatusInfo.ErrorInfoList != null && messageStatusInfo.ErrorInfoList.StatusErrorInfo != null)
+            if (messageStatusInfo != null && messageStatusInfo.TotalStatus != "1")
             {
                 sequenceStatusInfo.TotalStatus = messageStatusInfo.TotalStatus;
+                if (messageStatusInfo.ErrorInfoList == null || messageStatusInfo.ErrorInfoList.StatusErrorInfo == null)
+                {
+                    return;
+                }
                 if (sequenceStatusInfo.ErrorInfoList == null)
                 {
                     sequenceStatusInfo.ErrorInfoList = new ErrorInfoList();
