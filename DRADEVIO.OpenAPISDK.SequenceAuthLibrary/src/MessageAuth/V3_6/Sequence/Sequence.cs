@@ -59,7 +59,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceAuthLibrary.MessageAuth.V3_6.Sequence
 
             DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.StatusInfoNS.StatusInfo statusInfo = new DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.StatusInfoNS.StatusInfo();
             // Status "1" means success. It stays "1" unless AddErrorInfo copies a failing device
-            // status with an error list over it.
+            // status over it.
             statusInfo.TotalStatus = "1";
 
             AddErrorInfo(this.m_Main.AppReqExtGetDeviceInfo(appReqExtGetDeviceInfo, ref appResExtGetDeviceInfo), ref statusInfo);
@@ -435,19 +435,19 @@ namespace DRADEVIO.OpenAPISDK.SequenceAuthLibrary.MessageAuth.V3_6.Sequence
         /// <param name="sequenceStatusInfo">変換後ステータス情報</param>
         private void AddErrorInfo(IF.StatusInfoNS.StatusInfo messageStatusInfo, ref DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.StatusInfoNS.StatusInfo sequenceStatusInfo)
         {
-            // A failing device status is copied only when it has an error list. A non-"1" status
-            // without one leaves the SDK status at "1".
+            // A failing device status is always copied; its error entries are copied only when it
+            // has an error list.
             if (messageStatusInfo != null)
             {
                 if (messageStatusInfo.TotalStatus != "1")
                 {
+                    // The last failing status wins. Error entries are appended, so a
+                    // failed request followed by a failed cleanup logout reports both.
+                    sequenceStatusInfo.TotalStatus = messageStatusInfo.TotalStatus;
                     if (messageStatusInfo.ErrorInfoList != null)
                     {
                         if (messageStatusInfo.ErrorInfoList.StatusErrorInfo != null)
                         {
-                            // The last failing status wins. Error entries are appended, so a
-                            // failed request followed by a failed cleanup logout reports both.
-                            sequenceStatusInfo.TotalStatus = messageStatusInfo.TotalStatus;
                             if (sequenceStatusInfo.ErrorInfoList == null)
                             {
                                 sequenceStatusInfo.ErrorInfoList = new DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.StatusInfoNS.ErrorInfoList();
