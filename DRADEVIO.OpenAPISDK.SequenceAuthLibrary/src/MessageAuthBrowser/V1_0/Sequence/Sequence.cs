@@ -73,8 +73,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceAuthLibrary.MessageAuthBrowser.V1_0.Sequen
             AppResExtGetDeviceInfoNS.AppResExtGetDeviceInfo output = new AppResExtGetDeviceInfoNS.AppResExtGetDeviceInfo();
             // 戻り値
             SequenceAuthLibrary.IF.StatusInfoNS.StatusInfo ret = new SequenceAuthLibrary.IF.StatusInfoNS.StatusInfo();
-            // Starts as success; AddErrorInfo overwrites it only when the device reports a failure
-            // with errors.
+            // Starts as success; AddErrorInfo overwrites it only when the device reports a failure.
             ret.TotalStatus = "1";
 
             // コマンド実行
@@ -402,14 +401,17 @@ namespace DRADEVIO.OpenAPISDK.SequenceAuthLibrary.MessageAuthBrowser.V1_0.Sequen
 
         private void AddErrorInfo(MessageAuthBrowser1_0Library.IF.StatusInfoNS.StatusInfo messageStatusInfo, ref SequenceAuthLibrary.IF.StatusInfoNS.StatusInfo sequenceStatusInfo)
         {
-            // Failure is passed on only when the device status is not "1" and there is an error
-            // list. A failure with no list, or a null status, leaves ret as success.
-            if ( (messageStatusInfo != null
+            // Failure is passed on whenever the device status is not "1"; its errors are added
+            // only when there is an error list. A null status leaves ret as success.
+            if (messageStatusInfo != null
                 && messageStatusInfo.TotalStatus != "1")
-                && (messageStatusInfo.ErrorInfoList != null && messageStatusInfo.ErrorInfoList.StatusErrorInfo != null))
             {
                 // The device status value is copied as is; callers elsewhere check for "2".
                 sequenceStatusInfo.TotalStatus = messageStatusInfo.TotalStatus;
+                if (messageStatusInfo.ErrorInfoList == null || messageStatusInfo.ErrorInfoList.StatusErrorInfo == null)
+                {
+                    return;
+                }
 
                 if (sequenceStatusInfo.ErrorInfoList == null)
                 {
