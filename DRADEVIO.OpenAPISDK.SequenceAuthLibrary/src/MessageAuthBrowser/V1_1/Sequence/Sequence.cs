@@ -511,13 +511,17 @@ namespace DRADEVIO.OpenAPISDK.SequenceAuthLibrary.MessageAuthBrowser.V1_1.Sequen
         /// <param name="sequenceStatusInfo">エラー情報を設定する先の StatusInfo クラス（メソッドから返却）</param>
         private void AddErrorInfo(MessageAuthBrowser1_1Library.IF.StatusInfoNS.StatusInfo messageStatusInfo, ref StatusInfo sequenceStatusInfo)
         {
-            // An error is copied only when the status is not "1" and carries an error list. A
-            // failing status with no list is dropped, and the sequence status stays "1".
-            if (messageStatusInfo != null && messageStatusInfo.TotalStatus != "1" && messageStatusInfo.ErrorInfoList != null && messageStatusInfo.ErrorInfoList.StatusErrorInfo != null)
+            // A status that is not "1" is always copied; its errors are copied only when it
+            // carries an error list.
+            if (messageStatusInfo != null && messageStatusInfo.TotalStatus != "1")
             {
                 // The last failing call's TotalStatus wins, and error entries build up across
                 // calls such as login followed by logout.
                 sequenceStatusInfo.TotalStatus = messageStatusInfo.TotalStatus;
+                if (messageStatusInfo.ErrorInfoList == null || messageStatusInfo.ErrorInfoList.StatusErrorInfo == null)
+                {
+                    return;
+                }
                 if (sequenceStatusInfo.ErrorInfoList == null)
                 {
                     sequenceStatusInfo.ErrorInfoList = new SequenceAuthLibrary.IF.StatusInfoNS.ErrorInfoList();
