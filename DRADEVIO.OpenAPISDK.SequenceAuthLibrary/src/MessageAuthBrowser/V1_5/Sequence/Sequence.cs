@@ -79,7 +79,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceAuthLibrary.MessageAuthBrowser.V1_5.Sequen
 
             DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.StatusInfoNS.StatusInfo statusInfo = new DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.StatusInfoNS.StatusInfo();
             // "1" is the success status here and AddErrorInfo overwrites it only when the message
-            // layer reports a failure that carries an error list.
+            // layer reports a failure.
             statusInfo.TotalStatus = "1";
 
             AddErrorInfo(m_Main.AppReqExtGetDeviceInfo(getDeviceInfoReq, ref getDeviceInfoRes), ref statusInfo);
@@ -445,15 +445,13 @@ namespace DRADEVIO.OpenAPISDK.SequenceAuthLibrary.MessageAuthBrowser.V1_5.Sequen
             {
                 if (messageStatusInfo.TotalStatus != "1")
                 {
+                    // The failure code is copied as is, for example "2", and a later
+                    // failure in the same call overwrites an earlier code.
+                    sequenceStatusInfo.TotalStatus = messageStatusInfo.TotalStatus;
                     if (messageStatusInfo.ErrorInfoList != null)
                     {
-                        // A failure with no error entries does not change TotalStatus, so the
-                        // caller still sees "1".
                         if (messageStatusInfo.ErrorInfoList.StatusErrorInfo != null)
                         {
-                            // The failure code is copied as is, for example "2", and a later
-                            // failure in the same call overwrites an earlier code.
-                            sequenceStatusInfo.TotalStatus = messageStatusInfo.TotalStatus;
                             if (sequenceStatusInfo.ErrorInfoList == null)
                             {
                                 sequenceStatusInfo.ErrorInfoList = new DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.StatusInfoNS.ErrorInfoList();
