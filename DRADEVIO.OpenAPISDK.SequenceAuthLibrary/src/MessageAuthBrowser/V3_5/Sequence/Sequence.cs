@@ -133,8 +133,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceAuthLibrary.MessageAuthBrowser.V3_5.Sequen
             AppResExtGetDeviceInfo resMessage = new AppResExtGetDeviceInfo();
             StatusInfo statusInfo = new StatusInfo();
 
-            // "1" means success. AddErrorInfo changes this only when the device reports a failure
-            // with an error list.
+            // "1" means success. AddErrorInfo changes this only when the device reports a failure.
             statusInfo.TotalStatus = "1";
 
             // ??????
@@ -545,13 +544,16 @@ namespace DRADEVIO.OpenAPISDK.SequenceAuthLibrary.MessageAuthBrowser.V3_5.Sequen
         {
             // ?G???[?R?[?h???Ȃ?????w????N?G?X?g???s????0?}?C?i?X1??łȂ????敪?ނɒǉ????
             if (messageStatusInfo != null 
-                && messageStatusInfo.TotalStatus != "1" 
-                && messageStatusInfo.ErrorInfoList != null 
-                && messageStatusInfo.ErrorInfoList.StatusErrorInfo != null)
+                && messageStatusInfo.TotalStatus != "1")
             {
                 // A later failure overwrites the TotalStatus of an earlier one, while the error
                 // lists accumulate in call order.
                 sequenceStatusInfo.TotalStatus = messageStatusInfo.TotalStatus;
+                if (messageStatusInfo.ErrorInfoList == null 
+                    || messageStatusInfo.ErrorInfoList.StatusErrorInfo == null)
+                {
+                    return;
+                }
 
                 // ???N?G?X?g???s???ʂ??i?[???郊?X?g?̃C???X?^???X???Ȃ?????V?????쐬????
                 if (sequenceStatusInfo.ErrorInfoList == null)
