@@ -123,7 +123,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceAuthLibrary.MessageAuthBrowser.V3_6.Sequen
             DRADEVIO.OpenAPISDK.MessageAuthBrowser3_6Library.IF.AppResExtGetDeviceInfoNS.AppResExtGetDeviceInfo resMessage = new DRADEVIO.OpenAPISDK.MessageAuthBrowser3_6Library.IF.AppResExtGetDeviceInfoNS.AppResExtGetDeviceInfo();
           
             // TotalStatus starts as "1" (normal) and is only overwritten by AddErrorInfo when a
-            // message reports a non-normal status with an error list.
+            // message reports a non-normal status.
             DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.StatusInfoNS.StatusInfo retStatusInfo = new DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.StatusInfoNS.StatusInfo();
             retStatusInfo.TotalStatus = "1";
 
@@ -371,7 +371,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceAuthLibrary.MessageAuthBrowser.V3_6.Sequen
                 new DRADEVIO.OpenAPISDK.MessageAuthBrowser3_6Library.IF.AppResExtUserLogoutNS.AppResExtUserLogout();
 
             DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.StatusInfoNS.StatusInfo retStatusInfo = new DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.StatusInfoNS.StatusInfo();
-            // Starts normal; only a reported error list changes it.
+            // Starts normal; only a reported non-normal status changes it.
             retStatusInfo.TotalStatus = "1";
 
             // Sending and receiving messages
@@ -563,12 +563,15 @@ namespace DRADEVIO.OpenAPISDK.SequenceAuthLibrary.MessageAuthBrowser.V3_6.Sequen
         {
             // Except when the communication status information is not normal to generate the error information
             if (messageStatusInfo != null
-                && messageStatusInfo.TotalStatus != "1"
-                && messageStatusInfo.ErrorInfoList != null
-                && messageStatusInfo.ErrorInfoList.StatusErrorInfo != null)
+                && messageStatusInfo.TotalStatus != "1")
             {
                 // Sets the error information to overall status
                 sequenceStatusInfo.TotalStatus = messageStatusInfo.TotalStatus;
+                if (messageStatusInfo.ErrorInfoList == null
+                    || messageStatusInfo.ErrorInfoList.StatusErrorInfo == null)
+                {
+                    return;
+                }
 
                 // If the error information list is not allocated to generate
                 if (sequenceStatusInfo.ErrorInfoList == null)
