@@ -239,11 +239,15 @@ namespace DRADEVIO.OpenAPISDK.SequenceAuthLibrary.Facade.AppRequests
 		protected static void CheckConnectionResult(StatusInfo statusInfo)
 		{
 			// A total status of "1" means success; anything else throws on the first error entry,
-			// so only one error is ever reported.
+			// or a plain NACK when there is no error list, so only one error is ever reported.
 			if (statusInfo.TotalStatus == "1")
 			{
 				// 正常終了
 				return;
+			}
+			if (statusInfo.ErrorInfoList == null || statusInfo.ErrorInfoList.StatusErrorInfo == null)
+			{
+				throw new SDKLibraryNackException();
 			}
 
 			foreach (var item in statusInfo.ErrorInfoList.StatusErrorInfo)
