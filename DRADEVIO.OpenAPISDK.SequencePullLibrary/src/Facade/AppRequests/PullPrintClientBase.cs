@@ -324,6 +324,10 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.Facade.AppRequests
             {
                 return;
             }
+            if (statusInfo.ErrorInfoList == null || statusInfo.ErrorInfoList.StatusErrorInfo == null)
+            {
+                throw new SDKLibraryNackException();
+            }
             foreach (var info in statusInfo.ErrorInfoList.StatusErrorInfo)
             {
                 if (info.StatusID == "1")
