@@ -2,6 +2,8 @@ using System.Net;
 using Backend.Tests.Transport;
 using DRADEVIO.OpenAPISDK.BaseLayer.DevRequest;
 using Backend.Tests.Abacus;
+using DRADEVIO.OpenAPISDK.SequenceAuthLibrary.Facade.DevRequests;
+using DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.ReqNotifyCounterNS;
 using Xunit;
 using A10 = DRADEVIO.OpenAPISDK.MessageAuth1_0Library;
 using B10 = DRADEVIO.OpenAPISDK.MessageAuthBrowser1_0Library;
@@ -126,6 +128,25 @@ namespace Backend.Tests.MessageAuth
                 Assert.Equal("12.5", charge);
                 Assert.Contains("<ResultInfo>1</ResultInfo>", reply);
             }
+        }
+
+        [Fact]
+        public void A_scan_charge_takes_the_destinations_of_each_notice_it_parses()
+        {
+            ScanChargeInfo info = new ScanChargeInfo();
+            Scan scan = new Scan();
+            scan.DestinationList = new DestinationList();
+            scan.DestinationList.Add(new Destination { Address = "alice@example.org" });
+            scan.DestinationList.Add(new Destination { Address = "\\\\files\\scans" });
+            info.Parse(scan);
+            Assert.Equal(2, info.Destinations.Count);
+            Assert.Equal("\\\\files\\scans", info.ToScan().DestinationList.Destination[1].Address);
+
+            scan.DestinationList = new DestinationList();
+            scan.DestinationList.Add(new Destination { Address = "bob@example.org" });
+            info.Parse(scan);
+            Assert.Equal(1, info.Destinations.Count);
+            Assert.Equal("bob@example.org", info.ToScan().DestinationList.Destination[0].Address);
         }
 
         static DRADEVIO.OpenAPISDK.BaseLayer.DevRequest.DevReqManager Device(int port, string name, string answer)

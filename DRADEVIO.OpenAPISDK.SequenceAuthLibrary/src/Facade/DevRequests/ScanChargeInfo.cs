@@ -5,6 +5,7 @@ using ReqScanDocumentCharge = DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.ReqNoti
 using ReqSpecialScanAddressChargeList = DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.ReqNotifyCounterNS.SpecialScanAddressChargeList;
 using ReqSpecialScanAddressCharge = DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.ReqNotifyCounterNS.SpecialScanAddressCharge;
 using ReqDestinationList = DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.ReqNotifyCounterNS.DestinationList;
+using ReqDestination = DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.ReqNotifyCounterNS.Destination;
 using ReqScan = DRADEVIO.OpenAPISDK.SequenceAuthLibrary.IF.ReqNotifyCounterNS.Scan;
 using DRADEVIO.OpenAPISDK.SequenceAuthLibrary.Facade.ChargeSettings;
 
@@ -119,7 +120,8 @@ namespace DRADEVIO.OpenAPISDK.SequenceAuthLibrary.Facade.DevRequests
                     this.m_Documents.Add(documentCharge);
                 }
             }
-            // Cleared for the same reason as the documents, so repeated parses do not accumulate.
+            // Cleared for the same reason as the documents, and so are the destinations, so
+            // repeated parses do not accumulate.
             this.m_SpecialAddresses.Clear();
             if (source.SpecialScanAddressChargeList != null
                 && source.SpecialScanAddressChargeList.SpecialScanAddressCharge != null)
@@ -129,6 +131,17 @@ namespace DRADEVIO.OpenAPISDK.SequenceAuthLibrary.Facade.DevRequests
                     SpecialAddressCharge addressCharge = new SpecialAddressCharge();
                     addressCharge.Parse(charge);
                     this.m_SpecialAddresses.Add(addressCharge);
+                }
+            }
+            this.m_Destinations.Clear();
+            if (source.DestinationList != null
+                && source.DestinationList.Destination != null)
+            {
+                foreach (ReqDestination destination in source.DestinationList.Destination)
+                {
+                    ScanDestination scanDestination = new ScanDestination();
+                    scanDestination.Parse(destination);
+                    this.m_Destinations.Add(scanDestination);
                 }
             }
             if (source.DocumentCount != null)
