@@ -34,6 +34,12 @@ namespace Backend.Tests.MessagePull
         }
 
         [Fact]
+        public void Connect_At46_AnsweredWithoutAResultOrWithANackWithoutErrorInfo_KeepsTheApplicationsSession()
+        {
+            PullVersionsDevice.ConnectAnswerWithoutResultOrErrorInfo("3", "4.6");
+        }
+
+        [Fact]
         public void SendToRaw_Xps_At46_GoesToTheRawPortAsXps()
         {
             PullVersionsDevice.XpsToRawPort("3", "4.6");

@@ -105,6 +105,38 @@ namespace Backend.Tests.MessagePull
             }
         }
 
+        // A device connects and the application answers with its Session but a Result left null, then with a NACK ("2") that has no
+        // ErrorInfo: the device gets the application's Session both times, and the NACK with code "1", not the internal-exception reply.
+        public static void ConnectAnswerWithoutResultOrErrorInfo(string applicationType, string version)
+        {
+            Result result = null;
+            using (MainControlManager manager = Manager(AbacusTestEnv.FreePort(), applicationType, version))
+            {
+                manager.EventConnect += delegate (object sender, ConnectEventArgs e)
+                {
+                    e.Response = new ResConnect { Result = result, Session = new Session { ID = "S-9" } };
+                };
+                manager.StartReceiveEventControl(true);
+                string[] v = version.Split('.');
+                string connect = "<DevReqExtConnect><FunctionVersion><ApplicationType>" + applicationType + "</ApplicationType><Major>" + v[0] + "</Major><Minor>" + v[1]
+                    + "</Minor><Special></Special></FunctionVersion><ApplicationRegistration><Name>Pull</Name><No>1</No><Node>2000A</Node></ApplicationRegistration>"
+                    + "<DeviceInformation><DeviceID>D42</DeviceID></DeviceInformation><Langcode>2</Langcode></DevReqExtConnect>";
+
+                string answer = MessagePull11Tests.Post(manager.DeviceCommunicationSetting.ReceiveSetting.Port, "DevReqExtConnect", connect);
+
+                Assert.Contains("<ID>S-9</ID>", answer);
+                Assert.DoesNotContain("<Result", answer);
+
+                result = new Result { ResultInfo = "2" };
+                answer = MessagePull11Tests.Post(manager.DeviceCommunicationSetting.ReceiveSetting.Port, "DevReqExtConnect", connect);
+
+                Assert.Contains("<ID>S-9</ID>", answer);
+                Assert.Contains("<ResultInfo>2</ResultInfo>", answer);
+                Assert.Contains("<Code>1</Code>", answer);
+                Assert.DoesNotContain("Internal exception", answer);
+            }
+        }
+
         // An XPS file sent by SendToRaw reaches a raw port on 127.0.0.1 after the PJL header.
         public static void XpsToRawPort(string applicationType, string version)
         {

@@ -304,7 +304,8 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.V4_6.Receive
                 if (args.Response != null)
                 {
                     e.Response = new MessageIF.DevResExtConnectNS.DevResExtConnect();
-                    // A Result or ErrorInfo left null by the application stays null in the reply.
+                    // A Result left null by the application stays null in the reply, and so does an
+                    // ErrorInfo unless the Result is a NACK ("2").
                     if (args.Response.Result != null)
                     {
                         e.Response.Result = new MessageIF.Common.ResultNS.Result();
@@ -779,11 +780,15 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.V4_6.Receive
         /// <param name="result">Result For Management</param>
         protected MessageIF.Common.ResultNS.Result CheckNackResultByApplication(MessageIF.Common.ResultNS.Result result)
         {
-            // The result must be non-null, and when ResultInfo is "2", ErrorInfo must be non-null
-            // too. Whatever code the application chose is replaced, and other results pass through
-            // unchanged.
-            if (result.ResultInfo == "2")
+            // A null result is returned as null. When ResultInfo is "2", a missing ErrorInfo is
+            // created, and whatever code the application chose is replaced. Other results pass
+            // through unchanged.
+            if (result != null && result.ResultInfo == "2")
             {
+                if (result.ErrorInfo == null)
+                {
+                    result.ErrorInfo = new MessageIF.Common.ResultNS.ErrorInfo();
+                }
                 result.ErrorInfo.Code = "1";
             }
             // The same object is changed and returned, not a copy.
