@@ -638,10 +638,14 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.V1_0.Receive
             // Whenever the application's result carries ResultInfo "2", the error code sent to the
             // device is forced to "1", whatever code the application set. This is the same pair
             // GetNackResultByApplicationError builds, so the device sees one error code for every
-            // application-side rejection. ErrorInfo is written without a null check, so a result
-            // with ResultInfo "2" must carry an ErrorInfo.
-            if ("2".Equals(result.ResultInfo))
+            // application-side rejection. A null result is returned as null, and a result with
+            // ResultInfo "2" but no ErrorInfo is given a new one.
+            if (result != null && "2".Equals(result.ResultInfo))
             {
+                if (result.ErrorInfo == null)
+                {
+                    result.ErrorInfo = new MessagePull1_0Library.IF.Common.ResultNS.ErrorInfo();
+                }
                 result.ErrorInfo.Code = "1";
             }
             return result;

@@ -590,13 +590,17 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.V1_1.Receive
 		/// <summary>
 		/// When ResultInfo is "2", the same value GetNackResultByApplicationError sets, the error
 		/// code is overwritten with "1" and the description is kept. The object is changed in place
-		/// and also returned. Any other ResultInfo passes through untouched. A null result, or "2"
-		/// with no ErrorInfo, throws here, and the calling handler's catch then replaces the reply.
+		/// and also returned. Any other ResultInfo passes through untouched. A null result is
+		/// returned as null, and "2" with no ErrorInfo is given a new one.
 		/// </summary>
 		protected Result CheckNackResultByApplication(Result result)
 		{
-			if (result.ResultInfo == "2")
+			if (result != null && result.ResultInfo == "2")
 			{
+				if (result.ErrorInfo == null)
+				{
+					result.ErrorInfo = new ErrorInfo();
+				}
 				result.ErrorInfo.Code = "1";
 			}
 			return result;

@@ -136,9 +136,8 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.V2_0.Receive
 				base.OnEventAuthenticate(this, args);
 				e.Response = Convert.EventAuthenticateParameter.ToResMessage(args.Response);
 
-				// CheckNackResultByApplication reads Result.ResultInfo, so a converted response
-				// with a null Result raises NullReferenceException here. The catch then swaps in
-				// the generic internal-error NACK.
+				// CheckNackResultByApplication passes a null Result in the converted response
+				// through as null.
 				e.Response.Result = CheckNackResultByApplication(e.Response.Result);
 			}
 			catch (Exception ex)
@@ -307,8 +306,8 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.V2_0.Receive
 				if (args.Response != null)
 				{
 					e.Response = new DevResExtConnect();
-					// When the application's Result is null, the check below throws on the null
-					// Result, and the catch replaces the reply with the internal-error NACK.
+					// When the application's Result is null, the reply's Result stays null, and the
+					// check below passes it through.
 					if (args.Response.Result != null)
 					{
 						e.Response.Result = new Result();
@@ -732,12 +731,15 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.V2_0.Receive
 		/// <param name="result">Result</param>
 		protected Result CheckNackResultByApplication(Result result)
 		{
-			// When ResultInfo is "2" (the NACK value set in GetNackResultByApplicationError),
-			// ErrorInfo must be non-null, or this throws. Inside a handler's try, that exception
-			// becomes the generic internal-error reply.
-			if (result.ResultInfo == "2")
+			// A null result is returned as null. When ResultInfo is "2" (the NACK value set in
+			// GetNackResultByApplicationError), a missing ErrorInfo is created first.
+			if (result != null && result.ResultInfo == "2")
 			{
 				//内部エラーの場合
+				if (result.ErrorInfo == null)
+				{
+					result.ErrorInfo = new ErrorInfo();
+				}
 				result.ErrorInfo.Code = "1";
 			}
 			return result;

@@ -901,10 +901,14 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.V2_1.Receive
         {
             // Every NACK the application returns is reported to the device with error code "1",
             // whatever code the application set. Results with any other ResultInfo pass through
-            // unchanged. This reads ErrorInfo whenever ResultInfo is "2", so a NACK must always
-            // carry an ErrorInfo.
-            if (result.ResultInfo == "2")
+            // unchanged. A null result is returned as null, and a NACK without an ErrorInfo is
+            // given a new one.
+            if (result != null && result.ResultInfo == "2")
             {
+                if (result.ErrorInfo == null)
+                {
+                    result.ErrorInfo = new ErrorInfo();
+                }
                 result.ErrorInfo.Code = "1";
             }
             return result;

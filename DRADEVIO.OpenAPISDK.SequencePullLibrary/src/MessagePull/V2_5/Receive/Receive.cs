@@ -314,8 +314,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.V2_5.Receive
                 {
                     e.Response = new DRADEVIO.OpenAPISDK.MessagePull2_5Library.IF.DevResExtConnectNS.DevResExtConnect();
                     // When the application gives no Result, Result stays null, and
-                    // CheckNackResultByApplication below throws on it; the catch then replaces the
-                    // reply with the standard Nack.
+                    // CheckNackResultByApplication below passes it through.
                     if (s.Response.Result != null)
                     {
                         e.Response.Result = new DRADEVIO.OpenAPISDK.MessagePull2_5Library.IF.Common.ResultNS.Result();
@@ -649,7 +648,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.V2_5.Receive
                 base.OnEventNotifyCustomData(this, s);
 
                 // Result and error info are copied into new library objects; when Result is null
-                // the normalisation below throws and the catch sends the standard Nack.
+                // it stays null in the reply.
                 if (s.Response != null)
                 {
                     e.Response = new DRADEVIO.OpenAPISDK.MessagePull2_5Library.IF.DevResExtNotifyCustomDataNS.DevResExtNotifyCustomData();
@@ -814,10 +813,13 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.V2_5.Receive
             DRADEVIO.OpenAPISDK.MessagePull2_5Library.IF.Common.ResultNS.Result result)
         {
             // Any result marked "2" has its code forced to "1", whatever code the application set.
-            // This method throws when result is null, and also when it is "2" with no ErrorInfo;
-            // callers depend on their catch block in both cases.
-            if (result.ResultInfo == "2")
+            // A null result is returned as null, and a "2" with no ErrorInfo is given a new one.
+            if (result != null && result.ResultInfo == "2")
             {
+                if (result.ErrorInfo == null)
+                {
+                    result.ErrorInfo = new DRADEVIO.OpenAPISDK.MessagePull2_5Library.IF.Common.ResultNS.ErrorInfo();
+                }
                 // Nack応答のerrorinfo要素のcode属性に「1」を設定
                 result.ErrorInfo.Code = "1";
             }

@@ -960,8 +960,12 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.V3_5.Receive
         /// </remarks>
         protected DRADEVIO.OpenAPISDK.MessagePull3_5Library.IF.Common.ResultNS.Result CheckNackResultByApplication(DRADEVIO.OpenAPISDK.MessagePull3_5Library.IF.Common.ResultNS.Result result)
         {
-            if (result.ResultInfo == "2")
+            if (result != null && result.ResultInfo == "2")
             {
+                if (result.ErrorInfo == null)
+                {
+                    result.ErrorInfo = new DRADEVIO.OpenAPISDK.MessagePull3_5Library.IF.Common.ResultNS.ErrorInfo();
+                }
                 result.ErrorInfo.Code = "1";
             }
 

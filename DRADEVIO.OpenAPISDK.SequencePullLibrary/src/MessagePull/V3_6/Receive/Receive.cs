@@ -1048,8 +1048,12 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.V3_6.Receive
         protected CMN_IFRESULT.Result CheckNackResultByApplication(CMN_IFRESULT.Result result)
         {
             // 結果が2（NG）の場合
-            if (result.ResultInfo == "2")
+            if (result != null && result.ResultInfo == "2")
             {
+                if (result.ErrorInfo == null)
+                {
+                    result.ErrorInfo = new CMN_IFRESULT.ErrorInfo();
+                }
                 // コード番号は必ずアプリケーションエラー
                 result.ErrorInfo.Code = "1";
             }

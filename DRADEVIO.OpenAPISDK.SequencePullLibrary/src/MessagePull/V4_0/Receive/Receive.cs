@@ -491,8 +491,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.V4_0.Receive
                     }
 
                     // Runs even when no Result was copied above, in which case e.Response.Result
-                    // is null when passed in. Any exception from that call is answered with the
-                    // error result.
+                    // is null when passed in and is returned as null.
                     e.Response.Result = CheckNackResultByApplication(e.Response.Result);
                 }
                 else
@@ -1192,12 +1191,14 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.V4_0.Receive
         {
             // Only a result whose ResultInfo is "2" is changed; any other value is returned as it
             // came. The application's ErrorInfo.Code is always replaced with "1", the same code
-            // GetNackResultByApplicationError uses, while its Description is kept. This reads
-            // result.ResultInfo and result.ErrorInfo directly, so a null result, or a "2" result
-            // with no ErrorInfo, throws. Inside the handlers' try blocks that throw is turned into
-            // the generic application-error response.
-            if (result.ResultInfo == "2")
+            // GetNackResultByApplicationError uses, while its Description is kept. A null result
+            // is returned as null, and a "2" result with no ErrorInfo is given a new one.
+            if (result != null && result.ResultInfo == "2")
             {
+                if (result.ErrorInfo == null)
+                {
+                    result.ErrorInfo = new DRADEVIO.OpenAPISDK.MessagePull4_0Library.IF.Common.ResultNS.ErrorInfo();
+                }
                 // Nackの場合はErrorInfo.Codeをアプリケーションエラーにする
                 result.ErrorInfo.Code = "1";
             }

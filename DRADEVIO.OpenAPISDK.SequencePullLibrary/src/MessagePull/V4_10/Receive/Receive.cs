@@ -299,8 +299,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.V4_10.Receive
                         e.Response.Session = new VERSION.IF.Common.SessionNS.Session();
                         e.Response.Session.ID = args.Response.Session.ID;
                     }
-                    // This check reads ResultInfo, so it expects the application to have set
-                    // Result; a null Result throws and ends up in the catch-path error reply.
+                    // A null Result from the application passes through this check as null.
                     e.Response.Result = CheckNackResultByApplication(e.Response.Result);
                 }
                 else
@@ -712,11 +711,14 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.V4_10.Receive
         {
             // Only the "2" result value is altered; any other value, including an empty one,
             // passes through unchanged.
-            if (result.ResultInfo == "2")
+            if (result != null && result.ResultInfo == "2")
             {
-                // ErrorInfo must be present when ResultInfo is "2", since it is written without a
-                // null check; an application reply missing it raises an exception and is turned
-                // into the generic error reply.
+                // An application reply marked "2" without an ErrorInfo is given a new one, so the
+                // device still gets code "1".
+                if (result.ErrorInfo == null)
+                {
+                    result.ErrorInfo = new VERSION.IF.Common.ResultNS.ErrorInfo();
+                }
                 result.ErrorInfo.Code = "1";
             }
 

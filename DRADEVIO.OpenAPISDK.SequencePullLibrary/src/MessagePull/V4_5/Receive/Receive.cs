@@ -180,8 +180,8 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.V4_5.Receive
                 base.OnEventAuthenticate(this, args);
                 e.Response =
                     SequencePullLibrary.MessagePull.V4_5.Convert.EventAuthenticateParameter.ToResMessage(args.Response);
-                // The application's Result goes through CheckNackResultByApplication, so a null
-                // Result from the application throws and ends in the catch block.
+                // The application's Result goes through CheckNackResultByApplication, which passes
+                // a null Result through as null.
                 e.Response.Result = this.CheckNackResultByApplication(e.Response.Result);
             }
             catch (Exception exc)
@@ -911,12 +911,14 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.V4_5.Receive
             // A result whose ResultInfo is "2" is a negative answer from the application, and its
             // error code is always rewritten to "1", the same code used by
             // GetNackResultByApplicationError. The device therefore sees every application
-            // rejection under one application-error code, whatever code the application set. This
-            // step needs a non-null result and, when ResultInfo is "2", a non-null ErrorInfo. If
-            // either is missing, the exception is thrown inside the caller's try block, and the
-            // caller replaces the whole response with the generic negative answer.
-            if (result.ResultInfo == "2")
+            // rejection under one application-error code, whatever code the application set. A null
+            // result is returned as null, and a "2" result without an ErrorInfo is given a new one.
+            if (result != null && result.ResultInfo == "2")
             {
+                if (result.ErrorInfo == null)
+                {
+                    result.ErrorInfo = new DRADEVIO.OpenAPISDK.MessagePull4_5Library.IF.Common.ResultNS.ErrorInfo();
+                }
                 result.ErrorInfo.Code = "1";
             }
             return result;

@@ -889,8 +889,12 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.V4_7.Receive
         protected CResultNS.Result CheckNackResultByApplication(CResultNS.Result result)
         {
             // ResultInfo = NACK or Error and ErrorInfo/Code = application error
-            if (result.ResultInfo == "2") // NACK
+            if (result != null && result.ResultInfo == "2") // NACK
             {
+                if (result.ErrorInfo == null)
+                {
+                    result.ErrorInfo = new CResultNS.ErrorInfo();
+                }
                 result.ErrorInfo.Code = "1"; // Application Error
             }
             return result;

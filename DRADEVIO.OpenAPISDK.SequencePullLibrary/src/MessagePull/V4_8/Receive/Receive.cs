@@ -809,10 +809,14 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.V4_8.Receive
             // builds. Whatever error code the application chose is replaced with "1", so every
             // NACK the device receives carries code "1". Other ResultInfo values are returned
             // unchanged.
-            if (result.ResultInfo == "2")
+            if (result != null && result.ResultInfo == "2")
             {
-                // This assumes ErrorInfo is set whenever ResultInfo is "2". The result object is
-                // changed in place and also returned, so callers may use either reference.
+                if (result.ErrorInfo == null)
+                {
+                    result.ErrorInfo = new MessagePull4_8Library.IF.Common.ResultNS.ErrorInfo();
+                }
+                // A missing ErrorInfo was created above. The result object is changed in place and
+                // also returned, so callers may use either reference.
                 result.ErrorInfo.Code = "1";
             }
 

@@ -908,8 +908,8 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.V4_9.Receive
                     e.Response = new DevResExtNotifyCustomData();
 
                     // The same null checks as in StartJob apply, so an application reply without
-                    // Result reaches CheckNackResultByApplication with a null Result and goes to
-                    // the catch path.
+                    // Result reaches CheckNackResultByApplication with a null Result, which it
+                    // passes through.
                     if (args.Response.Result != null)
                     {
                         // Set the result information in the return value.
@@ -1100,12 +1100,15 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePull.V4_9.Receive
             (DRADEVIO.OpenAPISDK.MessagePull4_9Library.IF.Common.ResultNS.Result result)
         {
             // ACK application error
-            if (result.ResultInfo == "2")
+            if (result != null && result.ResultInfo == "2")
             {
                 // Only replies whose ResultInfo is "2" are changed, and their error code is forced
-                // to "1" whatever the application set. This reads ErrorInfo without a null check,
-                // so a reply marked "2" with no ErrorInfo throws here; inside the handlers that
-                // exception falls into the catch, and the generic error reply is sent instead.
+                // to "1" whatever the application set. A reply marked "2" with no ErrorInfo is
+                // given a new one first.
+                if (result.ErrorInfo == null)
+                {
+                    result.ErrorInfo = new DRADEVIO.OpenAPISDK.MessagePull4_9Library.IF.Common.ResultNS.ErrorInfo();
+                }
                 result.ErrorInfo.Code = "1";
             }
 

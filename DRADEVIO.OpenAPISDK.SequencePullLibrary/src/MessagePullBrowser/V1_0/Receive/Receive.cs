@@ -585,11 +585,15 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePullBrowser.V1_0.Receiv
         protected DRADEVIO.OpenAPISDK.MessagePullBrowser1_0Library.IF.Common.ResultNS.Result CheckNackResultByApplication(DRADEVIO.OpenAPISDK.MessagePullBrowser1_0Library.IF.Common.ResultNS.Result result)
         {
             // When ResultInfo is "2", ErrorInfo.Code is forced to "1" whatever the application put
-            // there, so the device always sees the same code for an application NACK. This step
-            // needs a non-null result, and ErrorInfo must be set whenever ResultInfo is "2". Any
-            // other ResultInfo is returned unchanged.
-            if (result.ResultInfo == "2")
+            // there, so the device always sees the same code for an application NACK. A null
+            // result is returned as null, and a missing ErrorInfo is created when ResultInfo is
+            // "2". Any other ResultInfo is returned unchanged.
+            if (result != null && result.ResultInfo == "2")
             {
+                if (result.ErrorInfo == null)
+                {
+                    result.ErrorInfo = new DRADEVIO.OpenAPISDK.MessagePullBrowser1_0Library.IF.Common.ResultNS.ErrorInfo();
+                }
                 result.ErrorInfo.Code = "1";
             }
             return result;

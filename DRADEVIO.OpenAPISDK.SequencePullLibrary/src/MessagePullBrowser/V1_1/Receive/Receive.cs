@@ -599,8 +599,12 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePullBrowser.V1_1.Receiv
         /// </summary>
         protected Result CheckNackResultByApplication(Result result)
         {
-            if (result.ResultInfo == "2")
+            if (result != null && result.ResultInfo == "2")
             {
+                if (result.ErrorInfo == null)
+                {
+                    result.ErrorInfo = new ErrorInfo();
+                }
                 result.ErrorInfo.Code = "1";
             }
             return result;

@@ -643,8 +643,12 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePullBrowser.V1_5.Receiv
         {
             // Only ResultInfo "2" is touched. Any code the application set is replaced by "1", and
             // every other result passes through unchanged.
-            if (result.ResultInfo == "2")
+            if (result != null && result.ResultInfo == "2")
             {
+                if (result.ErrorInfo == null)
+                {
+                    result.ErrorInfo = new MessagePullBrowser1_5Library.IF.Common.ResultNS.ErrorInfo();
+                }
                 result.ErrorInfo.Code = "1";
             }
             return result;

@@ -675,11 +675,14 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePullBrowser.V3_5.Receiv
         {
             // Only a result marked "2" (NACK) is touched: its ErrorInfo.Code is forced to "1"
             // whatever code the application chose, so the device always sees the same code for an
-            // application-side NACK. Any other ResultInfo value is passed through unchanged. The
-            // result must not be null here, and on a NACK its ErrorInfo must not be null either;
-            // that is assumed, not checked.
-            if (result.ResultInfo == "2")
+            // application-side NACK. Any other ResultInfo value is passed through unchanged. A
+            // null result is returned as null, and on a NACK a missing ErrorInfo is created.
+            if (result != null && result.ResultInfo == "2")
             {
+                if (result.ErrorInfo == null)
+                {
+                    result.ErrorInfo = new MessageResultNS.ErrorInfo();
+                }
                 result.ErrorInfo.Code = "1";
             }
             return result;

@@ -657,10 +657,14 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePullBrowser.V3_6.Receiv
         protected Result CheckNackResultByApplication(Result result)
         {
             // Only a NACK is touched; any other result value passes through unchanged. For a NACK
-            // the ErrorInfo must already exist, because its code is written in place on the object
+            // a missing ErrorInfo is created, and its code is written in place on the object
             // passed in.
-            if (result.ResultInfo == "2")
+            if (result != null && result.ResultInfo == "2")
             {
+                if (result.ErrorInfo == null)
+                {
+                    result.ErrorInfo = new ErrorInfo();
+                }
                 result.ErrorInfo.Code = "1";
             }
             return result;

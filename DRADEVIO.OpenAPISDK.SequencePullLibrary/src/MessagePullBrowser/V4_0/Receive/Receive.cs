@@ -633,8 +633,12 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePullBrowser.V4_0.Receiv
         {
             // This is an exact, case-sensitive string match, so only ResultInfo "2" counts as a
             // Nack; any other value passes through unchanged.
-            if (result.ResultInfo == "2")
+            if (result != null && result.ResultInfo == "2")
             {
+                if (result.ErrorInfo == null)
+                {
+                    result.ErrorInfo = new ErrorInfo();
+                }
                 // The application's own error code is overwritten with "1", while its description
                 // is kept. For example, a Nack with Code "7" leaves this method with Code "1" and
                 // the same description.

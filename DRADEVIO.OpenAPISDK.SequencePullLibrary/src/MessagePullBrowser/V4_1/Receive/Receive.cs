@@ -262,8 +262,8 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePullBrowser.V4_1.Receiv
 						e.Response.Session = new DevIF.Common.SessionNS.Session();
 						e.Response.Session.ID = eventArgs.Response.Session.ID;
 					}
-					// If the application returned a response without a Result, this call throws
-					// and the catch below answers with a Nack.
+					// If the application returned a response without a Result, this call passes
+					// the null Result through.
 					e.Response.Result = CheckNackResultByApplication(e.Response.Result);
 				}
 				else
@@ -583,11 +583,14 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePullBrowser.V4_1.Receiv
 		protected DevIF.Common.ResultNS.Result CheckNackResultByApplication(DevIF.Common.ResultNS.Result result)
 		{
 			// Only a Nack ("2") is rewritten, and its error code is forced to "1" (Exception)
-			// whatever code the application chose. ErrorInfo must be set on a Nack, because it is
-			// dereferenced here. A null result throws, and in the handlers that throw is caught
-			// and turned into the generic Nack reply.
-			if (result.ResultInfo == "2")
+			// whatever code the application chose. A Nack without ErrorInfo is given a new one,
+			// and a null result is returned as null.
+			if (result != null && result.ResultInfo == "2")
 			{
+				if (result.ErrorInfo == null)
+				{
+					result.ErrorInfo = new DevIF.Common.ResultNS.ErrorInfo();
+				}
 				result.ErrorInfo.Code = "1";//Exception
 			}
 			return result;

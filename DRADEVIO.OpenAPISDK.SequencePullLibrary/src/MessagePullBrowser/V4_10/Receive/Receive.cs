@@ -737,10 +737,14 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePullBrowser.V4_10.Recei
         /// <returns>ResultNS.Result</returns>
         protected AppCmnNS.Result CheckNackResultByApplication(AppCmnNS.Result result)
         {
-            // This reads result.ResultInfo without a null check, so every caller must pass a
-            // non-null Result. When ResultInfo is "2", ErrorInfo must also be non-null.
-            if (result.ResultInfo == "2")
+            // A null Result is returned as null. When ResultInfo is "2", a missing ErrorInfo is
+            // created.
+            if (result != null && result.ResultInfo == "2")
             {
+                if (result.ErrorInfo == null)
+                {
+                    result.ErrorInfo = new AppCmnNS.ErrorInfo();
+                }
                 // Whatever code the application chose is replaced, so the device only ever
                 // receives "1" alongside a ResultInfo of "2". The description the application
                 // wrote is kept as it is.

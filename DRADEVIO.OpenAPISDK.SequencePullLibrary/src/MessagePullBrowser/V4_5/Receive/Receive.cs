@@ -583,8 +583,12 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePullBrowser.V4_5.Receiv
         {
             // Only ResultInfo "2" counts as NACK; any other value, including null, is returned
             // unchanged.
-            if (result.ResultInfo == "2")
+            if (result != null && result.ResultInfo == "2")
             {
+                if (result.ErrorInfo == null)
+                {
+                    result.ErrorInfo = new low.IF.Common.ResultNS.ErrorInfo();
+                }
                 // For a NACK result, the error code is always set to 1
                 result.ErrorInfo.Code = "1";
             }

@@ -627,8 +627,12 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePullBrowser.V4_8.Receiv
         protected Result CheckNackResultByApplication(Result result)
         {
             //Nackの場合
-            if (result.ResultInfo == "2")
+            if (result != null && result.ResultInfo == "2")
             {
+                if (result.ErrorInfo == null)
+                {
+                    result.ErrorInfo = new ErrorInfo();
+                }
                 // Application Error
                 result.ErrorInfo.Code = "1"; 
             }

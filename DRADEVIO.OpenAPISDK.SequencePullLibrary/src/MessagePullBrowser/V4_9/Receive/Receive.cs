@@ -646,8 +646,12 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.MessagePullBrowser.V4_9.Receiv
             // ResultInfo "2" marks a NACK. Only that case has its ErrorInfo.Code overwritten with
             // "1"; any other ResultInfo passes through unchanged. The result object is changed in
             // place and returned.
-            if (result.ResultInfo == "2")
+            if (result != null && result.ResultInfo == "2")
             {
+                if (result.ErrorInfo == null)
+                {
+                    result.ErrorInfo = new MessagePullBrowser4_9Library.IF.Common.ResultNS.ErrorInfo();
+                }
                 result.ErrorInfo.Code = "1";
             }
             return result;
