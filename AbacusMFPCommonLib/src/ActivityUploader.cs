@@ -43,12 +43,12 @@ namespace AbacusMFPCommonLib
         }
 
         /// <summary>
-        /// ASCII encoding turns every non-ASCII character into '?', so such characters in the XML
-        /// reach the server as '?'.
+        /// UTF-8, the encoding XML without an encoding declaration is read in, so non-ASCII
+        /// characters reach the server unchanged.
         /// </summary>
         public static byte[] StrToByteArray(string str)
         {
-            System.Text.ASCIIEncoding encoding = new System.Text.ASCIIEncoding();
+            System.Text.UTF8Encoding encoding = new System.Text.UTF8Encoding();
             return encoding.GetBytes(str);
         }
 

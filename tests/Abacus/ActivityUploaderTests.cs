@@ -42,10 +42,10 @@ namespace Backend.Tests.Abacus
         [Fact]
         public void Upload_ReadsTheStatusOfEachActivity()
         {
-            ActivityUploadResult result = new ActivityUploader(List("A1", "A2")).Upload();
+            ActivityUploadResult result = new ActivityUploader(List("A1", "A2", "Zoë")).Upload();
 
             Assert.True(result.Status, result.ErrorMsg);
-            Assert.Equal(new object[] { new DictionaryEntry("A1", "success"), new DictionaryEntry("A2", "success") }, result.Results.ToArray());
+            Assert.Equal(new object[] { new DictionaryEntry("A1", "success"), new DictionaryEntry("A2", "success"), new DictionaryEntry("Zoë", "success") }, result.Results.ToArray());
         }
 
         [Fact]
