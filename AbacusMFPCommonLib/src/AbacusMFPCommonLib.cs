@@ -165,8 +165,9 @@ namespace AbacusMFPCommonLib
             {
                 if (RegKey != null)
                 {
-                    RegKey.SetValue(strKey, Value,RegistryValueKind.String);
-                    return true;
+                    // RegKey is open read-only, so the value goes through a writable handle on
+                    // the same subkey.
+                    return new SettingsWriter(type).WriteStringValue(strKey, Value);
                 }
             }
             catch (Exception e)
@@ -183,10 +184,9 @@ namespace AbacusMFPCommonLib
             {
                 if (RegKey != null)
                 {
-                    // RegistryValueKind.DWord stores the 32-bit pattern of the int, so negative
-                    // values round-trip through QueryDWORDvalue unchanged.
-                    RegKey.SetValue(strKey, Value, RegistryValueKind.DWord);
-                    return true;
+                    // RegKey is open read-only, so the value goes through a writable handle on
+                    // the same subkey, stored as a DWord.
+                    return new SettingsWriter(type).WriteDWORDValue(strKey, Value);
                 }
             }
             catch (Exception e)

@@ -21,6 +21,18 @@ namespace Backend.Tests.Abacus
         }
 
         [Fact]
+        public void SettingsReader_WritesToItsOwnSubkey()
+        {
+            AbacusTestEnv.Init();
+            SettingsReader reader = new SettingsReader(eModuleType.eModuleTypeAbacusRoot);
+            Assert.True(reader.WriteStringValue("DBServer", "db.example"));
+            Assert.True(reader.WriteDWORDValue("DBPort", 5433));
+
+            Assert.Equal("db.example", new SettingsReader(eModuleType.eModuleTypeAbacusRoot).QueryStringvalue("DBServer", "none"));
+            Assert.Equal(5433, new SettingsReader(eModuleType.eModuleTypeAbacusRoot).QueryDWORDvalue("DBPort", 0));
+        }
+
+        [Fact]
         public void SettingsReader_MissingStringGivesTheDefault()
         {
             AbacusTestEnv.Init();
