@@ -1,3 +1,6 @@
+using DRADEVIO.OpenAPISDK.SequencePullLibrary.Facade.DevRequests;
+using DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.Common.PrintSettingNS;
+using DRADEVIO.OpenAPISDK.SequencePullLibrary.IF.ReqStartJobNS;
 using Xunit;
 
 namespace Backend.Tests.MessagePull
@@ -43,6 +46,18 @@ namespace Backend.Tests.MessagePull
         public void SendToRaw_Xps_At46_GoesToTheRawPortAsXps()
         {
             PullVersionsDevice.XpsToRawPort("3", "4.6");
+        }
+
+        [Fact]
+        public void A_start_job_request_converted_back_keeps_the_stamp_indexes_it_parsed()
+        {
+            ReqStartJob request = new ReqStartJob();
+            request.PrintObjectSetting = new PrintObjectSetting { PrintObjectType = "1" };
+            request.PrintSetting = new PrintSetting { Jimon = new Jimon { JimonPatternIndex = new JimonPatternIndex() } };
+            request.PrintSetting.Jimon.JimonPatternIndex.JimonPatternIndexValueList = new JimonPatternIndexValueList { Value = new[] { "2", "12" } };
+
+            Assert.Equal(new[] { "2", "12" }, new JobStartRequest(request).ToReqStartJob().PrintSetting.Jimon.JimonPatternIndex.JimonPatternIndexValueList.Value);
+            Assert.Equal(new[] { "2", "12" }, new JobStartWithBrowserRequest(request).ToReqStartJob().PrintSetting.Jimon.JimonPatternIndex.JimonPatternIndexValueList.Value);
         }
     }
 }

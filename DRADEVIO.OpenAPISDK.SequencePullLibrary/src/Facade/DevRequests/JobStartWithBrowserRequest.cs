@@ -235,9 +235,20 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.Facade.DevRequests
 
             // プリセットスタンプ
             reqStartJob.PrintSetting.Jimon.JimonPatternIndex = new JimonPatternIndex();
-            // The preset stamp index list is sent empty, so indexes read by Parse do not appear in
-            // the request this method builds.
             reqStartJob.PrintSetting.Jimon.JimonPatternIndex.JimonPatternIndexValueList = new JimonPatternIndexValueList();
+            // The preset stamp index comes first and the user-registered indexes follow, the
+            // values that PresetStamp.Parse read.
+            if (m_PrintSetting.CopyProtect.Pattern.PresetStamp.Value != PrintCopyProtectPresetStampType.Undefined)
+            {
+                reqStartJob.PrintSetting.Jimon.JimonPatternIndex.JimonPatternIndexValueList.Add(((int)m_PrintSetting.CopyProtect.Pattern.PresetStamp.Value).ToString());
+            }
+            if (m_PrintSetting.CopyProtect.Pattern.PresetStamp.UserRegisteredStampIndex != null)
+            {
+                foreach (int index in m_PrintSetting.CopyProtect.Pattern.PresetStamp.UserRegisteredStampIndex)
+                {
+                    reqStartJob.PrintSetting.Jimon.JimonPatternIndex.JimonPatternIndexValueList.Add(index.ToString());
+                }
+            }
             reqStartJob.PrintSetting.Jimon.JimonDateKind = new JimonDateKind();
             reqStartJob.PrintSetting.Jimon.JimonDateKind.Value = ((int)m_PrintSetting.CopyProtect.Pattern.DateFormat).ToString();
             reqStartJob.PrintSetting.Jimon.JimonTimeKind = new JimonTimeKind();
