@@ -278,21 +278,8 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.Facade.DevRequests
 			{
 				retval.PrintSetting.Jimon.JimonPattern.JimonPatternValueList.Add(((Int32)item).ToString());
 			}
-			retval.PrintSetting.Jimon.JimonPatternIndex = new PRINTSETTINGNS.JimonPatternIndex();
-			retval.PrintSetting.Jimon.JimonPatternIndex.JimonPatternIndexValueList = new PRINTSETTINGNS.JimonPatternIndexValueList();
-			// The preset stamp index comes first and the user-registered indexes follow, the
-			// values that PresetStamp.Parse read.
-			if (m_PrintSetting.CopyProtect.Pattern.PresetStamp.Value != PrintCopyProtectPresetStampType.Undefined)
-			{
-				retval.PrintSetting.Jimon.JimonPatternIndex.JimonPatternIndexValueList.Add(((Int32)m_PrintSetting.CopyProtect.Pattern.PresetStamp.Value).ToString());
-			}
-			if (m_PrintSetting.CopyProtect.Pattern.PresetStamp.UserRegisteredStampIndex != null)
-			{
-				foreach (Int32 index in m_PrintSetting.CopyProtect.Pattern.PresetStamp.UserRegisteredStampIndex)
-				{
-					retval.PrintSetting.Jimon.JimonPatternIndex.JimonPatternIndexValueList.Add(index.ToString());
-				}
-			}
+			// The preset stamp and user-registered indexes that PresetStamp.Parse read.
+			retval.PrintSetting.Jimon.JimonPatternIndex = m_PrintSetting.CopyProtect.Pattern.PresetStamp.ToJimonPatternIndex();
 			retval.PrintSetting.Jimon.JimonDateKind = new PRINTSETTINGNS.JimonDateKind();
 			// The date and time formats come from the pattern settings, while effect, background,
 			// color, text size, composition, density and contrast come from the detail settings.

@@ -234,21 +234,8 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.Facade.DevRequests
             }
 
             // プリセットスタンプ
-            reqStartJob.PrintSetting.Jimon.JimonPatternIndex = new JimonPatternIndex();
-            reqStartJob.PrintSetting.Jimon.JimonPatternIndex.JimonPatternIndexValueList = new JimonPatternIndexValueList();
-            // The preset stamp index comes first and the user-registered indexes follow, the
-            // values that PresetStamp.Parse read.
-            if (m_PrintSetting.CopyProtect.Pattern.PresetStamp.Value != PrintCopyProtectPresetStampType.Undefined)
-            {
-                reqStartJob.PrintSetting.Jimon.JimonPatternIndex.JimonPatternIndexValueList.Add(((int)m_PrintSetting.CopyProtect.Pattern.PresetStamp.Value).ToString());
-            }
-            if (m_PrintSetting.CopyProtect.Pattern.PresetStamp.UserRegisteredStampIndex != null)
-            {
-                foreach (int index in m_PrintSetting.CopyProtect.Pattern.PresetStamp.UserRegisteredStampIndex)
-                {
-                    reqStartJob.PrintSetting.Jimon.JimonPatternIndex.JimonPatternIndexValueList.Add(index.ToString());
-                }
-            }
+            // The preset stamp and user-registered indexes that PresetStamp.Parse read.
+            reqStartJob.PrintSetting.Jimon.JimonPatternIndex = m_PrintSetting.CopyProtect.Pattern.PresetStamp.ToJimonPatternIndex();
             reqStartJob.PrintSetting.Jimon.JimonDateKind = new JimonDateKind();
             reqStartJob.PrintSetting.Jimon.JimonDateKind.Value = ((int)m_PrintSetting.CopyProtect.Pattern.DateFormat).ToString();
             reqStartJob.PrintSetting.Jimon.JimonTimeKind = new JimonTimeKind();

@@ -42,6 +42,26 @@ namespace DRADEVIO.OpenAPISDK.SequencePullLibrary.Facade.PrintSettings
             UserRegisteredStampIndex = (users.Count > 0) ? users.ToArray() : null;
         }
 
+        public IF.Common.PrintSettingNS.JimonPatternIndex ToJimonPatternIndex()
+        {
+            // The preset stamp index comes first and the user-registered indexes follow, as Parse
+            // reads them.
+            IF.Common.PrintSettingNS.JimonPatternIndex ret = new IF.Common.PrintSettingNS.JimonPatternIndex();
+            ret.JimonPatternIndexValueList = new IF.Common.PrintSettingNS.JimonPatternIndexValueList();
+            if (Value != PrintCopyProtectPresetStampType.Undefined)
+            {
+                ret.JimonPatternIndexValueList.Add(((int)Value).ToString());
+            }
+            if (UserRegisteredStampIndex != null)
+            {
+                foreach (int index in UserRegisteredStampIndex)
+                {
+                    ret.JimonPatternIndexValueList.Add(index.ToString());
+                }
+            }
+            return ret;
+        }
+
         public PrintCopyProtectPresetStampType Value { get; set; }
 
         public int[] UserRegisteredStampIndex { get; set; }
