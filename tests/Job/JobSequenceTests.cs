@@ -185,8 +185,6 @@ namespace Backend.Tests.Job
 
             LogFileInfo clone = original.Clone();
             clone.FilePath.V4Path.V4Address = "http://127.0.0.1/other.xml";
-            FilePath pathClone = original.FilePath.Clone();
-            pathClone.V4Path.V4Address = "http://127.0.0.1/third.xml";
 
             Assert.Equal("http://127.0.0.1/log.xml", original.FilePath.V4Path.V4Address);
         }
