@@ -79,9 +79,11 @@ namespace Backend.Tests.CommonLibrary
 		{
 			string dir = Path.Combine(Path.GetTempPath(), "log-" + Guid.NewGuid().ToString("N"));
 			Directory.CreateDirectory(dir);
-			MFPLogInfo log = new MFPLogInfo(new object(), "Lib", "10.1.2.3", 8, dir, 1);
-			SDKTrace.Error("disk full", log);
-			SDKTrace.Warn("paper low", log);
+			// The SDK's one log-writer thread writes every line to the folder of the writer that started it,
+			// and other tests start theirs, so the lines are traced in a domain of their own.
+			AppDomain domain = AppDomain.CreateDomain("trace", null, AppDomain.CurrentDomain.SetupInformation);
+			domain.SetData("dir", dir);
+			domain.DoCallBack(TraceAnErrorAndAWarning);
 			string path = Path.Combine(dir, "OpenAPISDK1.log");
 			string text = "";
 			for (int wait = 0; wait < 50 && !text.Contains("paper low"); wait++)
@@ -95,8 +97,16 @@ namespace Backend.Tests.CommonLibrary
 					}
 				}
 			}
+			AppDomain.Unload(domain);
 			Assert.Contains("\tE\tLib\t10.1.2.3\tdisk full", text);
 			Assert.Contains("\tW\tLib\t10.1.2.3\tpaper low", text);
+		}
+
+		static void TraceAnErrorAndAWarning()
+		{
+			MFPLogInfo log = new MFPLogInfo(new object(), "Lib", "10.1.2.3", 8, (string)AppDomain.CurrentDomain.GetData("dir"), 1);
+			SDKTrace.Error("disk full", log);
+			SDKTrace.Warn("paper low", log);
 		}
 
 		[Fact]
